@@ -1,0 +1,9 @@
+namespace ELNEMEX.DotNetSupport.InteropMessages
+{
+    public enum InteropStates
+    {
+        NoError,
+        ExecuteError,
+        CommunicationError
+    }
+}

@@ -1,0 +1,16 @@
+namespace Pass.BamlParser
+{
+	/// <summary>
+	/// Marker record with no payload beyond the type byte.
+	/// </summary>
+	internal class BamlRecordConstructorParametersEnd : BamlRecord
+	{
+		public override BamlRecordType RecordType
+		{
+			get
+			{
+				return BamlRecordType.ConstructorParametersEnd;
+			}
+		}
+	}
+}

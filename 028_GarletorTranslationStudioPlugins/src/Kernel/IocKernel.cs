@@ -1,0 +1,38 @@
+namespace Garletor.TranslationStudio.Plugins.WorldServerTranslationProvider.RestApi.Kernel
+{
+    public class IocKernel
+    {
+        static IocResolver _resolver;
+        /// <summary>
+        /// Evaluated once, when the single instance is built in the static constructor, so it is
+        /// not updated by a later Initialize call.
+        /// </summary>
+        public bool IsInitialized = _resolver != default(IocResolver);
+        private static readonly IocKernel _instance;
+
+        static IocKernel()
+        {
+            _instance = new IocKernel();
+        }
+
+        private IocKernel()
+        {
+        }
+
+        public static IocKernel Instance
+        {
+            get { return _instance; }
+        }
+
+        public T Resolve<T>() where T : class
+        {
+            // Calls before Initialize find a null resolver and throw NullReferenceException.
+            return _resolver.Resolve<T>();
+        }
+
+        public void Initialize(IocResolver resolver)
+        {
+            _resolver = resolver;
+        }
+    }
+}

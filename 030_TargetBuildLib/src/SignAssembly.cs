@@ -1,0 +1,12 @@
+namespace TargetBuildLib
+{
+	/// <summary>
+	/// Has no members except an empty constructor.
+	/// </summary>
+	class SignAssembly
+	{
+		public SignAssembly()
+		{
+		}
+	}
+}

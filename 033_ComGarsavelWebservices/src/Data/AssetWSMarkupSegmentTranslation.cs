@@ -1,0 +1,18 @@
+namespace Com.Garsavel.Webservices.Data
+{
+    using System;
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+    using System.Diagnostics;
+    using System.Xml.Serialization;
+
+    [Serializable]
+    [GeneratedCode("wsdl", "4.0.30319.17929")]
+    [SoapType(Namespace = "http://webservices.garsavel.com/data")]
+    [SoapInclude(typeof(AssetWSBinaryMarkupSegmentTranslation))]
+    [DesignerCategory("code")]
+    [DebuggerStepThrough]
+    public class AssetWSMarkupSegmentTranslation : AssetWSSegmentTranslation
+    {
+    }
+}

@@ -1,0 +1,54 @@
+namespace Com.Garsavel.Webservices.Data {
+    using System.Diagnostics;
+    using System.Web.Services;
+    using System.ComponentModel;
+    using System.Xml.Serialization;
+    using System;
+    
+    
+    /// <remarks/>
+    [System.Xml.Serialization.SoapIncludeAttribute(typeof(MtWSMTConfiguration))]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.17929")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://webservices.garsavel.com/data")]
+    public partial class ComponentWSComponentConfiguration : WSObject {
+        
+        private string componentNameField;
+        
+        private string descriptionField;
+        
+        private string nameField;
+        
+        /// <remarks/>
+        public string componentName {
+            get {
+                return this.componentNameField;
+            }
+            set {
+                this.componentNameField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string description {
+            get {
+                return this.descriptionField;
+            }
+            set {
+                this.descriptionField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+    }
+}

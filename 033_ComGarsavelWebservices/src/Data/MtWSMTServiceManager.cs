@@ -1,0 +1,13 @@
+using System.Xml.Serialization;
+
+namespace Com.Garsavel.Webservices.Data {
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.17929")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://webservices.garsavel.com/data")]
+    public class MtWSMTServiceManager : WSObject {
+    }
+}

@@ -1,0 +1,17 @@
+namespace Com.Garsavel.Webservices.Data
+{
+    using System;
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+    using System.Diagnostics;
+    using System.Xml.Serialization;
+
+    [Serializable]
+    [GeneratedCode("wsdl", "4.0.30319.17929")]
+    [SoapType(Namespace = "http://webservices.garsavel.com/data")]
+    [DesignerCategory("code")]
+    [DebuggerStepThrough]
+    public class UserWSUserManager : WSObject
+    {
+    }
+}
