@@ -1,4 +1,3 @@
-using Pass.AddIn.Drawing;
 using Pass.AddIn.Core;
 using System.Windows.Forms;
 

@@ -1,7 +1,6 @@
 using System;
 
 using System.Runtime.Remoting.Lifetime;
-using Pass.AddIn.Drawing;
 using Pass.AddIn.Core;
 using System.Windows.Forms;
 

@@ -1,0 +1,103 @@
+// Stand-in for the host's managed API: one source file of a project while a parser works on it.
+// HandleResource registers (or finds) a resource; the parser then fills its tokens.
+using System.Collections.Generic;
+
+namespace Pass.AddIn.Core
+{
+    public class CPAICustomFile : CPAIWrapperBase
+    {
+        private readonly List<CPAIResource> _resources = new List<CPAIResource>();
+        private readonly Dictionary<string, object> _properties = new Dictionary<string, object>();
+
+        public CPAICustomFile()
+        {
+        }
+
+        /// <summary>Host side: the file sourceFile of project, handled with action.</summary>
+        public CPAICustomFile(CPAIProject project, string sourceFile, enmParsingTypes action)
+        {
+            Project = project;
+            SourceFile = sourceFile;
+            Action = action;
+            TargetPathRule = -1;
+            AttachToHost();
+        }
+
+        /// <summary>Host side.</summary>
+        public CPAIProject Project { get; private set; }
+        /// <summary>Host side.</summary>
+        public string SourceFile { get; private set; }
+        /// <summary>Host side: the file the parser writes on Generate.</summary>
+        public string TargetFile { get; set; }
+        /// <summary>Host side.</summary>
+        public enmParsingTypes Action { get; private set; }
+        /// <summary>Host side: the rule the parser suggested, -1 for none.</summary>
+        public int TargetPathRule { get; private set; }
+
+        /// <summary>Host side: the resources the parser registered.</summary>
+        public List<CPAIResource> Resources
+        {
+            get { return _resources; }
+        }
+
+        /// <summary>Host side: the file's custom properties (the add-in's file options).</summary>
+        public Dictionary<string, object> Properties
+        {
+            get { return _properties; }
+        }
+
+        public CPAIResource HandleResource(object type, object name, int lang, int flags)
+        {
+            string typeText = type == null ? "" : type.ToString();
+            string nameText = name == null ? "" : name.ToString();
+            foreach (CPAIResource existing in _resources)
+            {
+                if (existing.Type == typeText && existing.Name == nameText)
+                    return existing;
+            }
+            CPAIResource resource = new CPAIResource(this, typeText, nameText, lang);
+            _resources.Add(resource);
+            return resource;
+        }
+
+        public object GetProperty(CustFileProperty property, PropSelectionType selection)
+        {
+            switch (property)
+            {
+                case CustFileProperty.SourceFile:
+                    return SourceFile;
+                case CustFileProperty.TargetFile:
+                    return TargetFile;
+                case CustFileProperty.SourceLang:
+                    return Project.SourceLang;
+                case CustFileProperty.TargetLang:
+                    return Project.TargetLang;
+                case CustFileProperty.SourceCodePage:
+                case CustFileProperty.TargetCodePage:
+                    return 65001;
+            }
+            return null;
+        }
+
+        public object GetProperty(string name, PropSelectionType selection)
+        {
+            object value;
+            return _properties.TryGetValue(name, out value) ? value : null;
+        }
+
+        public void SuggestTargetPathRule(int rule)
+        {
+            TargetPathRule = rule;
+        }
+
+        public void Log(ATLogType type, string text)
+        {
+            System.Console.Error.WriteLine(CPAIApplicationTools.LogTypeName(type) + ": " + text);
+        }
+
+        public bool IsAborted()
+        {
+            return false;
+        }
+    }
+}

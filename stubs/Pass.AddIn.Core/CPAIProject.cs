@@ -1,0 +1,43 @@
+// Stand-in for the host's managed API: an in-memory project with its source files, languages and
+// the translations the host hands back on Generate (token key -> text).
+using System.Collections.Generic;
+
+namespace Pass.AddIn.Core
+{
+    public class CPAIProject : CPAIWrapperBase
+    {
+        private readonly List<CPAICustomFile> _files = new List<CPAICustomFile>();
+        private readonly Dictionary<string, string> _translations = new Dictionary<string, string>();
+
+        public CPAIProject()
+        {
+        }
+
+        /// <summary>Host side: a project in folder path with one source and one target language.</summary>
+        public CPAIProject(string name, string path, int sourceLang, int targetLang)
+        {
+            Name = name;
+            Path = path;
+            SourceLang = sourceLang;
+            TargetLang = targetLang;
+            AttachToHost();
+        }
+
+        public string Name { get; private set; }
+        public string Path { get; private set; }
+        public int SourceLang { get; private set; }
+        public int TargetLang { get; private set; }
+
+        /// <summary>Host side: the source files of the project.</summary>
+        public List<CPAICustomFile> Files
+        {
+            get { return _files; }
+        }
+
+        /// <summary>Host side: the translation of each token, by the token's key.</summary>
+        public Dictionary<string, string> Translations
+        {
+            get { return _translations; }
+        }
+    }
+}

@@ -1,0 +1,99 @@
+// Stand-in for the host's managed API: a resource of a source file and its tokens. On Generate,
+// HandleToken gives the token being handled its translation from the project.
+using System.Collections.Generic;
+
+namespace Pass.AddIn.Core
+{
+    public class CPAIResource : CPAIWrapperBase
+    {
+        private readonly List<CPAIToken> _tokens = new List<CPAIToken>();
+        private readonly Dictionary<string, object> _properties = new Dictionary<string, object>();
+        private CPAIToken _current;
+
+        public CPAIResource()
+        {
+        }
+
+        /// <summary>Host side: a resource of file.</summary>
+        public CPAIResource(CPAICustomFile file, string type, string name, int lang)
+        {
+            File = file;
+            Type = type;
+            Name = name;
+            Lang = lang;
+            AttachToHost();
+        }
+
+        /// <summary>Host side.</summary>
+        public CPAICustomFile File { get; private set; }
+        /// <summary>Host side.</summary>
+        public string Type { get; private set; }
+        /// <summary>Host side.</summary>
+        public string Name { get; private set; }
+        /// <summary>Host side.</summary>
+        public int Lang { get; private set; }
+
+        /// <summary>Host side: the tokens handled so far.</summary>
+        public List<CPAIToken> Tokens
+        {
+            get { return _tokens; }
+        }
+
+        /// <summary>Host side: the resource's properties, by name.</summary>
+        public Dictionary<string, object> Properties
+        {
+            get { return _properties; }
+        }
+
+        /// <summary>With create, a new token for the parser to fill and hand back with HandleToken;
+        /// else the handled token at index.</summary>
+        public CPAIToken GetToken(int index, bool create)
+        {
+            if (create)
+            {
+                _current = new CPAIToken(this);
+                return _current;
+            }
+            return _tokens[index];
+        }
+
+        public int GetTokenCount()
+        {
+            return _tokens.Count;
+        }
+
+        /// <summary>Takes the token being filled into the resource. On Generate the host looks its
+        /// key up in the project's translations and sets the text and the translated state.</summary>
+        public void HandleToken()
+        {
+            CPAIToken token = _current;
+            _current = null;
+            if (token == null)
+                return;
+            _tokens.Add(token);
+            token.Ordinal = _tokens.Count;
+            if (File != null && File.Action == enmParsingTypes.Generate)
+            {
+                string translation;
+                if (File.Project.Translations.TryGetValue(token.Key, out translation))
+                    token.Translate(translation);
+            }
+        }
+
+        public void SetProperty(string name, object value)
+        {
+            _properties[name] = value;
+        }
+
+        public object GetProperty(string name)
+        {
+            object value;
+            return _properties.TryGetValue(name, out value) ? value : null;
+        }
+
+        public void Log(ATLogType type, string text)
+        {
+            System.Console.Error.WriteLine(CPAIApplicationTools.LogTypeName(type) + ": " + Name + ": " + text);
+        }
+    }
+}

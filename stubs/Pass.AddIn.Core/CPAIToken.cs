@@ -1,0 +1,116 @@
+// Stand-in for the host's managed API: one string of a resource with its properties. It keeps the
+// source values the parser set and, once the host translated it, the translation.
+using System.Collections.Generic;
+
+namespace Pass.AddIn.Core
+{
+    public class CPAIToken : CPAIWrapperBase
+    {
+        /// <summary>Properties that hold a number and read as 0 while unset.</summary>
+        private static readonly HashSet<enmTokenProperties> NumericProperties = new HashSet<enmTokenProperties>
+        {
+            enmTokenProperties.Translated,
+            enmTokenProperties.WasModifiedByParser,
+            enmTokenProperties.RetranslateState,
+        };
+
+        private readonly Dictionary<enmTokenProperties, object> _properties = new Dictionary<enmTokenProperties, object>();
+        private readonly Dictionary<string, object> _custom = new Dictionary<string, object>();
+        private readonly Dictionary<string, PropertyFlags> _customFlags = new Dictionary<string, PropertyFlags>();
+        private string _translation;
+
+        public CPAIToken()
+        {
+        }
+
+        /// <summary>Host side: a token of resource.</summary>
+        public CPAIToken(CPAIResource resource)
+        {
+            Resource = resource;
+            AttachToHost();
+        }
+
+        /// <summary>Host side.</summary>
+        public CPAIResource Resource { get; private set; }
+
+        /// <summary>Host side: the position of the token in its resource, from 1.</summary>
+        public int Ordinal { get; set; }
+
+        /// <summary>Host side: the key the translations use: the token's ID, else
+        /// "resource name#position".</summary>
+        public string Key
+        {
+            get
+            {
+                object id;
+                if (_properties.TryGetValue(enmTokenProperties.ID, out id) && id != null && id.ToString() != "")
+                    return id.ToString();
+                return (Resource == null ? "" : Resource.Name) + "#" + Ordinal;
+            }
+        }
+
+        /// <summary>Host side: the translation, null while untranslated.</summary>
+        public string Translation
+        {
+            get { return _translation; }
+        }
+
+        /// <summary>Host side: the custom properties the parser defined, with their flags.</summary>
+        public Dictionary<string, object> CustomProperties
+        {
+            get { return _custom; }
+        }
+
+        /// <summary>Host side: gives the token its translation.</summary>
+        public void Translate(string translation)
+        {
+            _translation = translation;
+            _properties[enmTokenProperties.Translated] = (int)TranslatedState.Yes;
+        }
+
+        public void SetProperty(enmTokenProperties property, object value)
+        {
+            _properties[property] = value;
+        }
+
+        public object GetProperty(enmTokenProperties property)
+        {
+            return GetProperty(property, PropSelectionType.Default);
+        }
+
+        /// <summary>The text reads as the translation unless the source is asked for.</summary>
+        public object GetProperty(enmTokenProperties property, PropSelectionType selection)
+        {
+            if (property == enmTokenProperties.Text && _translation != null && selection != PropSelectionType.Source)
+                return _translation;
+            object value;
+            if (_properties.TryGetValue(property, out value))
+                return value;
+            return NumericProperties.Contains(property) ? (object)0 : null;
+        }
+
+        public void SetProperty(string name, object value)
+        {
+            _custom[name] = value;
+        }
+
+        public object GetProperty(string name, PropSelectionType selection)
+        {
+            object value;
+            return _custom.TryGetValue(name, out value) ? value : null;
+        }
+
+        public void DefineProperty(string name, object value, PropertyFlags flags)
+        {
+            _custom[name] = value;
+            _customFlags[name] = flags;
+        }
+
+        /// <summary>Host side: the flags a custom property was defined with.</summary>
+        public PropertyFlags GetCustomPropertyFlags(string name)
+        {
+            PropertyFlags flags;
+            return _customFlags.TryGetValue(name, out flags) ? flags : PropertyFlags.None;
+        }
+    }
+}

@@ -1,0 +1,121 @@
+// Stand-in for the host's managed API: the data objects the host and an add-in pass each other.
+// Classes without members are named by the framework's signatures and carry nothing any part
+// reads or writes yet.
+using System.Collections.Generic;
+
+namespace Pass.AddIn.Core
+{
+    /// <summary>What a parser tells the host about the files it takes.</summary>
+    public class CPAICustomParserData : CPAIWrapperBase
+    {
+        /// <summary>The extensions, without dot, separated by ';'.</summary>
+        public string FileExt { get; set; }
+        public string FileDesc { get; set; }
+    }
+
+    /// <summary>The definitions of custom properties the host asks an add-in for, by index.</summary>
+    public class CPAIPropertyDefinitions : CPAIWrapperBase
+    {
+        private readonly Dictionary<int, PropertyTypeDefinitions> _types = new Dictionary<int, PropertyTypeDefinitions>();
+        private readonly Dictionary<int, string> _prompts = new Dictionary<int, string>();
+        private readonly Dictionary<int, int> _flags = new Dictionary<int, int>();
+
+        public void SetType(int index, PropertyTypeDefinitions type)
+        {
+            _types[index] = type;
+        }
+
+        public void SetPrompt(int index, string prompt)
+        {
+            _prompts[index] = prompt;
+        }
+
+        public void SetFlags(int index, int flags)
+        {
+            _flags[index] = flags;
+        }
+
+        /// <summary>Host side: whether the add-in defined the property at index.</summary>
+        public bool IsDefined(int index)
+        {
+            return _types.ContainsKey(index) || _prompts.ContainsKey(index) || _flags.ContainsKey(index);
+        }
+
+        /// <summary>Host side.</summary>
+        public PropertyTypeDefinitions GetType(int index)
+        {
+            PropertyTypeDefinitions type;
+            return _types.TryGetValue(index, out type) ? type : PropertyTypeDefinitions.Text;
+        }
+
+        /// <summary>Host side.</summary>
+        public string GetPrompt(int index)
+        {
+            string prompt;
+            return _prompts.TryGetValue(index, out prompt) ? prompt : null;
+        }
+
+        /// <summary>Host side.</summary>
+        public int GetFlags(int index)
+        {
+            int flags;
+            return _flags.TryGetValue(index, out flags) ? flags : 0;
+        }
+    }
+
+    public class CPAIFileOptions : CPAIWrapperBase { }
+
+    /// <summary>A view of a resource an add-in offers the host.</summary>
+    public class CPAIResourceDisplay : CPAIWrapperBase
+    {
+        public string Name { get; set; }
+        public string Ident { get; set; }
+        public int ID { get; set; }
+        public ResourceDisplayType Type { get; set; }
+        public ResourceDisplayFlags Flags { get; set; }
+    }
+
+    public class CPAIResData : CPAIWrapperBase { }
+
+    public class CPAIResourceEditor : CPAIWrapperBase { }
+
+    public class CPAITokenSelection : CPAIWrapperBase { }
+
+    public class CPAICCInfo : CPAIWrapperBase { }
+
+    public class CPAICEInfo : CPAIWrapperBase { }
+
+    public class CPAITranslations : CPAIWrapperBase { }
+
+    public class CPAITranslateData : CPAIWrapperBase { }
+
+    public class CPAITransConnection : CPAIWrapperBase { }
+
+    public class CPAITokenCheck : CPAIWrapperBase { }
+
+    public class CPAIToolInfo : CPAIWrapperBase { }
+
+    public class CPAITagging : CPAIWrapperBase { }
+
+    public class CPAIOptimizeLayout : CPAIWrapperBase { }
+
+    public class CPAIExportTargetData : CPAIWrapperBase { }
+
+    public class CPAIExportTargetFile : CPAIWrapperBase { }
+
+    public class CExpImpData : CPAIWrapperBase { }
+
+    public class CPAIImport : CPAIWrapperBase { }
+
+    public class CPAIStringList : CPAIWrapperBase { }
+
+    public class CPAIExportOptions : CPAIWrapperBase { }
+
+    public class CPAIExtProject : CPAIWrapperBase { }
+
+    public class CPAITokenSegments : CPAIWrapperBase { }
+
+    public class CPAISpellCheckData : CPAIWrapperBase { }
+
+    public class CPAISpellCheckResult : CPAIWrapperBase { }
+}

@@ -1,0 +1,224 @@
+// Stand-in for the desktop localization host: loading the add-ins and routing host calls to
+// their components as the native bridge (009_part/src/Module1.cs) does.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using Pass.AddIn.Core;
+using Pass.AddIn.Framework;
+
+namespace PassHost
+{
+    public class UsageException : Exception
+    {
+        public UsageException(string message) : base(message) { }
+    }
+
+    /// <summary>One add-in the host found and initialized.</summary>
+    public class LoadedAddIn
+    {
+        public int Index;
+        public string AssemblyPath;
+        public CPAIInit Init;
+        public CPAIAddIn PAIAddIn;
+    }
+
+    public partial class Host
+    {
+        public const string Usage =
+            "usage: PassHost [--source LANG] [--target LANG] COMMAND ...\n" +
+            "  list\n" +
+            "  parse FILE\n" +
+            "  generate FILE TARGET --translations TSV";
+
+        private readonly string _addInFolder;
+        private readonly string _dataFolder;
+        private readonly TextWriter _out;
+        private readonly List<LoadedAddIn> _addIns = new List<LoadedAddIn>();
+        private bool _started;
+        private static int _addInsFound;
+
+        public Host(string addInFolder, string dataFolder, TextWriter output)
+        {
+            _addInFolder = addInFolder;
+            _dataFolder = dataFolder;
+            _out = output;
+            AppTools = new CPAIApplicationTools();
+            SourceLang = 1033;
+            TargetLang = 1031;
+        }
+
+        public CPAIApplicationTools AppTools { get; private set; }
+        public List<LoadedAddIn> AddIns { get { return _addIns; } }
+        public int SourceLang { get; set; }
+        public int TargetLang { get; set; }
+        /// <summary>The project the commands work in, made on the first use.</summary>
+        public CPAIProject Project { get; private set; }
+
+        /// <summary>Runs one command line: options, then the command and its arguments.</summary>
+        public int Run(string[] args)
+        {
+            List<string> rest = new List<string>();
+            for (int i = 0; i < args.Length; i++)
+            {
+                if (args[i] == "--source" || args[i] == "--target")
+                {
+                    if (i + 1 >= args.Length)
+                        throw new UsageException(args[i] + " needs a language, e.g. de-DE");
+                    int lang = AppTools.GetLangID(args[++i], LanguageCodeTypes.LCCT_RFC3066);
+                    if (args[i - 1] == "--source") SourceLang = lang; else TargetLang = lang;
+                }
+                else
+                {
+                    rest.Add(args[i]);
+                }
+            }
+            if (rest.Count == 0)
+                throw new UsageException("no command");
+
+            string command = rest[0];
+            rest.RemoveAt(0);
+            Start();
+            try
+            {
+                switch (command)
+                {
+                    case "list": return List();
+                    case "parse": return Parse(Arg(rest, 0, "FILE"));
+                    case "generate": return Generate(Arg(rest, 0, "FILE"), Arg(rest, 1, "TARGET"), Option(rest, "--translations"));
+                }
+                throw new UsageException("unknown command: " + command);
+            }
+            finally
+            {
+                Stop();
+            }
+        }
+
+        private static string Arg(List<string> args, int index, string name)
+        {
+            if (index >= args.Count || args[index].StartsWith("--"))
+                throw new UsageException("missing " + name);
+            return args[index];
+        }
+
+        private static string Option(List<string> args, string name)
+        {
+            int i = args.IndexOf(name);
+            if (i < 0 || i + 1 >= args.Count)
+                throw new UsageException("missing " + name);
+            return args[i + 1];
+        }
+
+        /// <summary>Finds the add-ins (as the host's first EnumAddIns does), hands each its tools
+        /// and host record, initializes it, and tells the Events components the program started.</summary>
+        public void Start()
+        {
+            if (_started)
+                return;
+            _started = true;
+
+            // The framework keeps one list per process and numbers the add-ins of each scan on
+            // from the last; this host takes those its own scan added.
+            int first = _addInsFound;
+            AddInManager.DetermineAddIns(_addInFolder, AppTools);
+            int last = CountAddIns();
+            _addInsFound = last;
+
+            for (int index = first; index < last; index++)
+            {
+                AddInToken token = AddInManager.GetAddInToken(index);
+                LoadedAddIn loaded = new LoadedAddIn();
+                loaded.Index = index;
+                loaded.AssemblyPath = token.Path;
+                loaded.PAIAddIn = new CPAIAddIn(Path.Combine(_dataFolder, Path.GetFileNameWithoutExtension(token.Path)));
+                loaded.Init = new CPAIInit();
+                AddInManager.InitializeAddIn(index, AppTools, loaded.PAIAddIn);
+
+                AddIn addIn = AddInManager.RequestAddInComponent<AddIn>(index);
+                if (addIn == null)
+                    continue;
+                int result = addIn.Initialize(loaded.Init, AppTools, loaded.PAIAddIn);
+                if (result != 0)
+                {
+                    ReportFailure(loaded, result);
+                    continue;
+                }
+                _addIns.Add(loaded);
+            }
+
+            foreach (LoadedAddIn loaded in _addIns)
+            {
+                Events events = AddInManager.RequestAddInComponent<Events>(loaded.Index);
+                if (events != null)
+                    events.OnProjectEvent(ElnemexEvent.PE_STARTED_PROGRAM, CurrentProject());
+            }
+        }
+
+        /// <summary>Tells the Events components the program exits, then exits every add-in.</summary>
+        public void Stop()
+        {
+            if (!_started)
+                return;
+            _started = false;
+            foreach (LoadedAddIn loaded in _addIns)
+            {
+                Events events = AddInManager.RequestAddInComponent<Events>(loaded.Index);
+                if (events != null)
+                    events.OnProjectEvent(ElnemexEvent.PE_EXIT_PROGRAM, CurrentProject());
+            }
+            foreach (LoadedAddIn loaded in _addIns)
+            {
+                AddIn addIn = AddInManager.RequestAddInComponent<AddIn>(loaded.Index);
+                if (addIn != null)
+                    addIn.Exit();
+            }
+            _addIns.Clear();
+        }
+
+        private static int CountAddIns()
+        {
+            int count = 0;
+            while (AddInManager.GetAddInToken(count) != null)
+                count++;
+            return count;
+        }
+
+        public CPAIProject CurrentProject()
+        {
+            if (Project == null)
+            {
+                string path = Path.Combine(_dataFolder, "Project");
+                Directory.CreateDirectory(path);
+                Project = new CPAIProject("Project", path, SourceLang, TargetLang);
+            }
+            return Project;
+        }
+
+        /// <summary>The component of type T of every add-in that offers one.</summary>
+        public IEnumerable<KeyValuePair<LoadedAddIn, T>> Components<T>() where T : AddInComponent
+        {
+            foreach (LoadedAddIn loaded in _addIns)
+            {
+                T component = AddInManager.RequestAddInComponent<T>(loaded.Index);
+                if (component != null)
+                    yield return new KeyValuePair<LoadedAddIn, T>(loaded, component);
+            }
+        }
+
+        /// <summary>Whether the add-in implements method, as the host asks before each call.</summary>
+        public static bool Implements(LoadedAddIn loaded, string method)
+        {
+            return !AddInManager.DisregardMethod(loaded.Index, method);
+        }
+
+        /// <summary>Prints a failure code with the add-in's GetErrorText.</summary>
+        public void ReportFailure(LoadedAddIn loaded, long code)
+        {
+            string text = string.Empty;
+            AddIn addIn = AddInManager.RequestAddInComponent<AddIn>(loaded.Index);
+            if (addIn != null)
+                addIn.GetErrorText(code, ref text);
+            _out.WriteLine("error 0x{0:X8}: {1}", (uint)code, text);
+        }
+    }
+}

@@ -1,0 +1,59 @@
+using System;
+using System.IO;
+using PassHost;
+using Xunit;
+
+// The framework keeps its add-in list in static state: tests run one after another.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Backend.Tests
+{
+    /// <summary>Runs the host stand-in as its command line does, on the add-ins built beside the
+    /// tests, with a data folder of its own.</summary>
+    public class HostRun
+    {
+        public static readonly string AddInFolder = Path.GetDirectoryName(typeof(HostRun).Assembly.Location);
+
+        public int ExitCode;
+        public string Output;
+        public Host Host;
+
+        public static HostRun Run(params string[] args)
+        {
+            return RunIn(NewFolder(), args);
+        }
+
+        public static HostRun RunIn(string dataFolder, params string[] args)
+        {
+            StringWriter output = new StringWriter();
+            HostRun run = new HostRun();
+            run.Host = new Host(AddInFolder, dataFolder, output);
+            run.ExitCode = run.Host.Run(args);
+            run.Output = output.ToString();
+            return run;
+        }
+
+        /// <summary>A started host (add-ins found and initialized), for calls the commands don't make.</summary>
+        public static Host Start()
+        {
+            Host host = new Host(AddInFolder, NewFolder(), new StringWriter());
+            host.Start();
+            return host;
+        }
+
+        /// <summary>The component T of the add-in whose CPAIInit.ReferFile is referFile.</summary>
+        public static T Component<T>(Host host, string referFile) where T : Pass.AddIn.Framework.AddInComponent
+        {
+            LoadedAddIn addIn = host.AddIns.Find(a => a.Init.ReferFile == referFile);
+            return Pass.AddIn.Framework.AddInManager.RequestAddInComponent<T>(addIn.Index);
+        }
+
+        /// <summary>A new empty folder under the system's temporary folder.</summary>
+        public static string NewFolder()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), "backend-tests", Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            return folder;
+        }
+    }
+}

@@ -1,0 +1,116 @@
+using System.IO;
+using System.Xml;
+using Pass.AddIn.Core;
+using Pass.AddIn.Framework;
+using PassHost;
+using Xunit;
+
+namespace Backend.Tests
+{
+    /// <summary>018: the XLIFF 1.2 UI-text parser, run from the host stand-in.</summary>
+    public class XliffParserTests
+    {
+        private const string Xliff =
+            "<?xml version=\"1.0\" encoding=\"utf-8\"?>\n" +
+            "<xliff version=\"1.2\" xmlns=\"urn:oasis:names:tc:xliff:document:1.2\">\n" +
+            "  <file datatype=\"xml\" source-language=\"en-US\" target-language=\"en-US\" original=\"App\">\n" +
+            "    <header><tool tool-id=\"MAT\" tool-company=\"Microsoft\"/></header>\n" +
+            "    <body><group id=\"Resources\">\n" +
+            "      <trans-unit id=\"Greeting\"><source>Hello</source><target state=\"new\">Hello</target></trans-unit>\n" +
+            "      <trans-unit id=\"Farewell\"><source>Good bye</source></trans-unit>\n" +
+            "      {0}\n" +
+            "    </group></body>\n" +
+            "  </file>\n" +
+            "</xliff>\n";
+
+        private static string WriteXliff(string folder, string name, string extraUnit = "")
+        {
+            string path = Path.Combine(folder, name);
+            File.WriteAllText(path, string.Format(Xliff, extraUnit));
+            return path;
+        }
+
+        [Fact]
+        public void ParseListsOneResourcePerUnitWithTheReadOnlyState()
+        {
+            string file = WriteXliff(HostRun.NewFolder(), "app_en.xlf");
+            HostRun run = HostRun.Run("parse", file);
+
+            Assert.Equal(0, run.ExitCode);
+            Assert.Contains("resource Metro Resources \"Greeting\"\n  Greeting\tHello\n    state = new", run.Output.Replace("\r", ""));
+            Assert.Contains("resource Metro Resources \"Farewell\"\n  Farewell\tGood bye", run.Output.Replace("\r", ""));
+            Assert.Contains("property state: prompt \"state\", type 1, flags 0x2", run.Output);
+        }
+
+        [Fact]
+        public void GenerateWritesTranslationsAndTargetLanguageUnderTheSwappedName()
+        {
+            string folder = HostRun.NewFolder();
+            string file = WriteXliff(folder, "app_en.xlf");
+            string tsv = Path.Combine(folder, "de.tsv");
+            File.WriteAllText(tsv, "Greeting\tHallo\nFarewell\tAuf Wiedersehen\n");
+            string output = Path.Combine(folder, "out");
+            Directory.CreateDirectory(output);
+
+            HostRun run = HostRun.Run("--target", "de-DE", "generate", file, output, "--translations", tsv);
+
+            Assert.Equal(0, run.ExitCode);
+            XmlDocument target = new XmlDocument();
+            target.Load(Path.Combine(output, "app_de.xlf"));
+            XmlNamespaceManager ns = new XmlNamespaceManager(target.NameTable);
+            ns.AddNamespace("x", "urn:oasis:names:tc:xliff:document:1.2");
+            Assert.Equal("de-DE", target.SelectSingleNode("//x:file/@target-language", ns).Value);
+            XmlElement greeting = (XmlElement)target.SelectSingleNode("//x:trans-unit[@id='Greeting']/x:target", ns);
+            Assert.Equal("Hallo", greeting.InnerText);
+            Assert.Equal("translated", greeting.GetAttribute("state"));
+            Assert.Equal("Auf Wiedersehen", target.SelectSingleNode("//x:trans-unit[@id='Farewell']/x:target", ns).InnerText);
+        }
+
+        [Fact]
+        public void UnitWithoutSourceFailsWithItsErrorText()
+        {
+            string file = WriteXliff(HostRun.NewFolder(), "broken.xlf", "<trans-unit id=\"Lost\"><target>x</target></trans-unit>");
+            HostRun run = HostRun.Run("parse", file);
+
+            Assert.Equal(1, run.ExitCode);
+            Assert.Contains("error 0x80004005: Missing Source element for TransUnit with id='Lost'.", run.Output);
+        }
+
+        [Fact]
+        public void QueryTargetPathSwapsOnlyAKnownLanguageSuffix()
+        {
+            Host host = HostRun.Start();
+            Parser parser = HostRun.Component<Parser>(host, "DnWin8XLIFFParser.dll");
+
+            string result = null;
+            parser.QueryTargetPath("", "", "/p/Res_en.xlf", 1036, ref result);
+            Assert.Equal("Res_fr", result);
+            parser.QueryTargetPath("", "", "/p/Res_fr.xlf", 1036, ref result);
+            Assert.Equal("Res_fr", result);
+            parser.QueryTargetPath("", "", "/p/Res.xlf", 1036, ref result);
+            Assert.Equal("Res", result);
+            parser.QueryTargetPath("", "", "/p/Res_xx.xlf", 1036, ref result);
+            Assert.Equal("Res_xx_fr", result);
+            host.Stop();
+        }
+
+        [Fact]
+        public void CheckDeclinesXlfFilesAndMatToolFilesAndTakesOthers()
+        {
+            string folder = HostRun.NewFolder();
+            Host host = HostRun.Start();
+            Parser parser = HostRun.Component<Parser>(host, "DnWin8XLIFFParser.dll");
+
+            string xlf = WriteXliff(folder, "a.xlf");
+            string mat = WriteXliff(folder, "a.xliff");
+            string other = Path.Combine(folder, "b.xliff");
+            File.WriteAllText(other, File.ReadAllText(mat).Replace("tool-id=\"MAT\"", "tool-id=\"Other\""));
+
+            long notMine = unchecked((int)0x800400AC);
+            Assert.Equal(notMine, parser.ParseFile(xlf, enmParsingTypes.Check, new CPAICustomFile(host.CurrentProject(), xlf, enmParsingTypes.Check)));
+            Assert.Equal(notMine, parser.ParseFile(mat, enmParsingTypes.Check, new CPAICustomFile(host.CurrentProject(), mat, enmParsingTypes.Check)));
+            Assert.Equal(0L, parser.ParseFile(other, enmParsingTypes.Check, new CPAICustomFile(host.CurrentProject(), other, enmParsingTypes.Check)));
+            host.Stop();
+        }
+    }
+}
