@@ -7,7 +7,6 @@ namespace Pass.AddIn.Core
     public class CPAICustomFile : CPAIWrapperBase
     {
         private readonly List<CPAIResource> _resources = new List<CPAIResource>();
-        private readonly Dictionary<string, object> _properties = new Dictionary<string, object>();
 
         public CPAICustomFile()
         {
@@ -38,12 +37,6 @@ namespace Pass.AddIn.Core
         public List<CPAIResource> Resources
         {
             get { return _resources; }
-        }
-
-        /// <summary>Host side: the file's custom properties (the add-in's file options).</summary>
-        public Dictionary<string, object> Properties
-        {
-            get { return _properties; }
         }
 
         public CPAIResource HandleResource(object type, object name, int lang, int flags)
@@ -79,10 +72,14 @@ namespace Pass.AddIn.Core
             return null;
         }
 
+        /// <summary>A file option by name: the target side's value, else the source side's, when the
+        /// target is asked for; else the source side's.</summary>
         public object GetProperty(string name, PropSelectionType selection)
         {
             object value;
-            return _properties.TryGetValue(name, out value) ? value : null;
+            if (selection == PropSelectionType.Target && Project.GetFileOptions(SourceFile, true).TryGetValue(name, out value))
+                return value;
+            return Project.GetFileOptions(SourceFile, false).TryGetValue(name, out value) ? value : null;
         }
 
         public void SuggestTargetPathRule(int rule)

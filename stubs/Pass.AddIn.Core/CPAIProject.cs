@@ -8,6 +8,7 @@ namespace Pass.AddIn.Core
     {
         private readonly List<CPAICustomFile> _files = new List<CPAICustomFile>();
         private readonly Dictionary<string, string> _translations = new Dictionary<string, string>();
+        private readonly Dictionary<string, Dictionary<string, object>> _fileOptions = new Dictionary<string, Dictionary<string, object>>();
 
         public CPAIProject()
         {
@@ -32,6 +33,26 @@ namespace Pass.AddIn.Core
         public List<CPAICustomFile> Files
         {
             get { return _files; }
+        }
+
+        /// <summary>Host side: the options of a source file (its custom properties), on the source or
+        /// the target side, by name.</summary>
+        public Dictionary<string, object> GetFileOptions(string sourceFile, bool target)
+        {
+            string key = (target ? "target|" : "source|") + sourceFile;
+            Dictionary<string, object> options;
+            if (!_fileOptions.TryGetValue(key, out options))
+            {
+                options = new Dictionary<string, object>();
+                _fileOptions[key] = options;
+            }
+            return options;
+        }
+
+        /// <summary>Host side: every file's options, by "source|file" or "target|file".</summary>
+        public Dictionary<string, Dictionary<string, object>> FileOptions
+        {
+            get { return _fileOptions; }
         }
 
         /// <summary>Host side: the translation of each token, by the token's key.</summary>

@@ -91,6 +91,12 @@ namespace Pass.AddIn.Core
             return _properties.TryGetValue(name, out value) ? value : null;
         }
 
+        /// <summary>The string list of the resource's file.</summary>
+        public CPAIStringList GetStringList()
+        {
+            return new CPAIStringList(File);
+        }
+
         public void Log(ATLogType type, string text)
         {
             System.Console.Error.WriteLine(CPAIApplicationTools.LogTypeName(type) + ": " + Name + ": " + text);

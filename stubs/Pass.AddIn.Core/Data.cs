@@ -63,7 +63,6 @@ namespace Pass.AddIn.Core
         }
     }
 
-    public class CPAIFileOptions : CPAIWrapperBase { }
 
     /// <summary>A view of a resource an add-in offers the host.</summary>
     public class CPAIResourceDisplay : CPAIWrapperBase
@@ -107,7 +106,6 @@ namespace Pass.AddIn.Core
 
     public class CPAIImport : CPAIWrapperBase { }
 
-    public class CPAIStringList : CPAIWrapperBase { }
 
     public class CPAIExportOptions : CPAIWrapperBase { }
 

@@ -28,7 +28,9 @@ namespace PassHost
             "usage: PassHost [--source LANG] [--target LANG] COMMAND ...\n" +
             "  list\n" +
             "  parse FILE\n" +
-            "  generate FILE TARGET --translations TSV";
+            "  generate FILE TARGET --translations TSV\n" +
+            "  options FILE [--target]\n" +
+            "  setup ADDIN";
 
         private readonly string _addInFolder;
         private readonly string _dataFolder;
@@ -85,6 +87,8 @@ namespace PassHost
                     case "list": return List();
                     case "parse": return Parse(Arg(rest, 0, "FILE"));
                     case "generate": return Generate(Arg(rest, 0, "FILE"), Arg(rest, 1, "TARGET"), Option(rest, "--translations"));
+                    case "options": return Options(Arg(rest, 0, "FILE"), rest.Contains("--target"));
+                    case "setup": return Setup(Arg(rest, 0, "ADDIN"));
                 }
                 throw new UsageException("unknown command: " + command);
             }
@@ -190,6 +194,7 @@ namespace PassHost
                 string path = Path.Combine(_dataFolder, "Project");
                 Directory.CreateDirectory(path);
                 Project = new CPAIProject("Project", path, SourceLang, TargetLang);
+                LoadOptions(Project, OptionsFile);
             }
             return Project;
         }
