@@ -16,10 +16,81 @@ namespace Pass.AddIn.Core
         };
 
         private readonly List<string> _messages = new List<string>();
+        private readonly Dictionary<ATProperties, object> _properties = new Dictionary<ATProperties, object>();
+        private readonly Dictionary<int, CPAITranslations> _requests = new Dictionary<int, CPAITranslations>();
+        private int _lastCookie;
 
         public CPAIApplicationTools()
         {
             AttachToHost();
+            _properties[ATProperties.atpVersion] = 1;
+            _properties[ATProperties.PreferedProxyType] = 1;
+            _properties[ATProperties.AppProxyServerURL] = "";
+            _properties[ATProperties.ProxyUserName] = "";
+            _properties[ATProperties.ProxyPassword] = "";
+            _properties[ATProperties.SP_APPUSER] = Environment.UserName;
+        }
+
+        /// <summary>Host side: the host's settings the add-ins read with GetProperty.</summary>
+        public Dictionary<ATProperties, object> Properties
+        {
+            get { return _properties; }
+        }
+
+        public object GetProperty(ATProperties property)
+        {
+            object value;
+            return _properties.TryGetValue(property, out value) ? value : null;
+        }
+
+        /// <summary>Host side: a request whose results come later through Send* with its cookie.</summary>
+        public CPAITranslations BeginRequest(CPAIProject project, TranslationType type, int lang1, int lang2, int maxCount)
+        {
+            lock (_requests)
+            {
+                int cookie = ++_lastCookie;
+                CPAITranslations request = new CPAITranslations(project, type, lang1, lang2, maxCount, cookie);
+                _requests[cookie] = request;
+                return request;
+            }
+        }
+
+        private uint Send(int cookie, TranslationResult result)
+        {
+            CPAITranslations request;
+            lock (_requests)
+            {
+                if (!_requests.TryGetValue(cookie, out request))
+                    return 1;
+            }
+            if (result.Kind == TranslationType.None)
+                result.Kind = request.GetType();
+            return request.Add(result);
+        }
+
+        public uint SendTranslation(CPAIAddIn addin, int cookie, string translation, string source, int match, string origin)
+        {
+            return SendTranslation(addin, cookie, translation, source, match, origin, null);
+        }
+
+        public uint SendTranslation(CPAIAddIn addin, int cookie, string translation, string source, int match, string origin, Dictionary<string, string> fields)
+        {
+            return Send(cookie, new TranslationResult { Translation = translation, Source = source, Match = match, Origin = origin, Fields = fields });
+        }
+
+        public uint SendConcordance(CPAIAddIn addin, int cookie, string source, int from, int length, string translation, int match, string origin)
+        {
+            return SendConcordance(addin, cookie, source, from, length, translation, match, origin, null);
+        }
+
+        public uint SendConcordance(CPAIAddIn addin, int cookie, string source, int from, int length, string translation, int match, string origin, Dictionary<string, string> fields)
+        {
+            return Send(cookie, new TranslationResult { Kind = TranslationType.Concordance, Source = source, From = from, Length = length, Translation = translation, Match = match, Origin = origin, Fields = fields });
+        }
+
+        public uint SendTerminology(CPAIAddIn addin, int cookie, int from, int length, string source, string translation, string origin, string info)
+        {
+            return Send(cookie, new TranslationResult { Kind = TranslationType.Terminology, From = from, Length = length, Source = source, Translation = translation, Origin = origin, Info = info });
         }
 
         /// <summary>Host side: every line written with WriteLog, as "Type: text".</summary>

@@ -84,12 +84,6 @@ namespace Pass.AddIn.Core
 
     public class CPAICEInfo : CPAIWrapperBase { }
 
-    public class CPAITranslations : CPAIWrapperBase { }
-
-    public class CPAITranslateData : CPAIWrapperBase { }
-
-    public class CPAITransConnection : CPAIWrapperBase { }
-
     public class CPAITokenCheck : CPAIWrapperBase { }
 
     public class CPAIToolInfo : CPAIWrapperBase { }

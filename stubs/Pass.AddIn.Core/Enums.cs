@@ -176,9 +176,45 @@ namespace Pass.AddIn.Core
 
     public enum UpdateCtrlFlags { }
 
+    /// <summary>Kinds of translation request, and (as flags) what a connection offers.</summary>
+    [System.Flags]
     public enum TranslationType
     {
         None = 0,
+        /// <summary>Pre-translation: exact matches, answered at once through CPAITranslations.</summary>
+        AutomatedTranslation = 1,
+        /// <summary>Fuzzy look-up while translating: answered later through SendTranslation.</summary>
+        FuzzyTranslation = 2,
+        Concordance = 4,
+        Terminology = 8,
+        /// <summary>What a translation-memory connection offers.</summary>
+        TranslationMemory = AutomatedTranslation | FuzzyTranslation | Concordance,
+
+        TT_NONE = None,
+        TT_CUSTOMAPI = AutomatedTranslation,
+        TT_REALTIME = FuzzyTranslation,
+        ETS_AutomatedTranslation = AutomatedTranslation,
+        ETS_Translation = FuzzyTranslation,
+        ETS_Concordance = Concordance,
+        MachineTranslation = AutomatedTranslation,
+        Translation = AutomatedTranslation,
+        TRANSLATE_AUTO = AutomatedTranslation,
+        TRANSLATE_FUZZY = FuzzyTranslation,
+        TRANSLATE_CONCORLIVE = Concordance,
+    }
+
+    /// <summary>Settings of the host an add-in may read.</summary>
+    public enum ATProperties
+    {
+        /// <summary>The host's version; 0 for none.</summary>
+        atpVersion = 1,
+        /// <summary>1: no proxy; 2: the proxy server below.</summary>
+        PreferedProxyType = 2,
+        AppProxyServerURL = 3,
+        ProxyUserName = 4,
+        ProxyPassword = 5,
+        /// <summary>The name of the user of the host.</summary>
+        SP_APPUSER = 6,
     }
 
     [System.Flags]

@@ -30,7 +30,12 @@ namespace PassHost
             "  parse FILE\n" +
             "  generate FILE TARGET --translations TSV\n" +
             "  options FILE [--target]\n" +
-            "  setup ADDIN";
+            "  setup ADDIN\n" +
+            "  translate TEXT [--sync] [--addin A] [--min N] [--max N] [--wait S]\n" +
+            "  concordance TEXT [--addin A] [--min N] [--max N] [--wait S]\n" +
+            "  store SOURCE TRANSLATION [--addin A]\n" +
+            "  terminology TEXT [--sync | --search | --lookup | --store TRANSLATION] [--addin A]\n" +
+            "  connections [--addin A] [--activate ID TYPE on|off]";
 
         private readonly string _addInFolder;
         private readonly string _dataFolder;
@@ -89,6 +94,11 @@ namespace PassHost
                     case "generate": return Generate(Arg(rest, 0, "FILE"), Arg(rest, 1, "TARGET"), Option(rest, "--translations"));
                     case "options": return Options(Arg(rest, 0, "FILE"), rest.Contains("--target"));
                     case "setup": return Setup(Arg(rest, 0, "ADDIN"));
+                    case "translate": return Translate(Arg(rest, 0, "TEXT"), rest);
+                    case "concordance": return Concordance(Arg(rest, 0, "TEXT"), rest);
+                    case "store": return Store(Arg(rest, 0, "SOURCE"), Arg(rest, 1, "TRANSLATION"), rest);
+                    case "terminology": return Terminology(Arg(rest, 0, "TEXT"), rest);
+                    case "connections": return Connections(rest);
                 }
                 throw new UsageException("unknown command: " + command);
             }
