@@ -7,6 +7,7 @@ using System.Text;
 using System.Text.RegularExpressions;
 using System.Xml.Linq;
 using PeldeZo.Parsers;
+using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using Pass.AddIn.Core;
 
@@ -269,7 +270,7 @@ namespace PeldeZo
             return pluralFormsList;
         }
 
-        internal static void SetLineInfo(this PrimitiveLocator pl, JObject jdom, int offsetLine, int offsetColumn)
+        internal static void SetLineInfo(this PrimitiveLocator pl, JObject jdom, int offsetLine = 0, int offsetColumn = 0)
         {
             if (jdom == null)
                 return;

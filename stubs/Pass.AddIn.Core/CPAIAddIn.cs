@@ -20,6 +20,12 @@ namespace Pass.AddIn.Core
             Directory.CreateDirectory(_dataFolder);
             return _dataFolder;
         }
+
+        /// <summary>Host side: the name the add-in's files go under (its data folder's name).</summary>
+        public string FolderName
+        {
+            get { return Path.GetFileName(_dataFolder); }
+        }
     }
 
     public class CPAIInit : CPAIWrapperBase
@@ -29,5 +35,6 @@ namespace Pass.AddIn.Core
         public string InfoText { get; set; }
         public string ReferFile { get; set; }
         public AddinType Type { get; set; }
+        public enmPAIStyle Style { get; set; }
     }
 }

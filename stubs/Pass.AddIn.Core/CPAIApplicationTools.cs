@@ -132,7 +132,7 @@ namespace Pass.AddIn.Core
             {
                 case LanguageCodeTypes.LCCT_RFC3066:
                     return culture.Name;
-                case LanguageCodeTypes.LanguageName:
+                case LanguageCodeTypes.EnglishName:
                     return culture.EnglishName;
                 default:
                     return culture.TwoLetterISOLanguageName;
@@ -149,6 +149,20 @@ namespace Pass.AddIn.Core
                     return langId;
             }
             throw new ArgumentException("Unknown language code: " + code);
+        }
+
+        private readonly List<CPAIProject> _projects = new List<CPAIProject>();
+
+        /// <summary>Host side: the projects open in the host.</summary>
+        public List<CPAIProject> Projects
+        {
+            get { return _projects; }
+        }
+
+        /// <summary>The open project at index, null past the last.</summary>
+        public CPAIProject EnumProjects(int index)
+        {
+            return index >= 0 && index < _projects.Count ? _projects[index] : null;
         }
     }
 }

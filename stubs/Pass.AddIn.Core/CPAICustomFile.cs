@@ -96,5 +96,31 @@ namespace Pass.AddIn.Core
         {
             return false;
         }
+
+        public CPAIResource HandleResource(object type, object name)
+        {
+            return HandleResource(type, name, 0, 0);
+        }
+
+        public CPAIProject GetProject()
+        {
+            return Project;
+        }
+
+        /// <summary>The file the parser writes on Generate.</summary>
+        public string GetTargetFile()
+        {
+            return TargetFile;
+        }
+
+        public void SuggestTargetPathRule(enmCustomPathRule rule)
+        {
+            SuggestTargetPathRule((int)rule);
+        }
+
+        public void SuggestTargetPathRule(enmTargetPathRule rule)
+        {
+            SuggestTargetPathRule((int)rule);
+        }
     }
 }

@@ -60,5 +60,24 @@ namespace Pass.AddIn.Core
         {
             get { return _translations; }
         }
+
+        public object GetProperty(ProjectProperties property)
+        {
+            return property == ProjectProperties.ProjectName ? Name : null;
+        }
+
+        /// <summary>The path of the add-in's file name kept with the project (it may not exist yet).</summary>
+        public string GetResFile(CPAIAddIn addin, string name)
+        {
+            return System.IO.Path.Combine(Path, "AddInFiles", addin.FolderName, name);
+        }
+
+        /// <summary>Keeps a copy of file as the add-in's file name of the project.</summary>
+        public void StoreResFile(CPAIAddIn addin, string name, string file)
+        {
+            string target = GetResFile(addin, name);
+            System.IO.Directory.CreateDirectory(System.IO.Path.GetDirectoryName(target));
+            System.IO.File.Copy(file, target, true);
+        }
     }
 }

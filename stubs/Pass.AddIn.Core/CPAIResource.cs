@@ -101,5 +101,24 @@ namespace Pass.AddIn.Core
         {
             System.Console.Error.WriteLine(CPAIApplicationTools.LogTypeName(type) + ": " + Name + ": " + text);
         }
+
+        /// <summary>A new token for the parser to fill, as GetToken(0, true).</summary>
+        public CPAIToken GetToken()
+        {
+            return GetToken(0, true);
+        }
+
+        /// <summary>Kept under the property's first name (its other spellings are aliases).</summary>
+        public void SetProperty(enmResourceProperties property, object value)
+        {
+            foreach (System.Reflection.FieldInfo field in typeof(enmResourceProperties).GetFields(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static))
+            {
+                if ((enmResourceProperties)field.GetValue(null) == property)
+                {
+                    SetProperty(field.Name, value);
+                    return;
+                }
+            }
+        }
     }
 }

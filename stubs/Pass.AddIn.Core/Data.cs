@@ -11,6 +11,7 @@ namespace Pass.AddIn.Core
         /// <summary>The extensions, without dot, separated by ';'.</summary>
         public string FileExt { get; set; }
         public string FileDesc { get; set; }
+        public int Flags { get; set; }
     }
 
     /// <summary>The definitions of custom properties the host asks an add-in for, by index.</summary>
@@ -33,6 +34,11 @@ namespace Pass.AddIn.Core
         public void SetFlags(int index, int flags)
         {
             _flags[index] = flags;
+        }
+
+        public void SetFlags(int index, uint flags)
+        {
+            _flags[index] = (int)flags;
         }
 
         /// <summary>Host side: whether the add-in defined the property at index.</summary>

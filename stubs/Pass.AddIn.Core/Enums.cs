@@ -22,6 +22,23 @@ namespace Pass.AddIn.Core
         enmParsingTypeCount = List,
         enmParsingTypeUpdate = Generate,
         enmParsingTypeGenerate = ScanTranslated,
+        // 005 ParserComponent: Ptyp_None is the check (answers 0x800400AA); the other four all reach
+        // the parsers, which tell Generate and List by their own spellings.
+        Ptyp_None = Check,
+        Ptyp_Import = Scan,
+        Ptyp_Cnt = List,
+        Ptyp_Direct = Generate,
+        Ptyp_Work = ScanTranslated,
+        // 005 parsers: writing the target; registering the resource only (flush, preview, count).
+        PT_BuildTargetFile = Generate,
+        enmParsingGenerate = Generate,
+        PT_StartFlushedEnd = List,
+        enmParsingPreview = List,
+        CountItems = List,
+        // 001: the target; the resource only; the check (reads no file options).
+        NotLocalizableFileDestination = Generate,
+        NotLocalizableFileSource = List,
+        Statistics = Check,
     }
 
     /// <summary>Which side of a property is read: the current value, the source or the target.</summary>
@@ -36,6 +53,13 @@ namespace Pass.AddIn.Core
         pstSourceData = Source,
         pstTargetData = Target,
         PSPT_OOAPP = Default,
+        /// <summary>005: custom token properties (the highlight position).</summary>
+        AdditionalProp = Default,
+        Translated = Target,
+        enmSelectionSource = Source,
+        enmSelectionTarget = Target,
+        ExportSelection = Source,
+        ActiveSelection = Default,
     }
 
     /// <summary>Properties of the file a parser works on.</summary>
@@ -52,6 +76,15 @@ namespace Pass.AddIn.Core
         PSOFileName = TargetFile,
         cfpSourceLanguage = SourceLang,
         cfpTargetLanguage = TargetLang,
+        CPAICustFilePropSourceLanguage = SourceLang,
+        CPAICustFilePropTargetLanguage = TargetLang,
+        SourceLanguage = SourceLang,
+        TargetLanguage = TargetLang,
+        /// <summary>005: the file options' original file.</summary>
+        FileName = SourceFile,
+        /// <summary>001: the language whose plural forms apply.</summary>
+        SourcePluralForms = SourceLang,
+        TargetPluralForms = TargetLang,
     }
 
     /// <summary>Properties of a token (one string of a resource).</summary>
@@ -74,6 +107,27 @@ namespace Pass.AddIn.Core
         enmTokenPropTranslated = Translated,
         enmTokenPropWasModifiedByParser = WasModifiedByParser,
         enmTokenPropRetranslateState = RetranslateState,
+
+        /// <summary>The token's identifier may not be changed (ARB "@@" entries).</summary>
+        Locked = 100,
+        /// <summary>The token is not to be translated.</summary>
+        ReadOnly = 101,
+        /// <summary>The translation status, an enmTranslationStatus.</summary>
+        TranslationStatus = 102,
+
+        TOKP_CUS_ShortcutText = ID,
+        TOKP_ORIGINAL_TEXT = Text,
+        TOKP_CUS_ToolTipText = Comment,
+        enmTokPropName = ID,
+        enmTokPropValue = Text,
+        enmTokPropNotes = Comment,
+        Key = ID,
+        SourceText = Text,
+        IdfLocked = Locked,
+        key = ID,
+        text = Text,
+        comment = Comment,
+        transStatusAccept = TranslationStatus,
     }
 
     public enum TranslatedState { No = 0, Yes = 1 }
@@ -124,9 +178,11 @@ namespace Pass.AddIn.Core
         /// <summary>Culture name, e.g. "de-DE".</summary>
         LCCT_RFC3066 = 1,
         /// <summary>English name, e.g. "German (Germany)".</summary>
-        LanguageName = 2,
+        EnglishName = 2,
 
         ISO6391 = ISO639,
+        /// <summary>005 reads it as the code a locale is made of ("pt-BR").</summary>
+        LanguageName = LCCT_RFC3066,
     }
 
     public enum AddinType
@@ -140,12 +196,17 @@ namespace Pass.AddIn.Core
         None = 0,
         PropFlagCanRead = 1,
         ReadOnly = 2,
+        /// <summary>The host never shows the property.</summary>
+        AlwaysHide = 0x1000,
+        /// <summary>The value is not kept with the project.</summary>
+        Volatile = 0x2000,
     }
 
     public enum PropertyTypeDefinitions
     {
         Text = 0,
         AddIn = 1,
+        MultiLine = 100,
     }
 
     public enum ElnemexEvent
@@ -221,11 +282,81 @@ namespace Pass.AddIn.Core
     public enum ResourceDisplayType
     {
         None = 0,
+        /// <summary>The resource shown as text.</summary>
+        StdDisplayResourceText = 0x1000,
+        /// <summary>The source file itself is the display's data.</summary>
+        StdDisplayResourceFileItself = 0x2000,
     }
 
     [System.Flags]
     public enum ResourceDisplayFlags
     {
         None = 0,
+        /// <summary>The host enables the display.</summary>
+        HostEnables = 0x1000,
+        /// <summary>The display can locate a token (GetTokenTextPosition).</summary>
+        SupportsLocating = 0x2000,
+    }
+
+    /// <summary>Style of an add-in (CPAIInit.Style).</summary>
+    public enum enmPAIStyle
+    {
+        /// <summary>005: the add-in's settings can be edited.</summary>
+        EDITABLE = 100,
+    }
+
+    /// <summary>Properties of a resource.</summary>
+    public enum enmResourceProperties
+    {
+        /// <summary>The resource's icon, as "add-in ident:icon id" (the host asks GetIconHandle).</summary>
+        Icon = 100,
+        /// <summary>1: the host's search rules apply to the resource.</summary>
+        SearchRuleEnabled = 101,
+
+        RSP_CUS_ChunkType = Icon,
+        enmResCustomIconKey = Icon,
+        IconID = Icon,
+        Parser = Icon,
+        RSP_CUS_SearchRuleEnabled = SearchRuleEnabled,
+    }
+
+    /// <summary>005 JSON: the parser's rule for its targets (GetTargetPathRule index).</summary>
+    public enum enmCustomPathRule
+    {
+        CPR_CUS_InFolder = 0,
+    }
+
+    /// <summary>005 RESJSON: the parser's rule for its targets (GetTargetPathRule index).</summary>
+    public enum enmTargetPathRule
+    {
+        enmTRuleSameAsSource = 1,
+    }
+
+    /// <summary>Which options EditCustomFileOptions edits (its select argument).</summary>
+    public enum SelectableType
+    {
+        Source = 1,
+        Target = 2,
+    }
+
+    /// <summary>Properties of a project.</summary>
+    public enum ProjectProperties
+    {
+        ProjectName = 100,
+
+        enmProProjectName = ProjectName,
+    }
+
+    /// <summary>Kinds of token a parser asks the host for.</summary>
+    public enum enmForeignToken
+    {
+        /// <summary>A development text (a program string).</summary>
+        Dev_txt = 100,
+    }
+
+    /// <summary>The translation status of a token (enmTokenProperties.TranslationStatus).</summary>
+    public enum enmTranslationStatus
+    {
+        TranslatedApproved = 100,
     }
 }

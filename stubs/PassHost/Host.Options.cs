@@ -40,6 +40,7 @@ namespace PassHost
         {
             LoadedAddIn loaded = FindAddIn(name);
             AddIn addIn = AddInManager.RequestAddInComponent<AddIn>(loaded.Index);
+            CurrentProject();
             int result = addIn.Setup();
             if (result != 0)
             {

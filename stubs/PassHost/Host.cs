@@ -205,6 +205,7 @@ namespace PassHost
                 Directory.CreateDirectory(path);
                 Project = new CPAIProject("Project", path, SourceLang, TargetLang);
                 LoadOptions(Project, OptionsFile);
+                AppTools.Projects.Add(Project);
             }
             return Project;
         }

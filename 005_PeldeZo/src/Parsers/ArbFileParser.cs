@@ -9,7 +9,6 @@ using Newtonsoft.Json.Linq;
 using PeldeZo.Resources;
 using Pass.AddIn.Core;
 using PeldeZo.Components;
-using PeldeZo.Properties;
 
 #region Arb File Parser Class
 
@@ -619,10 +618,10 @@ namespace PeldeZo.Parsers
                         // the line.
                         string pairValue = targetKey.Value<string>().Replace("\"", "\\\"");
                         int keyLength = pairValue.Length;
-                        // LinePosition points past the closing quote and the following character,
-                        // so subtracting 2 lands on the closing quote's index. Example: position
-                        // 20 with a 5-character value gives end 18 and start 13.
-                        int end = info.LinePosition - 2;
+                        // LinePosition points just past the closing quote, so subtracting 1
+                        // lands on the closing quote's index. Example: position 19 with a
+                        // 5-character value gives end 18 and start 13.
+                        int end = info.LinePosition - 1;
                         int substrLength = end - keyLength;
                         StringBuilder result1 = new StringBuilder();
                         StringBuilder result2 = new StringBuilder();

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using PeldeZo.Components;
 using Pass.AddIn.Core;
-using Pass.AddIn.Framework;
 
 namespace PeldeZo.Parsers
 {

@@ -533,9 +533,9 @@ namespace PeldeZo.Parsers
                         var saveString = val.Value<string>().Replace("\"", "\\\""); ;
                         int saveStringLength = saveString.Length;
                         // col is used as the end of the quoted text, and startAt assumes the raw
-                        // text is as long as the parsed value. For example, LinePosition 20 with
+                        // text is as long as the parsed value. For example, LinePosition 19 with
                         // the value Hello gives col 18 and startAt 13.
-                        int col = ix.LinePosition - 2 /* col starts from 1 but the colon is also counted*/; // Start of the text after the :
+                        int col = ix.LinePosition - 1 /* LinePosition is the closing quote's, counted from 1 */; // End of the text before the closing quote
                         int startAt = col - saveStringLength; // This is where the actual translatable string starts, if there are no extra characters
                         var sbsb = new StringBuilder();
                         var sbsbPristine = new StringBuilder();
