@@ -12,6 +12,7 @@ namespace DnAndroidParser
 	using System.Xml.XPath;
 	
 	using Pass.AddIn.Core;
+	using PeldeZo;
 
 	/// <summary>Parser class </summary>
 	internal class AndroidParser
@@ -648,7 +649,7 @@ namespace DnAndroidParser
 				}
 				else
 				{
-					text = text.Replace(@"'", @"'");
+					text = text.Replace(@"'", @"\'");
 					text = text.Replace(@"&", @"&amp;");
 				}
 			}

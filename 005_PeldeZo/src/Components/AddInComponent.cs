@@ -21,7 +21,7 @@ namespace PeldeZo.Components
         /// </summary>
         internal static CPAIAddIn Addin { get; private set; }
 
-        internal static CPAIApplicationTools AppTools { get; private set; }
+        internal static CPAIApplicationTools AppTools { get; set; }
 
         internal static Dictionary<int, string> AllLanguageLocales { get; private set; }
         public override int Initialize(CPAIInit init, CPAIApplicationTools apptools, CPAIAddIn addin)
