@@ -42,7 +42,8 @@ namespace Backend.Tests
             "  }\n" +
             "}\n";
 
-        private static string Write(string folder, string name, string text)
+        /// <summary>Writes text as the file name in folder.</summary>
+        internal static string Write(string folder, string name, string text)
         {
             string path = Path.Combine(folder, name);
             File.WriteAllText(path, text);
