@@ -9,6 +9,7 @@ using System.Security.Permissions;
 using System.Runtime.ConstrainedExecution;
 using System.Runtime.InteropServices;
 using Garletor.Common.Licensing.Provider.Nalpeiron;
+using pelbevan_pslicense;
 
 internal unsafe partial class Module1
 {

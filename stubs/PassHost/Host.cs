@@ -28,7 +28,8 @@ namespace PassHost
             "usage: PassHost [--source LANG] [--target LANG] COMMAND ...\n" +
             "  list\n" +
             "  parse FILE\n" +
-            "  generate FILE TARGET --translations TSV";
+            "  generate FILE TARGET --translations TSV\n" +
+            "  license MODULE EDITION";
 
         private readonly string _addInFolder;
         private readonly string _dataFolder;
@@ -85,6 +86,7 @@ namespace PassHost
                     case "list": return List();
                     case "parse": return Parse(Arg(rest, 0, "FILE"));
                     case "generate": return Generate(Arg(rest, 0, "FILE"), Arg(rest, 1, "TARGET"), Option(rest, "--translations"));
+                    case "license": return License(Number(Arg(rest, 0, "MODULE"), "MODULE"), Number(Arg(rest, 1, "EDITION"), "EDITION"));
                 }
                 throw new UsageException("unknown command: " + command);
             }
