@@ -63,7 +63,6 @@ namespace Pass.AddIn.Core
         }
     }
 
-    public class CPAIFileOptions : CPAIWrapperBase { }
 
     /// <summary>A view of a resource an add-in offers the host.</summary>
     public class CPAIResourceDisplay : CPAIWrapperBase
@@ -85,12 +84,6 @@ namespace Pass.AddIn.Core
 
     public class CPAICEInfo : CPAIWrapperBase { }
 
-    public class CPAITranslations : CPAIWrapperBase { }
-
-    public class CPAITranslateData : CPAIWrapperBase { }
-
-    public class CPAITransConnection : CPAIWrapperBase { }
-
     public class CPAITokenCheck : CPAIWrapperBase { }
 
     public class CPAIToolInfo : CPAIWrapperBase { }
@@ -107,7 +100,6 @@ namespace Pass.AddIn.Core
 
     public class CPAIImport : CPAIWrapperBase { }
 
-    public class CPAIStringList : CPAIWrapperBase { }
 
     public class CPAIExportOptions : CPAIWrapperBase { }
 

@@ -87,13 +87,5 @@ namespace PassHost
                 Marshal.WriteInt16(block, offset + 2 * i, text[i]);
             Marshal.WriteInt16(block, offset + 2 * length, 0);
         }
-
-        private static int Number(string text, string name)
-        {
-            int value;
-            if (!int.TryParse(text, NumberStyles.Integer, CultureInfo.InvariantCulture, out value))
-                throw new UsageException(name + " must be a number: " + text);
-            return value;
-        }
     }
 }

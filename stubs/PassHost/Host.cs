@@ -29,6 +29,13 @@ namespace PassHost
             "  list\n" +
             "  parse FILE\n" +
             "  generate FILE TARGET --translations TSV\n" +
+            "  options FILE [--target]\n" +
+            "  setup ADDIN\n" +
+            "  translate TEXT [--sync] [--addin A] [--min N] [--max N] [--wait S]\n" +
+            "  concordance TEXT [--addin A] [--min N] [--max N] [--wait S]\n" +
+            "  store SOURCE TRANSLATION [--addin A]\n" +
+            "  terminology TEXT [--sync | --search | --lookup | --store TRANSLATION] [--addin A]\n" +
+            "  connections [--addin A] [--activate ID TYPE on|off]\n" +
             "  license MODULE EDITION";
 
         private readonly string _addInFolder;
@@ -86,7 +93,14 @@ namespace PassHost
                     case "list": return List();
                     case "parse": return Parse(Arg(rest, 0, "FILE"));
                     case "generate": return Generate(Arg(rest, 0, "FILE"), Arg(rest, 1, "TARGET"), Option(rest, "--translations"));
-                    case "license": return License(Number(Arg(rest, 0, "MODULE"), "MODULE"), Number(Arg(rest, 1, "EDITION"), "EDITION"));
+                    case "options": return Options(Arg(rest, 0, "FILE"), rest.Contains("--target"));
+                    case "setup": return Setup(Arg(rest, 0, "ADDIN"));
+                    case "translate": return Translate(Arg(rest, 0, "TEXT"), rest);
+                    case "concordance": return Concordance(Arg(rest, 0, "TEXT"), rest);
+                    case "store": return Store(Arg(rest, 0, "SOURCE"), Arg(rest, 1, "TRANSLATION"), rest);
+                    case "terminology": return Terminology(Arg(rest, 0, "TEXT"), rest);
+                    case "connections": return Connections(rest);
+                    case "license": return License(int.Parse(Arg(rest, 0, "MODULE")), int.Parse(Arg(rest, 1, "EDITION")));
                 }
                 throw new UsageException("unknown command: " + command);
             }
@@ -192,6 +206,7 @@ namespace PassHost
                 string path = Path.Combine(_dataFolder, "Project");
                 Directory.CreateDirectory(path);
                 Project = new CPAIProject("Project", path, SourceLang, TargetLang);
+                LoadOptions(Project, OptionsFile);
             }
             return Project;
         }
