@@ -45,7 +45,7 @@ namespace Backend.Tests
         [Fact]
         public unsafe void ConnectWithoutFileCheckLibraryFailsWithMessageAndConnectsNothing()
         {
-            pslicense::Module1.PLDInitialize(1033);
+            pslicense::Module1.PLDInitialize(System.Globalization.CultureInfo.CurrentUICulture.LCID);
             pslicense::PSLLICENSE_CONNECT_DATA data = new pslicense::PSLLICENSE_CONNECT_DATA();
             data.lProduct = 1;
             char* error = stackalloc char[64];
