@@ -35,7 +35,8 @@ namespace PassHost
             "  concordance TEXT [--addin A] [--min N] [--max N] [--wait S]\n" +
             "  store SOURCE TRANSLATION [--addin A]\n" +
             "  terminology TEXT [--sync | --search | --lookup | --store TRANSLATION] [--addin A]\n" +
-            "  connections [--addin A] [--activate ID TYPE on|off]";
+            "  connections [--addin A] [--activate ID TYPE on|off]\n" +
+            "  license MODULE EDITION";
 
         private readonly string _addInFolder;
         private readonly string _dataFolder;
@@ -99,6 +100,7 @@ namespace PassHost
                     case "store": return Store(Arg(rest, 0, "SOURCE"), Arg(rest, 1, "TRANSLATION"), rest);
                     case "terminology": return Terminology(Arg(rest, 0, "TEXT"), rest);
                     case "connections": return Connections(rest);
+                    case "license": return License(int.Parse(Arg(rest, 0, "MODULE")), int.Parse(Arg(rest, 1, "EDITION")));
                 }
                 throw new UsageException("unknown command: " + command);
             }
