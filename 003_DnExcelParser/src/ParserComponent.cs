@@ -586,8 +586,7 @@ namespace DnExcelParser
                                                 // The property name after ":" is tried first as a
                                                 // named token property. If that gives null, it is
                                                 // parsed as a numeric property id. A name that is
-                                                // not a number then throws, and the catch block ends
-                                                // the export.
+                                                // not a number then writes nothing for this row.
                                                 if (rt.GetProperty(separator[1], PropSelectionType.pstmFirst) != null)
                                                 {
                                                     String tprop = rt.GetProperty(separator[1], PropSelectionType.pstmFirst).ToString();
@@ -595,8 +594,8 @@ namespace DnExcelParser
                                                 }
                                                 else
                                                 {
-                                                    int id = System.Convert.ToInt32(separator[1]);
-                                                    if (rt.GetProperty(id) != null)
+                                                    int id;
+                                                    if (int.TryParse(separator[1], out id) && rt.GetProperty(id) != null)
                                                     {
                                                         String tprop = rt.GetProperty(id).ToString();
                                                         worksheet.Cells[row, Tools.ConvertExcelColumnToInt(colStr)] = tprop;

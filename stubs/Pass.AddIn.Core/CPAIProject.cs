@@ -55,6 +55,25 @@ namespace Pass.AddIn.Core
             get { return _fileOptions; }
         }
 
+        /// <summary>Host side: the token with key that a scan of sourceFile stored, else null.</summary>
+        public CPAIToken FindToken(string sourceFile, string key)
+        {
+            foreach (CPAICustomFile file in _files)
+            {
+                if (file.SourceFile != sourceFile)
+                    continue;
+                foreach (CPAIResource resource in file.Resources)
+                {
+                    foreach (CPAIToken token in resource.Tokens)
+                    {
+                        if (token.Key == key)
+                            return token;
+                    }
+                }
+            }
+            return null;
+        }
+
         /// <summary>Host side: the translation of each token, by the token's key.</summary>
         public Dictionary<string, string> Translations
         {

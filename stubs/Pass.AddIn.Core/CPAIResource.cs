@@ -63,7 +63,8 @@ namespace Pass.AddIn.Core
         }
 
         /// <summary>Takes the token being filled into the resource. On Generate the host looks its
-        /// key up in the project's translations and sets the text and the translated state.</summary>
+        /// key up in the project's translations and sets the text and the translated state, and
+        /// gives it the properties the scan stored with the token and the parser didn't set now.</summary>
         public void HandleToken()
         {
             CPAIToken token = _current;
@@ -77,12 +78,21 @@ namespace Pass.AddIn.Core
                 string translation;
                 if (File.Project.Translations.TryGetValue(token.Key, out translation))
                     token.Translate(translation);
+                CPAIToken scanned = File.Project.FindToken(File.SourceFile, token.Key);
+                if (scanned != null)
+                    token.TakeMissingProperties(scanned);
             }
         }
 
         public void SetProperty(string name, object value)
         {
             _properties[name] = value;
+        }
+
+        /// <summary>Kept under the property's name (EnumNames.Of).</summary>
+        public void SetProperty(enmResourceProperties property, object value)
+        {
+            _properties[EnumNames.Of(property)] = value;
         }
 
         public object GetProperty(string name)

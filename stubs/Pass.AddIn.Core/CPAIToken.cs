@@ -112,5 +112,38 @@ namespace Pass.AddIn.Core
             PropertyFlags flags;
             return _customFlags.TryGetValue(name, out flags) ? flags : PropertyFlags.None;
         }
+
+        /// <summary>A property by its host id: the id of an enmTokenProperties member, or a
+        /// property the host knows by number only.</summary>
+        public void SetProperty(int id, object value)
+        {
+            SetProperty((enmTokenProperties)id, value);
+        }
+
+        public object GetProperty(int id)
+        {
+            return GetProperty((enmTokenProperties)id);
+        }
+
+        /// <summary>Host side: takes the properties of other that this token has not set.</summary>
+        public void TakeMissingProperties(CPAIToken other)
+        {
+            foreach (KeyValuePair<enmTokenProperties, object> property in other._properties)
+            {
+                if (!_properties.ContainsKey(property.Key))
+                    _properties[property.Key] = property.Value;
+            }
+            foreach (KeyValuePair<string, object> property in other._custom)
+            {
+                if (!_custom.ContainsKey(property.Key))
+                    _custom[property.Key] = property.Value;
+            }
+        }
+
+        /// <summary>Host side: the properties set by id.</summary>
+        public Dictionary<enmTokenProperties, object> Properties
+        {
+            get { return _properties; }
+        }
     }
 }

@@ -11,6 +11,8 @@ namespace Pass.AddIn.Core
         /// <summary>The extensions, without dot, separated by ';'.</summary>
         public string FileExt { get; set; }
         public string FileDesc { get; set; }
+        /// <summary>ParserFlags.</summary>
+        public int Flags { get; set; }
     }
 
     /// <summary>The definitions of custom properties the host asks an add-in for, by index.</summary>

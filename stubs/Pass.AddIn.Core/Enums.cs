@@ -22,6 +22,11 @@ namespace Pass.AddIn.Core
         enmParsingTypeCount = List,
         enmParsingTypeUpdate = Generate,
         enmParsingTypeGenerate = ScanTranslated,
+        eptPing = Check,
+        eptCreate = List,
+        eptImport = Scan,
+        eptExport = Generate,
+        eptHintExport = ScanTranslated,
     }
 
     /// <summary>Which side of a property is read: the current value, the source or the target.</summary>
@@ -36,6 +41,8 @@ namespace Pass.AddIn.Core
         pstSourceData = Source,
         pstTargetData = Target,
         PSPT_OOAPP = Default,
+        pstmSelected = Default,
+        pstmFirst = Target,
     }
 
     /// <summary>Properties of the file a parser works on.</summary>
@@ -52,6 +59,7 @@ namespace Pass.AddIn.Core
         PSOFileName = TargetFile,
         cfpSourceLanguage = SourceLang,
         cfpTargetLanguage = TargetLang,
+        cfpSynthFile = TargetFile,
     }
 
     /// <summary>Properties of a token (one string of a resource).</summary>
@@ -74,6 +82,21 @@ namespace Pass.AddIn.Core
         enmTokenPropTranslated = Translated,
         enmTokenPropWasModifiedByParser = WasModifiedByParser,
         enmTokenPropRetranslateState = RetranslateState,
+        /// <summary>1: the token has no ID and is matched by its position in the resource.</summary>
+        UseSequence = 300,
+        /// <summary>The longest translation allowed, in characters.</summary>
+        MaxLength = 301,
+        /// <summary>The most lines a translation may have.</summary>
+        MaxLines = 302,
+        /// <summary>1: the host splits the text into segments.</summary>
+        Segmentation = 303,
+        tpId = ID,
+        tpText = Text,
+        tpComment = Comment,
+        tpUseSequence = UseSequence,
+        tpTextLength = MaxLength,
+        tpLines = MaxLines,
+        tpSegmentation = Segmentation,
     }
 
     public enum TranslatedState { No = 0, Yes = 1 }
@@ -132,6 +155,7 @@ namespace Pass.AddIn.Core
     public enum AddinType
     {
         Parser = 1,
+        atcParser = Parser,
     }
 
     [System.Flags]
@@ -191,5 +215,64 @@ namespace Pass.AddIn.Core
     public enum ResourceDisplayFlags
     {
         None = 0,
+    }
+
+    /// <summary>What the host tells an add-in about itself.</summary>
+    public enum ATProperties
+    {
+        /// <summary>The host's version number.</summary>
+        Version = 300,
+
+        atpVersion = Version,
+    }
+
+    /// <summary>What a parser can do beyond scanning (CPAICustomParserData.Flags); bits, so their
+    /// values are powers of two.</summary>
+    [System.Flags]
+    public enum ParserFlags
+    {
+        /// <summary>The parser writes translations back into a copy of the source file.</summary>
+        BackExport = 1,
+        /// <summary>The parser's files may be pseudo-translated.</summary>
+        PseudoTranslation = 2,
+
+        pfBackExport = BackExport,
+        pfPseudoTranslation = PseudoTranslation,
+    }
+
+    /// <summary>Properties of a resource.</summary>
+    public enum enmResourceProperties
+    {
+        /// <summary>The resource's icon, as "add-in ident:icon id" (the host asks that add-in's
+        /// GetIconHandle for it).</summary>
+        IconKey = 300,
+        /// <summary>1: the host keeps the resource when a new scan no longer finds it.</summary>
+        Keep = 301,
+
+        rpForceResize = IconKey,
+        rpKeep = Keep,
+    }
+
+    /// <summary>Result codes of the add-in calls.</summary>
+    public enum PAIErrorCodes
+    {
+        NoError = 0,
+
+        ecNoError = NoError,
+    }
+
+    /// <summary>Host side: the name an enum value is printed by. Enum.ToString may pick any alias;
+    /// this is the first spelling of the value in this file, the one that names its meaning.</summary>
+    public static class EnumNames
+    {
+        public static string Of(System.Enum value)
+        {
+            foreach (System.Reflection.FieldInfo field in value.GetType().GetFields(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static))
+            {
+                if (value.Equals(field.GetValue(null)))
+                    return field.Name;
+            }
+            return System.Convert.ToInt64(value).ToString();
+        }
     }
 }

@@ -198,6 +198,11 @@ namespace PassHost
                     object comment = token.GetProperty(enmTokenProperties.Comment);
                     if (comment != null)
                         _out.WriteLine("    comment: {0}", Escape(comment));
+                    foreach (KeyValuePair<enmTokenProperties, object> property in token.Properties)
+                    {
+                        if (property.Key != enmTokenProperties.ID && property.Key != enmTokenProperties.Text && property.Key != enmTokenProperties.Comment)
+                            _out.WriteLine("    {0}: {1}", EnumNames.Of(property.Key), Escape(property.Value));
+                    }
                     foreach (KeyValuePair<string, object> property in token.CustomProperties)
                     {
                         _out.WriteLine("    {0} = {1}", property.Key, Escape(property.Value));
