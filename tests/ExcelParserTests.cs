@@ -349,7 +349,7 @@ namespace Backend.Tests
         public void AHostOfVersionZeroIsRefused()
         {
             Host host = new Host(HostRun.AddInFolder, HostRun.NewFolder(), new StringWriter());
-            host.AppTools.Version = 0;
+            host.AppTools.Properties[ATProperties.atpVersion] = 0;
             host.Start();
 
             Assert.DoesNotContain(host.AddIns, a => a.Init.Ident == Ident);

@@ -117,20 +117,6 @@ namespace Pass.AddIn.Core
             return value >= 0 && value < names.Length ? names[value] : value.ToString();
         }
 
-        /// <summary>Host side: the version the host reports (ATProperties.Version).</summary>
-        public int Version { get; set; } = 1;
-
-        /// <summary>What the host tells about itself; null for what this host doesn't know.</summary>
-        public object GetProperty(ATProperties property)
-        {
-            switch (property)
-            {
-                case ATProperties.Version:
-                    return Version;
-            }
-            return null;
-        }
-
         public bool EnumLanguages(int index, ref int langId)
         {
             if (index < 0 || index >= HostLanguages.Length)

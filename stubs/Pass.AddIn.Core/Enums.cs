@@ -253,15 +253,6 @@ namespace Pass.AddIn.Core
         None = 0,
     }
 
-    /// <summary>What the host tells an add-in about itself.</summary>
-    public enum ATProperties
-    {
-        /// <summary>The host's version number.</summary>
-        Version = 300,
-
-        atpVersion = Version,
-    }
-
     /// <summary>What a parser can do beyond scanning (CPAICustomParserData.Flags); bits, so their
     /// values are powers of two.</summary>
     [System.Flags]

@@ -68,7 +68,9 @@ namespace PassHost
             List<string> rest = new List<string>();
             for (int i = 0; i < args.Length; i++)
             {
-                if (args[i] == "--source" || args[i] == "--target")
+                if (args[i] == "--target" && i + 1 == args.Length)
+                    rest.Add(args[i]); // "options FILE --target": the command's flag, no language
+                else if (args[i] == "--source" || args[i] == "--target")
                 {
                     if (i + 1 >= args.Length)
                         throw new UsageException(args[i] + " needs a language, e.g. de-DE");
