@@ -142,7 +142,7 @@ namespace Backend.Tests
         {
             HostRun run = Parse("app.arb", Arb);
             string output = Lines(run);
-            Assert.Contains("resource Arb.Document \"doc\"\n  Icon = JSON Parser:ArbIcon\n  @@locale\ten\n  title\tMy app\n" +
+            Assert.Contains("resource Arb.Document \"doc\"\n  Icon = JSON Parser:ArbIcon\n  @@locale\ten\n    Locked: 1\n    ReadOnly: 1\n  title\tMy app\n" +
                 "    comment: The title\n    description = The title\n    type = text\n    Length = 6\n    Line = 2\n", output);
             Assert.Contains("property type: prompt \"type\", type 100, flags 0x2", output);
             CPAIToken locale = run.Host.Project.Files[0].Resources[0].Tokens[0];

@@ -11,6 +11,7 @@ namespace Pass.AddIn.Core
         /// <summary>The extensions, without dot, separated by ';'.</summary>
         public string FileExt { get; set; }
         public string FileDesc { get; set; }
+        /// <summary>ParserFlags.</summary>
         public int Flags { get; set; }
     }
 

@@ -39,6 +39,11 @@ namespace Pass.AddIn.Core
         NotLocalizableFileDestination = Generate,
         NotLocalizableFileSource = List,
         Statistics = Check,
+        eptPing = Check,
+        eptCreate = List,
+        eptImport = Scan,
+        eptExport = Generate,
+        eptHintExport = ScanTranslated,
     }
 
     /// <summary>Which side of a property is read: the current value, the source or the target.</summary>
@@ -60,6 +65,8 @@ namespace Pass.AddIn.Core
         enmSelectionTarget = Target,
         ExportSelection = Source,
         ActiveSelection = Default,
+        pstmSelected = Default,
+        pstmFirst = Target,
     }
 
     /// <summary>Properties of the file a parser works on.</summary>
@@ -85,6 +92,7 @@ namespace Pass.AddIn.Core
         /// <summary>001: the language whose plural forms apply.</summary>
         SourcePluralForms = SourceLang,
         TargetPluralForms = TargetLang,
+        cfpSynthFile = TargetFile,
     }
 
     /// <summary>Properties of a token (one string of a resource).</summary>
@@ -128,6 +136,21 @@ namespace Pass.AddIn.Core
         text = Text,
         comment = Comment,
         transStatusAccept = TranslationStatus,
+        /// <summary>1: the token has no ID and is matched by its position in the resource.</summary>
+        UseSequence = 300,
+        /// <summary>The longest translation allowed, in characters.</summary>
+        MaxLength = 301,
+        /// <summary>The most lines a translation may have.</summary>
+        MaxLines = 302,
+        /// <summary>1: the host splits the text into segments.</summary>
+        Segmentation = 303,
+        tpId = ID,
+        tpText = Text,
+        tpComment = Comment,
+        tpUseSequence = UseSequence,
+        tpTextLength = MaxLength,
+        tpLines = MaxLines,
+        tpSegmentation = Segmentation,
     }
 
     public enum TranslatedState { No = 0, Yes = 1 }
@@ -188,6 +211,7 @@ namespace Pass.AddIn.Core
     public enum AddinType
     {
         Parser = 1,
+        atcParser = Parser,
     }
 
     [System.Flags]
@@ -318,6 +342,11 @@ namespace Pass.AddIn.Core
         IconID = Icon,
         Parser = Icon,
         RSP_CUS_SearchRuleEnabled = SearchRuleEnabled,
+        /// <summary>1: the host keeps the resource when a new scan no longer finds it.</summary>
+        Keep = 301,
+        IconKey = Icon,
+        rpForceResize = Icon,
+        rpKeep = Keep,
     }
 
     /// <summary>005 JSON: the parser's rule for its targets (GetTargetPathRule index).</summary>
@@ -358,5 +387,42 @@ namespace Pass.AddIn.Core
     public enum enmTranslationStatus
     {
         TranslatedApproved = 100,
+    }
+
+    /// <summary>What a parser can do beyond scanning (CPAICustomParserData.Flags); bits, so their
+    /// values are powers of two.</summary>
+    [System.Flags]
+    public enum ParserFlags
+    {
+        /// <summary>The parser writes translations back into a copy of the source file.</summary>
+        BackExport = 1,
+        /// <summary>The parser's files may be pseudo-translated.</summary>
+        PseudoTranslation = 2,
+
+        pfBackExport = BackExport,
+        pfPseudoTranslation = PseudoTranslation,
+    }
+
+    /// <summary>Result codes of the add-in calls.</summary>
+    public enum PAIErrorCodes
+    {
+        NoError = 0,
+
+        ecNoError = NoError,
+    }
+
+    /// <summary>Host side: the name an enum value is printed by. Enum.ToString may pick any alias;
+    /// this is the first spelling of the value in this file, the one that names its meaning.</summary>
+    public static class EnumNames
+    {
+        public static string Of(System.Enum value)
+        {
+            foreach (System.Reflection.FieldInfo field in value.GetType().GetFields(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static))
+            {
+                if (value.Equals(field.GetValue(null)))
+                    return field.Name;
+            }
+            return System.Convert.ToInt64(value).ToString();
+        }
     }
 }

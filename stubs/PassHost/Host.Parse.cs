@@ -204,6 +204,11 @@ namespace PassHost
                         if (!propertyNames.Contains(property.Key))
                             propertyNames.Add(property.Key);
                     }
+                    foreach (KeyValuePair<enmTokenProperties, object> property in token.Properties)
+                    {
+                        if (property.Key != enmTokenProperties.ID && property.Key != enmTokenProperties.Text && property.Key != enmTokenProperties.Comment)
+                            _out.WriteLine("    {0}: {1}", EnumNames.Of(property.Key), Escape(property.Value));
+                    }
                 }
             }
 

@@ -29,7 +29,7 @@ namespace PassHost
             "  list\n" +
             "  parse FILE\n" +
             "  generate FILE TARGET --translations TSV\n" +
-            "  options FILE [--target]\n" +
+            "  options FILE [source|target]\n" +
             "  setup ADDIN\n" +
             "  translate TEXT [--sync] [--addin A] [--min N] [--max N] [--wait S]\n" +
             "  concordance TEXT [--addin A] [--min N] [--max N] [--wait S]\n" +
@@ -93,7 +93,7 @@ namespace PassHost
                     case "list": return List();
                     case "parse": return Parse(Arg(rest, 0, "FILE"));
                     case "generate": return Generate(Arg(rest, 0, "FILE"), Arg(rest, 1, "TARGET"), Option(rest, "--translations"));
-                    case "options": return Options(Arg(rest, 0, "FILE"), rest.Contains("--target"));
+                    case "options": return Options(Arg(rest, 0, "FILE"), rest.Count > 1 && rest[1] == "target");
                     case "setup": return Setup(Arg(rest, 0, "ADDIN"));
                     case "translate": return Translate(Arg(rest, 0, "TEXT"), rest);
                     case "concordance": return Concordance(Arg(rest, 0, "TEXT"), rest);
