@@ -177,6 +177,16 @@ namespace Pass.Silverlight
             return Resolve(name.FullName);
         }
 
+        public AssemblyDefinition Resolve(AssemblyNameReference name, ReaderParameters parameters)
+        {
+            return Resolve(name.FullName);
+        }
+
+        public AssemblyDefinition Resolve(string fullName, ReaderParameters parameters)
+        {
+            return Resolve(fullName);
+        }
+
         /*****************************************************************************
          * AssemblyResolver.Resolve
          * 

@@ -96,7 +96,7 @@ namespace TelneRo.WFControlModel
 
         private void Init()
         {
-            ControlType = ReflectionHelper.ControlType.None;
+            ControlType = ReflectionHelper.ControlType.Normal;
             Children = new List<WFControl>();
             Order = 0;
             Issue = null;
@@ -384,7 +384,7 @@ namespace TelneRo.WFControlModel
                         if (ute != null)
                         {
                             string lookupname = ResNameMapper.SafeTypeReferenceToFullQualfiedAssemblyName(pd.DeclaringType);
-                            ReflectionHelper.GlobalParseData.Singleton().ParseInfos.AddMissingReference(lookupname, ReflectionHelper.ResolvingFlags.AssemblyNotFound);
+                            ReflectionHelper.GlobalParseData.Singleton().ParseInfos.AddMissingReference(lookupname, ReflectionHelper.ResolvingFlags.Unresolved);
                         }
                         continue;
                     }
@@ -448,8 +448,8 @@ namespace TelneRo.WFControlModel
         /// </summary>
         public void AddDefaultValues(bool isAutoScaleModeEqualsFontFound)
         {
-            if (ResolveState == ReflectionHelper.ResolvingFlags.AssemblyNotFound || 
-                ResolveState == ReflectionHelper.ResolvingFlags.TypeNotFound)
+            if (ResolveState == ReflectionHelper.ResolvingFlags.Unresolved || 
+                ResolveState == ReflectionHelper.ResolvingFlags.UnresovledDependecy)
             {
                 return;
             }

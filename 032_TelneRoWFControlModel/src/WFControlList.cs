@@ -157,8 +157,8 @@ namespace TelneRo.WFControlModel
 
             if (assemblydef == null)
             {
-                control.ResolveState = ReflectionHelper.ResolvingFlags.AssemblyNotFound;
-                ReflectionHelper.GlobalParseData.Singleton().ParseInfos.AddMissingReference(control.Type, ReflectionHelper.ResolvingFlags.AssemblyNotFound);
+                control.ResolveState = ReflectionHelper.ResolvingFlags.Unresolved;
+                ReflectionHelper.GlobalParseData.Singleton().ParseInfos.AddMissingReference(control.Type, ReflectionHelper.ResolvingFlags.Unresolved);
                 result = false;
             }
             else
@@ -166,8 +166,8 @@ namespace TelneRo.WFControlModel
                 Type addingType = ReflectionHelper.GlobalAssemblyManager.Singleton().GetType(control.Type);
                 if (addingType == null)
                 {
-                    control.ResolveState = ReflectionHelper.ResolvingFlags.TypeNotFound;
-                    ReflectionHelper.GlobalParseData.Singleton().ParseInfos.AddMissingReference(control.Type, ReflectionHelper.ResolvingFlags.TypeNotFound);
+                    control.ResolveState = ReflectionHelper.ResolvingFlags.UnresovledDependecy;
+                    ReflectionHelper.GlobalParseData.Singleton().ParseInfos.AddMissingReference(control.Type, ReflectionHelper.ResolvingFlags.UnresovledDependecy);
                     result = false;
                 }
                 else
@@ -175,8 +175,8 @@ namespace TelneRo.WFControlModel
                     if (result)
                         if (!global::ReflectionHelper.AppDomainTypeProber.TypeProbe(addingType, new object[] { }, ReflectionHelper.GlobalAssemblyManager.Singleton().GetAssemblyPathes()))
                         {
-                            control.ResolveState = ReflectionHelper.ResolvingFlags.TypeNotLoaded;
-                            ReflectionHelper.GlobalParseData.Singleton().ParseInfos.AddMissingReference(control.Type, ReflectionHelper.ResolvingFlags.TypeNotLoaded);
+                            control.ResolveState = ReflectionHelper.ResolvingFlags.InstantiationError;
+                            ReflectionHelper.GlobalParseData.Singleton().ParseInfos.AddMissingReference(control.Type, ReflectionHelper.ResolvingFlags.InstantiationError);
                             result = false;
                         }
                 }

@@ -71,7 +71,7 @@ namespace TelneRo.WFControlModel
 			_Type = type;
 			_Obj = obj;
 			Base = null;
-			ResolveState = addedByAddRange ? ResolvingFlags.AddedByAddRange : ResolvingFlags.None;
+			ResolveState = addedByAddRange ? ResolvingFlags.AddedByAddRange : ResolvingFlags.Resolved;
 			changedFlag = false;
 			IsInfragisticsSharedProps = false;
 		}
@@ -82,7 +82,7 @@ namespace TelneRo.WFControlModel
 			_Type = type;
 			_Obj = obj;
 			Base = null;
-			ResolveState = addedByAddRange ? ResolvingFlags.AddedByAddRange : ResolvingFlags.None;
+			ResolveState = addedByAddRange ? ResolvingFlags.AddedByAddRange : ResolvingFlags.Resolved;
 			changedFlag = false;
 			IsInfragisticsSharedProps = isInfragisticsSharedProps;
 		}
@@ -241,28 +241,28 @@ namespace TelneRo.WFControlModel
 		{
 			Type ObjType = data.GetType();
 			System.Reflection.PropertyInfo RawFormatProperty = ObjType.GetProperty("RawFormat");
-			// Any missing step in the RawFormat lookup yields reserved instead of throwing.
-			if (RawFormatProperty == null) return enmBinaryType.reserved;
+			// Any missing step in the RawFormat lookup yields Other instead of throwing.
+			if (RawFormatProperty == null) return enmBinaryType.Other;
 			object RawFormatObj = RawFormatProperty.GetValue(data, null);
-			if (RawFormatObj == null) return enmBinaryType.reserved;
+			if (RawFormatObj == null) return enmBinaryType.Other;
 			Type RawFormatType = RawFormatObj.GetType();
 			System.Reflection.PropertyInfo GuidProperty = RawFormatType.GetProperty("Guid");
-			if (GuidProperty == null) return enmBinaryType.reserved;
+			if (GuidProperty == null) return enmBinaryType.Other;
 			object GuidObj = GuidProperty.GetValue(RawFormatObj, null);
-			if (GuidObj == null) return enmBinaryType.reserved;
+			if (GuidObj == null) return enmBinaryType.Other;
 			string GuidStr = GuidObj.ToString();
-			if (GuidStr.Equals(new Guid("b96b3cab-0728-11d3-9d7b-0000f81ef32e").ToString())) return enmBinaryType.bmp;
-			if (GuidStr.Equals(new Guid("b96b3cb0-0728-11d3-9d7b-0000f81ef32e").ToString())) return enmBinaryType.emf;
-			if (GuidStr.Equals(new Guid("b96b3cae-0728-11d3-9d7b-0000f81ef32e").ToString())) return enmBinaryType.gif;
-			if (GuidStr.Equals(new Guid("b96b3caf-0728-11d3-9d7b-0000f81ef32e").ToString())) return enmBinaryType.jpg;
-			if (GuidStr.Equals(new Guid("b96b3cad-0728-11d3-9d7b-0000f81ef32e").ToString())) return enmBinaryType.png;
-			return enmBinaryType.reserved;
+			if (GuidStr.Equals(new Guid("b96b3cab-0728-11d3-9d7b-0000f81ef32e").ToString())) return enmBinaryType.Bitmap;
+			if (GuidStr.Equals(new Guid("b96b3cb0-0728-11d3-9d7b-0000f81ef32e").ToString())) return enmBinaryType.EMF;
+			if (GuidStr.Equals(new Guid("b96b3cae-0728-11d3-9d7b-0000f81ef32e").ToString())) return enmBinaryType.GIF;
+			if (GuidStr.Equals(new Guid("b96b3caf-0728-11d3-9d7b-0000f81ef32e").ToString())) return enmBinaryType.JPEG;
+			if (GuidStr.Equals(new Guid("b96b3cad-0728-11d3-9d7b-0000f81ef32e").ToString())) return enmBinaryType.PNG;
+			return enmBinaryType.Other;
 		}
 
 		public BinaryData ExtractBinaryData()
 		{
 			// Returns null when there is no value, and for streams whose ID extension maps to
-			// reserved or bytearray.
+			// Other or Binary.
 			if (_Obj == null) return null;
 			BinaryData ret = new BinaryData();
 			if (_Type.StartsWith("System.IO.MemoryStream, "))
@@ -270,7 +270,7 @@ namespace TelneRo.WFControlModel
 				// For stream resources the format comes from the extension in the resource name,
 				// not from the data.
 				enmBinaryType BinType = BinaryResourceHelper.FilenameExtensionToBinaryType(_ID);
-				if ((BinType == enmBinaryType.reserved) || (BinType == enmBinaryType.bytearray)) return null;
+				if ((BinType == enmBinaryType.Other) || (BinType == enmBinaryType.Binary)) return null;
 				Stream inputstream = _Obj as Stream;
 				if (inputstream == null) return null;
 				byte[] data = new byte[inputstream.Length];
@@ -284,13 +284,13 @@ namespace TelneRo.WFControlModel
 			string type = _Obj.GetType().ToString();
 			if (type.EndsWith("System.Byte[]"))
 			{
-				ret.DataType = enmBinaryType.bytearray;
+				ret.DataType = enmBinaryType.Binary;
 				ret.Data= (byte[])_Obj;
 				return ret;
 			}
 			if (type.EndsWith("System.Windows.Forms.ImageListStreamer"))
 			{
-				ret.DataType = enmBinaryType.ImageListstreamer;
+				ret.DataType = enmBinaryType.ImageStream;
 				MemoryStream ms = new MemoryStream();
 				BinaryFormatter ser = new BinaryFormatter();
 				ser.Serialize(ms, _Obj);
@@ -300,14 +300,14 @@ namespace TelneRo.WFControlModel
 				ret.Data= ms.GetBuffer();
 				return ret;
 			}
-			if (type.EndsWith(".Icon"))				ret.DataType = enmBinaryType.icon; 
-			else if (type.EndsWith(".Cursor"))		ret.DataType = enmBinaryType.cursor;
-			else if (type.EndsWith(".Bitmap"))		ret.DataType = enmBinaryType.bmp;
-			else									ret.DataType = enmBinaryType.reserved;
+			if (type.EndsWith(".Icon"))				ret.DataType = enmBinaryType.Icon; 
+			else if (type.EndsWith(".Cursor"))		ret.DataType = enmBinaryType.Cursor;
+			else if (type.EndsWith(".Bitmap"))		ret.DataType = enmBinaryType.Bitmap;
+			else									ret.DataType = enmBinaryType.Other;
 			ret.Data= ConvertImageToBytes(_Obj);
 			// Bitmaps are refined to their real encoding via RawFormat, so a PNG-backed bitmap
-			// reports png; other formats become reserved.
-			if (ret.DataType == enmBinaryType.bmp) ret.DataType = GetBinaryType(_Obj);
+			// reports PNG; other formats become Other.
+			if (ret.DataType == enmBinaryType.Bitmap) ret.DataType = GetBinaryType(_Obj);
 			return ret;
 		}
 
@@ -371,7 +371,7 @@ namespace TelneRo.WFControlModel
 			if (_Type.StartsWith("System.IO.MemoryStream, "))
 			{
 				enmBinaryType BinType = BinaryResourceHelper.FilenameExtensionToBinaryType(_ID);
-				if ((BinType == enmBinaryType.reserved) || (BinType == enmBinaryType.bytearray)) return null;
+				if ((BinType == enmBinaryType.Other) || (BinType == enmBinaryType.Binary)) return null;
 				Stream inputstream = _Obj as Stream;
 				if (inputstream == null) return null;
 				byte[] data = new byte[inputstream.Length];
@@ -383,13 +383,13 @@ namespace TelneRo.WFControlModel
 			string type = _Obj.GetType().ToString();
 			if (type.EndsWith("System.Byte[]"))
 			{
-				ret.DataType = enmBinaryType.bytearray;
+				ret.DataType = enmBinaryType.Binary;
 				ret.Data= (byte[])_Obj;
 				return ret;
 			}
 			if (type.EndsWith("System.Windows.Forms.ImageListStreamer"))
 			{
-				ret.DataType = enmBinaryType.ImageListstreamer;
+				ret.DataType = enmBinaryType.ImageStream;
 				MemoryStream ms = new MemoryStream();
 				BinaryFormatter ser = new BinaryFormatter();
 				ser.Serialize(ms, _Obj);
@@ -397,10 +397,10 @@ namespace TelneRo.WFControlModel
 				ret.Data= ms.GetBuffer();
 				return ret;
 			}
-			if (type.EndsWith(".Icon"))				ret.DataType = enmBinaryType.icon; 
-			else if (type.EndsWith(".Cursor"))		ret.DataType = enmBinaryType.cursor;
-			else if (type.EndsWith(".Bitmap"))		ret.DataType = enmBinaryType.bmp;
-			else									ret.DataType = enmBinaryType.reserved;
+			if (type.EndsWith(".Icon"))				ret.DataType = enmBinaryType.Icon; 
+			else if (type.EndsWith(".Cursor"))		ret.DataType = enmBinaryType.Cursor;
+			else if (type.EndsWith(".Bitmap"))		ret.DataType = enmBinaryType.Bitmap;
+			else									ret.DataType = enmBinaryType.Other;
 			StreamReader resxreader=null;
 			StreamWriter resxwriter=null;
 			ResXResourceWriter resourcewriter = null;
@@ -441,16 +441,16 @@ namespace TelneRo.WFControlModel
 				if (resxwriter != null) resxwriter.Close();
 				GC.Collect();
 			}
-			if (ret.DataType == enmBinaryType.bmp)
+			if (ret.DataType == enmBinaryType.Bitmap)
 			{
 				object NewImageObj = GenerateBinaryData(ret.Data, _Obj, CopyMode.CurrentFramework);
 				Image NewImage = NewImageObj as Image;
-		        if (NewImage.RawFormat.Guid == (new Guid("b96b3cab-0728-11d3-9d7b-0000f81ef32e"))) ret.DataType = enmBinaryType.bmp;
-		        else if (NewImage.RawFormat.Guid == (new Guid("b96b3cb0-0728-11d3-9d7b-0000f81ef32e"))) ret.DataType = enmBinaryType.emf;
-		        else if (NewImage.RawFormat.Guid == (new Guid("b96b3cae-0728-11d3-9d7b-0000f81ef32e"))) ret.DataType = enmBinaryType.gif;
-		        else if (NewImage.RawFormat.Guid == (new Guid("b96b3caf-0728-11d3-9d7b-0000f81ef32e"))) ret.DataType = enmBinaryType.jpg;
-	            else if (NewImage.RawFormat.Guid == (new Guid("b96b3cad-0728-11d3-9d7b-0000f81ef32e"))) ret.DataType = enmBinaryType.png;
-				else ret.DataType = enmBinaryType.reserved;
+		        if (NewImage.RawFormat.Guid == (new Guid("b96b3cab-0728-11d3-9d7b-0000f81ef32e"))) ret.DataType = enmBinaryType.Bitmap;
+		        else if (NewImage.RawFormat.Guid == (new Guid("b96b3cb0-0728-11d3-9d7b-0000f81ef32e"))) ret.DataType = enmBinaryType.EMF;
+		        else if (NewImage.RawFormat.Guid == (new Guid("b96b3cae-0728-11d3-9d7b-0000f81ef32e"))) ret.DataType = enmBinaryType.GIF;
+		        else if (NewImage.RawFormat.Guid == (new Guid("b96b3caf-0728-11d3-9d7b-0000f81ef32e"))) ret.DataType = enmBinaryType.JPEG;
+	            else if (NewImage.RawFormat.Guid == (new Guid("b96b3cad-0728-11d3-9d7b-0000f81ef32e"))) ret.DataType = enmBinaryType.PNG;
+				else ret.DataType = enmBinaryType.Other;
 			}
 			return ret;
 		}

@@ -96,5 +96,34 @@ namespace Pass.AddIn.Core
         {
             return false;
         }
+
+        /// <summary>The file's list: Lang1/CodePage1 the source side, Lang2/CodePage2 the target.</summary>
+        public CPAIListInfo GetListInfo(ref bool english)
+        {
+            CPAIListInfo info = new CPAIListInfo();
+            info.Lang1 = Project.SourceLang;
+            info.Lang2 = Project.TargetLang;
+            info.CodePage1 = 65001;
+            info.CodePage2 = 65001;
+            return info;
+        }
+
+        public CPAIResData CreateResData(byte[] data, int length, bool replace)
+        {
+            return new CPAIResData(data, length);
+        }
+
+        public void DestroyResData(CPAIResData data)
+        {
+            data.Release();
+        }
+
+        /// <summary>A file embedded in this one (an image, an XML file): the host keeps it as a
+        /// resource of the file. The stand-in has no parser for embedded files, so the block keeps
+        /// its data on Generate.</summary>
+        public CPAIResource HandleInternalResource(object type, object name, CPAIResData data)
+        {
+            return HandleResource(type, name, 0, 0);
+        }
     }
 }

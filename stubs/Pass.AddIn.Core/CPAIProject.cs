@@ -9,6 +9,7 @@ namespace Pass.AddIn.Core
         private readonly List<CPAICustomFile> _files = new List<CPAICustomFile>();
         private readonly Dictionary<string, string> _translations = new Dictionary<string, string>();
         private readonly Dictionary<string, Dictionary<string, object>> _fileOptions = new Dictionary<string, Dictionary<string, object>>();
+        private readonly Dictionary<string, string> _resFiles = new Dictionary<string, string>();
 
         public CPAIProject()
         {
@@ -59,6 +60,20 @@ namespace Pass.AddIn.Core
         public Dictionary<string, string> Translations
         {
             get { return _translations; }
+        }
+
+        /// <summary>The path of the file an add-in keeps in the project under filename, null when
+        /// there is none.</summary>
+        public string GetResFile(CPAIAddIn addIn, string filename)
+        {
+            string path;
+            return _resFiles.TryGetValue(filename, out path) ? path : null;
+        }
+
+        /// <summary>Host side: the files add-ins keep in the project, by name.</summary>
+        public Dictionary<string, string> ResFiles
+        {
+            get { return _resFiles; }
         }
     }
 }

@@ -74,7 +74,30 @@ namespace Pass.AddIn.Core
         public ResourceDisplayFlags Flags { get; set; }
     }
 
-    public class CPAIResData : CPAIWrapperBase { }
+    /// <summary>A block of data the parser and the host pass each other (an embedded file).</summary>
+    public class CPAIResData : CPAIWrapperBase
+    {
+        private byte[] _data;
+
+        /// <summary>Host side: a block holding the first length bytes of data.</summary>
+        public CPAIResData(byte[] data, int length)
+        {
+            _data = new byte[length];
+            System.Array.Copy(data, _data, length);
+            AttachToHost();
+        }
+
+        public byte[] GetMem()
+        {
+            return _data;
+        }
+
+        /// <summary>Host side: releases the block.</summary>
+        public void Release()
+        {
+            _data = null;
+        }
+    }
 
     public class CPAIResourceEditor : CPAIWrapperBase { }
 
@@ -110,4 +133,13 @@ namespace Pass.AddIn.Core
     public class CPAISpellCheckData : CPAIWrapperBase { }
 
     public class CPAISpellCheckResult : CPAIWrapperBase { }
+
+    /// <summary>The languages and code pages of a list (a file's source and target side).</summary>
+    public class CPAIListInfo : CPAIWrapperBase
+    {
+        public int Lang1 { get; set; }
+        public int Lang2 { get; set; }
+        public int CodePage1 { get; set; }
+        public int CodePage2 { get; set; }
+    }
 }

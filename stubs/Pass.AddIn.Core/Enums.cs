@@ -36,6 +36,9 @@ namespace Pass.AddIn.Core
         pstSourceData = Source,
         pstTargetData = Target,
         PSPT_OOAPP = Default,
+        DEFAULT = Default,
+        /// <summary>025: reads the text back after HandleToken, the translation on Generate.</summary>
+        PROP_R2C = Target,
     }
 
     /// <summary>Properties of the file a parser works on.</summary>
@@ -52,6 +55,7 @@ namespace Pass.AddIn.Core
         PSOFileName = TargetFile,
         cfpSourceLanguage = SourceLang,
         cfpTargetLanguage = TargetLang,
+        DEST_FILE_NAME = TargetFile,
     }
 
     /// <summary>Properties of a token (one string of a resource).</summary>
@@ -74,6 +78,8 @@ namespace Pass.AddIn.Core
         enmTokenPropTranslated = Translated,
         enmTokenPropWasModifiedByParser = WasModifiedByParser,
         enmTokenPropRetranslateState = RetranslateState,
+        TOK_PROP_UID = ID,
+        TOK_PROP_SOURCE = Text,
     }
 
     public enum TranslatedState { No = 0, Yes = 1 }
@@ -227,5 +233,19 @@ namespace Pass.AddIn.Core
     public enum ResourceDisplayFlags
     {
         None = 0,
+    }
+
+    /// <summary>The parse actions as 025 spells them: int constants, since it takes the action as
+    /// an int.</summary>
+    public static class CPAIMessage
+    {
+        /// <summary>Read the file's strings into the project (Scan).</summary>
+        public const int GET_ENG_FILES = (int)enmParsingTypes.Scan;
+        /// <summary>Register the file's resources only (List).</summary>
+        public const int PREPARE_REPLACE = (int)enmParsingTypes.List;
+        /// <summary>Write the target (Generate).</summary>
+        public const int REPLACE = (int)enmParsingTypes.Generate;
+        /// <summary>Read a translated (non-English) file (ScanTranslated).</summary>
+        public const int GET_NO_ENG_FILES = (int)enmParsingTypes.ScanTranslated;
     }
 }

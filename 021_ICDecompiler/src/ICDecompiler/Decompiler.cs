@@ -4,6 +4,7 @@ using Mono.Cecil;
 using Mono.Cecil.Cil;
 using ICDecompiler.Ast;
 using ICDecompiler.Idioms;
+using InstructionCollection = Mono.Collections.Generic.Collection<Mono.Cecil.Cil.Instruction>;
 
 namespace ICDecompiler
 {

@@ -61,7 +61,7 @@ namespace ICDecompiler.Ast
                 FieldDefinition fd = field as FieldDefinition;
                 if (fd.IsPrivate)
                 {
-                    ModifiableFlags = TelneRo.WFControlModel.ModifiableFlags.Settable;
+                    ModifiableFlags = TelneRo.WFControlModel.ModifiableFlags.PrivateDeclaration;
                 }
             }
          }

@@ -329,7 +329,7 @@ namespace TelneRo.WFControlModel
                 {
                     ctrl = new WFControl(expression.Name, tm.DeclaringType + ", " + tm.AssemblyFullName);
                     string s = tm.DeclaringType + ", " + tm.AssemblyFullName;
-                    GlobalParseData.Singleton().ParseInfos.AddMissingReference(s, ResolvingFlags.ResolveType);
+                    GlobalParseData.Singleton().ParseInfos.AddMissingReference(s, ResolvingFlags.Unresolved);
                 }
 
                 if (!_leftsideofexpression)
@@ -411,7 +411,7 @@ namespace TelneRo.WFControlModel
                 else
                 {
                     string name = tm.DeclaringType + ", " + tm.AssemblyFullName;
-                    GlobalParseData.Singleton().ParseInfos.AddMissingReference(name, ResolvingFlags.ResolveType);
+                    GlobalParseData.Singleton().ParseInfos.AddMissingReference(name, ResolvingFlags.Unresolved);
                     _stack.Push(new InvalidObject("Assembly with type definition not found"));
                 }
 
@@ -467,7 +467,7 @@ namespace TelneRo.WFControlModel
                 if (result[i] == null)
                 {
                     string name = tm.DeclaringType + ", " + tm.AssemblyFullName;
-                    GlobalParseData.Singleton().ParseInfos.AddMissingReference(name, ResolvingFlags.ResolveType);
+                    GlobalParseData.Singleton().ParseInfos.AddMissingReference(name, ResolvingFlags.Unresolved);
                     throw new NonEvaluatableExpressionException("Could not resolve Type " + name);
                 }
             }
@@ -729,7 +729,7 @@ namespace TelneRo.WFControlModel
             bool generate = GlobalAssemblyManager.Singleton().HasLocalizableProperties(valuetype, out exc);
             if (exc != null)
             {
-                GlobalParseData.Singleton().ParseInfos.AddMissingReference(name, ResolvingFlags.ResolveType);
+                GlobalParseData.Singleton().ParseInfos.AddMissingReference(name, ResolvingFlags.Unresolved);
                 if (_BeginInitOrSuspendLayoutSeen)
                 {
                     expression.Issue = "Type " + tm.DeclaringType + " could not be resolved. Property is assumed";
@@ -748,7 +748,7 @@ namespace TelneRo.WFControlModel
         {
             TypeMetadata tm = _MetadataTokenContainer.GetData(value.ObjectToken) as TypeMetadata;
             tm.SetIsControlType();
-            ModifiableFlags flags = ModifiableFlags.CreateAssign;
+            ModifiableFlags flags = ModifiableFlags.CodeInitialized;
             
             if(expression is AssignExpression)
             {
@@ -761,11 +761,11 @@ namespace TelneRo.WFControlModel
             }
             if (expression is LocalVariableExpression)
             {
-                flags = ModifiableFlags.CreateLocal;
+                flags = ModifiableFlags.LocalDeclaration;
             }
             if (expression is MethodCallExpression)
             {
-                flags = ModifiableFlags.CreateMethod;
+                flags = ModifiableFlags.PropertyDeclaration;
             }
             Type valuetype = GlobalAssemblyManager.Singleton().GetType(tm.AssemblyFullName, tm.DeclaringType);
             if (valuetype == null)
@@ -774,7 +774,7 @@ namespace TelneRo.WFControlModel
                 string null_subsitute = tm.DeclaringType + ", " + tm.AssemblyFullName;
                 WFControl panelctrl1 = new WFControl(name, null_subsitute, flags,true);
                 _Controls.ProbeAddControl(panelctrl1);
-                GlobalParseData.Singleton().ParseInfos.AddMissingReference(null_subsitute, ResolvingFlags.ResolveType);
+                GlobalParseData.Singleton().ParseInfos.AddMissingReference(null_subsitute, ResolvingFlags.Unresolved);
                 expression.Issue = "Type " + tm.DeclaringType + " could not be resolved. Designer will use a Panel.\t"+ HTMLHelper.MakeLink(3415);
                 return;
             }
@@ -801,7 +801,7 @@ namespace TelneRo.WFControlModel
             if (valuetype == null)
             {
                 string name = tm.DeclaringType + ", " + tm.AssemblyFullName;
-                GlobalParseData.Singleton().ParseInfos.AddMissingReference(name, ResolvingFlags.ResolveType);
+                GlobalParseData.Singleton().ParseInfos.AddMissingReference(name, ResolvingFlags.Unresolved);
                 throw new NonEvaluatableExpressionException("Could not resolve Type " + name);
             }
             bool res = GlobalAssemblyManager.Singleton().IsLocalizableProperty(valuetype, fieldname, out exc);
@@ -860,7 +860,7 @@ namespace TelneRo.WFControlModel
                             if (fieldname.Equals("Name") && !(expression.Arguments[0] is LiteralExpression))
                             {//name might be deobfuscated
                                 expression.Issue = "Strings in method are obfuscated. Name of control is: " + value;
-                                GlobalParseData.Singleton().ParseInfos.SetObfuscationLevel(ObfuscationLevel.ResourceIdentifierEncrypted);
+                                GlobalParseData.Singleton().ParseInfos.SetObfuscationLevel(ObfuscationLevel.StringConstants);
                             }
                         }
                     }
@@ -982,7 +982,7 @@ namespace TelneRo.WFControlModel
                 if (targetobject_returntype == null)
                 {
                     string name = tm.DeclaringType + ", " + tm.AssemblyFullName;
-                    GlobalParseData.Singleton().ParseInfos.AddMissingReference(name, ResolvingFlags.ResolveType);
+                    GlobalParseData.Singleton().ParseInfos.AddMissingReference(name, ResolvingFlags.Unresolved);
                     throw new NonEvaluatableExpressionException("Could not resolve Type " + name);
                 }
                 UnresolvedTypeException exc;
@@ -993,7 +993,7 @@ namespace TelneRo.WFControlModel
                     {
                         WFControl newctrl =  new WFControl(membername, tm.DeclaringType + ", " + tm.AssemblyFullName);
                         newctrl.Issue = "Virtual control generated from inner member";
-                        newctrl.ModifiableFlags |= ModifiableFlags.VirtualControl;
+                        newctrl.ModifiableFlags |= ModifiableFlags.InnerControl;
                         _Controls.Add(newctrl);
                     }
                     _stack.Push(new MemberDescriptor(membername, _Controls[membername]));
@@ -1084,7 +1084,7 @@ namespace TelneRo.WFControlModel
                         if (exc != null)
                         {
                             string name = tm.DeclaringType + ", " + tm.AssemblyFullName;
-                            GlobalParseData.Singleton().ParseInfos.AddMissingReference(name, ResolvingFlags.ResolveType);
+                            GlobalParseData.Singleton().ParseInfos.AddMissingReference(name, ResolvingFlags.Unresolved);
                         }
                     }
                 }
@@ -1166,19 +1166,19 @@ namespace TelneRo.WFControlModel
                 if (tm.DeclaringType.Equals("System.Resources.ResourceManager"))
                 {
                     HandleDotNet1XResourceReading(expression);
-                    GlobalParseData.Singleton().ParseInfos.SetResourceReaderScheme(ResourceReaderScheme.DotNet1X);
-                    ResourceReaderScheme = ResourceReaderScheme.DotNet1X;
+                    GlobalParseData.Singleton().ParseInfos.SetResourceReaderScheme(ResourceReaderScheme.Framework1X);
+                    ResourceReaderScheme = ResourceReaderScheme.Framework1X;
                     return;
                 }
                 else if (tm.DeclaringType.Equals("System.ComponentModel.ComponentResourceManager"))
                 {
                     HandleDotNet2XResourceReading(expression);
-                    GlobalParseData.Singleton().ParseInfos.SetResourceReaderScheme(ResourceReaderScheme.DotNet2X);
-                    ResourceReaderScheme = ResourceReaderScheme.DotNet2X;
+                    GlobalParseData.Singleton().ParseInfos.SetResourceReaderScheme(ResourceReaderScheme.Framework2X);
+                    ResourceReaderScheme = ResourceReaderScheme.Framework2X;
                     if (StringdEcryption && _CurrentControlName != null)
                     {//name might be deobfuscated
                         expression.Issue = "Strings in method are obfuscated. Name of control is: " + _CurrentControlName;
-                        GlobalParseData.Singleton().ParseInfos.SetObfuscationLevel(ObfuscationLevel.ResourceIdentifierEncrypted);
+                        GlobalParseData.Singleton().ParseInfos.SetObfuscationLevel(ObfuscationLevel.StringConstants);
                     }
                     return;
                 }
@@ -1307,7 +1307,7 @@ namespace TelneRo.WFControlModel
                 if (elementassembly == null)
                 {
                     string name = typename + ", " + assemblyname;
-                    GlobalParseData.Singleton().ParseInfos.AddMissingReference(name, ResolvingFlags.ResolveType);
+                    GlobalParseData.Singleton().ParseInfos.AddMissingReference(name, ResolvingFlags.Unresolved);
                     throw new NonEvaluatableExpressionException("Could not resolve Type " + name);
                 }
                 elementtype = elementassembly.GetType(typename);

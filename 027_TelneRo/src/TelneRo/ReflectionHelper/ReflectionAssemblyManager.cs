@@ -13,7 +13,7 @@ namespace TelneRo.ReflectionHelper
   /// Resolves referenced assemblies from search folders, retargeting tables and the Elnemex
   /// project, and caches per-type and per-property localizability.
   /// </summary>
-  public class ReflectionAssemblyManager
+  public partial class ReflectionAssemblyManager
   {
     StringCollection _AssemblyPaths;
     Dictionary <string, string> _RetargetableAssemblies;
@@ -195,7 +195,7 @@ namespace TelneRo.ReflectionHelper
     /// Results are cached by type full name. Any exception while reading the properties is cached
     /// as "no localizable properties".
     /// </summary>
-    public bool HasLocalizableProperties (Type tp, ref UnresolvedTypeException ex)
+    public bool HasLocalizableProperties (Type tp, out UnresolvedTypeException ex)
     {
       ex = null;
       LocalizableAttribute loc;
@@ -238,8 +238,9 @@ namespace TelneRo.ReflectionHelper
         return true;
       return false;
     }
-    public bool IsLocalizableProperty(Type tp, String propertyname, ref UnresolvedTypeException ex)
+    public bool IsLocalizableProperty(Type tp, String propertyname, out UnresolvedTypeException ex)
     {
+      ex = null;
       // The cache key uses the assembly-qualified name, so types with the same name from different
       // assemblies are cached separately.
       string pixName = tp.AssemblyQualifiedName + "::" + propertyname;

@@ -41,7 +41,7 @@ namespace TelneRo.ReflectionHelper
         InstantiationError = 4,
         Retargeted = 8,
         Inherited = 16,
-        AddedByAddRage = 32,
+        AddedByAddRange = 32,
         DefaultValue = 64,
         /// <summary>
         /// AnyUnresolved is 6, which is UnresovledDependecy combined with InstantiationError and
@@ -61,7 +61,10 @@ namespace TelneRo.ReflectionHelper
         PopupMenu = 2,
         MenuItem = 4,
         TabControl = 8,
-        TabPage = 16
+        TabPage = 16,
+        GridColumnStyles = 32,
+        NumericUpDown = 64,
+        StatusBarPanel = 128
     };
 
     [Flags]
