@@ -230,10 +230,11 @@ namespace ICDecompiler
             _buffer.Append(ReflectionHelper.HTMLHelper.TagPair(ReflectionHelper.HTMLHelper.HTMLTag.Keyword, "new "));
             _buffer.Append(ResNameMapper.RelaxedFullNameToName(((TypeMetadata)_MetadataTokenContainer.GetData(expression.ObjectToken)).DeclaringType));
             _buffer.Append("(");
-            for (int i = 0; i < expression.Arguments.Count; i++)
+            // The decompiler keeps arguments last first, so they are printed from the end.
+            for (int i = expression.Arguments.Count - 1; i >= 0; i--)
             {
                 Visit(expression.Arguments[i]);
-                if (i + 1 < expression.Arguments.Count)
+                if (i > 0)
                 {
                     _buffer.Append(", ");
                 }
@@ -269,10 +270,11 @@ namespace ICDecompiler
             else
             {
                 _buffer.Append("(");
-                for (int i = 0; i < expression.Arguments.Count; i++)
+                // The decompiler keeps arguments last first, so they are printed from the end.
+                for (int i = expression.Arguments.Count - 1; i >= 0; i--)
                 {
                     Visit(expression.Arguments[i]);
-                    if (i + 1 < expression.Arguments.Count)
+                    if (i > 0)
                     {
                         _buffer.Append(", ");
                     }

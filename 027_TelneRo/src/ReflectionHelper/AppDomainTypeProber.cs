@@ -36,7 +36,8 @@ namespace ReflectionHelper
                     assemblyPaths.CopyTo(paths, 0);
                 }
                 string location = type.Assembly.IsDynamic ? null : type.Assembly.Location;
-                return prober.Probe(type.AssemblyQualifiedName, location, args, paths);
+                prober.SetPaths(location, paths);
+                return prober.Probe(type.AssemblyQualifiedName, args);
             }
             catch
             {
@@ -61,7 +62,10 @@ namespace ReflectionHelper
         {
             private string[] _Paths;
 
-            public bool Probe(string typeName, string location, object[] args, string[] paths)
+            /// <summary>
+            /// Set before the probe, since the probe's arguments may need the assemblies to arrive.
+            /// </summary>
+            public void SetPaths(string location, string[] paths)
             {
                 _Paths = paths;
                 if (!string.IsNullOrEmpty(location))
@@ -70,6 +74,10 @@ namespace ReflectionHelper
                     _Paths[_Paths.Length - 1] = Path.GetDirectoryName(location);
                 }
                 AppDomain.CurrentDomain.AssemblyResolve += Resolve;
+            }
+
+            public bool Probe(string typeName, object[] args)
+            {
                 try
                 {
                     Type type = Type.GetType(typeName, true);
@@ -84,10 +92,6 @@ namespace ReflectionHelper
                 catch
                 {
                     return false;
-                }
-                finally
-                {
-                    AppDomain.CurrentDomain.AssemblyResolve -= Resolve;
                 }
             }
 
