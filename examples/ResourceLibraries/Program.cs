@@ -26,6 +26,7 @@ using Pass.Silverlight;
 using ResourceReaderWriter;
 using TargetBuildLib;
 using TelneRo;
+using TelneRo.ProblemReport;
 using TelneRo.ReflectionHelper;
 using TelneRo.WFControlModel;
 
@@ -106,6 +107,7 @@ namespace DemoPages
             MetadataTokenContainer mtc;
             BlockStatement block = Decompile(forms, out mtc);
             WFControlList model = BuildModel(forms, block, mtc, resources);
+            WriteReport(work, forms);
             Console.WriteLine("== 021 and 032: replay on a live form, apply a translation");
             ApplyToLiveControls(block, mtc, model);
             Console.WriteLine("== 030: satellite assembly");
@@ -190,6 +192,7 @@ namespace DemoPages
             TypeDefinition form = AssemblyDefinition.ReadAssembly(forms).MainModule.GetType("Demo.MainForm");
             WFControlList controls = new WFControlList();
             controls.Add(new WFControl("$this", ResNameMapper.TypeDefinitionToFullQualfiedAssemblyName(form)));
+            GlobalParseData.Singleton().ParseInfos.NewResource(Path.GetFileName(resources));
             ControlModelFromCodeVisitor visitor = new ControlModelFromCodeVisitor(controls, mtc, new ResourcesReader(resources));
             StringCollection errors = new StringCollection();
             visitor.Execute(errors, block);
@@ -208,6 +211,23 @@ namespace DemoPages
             foreach (string error in errors.Cast<string>().Concat(visitor.Errors))
                 Console.WriteLine("error: {0}", error);
             return controls;
+        }
+
+        /// <summary>Writes the problem report (027) of the form assembly's parse.</summary>
+        public static string WriteReport(string work, string forms)
+        {
+            string path = Path.Combine(work, "DemoForms.log.htm");
+            ParseInfoCollector infos = GlobalParseData.Singleton().ParseInfos;
+            ReportStreamWriter report = new ReportStreamWriter(path, false);
+            report.WriteTitleSectionStart(Path.GetFileName(forms));
+            infos.AddAssemblyResolvingInfo(AssemblyName.GetAssemblyName(forms).FullName, 0);
+            infos.DumpAssemblies(report, null);
+            report.WriteCollapsableSectionStart("Demo.MainForm.resources");
+            infos.GenerateReport("Demo.MainForm.resources", report);
+            report.WriteCollapsableSectionEnd();
+            report.Close();
+            Console.WriteLine("report {0}: reader scheme {1}, obfuscation {2}", path, infos.GetResourceReaderScheme(), infos.GetObfuscationLevel());
+            return path;
         }
 
         /// <summary>Replays InitializeComponent on a live form, then applies the model of okButton
@@ -256,9 +276,9 @@ namespace DemoPages
             return data.TargetFileName;
         }
 
-        /// <summary>Compiles DemoPages.dll with a XAML page and a string table, scans it into a
-        /// project as the host stand-in does, then writes the de-DE satellite with translations.</summary>
-        public static string ParseSilverlight(string work, CPAIApplicationTools tools)
+        /// <summary>Compiles DemoPages.dll with a XAML page (DemoPages.g.resources) and a string
+        /// table (DemoPages.Strings.resources).</summary>
+        public static string CompilePages(string work)
         {
             string g = Path.Combine(work, "DemoPages.g.resources");
             using (ResourceWriter writer = new ResourceWriter(g))
@@ -269,8 +289,14 @@ namespace DemoPages
                 writer.AddResource("StartButton", "Start");
                 writer.AddResource("QuitButton", "Quit");
             }
-            string pages = Compile(work, "DemoPages.dll", PageSource, g, strings);
+            return Compile(work, "DemoPages.dll", PageSource, g, strings);
+        }
 
+        /// <summary>Scans DemoPages.dll into a project as the host stand-in does, then writes the
+        /// de-DE satellite with translations.</summary>
+        public static string ParseSilverlight(string work, CPAIApplicationTools tools)
+        {
+            string pages = CompilePages(work);
             CPAIProject project = new CPAIProject("DemoPages", work, 1033, 1031);
             CPAICustomFile scan = new CPAICustomFile(project, pages, enmParsingTypes.Scan);
             SilverlightAddIn.Instance.ParseFile(pages, CPAIMessage.GET_ENG_FILES, scan, tools);

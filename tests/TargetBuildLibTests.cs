@@ -1,0 +1,78 @@
+using System.Collections;
+using System.IO;
+using System.Linq;
+using System.Resources;
+using Mono.Cecil;
+using ResourceLibraries;
+using ResourceReaderWriter;
+using TargetBuildLib;
+using Xunit;
+
+namespace Backend.Tests
+{
+    /// <summary>030: a .resources file and a satellite assembly built from translated resources;
+    /// failures come back as a BuildResult.</summary>
+    public class TargetBuildLibTests
+    {
+        [Fact]
+        public void SatelliteHoldsTheTranslatedResourcesUnderItsCulture()
+        {
+            string satellite = Program.BuildSatellite(HostRun.NewFolder(), DemoInput.Forms, DemoInput.Resources);
+
+            AssemblyDefinition assembly = AssemblyDefinition.ReadAssembly(satellite);
+            Assert.Equal("DemoForms.resources", assembly.Name.Name);
+            Assert.Equal("de-DE", assembly.Name.Culture);
+            EmbeddedResource resource = assembly.MainModule.Resources.OfType<EmbeddedResource>().Single();
+            Assert.Equal("Demo.MainForm.de-DE.resources", resource.Name);
+            Hashtable entries = ResourceReaderWriterTests.Entries(new ResourcesReader(new MemoryStream(resource.GetResourceData())));
+            Assert.Equal("Hallo", entries["greetingLabel.Text"]);
+            Assert.Equal(true, entries["greetingLabel.AutoSize"]);
+        }
+
+        [Fact]
+        public void SingleResourceFileKeepsEntriesTheReaderCannotLoad()
+        {
+            string folder = HostRun.NewFolder();
+            byte[] blob = { 7, 7, 7 };
+            using (ResourceWriter writer = new ResourceWriter(Path.Combine(folder, "in.resources")))
+            {
+                writer.AddResource("text", "plain");
+                writer.AddResourceData("widget", "Vendor.Widget, Vendor.Controls, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null", blob);
+            }
+            BuildData data = new BuildData();
+            data.ResourceDataPath = folder;
+            data.TargetFileName = Path.Combine(folder, "out.resources");
+            data.Resources.Add(new ResourceData { FileName = "in.resources" });
+
+            Assert.Null(new TargetBuilder().CreateSingleResourceFile(data));
+
+            Assert.Equal("plain", ResourceReaderWriterTests.Entries(new ResourcesReader(data.TargetFileName))["text"]);
+            using (ResourceReader reader = new ResourceReader(data.TargetFileName))
+            {
+                string type;
+                byte[] bytes;
+                reader.GetResourceData("widget", out type, out bytes);
+                Assert.Equal(blob, bytes);
+            }
+        }
+
+        [Fact]
+        public void FailuresComeBackAsBuildResults()
+        {
+            string folder = HostRun.NewFolder();
+            BuildData data = new BuildData();
+            data.SourceFileName = DemoInput.Forms;
+            data.TargetFileName = Path.Combine(folder, "DemoForms.resources.dll");
+            data.ResourceDataPath = folder;
+            data.TargetLanguage = 1031;
+            data.Resources.Add(new ResourceData { FileName = "missing.resources", ResourceName = "missing.resources" });
+
+            BuildResult missing = new TargetBuilder().BuildTargetAssembly(data, Frameworks.Framework40);
+            BuildResult unsigned = TargetBuilder.SignTargetAssembly(folder, DemoInput.Forms, data.TargetFileName, null, false, "demo.snk", Frameworks.Framework40);
+
+            Assert.Contains("missing.resources", missing.ExceptionMessage);
+            Assert.Equal("Warning: Failed to sign target assembly. Could not locate keyfile demo.snk", unsigned.ExceptionMessage);
+            Assert.Contains("<ResourceData>", data.Serialize());
+        }
+    }
+}
