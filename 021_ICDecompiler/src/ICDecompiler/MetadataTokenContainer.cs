@@ -85,7 +85,8 @@ namespace ICDecompiler
         }
 
         /// <summary>
-        /// The entry's token is tokenBase with the row number of the given token.
+        /// The entry's token is tokenBase with the row number of the given token; typeName names
+        /// the entry's type, which the token alone already finds.
         /// </summary>
         public uint Add(uint token, object data, string typeName, uint tokenBase)
         {
