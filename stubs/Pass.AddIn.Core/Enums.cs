@@ -67,6 +67,9 @@ namespace Pass.AddIn.Core
         ActiveSelection = Default,
         pstmSelected = Default,
         pstmFirst = Target,
+        DEFAULT = Default,
+        /// <summary>025: reads the text back after HandleToken, the translation on Generate.</summary>
+        PROP_R2C = Target,
     }
 
     /// <summary>Properties of the file a parser works on.</summary>
@@ -93,6 +96,7 @@ namespace Pass.AddIn.Core
         SourcePluralForms = SourceLang,
         TargetPluralForms = TargetLang,
         cfpSynthFile = TargetFile,
+        DEST_FILE_NAME = TargetFile,
     }
 
     /// <summary>Properties of a token (one string of a resource).</summary>
@@ -151,6 +155,8 @@ namespace Pass.AddIn.Core
         tpTextLength = MaxLength,
         tpLines = MaxLines,
         tpSegmentation = Segmentation,
+        TOK_PROP_UID = ID,
+        TOK_PROP_SOURCE = Text,
     }
 
     public enum TranslatedState { No = 0, Yes = 1 }
@@ -424,5 +430,19 @@ namespace Pass.AddIn.Core
             }
             return System.Convert.ToInt64(value).ToString();
         }
+    }
+
+    /// <summary>The parse actions as 025 spells them: int constants, since it takes the action as
+    /// an int.</summary>
+    public static class CPAIMessage
+    {
+        /// <summary>Read the file's strings into the project (Scan).</summary>
+        public const int GET_ENG_FILES = (int)enmParsingTypes.Scan;
+        /// <summary>Register the file's resources only (List).</summary>
+        public const int PREPARE_REPLACE = (int)enmParsingTypes.List;
+        /// <summary>Write the target (Generate).</summary>
+        public const int REPLACE = (int)enmParsingTypes.Generate;
+        /// <summary>Read a translated (non-English) file (ScanTranslated).</summary>
+        public const int GET_NO_ENG_FILES = (int)enmParsingTypes.ScanTranslated;
     }
 }
