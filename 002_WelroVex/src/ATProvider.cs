@@ -1,3 +1,5 @@
+using System;
+using System.Collections.Generic;
 using System.ServiceModel;
 using System.Text;
 using System.Runtime.InteropServices;
@@ -14,26 +16,79 @@ namespace WelroVex
     class ATProvider
     {
         /// <summary>
-        /// This import has no CharSet, so strings are marshalled as ANSI, while the reader below
-        /// uses Unicode.
+        /// kernel32's profile functions, which Mono lacks, in managed code: sets key=value in the
+        /// [lpAppName] section of the ini file, adding section and key as needed.
         /// </summary>
-        [DllImport ("kernel32.dll")]
-        private static extern bool WritePrivateProfileString (
+        private static bool WritePrivateProfileString (
             string lpAppName,  // points to section name
             string lpKeyName,  // points to key name
             string lpString,   // points to string to add
             string lpFileName  // points to initialization filename
-        );
+        )
+        {
+            List<string> lines = File.Exists( lpFileName ) ? new List<string>( File.ReadAllLines( lpFileName ) ) : new List<string>();
+            int end, key = FindProfileKey( lines, lpAppName, lpKeyName, out end );
+            if ( end < 0 )
+            {
+                lines.Add( "[" + lpAppName + "]" );
+                end = lines.Count;
+            }
+            if ( key >= 0 )
+                lines[key] = lpKeyName + "=" + lpString;
+            else
+                lines.Insert( end, lpKeyName + "=" + lpString );
+            File.WriteAllLines( lpFileName, lines.ToArray() );
+            return true;
+        }
 
-        [DllImport ("kernel32.dll", CharSet = CharSet.Unicode)]
-        private static extern uint GetPrivateProfileString (
+        private static uint GetPrivateProfileString (
             string lpAppName,        // points to section name
             string lpKeyName,        // points to key name
             string lpDefault,        // points to default string
             StringBuilder lpReturnedString,  // points to destination buffer
             uint nSize,                // size of destination buffer
             string lpFileName        // points to initialization filename
-        );
+        )
+        {
+            List<string> lines = File.Exists( lpFileName ) ? new List<string>( File.ReadAllLines( lpFileName ) ) : new List<string>();
+            int end, key = FindProfileKey( lines, lpAppName, lpKeyName, out end );
+            string value = key >= 0 ? lines[key] : "=" + lpDefault;
+            value = value.Substring( value.IndexOf( '=' ) + 1 ).Trim();
+            if ( value.Length >= nSize )
+                value = value.Substring( 0, (int)nSize - 1 );
+            lpReturnedString.Length = 0;
+            lpReturnedString.Append( value );
+            return (uint)value.Length;
+        }
+
+        /// <summary>
+        /// The line of key in section (-1 if none); end: the line after the section (-1 if there
+        /// is no such section). Names are compared without case, as Windows does.
+        /// </summary>
+        private static int FindProfileKey( List<string> lines, string section, string key, out int end )
+        {
+            end = -1;
+            int found = -1;
+            for ( int i = 0; i < lines.Count; i++ )
+            {
+                string line = lines[i].Trim();
+                if ( line.StartsWith( "[" ) )
+                {
+                    if ( end >= 0 )
+                        break;
+                    if ( string.Equals( line, "[" + section + "]", StringComparison.OrdinalIgnoreCase ) )
+                        end = i + 1;
+                }
+                else if ( end >= 0 )
+                {
+                    end = i + 1;
+                    int eq = line.IndexOf( '=' );
+                    if ( eq > 0 && string.Equals( line.Substring( 0, eq ).Trim(), key, StringComparison.OrdinalIgnoreCase ) )
+                        found = i;
+                }
+            }
+            return found;
+        }
 
         public bool Activated { get; set; } //If this service is activated or not.
 

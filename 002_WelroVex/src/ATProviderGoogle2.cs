@@ -19,6 +19,8 @@ namespace WelroVex
         internal string APIKey { get; set; }
         internal bool UseLimit { get; set; }
         internal int LimitChars { get; set; }
+        // The service's address; empty: the library's own.
+        internal string BaseUri { get; set; }
 
         bool _NoThirdPartyPrompt;
 
@@ -60,6 +62,7 @@ namespace WelroVex
             UseLimit = GetProfileString("UseLimit") == "Yes";
             // Defaults to one million characters when no setting has been stored.
             LimitChars = GetProfileInt("LimitChars", 1000000);
+            BaseUri = GetProfileString("BaseUri");
         }
         protected override void SaveProviderSettings()
         {
@@ -118,6 +121,7 @@ namespace WelroVex
 
                 BaseClientService.Initializer init = new BaseClientService.Initializer();
                 init.ApiKey = APIKey;
+                init.BaseUri = String.IsNullOrEmpty(BaseUri) ? null : BaseUri;
 
                 TranslateService api = new TranslateService(init);
 

@@ -20,6 +20,8 @@ namespace WelroVex
 		internal string	APIKey		{ get; set; }
         internal bool	UseLimit	{ get; set; }
         internal int	LimitChars	{ get; set; }
+        // The data service's address; empty: _MicrosoftTranslatorUri.
+        internal string	ServiceUri	{ get; set; }
 
         Microsoft.TranslatorContainer _TranslatorContainer;
         Microsoft.Language[] _ValidLanguages;
@@ -42,7 +44,7 @@ namespace WelroVex
                 return true;
             try
             {
-                Uri service = new Uri( _MicrosoftTranslatorUri );
+                Uri service = new Uri( String.IsNullOrEmpty( ServiceUri ) ? _MicrosoftTranslatorUri : ServiceUri );
                 _TranslatorContainer = new Microsoft.TranslatorContainer( service );
                 // The same API key is used as both user name and password.
                 _TranslatorContainer.Credentials = new NetworkCredential( APIKey, APIKey );
@@ -141,6 +143,7 @@ namespace WelroVex
             UseLimit			= GetProfileString( "UseLimit" ) == "Yes";
             // Defaults to 2000000 characters when the key is missing or unparsable.
             LimitChars			= GetProfileInt( "LimitChars", 2000000 );
+            ServiceUri			= GetProfileString( "ServiceUri" );
         }
 
         protected override void SaveProviderSettings()

@@ -53,7 +53,7 @@ namespace WelroVex
             {
                 //ASYNC translation
                 int cookie = 0;
-                trans.GetAsyncCookie(out cookie);
+                trans.GetAsyncCookie(ref cookie);
 
                 //If no cookie was provided GetCandidateFile was probably called to perform a search by original
                 //and not a search by target. Auto-Translations of TM entries are unlikely to successfully perform

@@ -150,5 +150,16 @@ namespace Pass.AddIn.Core
             }
             throw new ArgumentException("Unknown language code: " + code);
         }
+
+        /// <summary>The id of this installation of the host.</summary>
+        public string GetInstanceID()
+        {
+            return "PassHost";
+        }
+
+        public string GetEditionString(EditionStringTypes type)
+        {
+            return typeof(CPAIApplicationTools).Assembly.GetName().Version.ToString();
+        }
     }
 }

@@ -132,6 +132,8 @@ namespace Pass.AddIn.Core
     public enum AddinType
     {
         Parser = 1,
+        /// <summary>002: a machine-translation provider (Translations component).</summary>
+        AutoTranslation3 = 400,
     }
 
     [System.Flags]
@@ -227,5 +229,19 @@ namespace Pass.AddIn.Core
     public enum ResourceDisplayFlags
     {
         None = 0,
+    }
+
+    /// <summary>Style of an add-in (CPAIInit.Style).</summary>
+    public enum enmPAIStyle
+    {
+        /// <summary>002: the add-in has a setup dialog (AddIn.Setup).</summary>
+        Setup = 400,
+    }
+
+    /// <summary>The host's edition strings (CPAIApplicationTools.GetEditionString).</summary>
+    public enum EditionStringTypes
+    {
+        /// <summary>The host's version, "major.minor.build.revision".</summary>
+        VersionBuildString = 400,
     }
 }
