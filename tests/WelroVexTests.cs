@@ -33,7 +33,7 @@ namespace Backend.Tests
             probe.Start();
             int port = ((IPEndPoint)probe.LocalEndpoint).Port;
             probe.Stop();
-            _server = new Server(port, WordList.Load(Path.Combine(HostRun.AddInFolder, "wordlist.tsv")), Key, User, Password);
+            _server = new Server(port, WordList.Load(Path.Combine(HostRun.AddInFolder, "TranslationServices.words.tsv")), Key, User, Password);
             _server.Start();
             string url = _server.BaseUrl;
             File.WriteAllText(_config, "<ATProviderGARLETORConfiguration>" +
