@@ -15,7 +15,7 @@ namespace Backend.Tests
     /// <summary>002: the machine-translation add-in with its three providers, run from the host
     /// stand-in against the translation services stand-in on a free local port. The add-in keeps
     /// one translator per process (as the host loads it once): each host runs in a process of its
-    /// own, the setup dialog in an application domain of its own.</summary>
+    /// own, a host with dialogs in an application domain of its own.</summary>
     public class WelroVexTests : IDisposable
     {
         private const string Key = "test-key";
@@ -215,15 +215,21 @@ namespace Backend.Tests
             Assert.Contains("Error: Language pair is not supported by Language-Cloud.", japanese.Log);
         }
 
+        /// <summary>Runs the host with args in an application domain of its own, where the
+        /// driver's user works the dialogs.</summary>
+        private string InOwnDomain(string user, params string[] args)
+        {
+            AppDomain domain = AppDomain.CreateDomain("WelroVex " + user, null, AppDomain.CurrentDomain.SetupInformation);
+            DialogDriver driver = (DialogDriver)domain.CreateInstanceAndUnwrap(typeof(DialogDriver).Assembly.FullName, typeof(DialogDriver).FullName);
+            return driver.Run(_data, user, args).Replace("\r", "");
+        }
+
         [Fact]
         public void SetupStoresTheLoginTheEngineAndTermbaseChoiceAndTheOtherProvidersKeys()
         {
-            AppDomain domain = AppDomain.CreateDomain("WelroVex setup", null, AppDomain.CurrentDomain.SetupInformation);
-            SetupDriver driver = (SetupDriver)domain.CreateInstanceAndUnwrap(typeof(SetupDriver).Assembly.FullName, typeof(SetupDriver).FullName);
+            string output = InOwnDomain("setup", "setup", "WelroVex");
 
-            string output = driver.Run(_data);
-
-            Assert.Equal("setup of Auto Translation done\n", output.Replace("\r", ""));
+            Assert.Equal("setup of Auto Translation done\n", output);
             string stored = File.ReadAllText(SettingsFile).Replace("\r", "");
             Assert.Contains("[" + LanguageCloud + "]\nActivated=Yes\n", stored);
             Assert.Contains("LCUserName=" + User + "\nLCPassword=" + Password + "\nUseAccount=True\n" +
@@ -231,30 +237,45 @@ namespace Backend.Tests
             Assert.Contains("APIKey=google-key\nUseLimit=Yes\nLimitChars=5000\n", stored);
             Assert.Contains("APIKey=microsoft-key\nUseLimit=No\n", stored);
         }
+
+        [Fact]
+        public void SwitchingGoogleOnAsksFirstAndARefusalLeavesItOff()
+        {
+            string output = InOwnDomain("refuse", "connections", "--activate", "Google Translate v2", "TT_CUSTOMAPI", "on");
+
+            Assert.Contains("  Google Translate v2\tGoogle Translate v2\ttypes 0x1\tactive 0x0\n", output);
+            Assert.False(File.Exists(SettingsFile));
+        }
     }
 
-    /// <summary>Opens the add-in's setup in the host stand-in and fills its dialogs as a user
-    /// would: logs in, picks the engine of English to German and the termbase, enters the other
-    /// providers' keys, and presses OK.</summary>
-    public class SetupDriver : MarshalByRefObject
+    /// <summary>Runs the host stand-in while a user works the add-in's dialogs: "setup" logs
+    /// in, picks the engine of English to German and the termbase, enters the other providers'
+    /// keys and presses OK; "refuse" answers the third-party prompt with No.</summary>
+    public class DialogDriver : MarshalByRefObject
     {
         private Exception _failure;
 
-        public string Run(string dataFolder)
+        public string Run(string dataFolder, string user, string[] args)
         {
-            Thread user = new Thread(Use) { IsBackground = true };
-            user.Start();
-            HostRun run = HostRun.RunIn(dataFolder, "setup", "WelroVex");
-            user.Join(10000);
+            Thread thread = new Thread(() => Use(user)) { IsBackground = true };
+            thread.Start();
+            HostRun run = HostRun.RunIn(dataFolder, args);
+            thread.Join(10000);
             if (_failure != null)
                 throw new Exception(_failure.ToString());
             return run.Output;
         }
 
-        private void Use()
+        private void Use(string user)
         {
             try
             {
+                if (user == "refuse")
+                {
+                    Form prompt = Wait("ThirdPartyPrompt");
+                    On(prompt, () => ((Button)Find(prompt, "btnNo")).PerformClick());
+                    return;
+                }
                 Form login = Wait("FormLoginLanguageCloud");
                 On(login, () =>
                 {
