@@ -164,5 +164,16 @@ namespace Pass.AddIn.Core
         {
             return index >= 0 && index < _projects.Count ? _projects[index] : null;
         }
+
+        /// <summary>The id of this installation of the host.</summary>
+        public string GetInstanceID()
+        {
+            return "PassHost";
+        }
+
+        public string GetEditionString(EditionStringTypes type)
+        {
+            return typeof(CPAIApplicationTools).Assembly.GetName().Version.ToString();
+        }
     }
 }

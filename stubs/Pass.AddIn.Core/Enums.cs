@@ -218,6 +218,8 @@ namespace Pass.AddIn.Core
     {
         Parser = 1,
         atcParser = Parser,
+        /// <summary>002: a machine-translation provider (Translations component).</summary>
+        AutoTranslation3 = 400,
     }
 
     [System.Flags]
@@ -331,8 +333,10 @@ namespace Pass.AddIn.Core
     /// <summary>Style of an add-in (CPAIInit.Style).</summary>
     public enum enmPAIStyle
     {
-        /// <summary>005: the add-in's settings can be edited.</summary>
+        /// <summary>The add-in's settings can be edited: it has a setup dialog (AddIn.Setup).</summary>
         EDITABLE = 100,
+
+        Setup = EDITABLE,
     }
 
     /// <summary>Properties of a resource.</summary>
@@ -444,5 +448,12 @@ namespace Pass.AddIn.Core
         public const int REPLACE = (int)enmParsingTypes.Generate;
         /// <summary>Read a translated (non-English) file (ScanTranslated).</summary>
         public const int GET_NO_ENG_FILES = (int)enmParsingTypes.ScanTranslated;
+    }
+
+    /// <summary>The host's edition strings (CPAIApplicationTools.GetEditionString).</summary>
+    public enum EditionStringTypes
+    {
+        /// <summary>The host's version, "major.minor.build.revision".</summary>
+        VersionBuildString = 400,
     }
 }

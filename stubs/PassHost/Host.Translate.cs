@@ -51,6 +51,22 @@ namespace PassHost
                 request.WaitForResults(1000 * int.Parse(OptionOr(args, "--wait", "10")), 1000);
         }
 
+        /// <summary>Calls an add-in as the bridge does (Module1.HandleException): an exception is
+        /// logged and becomes the bridge's failure code, and the other add-ins still get the call.</summary>
+        private uint Call(LoadedAddIn loaded, string method, Func<uint> call)
+        {
+            try
+            {
+                return call();
+            }
+            catch (Exception ex)
+            {
+                AppTools.WriteLog(string.Format("Unhandled Exception in Add-In. Component='{0}' Method='{1}' Message='{2}' StackTrace='{3}'",
+                    loaded.Init.Name, method, ex.Message, ex.StackTrace), ATLogType.Error);
+                return 0x80040068;
+            }
+        }
+
         private int Result(LoadedAddIn loaded, uint code, CPAITranslations request)
         {
             if (code != 0)
@@ -89,7 +105,7 @@ namespace PassHost
                 if (!Implements(entry.Key, "Translate"))
                     continue;
                 CPAITranslations request = Request(args, sync ? TranslationType.AutomatedTranslation : TranslationType.FuzzyTranslation, !sync);
-                uint code = entry.Value.Translate(text, min, request.MaxCount, request);
+                uint code = Call(entry.Key, "Translate", () => entry.Value.Translate(text, min, request.MaxCount, request));
                 Wait(args, request);
                 failures += Result(entry.Key, code, request);
             }
@@ -105,7 +121,7 @@ namespace PassHost
                 if (!Implements(entry.Key, "GetConcordances"))
                     continue;
                 CPAITranslations request = Request(args, TranslationType.Concordance, true);
-                uint code = entry.Value.GetConcordances(text, min, request.MaxCount, request);
+                uint code = Call(entry.Key, "GetConcordances", () => entry.Value.GetConcordances(text, min, request.MaxCount, request));
                 Wait(args, request);
                 failures += Result(entry.Key, code, request);
             }
@@ -122,7 +138,7 @@ namespace PassHost
                 CPAIToken token = new CPAIToken(null);
                 token.SetProperty(enmTokenProperties.Text, source);
                 token.Translate(translation);
-                uint code = entry.Value.StoreTranslation(source, translation, SourceLang, TargetLang, 0, token);
+                uint code = Call(entry.Key, "StoreTranslation", () => entry.Value.StoreTranslation(source, translation, SourceLang, TargetLang, 0, token));
                 failures += Result(entry.Key, code, null);
                 if (code == 0)
                     _out.WriteLine("{0}: stored \"{1}\" -> \"{2}\"", entry.Key.Init.Name, Escape(source), Escape(translation));
@@ -144,7 +160,7 @@ namespace PassHost
                 {
                     if (!Implements(entry.Key, "StoreTerminology"))
                         continue;
-                    uint code = component.StoreTerminology(text, store, SourceLang, TargetLang);
+                    uint code = Call(entry.Key, "StoreTerminology", () => component.StoreTerminology(text, store, SourceLang, TargetLang));
                     failures += Result(entry.Key, code, null);
                     if (code == 0)
                         _out.WriteLine("{0}: stored term \"{1}\" -> \"{2}\"", entry.Key.Init.Name, Escape(text), Escape(store));
@@ -152,21 +168,21 @@ namespace PassHost
                 else if (Flag(args, "--lookup"))
                 {
                     if (Implements(entry.Key, "LookupTerminology"))
-                        failures += Result(entry.Key, component.LookupTerminology(text, SourceLang, TargetLang), null);
+                        failures += Result(entry.Key, Call(entry.Key, "LookupTerminology", () => component.LookupTerminology(text, SourceLang, TargetLang)), null);
                 }
                 else if (Flag(args, "--search"))
                 {
                     if (!Implements(entry.Key, "SearchTerminology"))
                         continue;
                     CPAITranslations request = Request(args, TranslationType.Terminology, false);
-                    failures += Result(entry.Key, component.SearchTerminology(text, request), request);
+                    failures += Result(entry.Key, Call(entry.Key, "SearchTerminology", () => component.SearchTerminology(text, request)), request);
                 }
                 else if (Flag(args, "--sync"))
                 {
                     if (!Implements(entry.Key, "GetSyncTerminology"))
                         continue;
                     CPAITranslations request = Request(args, TranslationType.Terminology, false);
-                    failures += Result(entry.Key, component.GetSyncTerminology(text, request), request);
+                    failures += Result(entry.Key, Call(entry.Key, "GetSyncTerminology", () => component.GetSyncTerminology(text, request)), request);
                 }
                 else
                 {
@@ -175,7 +191,7 @@ namespace PassHost
                     CPAITranslations request = Request(args, TranslationType.Terminology, true);
                     int cookie = 0;
                     request.GetAsyncCookie(ref cookie);
-                    uint code = component.GetTerminology(text, request, cookie);
+                    uint code = Call(entry.Key, "GetTerminology", () => component.GetTerminology(text, request, cookie));
                     Wait(args, request);
                     failures += Result(entry.Key, code, request);
                 }
@@ -187,28 +203,33 @@ namespace PassHost
         /// TYPE on|off switches a connection's type first.</summary>
         public int Connections(List<string> args)
         {
+            int failures = 0;
             foreach (KeyValuePair<LoadedAddIn, Translations> entry in TranslationComponents(args))
             {
                 int i = args.IndexOf("--activate");
-                if (i >= 0)
+                if (i >= 0 && i + 3 >= args.Count)
+                    throw new UsageException("--activate needs ID TYPE on|off");
+                failures += Result(entry.Key, Call(entry.Key, "GetTransConnection", () =>
                 {
-                    if (i + 3 >= args.Count)
-                        throw new UsageException("--activate needs ID TYPE on|off");
-                    TranslationType type = (TranslationType)Enum.Parse(typeof(TranslationType), args[i + 2]);
-                    entry.Value.ActivateTransConnection(args[i + 1], type, args[i + 3] == "on");
-                }
-                CPAITranslateData data = new CPAITranslateData();
-                if (Implements(entry.Key, "GetTranslateData"))
-                    entry.Value.GetTranslateData(data);
-                _out.WriteLine("{0}: offers 0x{1:X}", entry.Key.Init.Name, (int)data.Type);
-                CPAITransConnection connection = new CPAITransConnection();
-                for (int index = 0; entry.Value.GetTransConnection(index, connection); index++)
-                {
-                    _out.WriteLine("  {0}\t{1}\ttypes 0x{2:X}\tactive 0x{3:X}", connection.ID, connection.Name, (int)connection.Type, (int)connection.ActiveTypes);
-                    connection = new CPAITransConnection();
-                }
+                    if (i >= 0)
+                    {
+                        TranslationType type = (TranslationType)Enum.Parse(typeof(TranslationType), args[i + 2]);
+                        entry.Value.ActivateTransConnection(args[i + 1], type, args[i + 3] == "on");
+                    }
+                    CPAITranslateData data = new CPAITranslateData();
+                    if (Implements(entry.Key, "GetTranslateData"))
+                        entry.Value.GetTranslateData(data);
+                    _out.WriteLine("{0}: offers 0x{1:X}", entry.Key.Init.Name, (int)data.Type);
+                    CPAITransConnection connection = new CPAITransConnection();
+                    for (int index = 0; entry.Value.GetTransConnection(index, connection); index++)
+                    {
+                        _out.WriteLine("  {0}\t{1}\ttypes 0x{2:X}\tactive 0x{3:X}", connection.ID, connection.Name, (int)connection.Type, (int)connection.ActiveTypes);
+                        connection = new CPAITransConnection();
+                    }
+                    return 0;
+                }), null);
             }
-            return 0;
+            return failures == 0 ? 0 : 1;
         }
     }
 }
