@@ -166,7 +166,7 @@ namespace Garletor.TranslationStudio.Plugins.WorldServerTranslationProvider.Rest
 				                   "\nPost Data: " + (restRequest.PostData ?? string.Empty) +
 				                   "\nAuth token: Bearer [redacted]";
 
-				_logger.GetLogger("RestClient").DebugFormat(errorMessage);
+				_logger.GetLogger("RestClient").Debug(errorMessage);
 
 				throw webException;
 			}

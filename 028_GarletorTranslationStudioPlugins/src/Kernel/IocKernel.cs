@@ -4,10 +4,9 @@ namespace Garletor.TranslationStudio.Plugins.WorldServerTranslationProvider.Rest
     {
         static IocResolver _resolver;
         /// <summary>
-        /// Evaluated once, when the single instance is built in the static constructor, so it is
-        /// not updated by a later Initialize call.
+        /// True once Initialize has been given a resolver.
         /// </summary>
-        public bool IsInitialized = _resolver != default(IocResolver);
+        public bool IsInitialized => _resolver != default(IocResolver);
         private static readonly IocKernel _instance;
 
         static IocKernel()

@@ -1,0 +1,6 @@
+namespace Garletor.TranslationStudio.Plugins.WorldServerTranslationProvider.RestApi.Services
+{
+    public interface IHelpService
+    {
+    }
+}

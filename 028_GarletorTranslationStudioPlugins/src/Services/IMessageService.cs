@@ -1,0 +1,7 @@
+namespace Garletor.TranslationStudio.Plugins.WorldServerTranslationProvider.RestApi.Services
+{
+    public interface IMessageService
+    {
+        void ShowError(string text, string caption);
+    }
+}
