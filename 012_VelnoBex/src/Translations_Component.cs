@@ -2,7 +2,6 @@ using System;
 
 using Pass.AddIn.Core;
 using Pass.AddIn.Framework;
-using Pass.LogServices;
 
 using VelnoBex.Interfaces;
 using VelnoBex.Data;

@@ -29,5 +29,8 @@ namespace Pass.AddIn.Core
         public string InfoText { get; set; }
         public string ReferFile { get; set; }
         public AddinType Type { get; set; }
+        public enmPAIStyle Style { get; set; }
+        /// <summary>The events the add-in asks for.</summary>
+        public ElnemexEvent Events { get; set; }
     }
 }

@@ -150,5 +150,36 @@ namespace Pass.AddIn.Core
             }
             throw new ArgumentException("Unknown language code: " + code);
         }
+
+        private readonly List<CPAIGlossary> _glossaries = new List<CPAIGlossary>();
+
+        /// <summary>Host side: the common glossaries of the host's settings.</summary>
+        public List<CPAIGlossary> Glossaries
+        {
+            get { return _glossaries; }
+        }
+
+        /// <summary>The common glossary at index; null past the last.</summary>
+        public CPAIGlossary GetGlossary(int index)
+        {
+            return index >= 0 && index < _glossaries.Count ? _glossaries[index] : null;
+        }
+
+        /// <summary>A string of a project the host holds a translation of; the result names the
+        /// project and the string.</summary>
+        public uint SendProjectTranslation(int cookie, int projectid, string tmid, string source, int match)
+        {
+            return Send(cookie, new TranslationResult { Source = source, Match = match, Origin = CPAITranslations.ProjectOrigin(projectid, tmid) });
+        }
+
+        public uint SendProjectConcordance(int cookie, int projectid, string tmid, string source, int from, int len, int match)
+        {
+            return Send(cookie, new TranslationResult { Kind = TranslationType.Concordance, Source = source, From = from, Length = len, Match = match, Origin = CPAITranslations.ProjectOrigin(projectid, tmid) });
+        }
+
+        public uint SendProjectTerminology(int cookie, int projectid, string tmid, string source, int from, int len, string definition)
+        {
+            return Send(cookie, new TranslationResult { Kind = TranslationType.Terminology, Source = source, From = from, Length = len, Info = definition, Origin = CPAITranslations.ProjectOrigin(projectid, tmid) });
+        }
     }
 }

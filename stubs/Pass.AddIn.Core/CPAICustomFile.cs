@@ -96,5 +96,9 @@ namespace Pass.AddIn.Core
         {
             return false;
         }
+
+        /// <summary>Host side: the file's strings are read as the translation list (source text
+        /// with translations), as the check command does.</summary>
+        public bool TargetList { get; set; }
     }
 }

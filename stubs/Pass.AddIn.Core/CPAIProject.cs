@@ -60,5 +60,56 @@ namespace Pass.AddIn.Core
         {
             get { return _translations; }
         }
+
+        private static int _lastId;
+        private int _id;
+        private readonly List<CPAIGlossary> _glossaries = new List<CPAIGlossary>();
+        private readonly List<KeyValuePair<CPAIGlossary, CPAIProject>> _transProviders = new List<KeyValuePair<CPAIGlossary, CPAIProject>>();
+
+        /// <summary>Host side: the number the host gives the open project; 0 for a project object
+        /// the host did not hand out.</summary>
+        public int Id
+        {
+            get
+            {
+                if (_id == 0 && Attached)
+                    _id = System.Threading.Interlocked.Increment(ref _lastId);
+                return _id;
+            }
+        }
+
+        /// <summary>Host side: the project's glossaries.</summary>
+        public List<CPAIGlossary> Glossaries
+        {
+            get { return _glossaries; }
+        }
+
+        /// <summary>Host side: the sources the project takes translations from: glossaries with the
+        /// project they belong to (null for a common glossary), or a project (a glossary without
+        /// path).</summary>
+        public List<KeyValuePair<CPAIGlossary, CPAIProject>> TransProviders
+        {
+            get { return _transProviders; }
+        }
+
+        public object GetProperty(ProjectProperties property)
+        {
+            switch (property)
+            {
+                case ProjectProperties.ProjectId:
+                    return Id;
+                case ProjectProperties.Name:
+                    return Name;
+                case ProjectProperties.Path:
+                    return Path;
+            }
+            return null;
+        }
+
+        /// <summary>The project's glossary at index; null past the last.</summary>
+        public CPAIGlossary GetGlossary(int index)
+        {
+            return index >= 0 && index < _glossaries.Count ? _glossaries[index] : null;
+        }
     }
 }

@@ -101,5 +101,17 @@ namespace Pass.AddIn.Core
         {
             System.Console.Error.WriteLine(CPAIApplicationTools.LogTypeName(type) + ": " + Name + ": " + text);
         }
+
+        public CPAIProject GetProject()
+        {
+            return File == null ? null : File.Project;
+        }
+
+        /// <summary>The languages of the resource's list, and whether it is the translation list.</summary>
+        public void GetListInfo(ref bool target, ref CPAIListInfo info)
+        {
+            info = new CPAIListInfo { Lang1 = File.Project.SourceLang, Lang2 = File.Project.TargetLang };
+            target = File.TargetList;
+        }
     }
 }

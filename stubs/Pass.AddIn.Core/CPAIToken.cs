@@ -12,6 +12,7 @@ namespace Pass.AddIn.Core
             enmTokenProperties.Translated,
             enmTokenProperties.WasModifiedByParser,
             enmTokenProperties.RetranslateState,
+            enmTokenProperties.TokenProcessStatus,
         };
 
         private readonly Dictionary<enmTokenProperties, object> _properties = new Dictionary<enmTokenProperties, object>();

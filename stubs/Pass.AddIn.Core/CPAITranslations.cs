@@ -132,6 +132,39 @@ namespace Pass.AddIn.Core
                 }
             }
         }
+
+        /// <summary>The translation provider at index the host asks for this request: a glossary,
+        /// whose data the host writes into glossary, with the project it belongs to (null for a
+        /// common glossary), or a project alone (a glossary without path). False past the last.</summary>
+        public bool GetTransProvider(int index, CPAIGlossary glossary, ref CPAIProject project)
+        {
+            if (_project == null || index < 0 || index >= _project.TransProviders.Count)
+                return false;
+            CPAIGlossary provider = _project.TransProviders[index].Key;
+            glossary.Path = provider.Path;
+            glossary.Enabled = provider.Enabled;
+            glossary.TransType = provider.TransType;
+            glossary.Context = provider.Context;
+            project = _project.TransProviders[index].Value;
+            return true;
+        }
+
+        /// <summary>A string of a project the host holds a translation of.</summary>
+        public uint AddProjectTranslation(int projectId, string tmid, int match)
+        {
+            return Add(new TranslationResult { Kind = _type, Match = match, Origin = ProjectOrigin(projectId, tmid) });
+        }
+
+        public uint AddProjectTerminology(int projectId, string tmid, string source, int from, int len, string definition, int match)
+        {
+            return Add(new TranslationResult { Kind = TranslationType.Terminology, Source = source, From = from, Length = len, Info = definition, Match = match, Origin = ProjectOrigin(projectId, tmid) });
+        }
+
+        /// <summary>Host side: how a result from a project names its origin.</summary>
+        public static string ProjectOrigin(int projectId, string tmid)
+        {
+            return "project " + projectId + ", string " + tmid;
+        }
     }
 
     /// <summary>What a Translations component tells the host it offers.</summary>

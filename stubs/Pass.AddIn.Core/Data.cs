@@ -84,7 +84,32 @@ namespace Pass.AddIn.Core
 
     public class CPAICEInfo : CPAIWrapperBase { }
 
-    public class CPAITokenCheck : CPAIWrapperBase { }
+    /// <summary>The host's token check run: its options and the errors the add-ins report.</summary>
+    public class CPAITokenCheck : CPAIWrapperBase
+    {
+        private readonly List<KeyValuePair<CPAIToken, string>> _errors = new List<KeyValuePair<CPAIToken, string>>();
+
+        /// <summary>Whether the host's check option is switched on: the stand-in host runs every
+        /// check.</summary>
+        public void GetOption(int option, ref bool value)
+        {
+            value = true;
+        }
+
+        public void ErrorOutput(CPAIToken token, string message)
+        {
+            lock (_errors)
+            {
+                _errors.Add(new KeyValuePair<CPAIToken, string>(token, message));
+            }
+        }
+
+        /// <summary>Host side: the errors reported, in order.</summary>
+        public List<KeyValuePair<CPAIToken, string>> Errors
+        {
+            get { return _errors; }
+        }
+    }
 
     public class CPAIToolInfo : CPAIWrapperBase { }
 
@@ -110,4 +135,17 @@ namespace Pass.AddIn.Core
     public class CPAISpellCheckData : CPAIWrapperBase { }
 
     public class CPAISpellCheckResult : CPAIWrapperBase { }
+
+    /// <summary>The languages of the list (source or translation) a resource belongs to.</summary>
+    public class CPAIListInfo : CPAIWrapperBase
+    {
+        public int Lang1 { get; set; }
+        public int Lang2 { get; set; }
+    }
+
+    /// <summary>The host's result codes.</summary>
+    public static class ErrorCodes
+    {
+        public const int PA_OK = 0;
+    }
 }

@@ -36,6 +36,9 @@ namespace Pass.AddIn.Core
         pstSourceData = Source,
         pstTargetData = Target,
         PSPT_OOAPP = Default,
+        VALUE = Default,
+        SOURCE = Source,
+        TARGET = Target,
     }
 
     /// <summary>Properties of the file a parser works on.</summary>
@@ -74,6 +77,9 @@ namespace Pass.AddIn.Core
         enmTokenPropTranslated = Translated,
         enmTokenPropWasModifiedByParser = WasModifiedByParser,
         enmTokenPropRetranslateState = RetranslateState,
+        /// <summary>The token's processing status (enmProcessStatus); reads as 0 while unset.</summary>
+        TokenProcessStatus = 601,
+        TokenOriginalString = Text,
     }
 
     public enum TranslatedState { No = 0, Yes = 1 }
@@ -132,6 +138,8 @@ namespace Pass.AddIn.Core
     public enum AddinType
     {
         Parser = 1,
+        /// <summary>A provider of translations (glossaries, project index).</summary>
+        ADDIN_TYPE_TRANSLATION = 601,
     }
 
     [System.Flags]
@@ -201,6 +209,9 @@ namespace Pass.AddIn.Core
         TRANSLATE_AUTO = AutomatedTranslation,
         TRANSLATE_FUZZY = FuzzyTranslation,
         TRANSLATE_CONCORLIVE = Concordance,
+        /// <summary>A glossary's use for the blocked-word check (CPAIGlossary.TransType; 012 casts
+        /// the flags to its own TMGlossaryType, where this is 16).</summary>
+        BlockedWords = 16,
     }
 
     /// <summary>Settings of the host an add-in may read.</summary>
@@ -227,5 +238,72 @@ namespace Pass.AddIn.Core
     public enum ResourceDisplayFlags
     {
         None = 0,
+    }
+
+    public enum enmPAIStyle
+    {
+        ADDIN_STYLE_DEFAULT = 601,
+    }
+
+    public enum enmProcessStatus
+    {
+        /// <summary>The token is protected: no check or change touches it.</summary>
+        Protected = 601,
+    }
+
+    /// <summary>Where a glossary belongs: the host's common glossaries, or a project's (glossary
+    /// files listed in the project, or the files of a glossary folder).</summary>
+    public enum GlossaryContext
+    {
+        CommonGlossary = 601,
+        ProjectGlossaryFiles = 602,
+        ProjectGlossaryFolder = 603,
+
+        GlossaryContextCommon = CommonGlossary,
+        GlossaryContextProject = ProjectGlossaryFiles,
+        GlossaryContext_TMCorp = ProjectGlossaryFolder,
+        GL_CONTEXT_PROJECT = ProjectGlossaryFiles,
+        GL_CONTEXT_NONPROJECT = ProjectGlossaryFolder,
+        /// <summary>012: a project glossary whose index lies beside the glossary file, shared by
+        /// every project that lists it.</summary>
+        Common = ProjectGlossaryFiles,
+    }
+
+    /// <summary>The state of a glossary's (or a project's) index.</summary>
+    public enum GlossaryState
+    {
+        NoIndex = 601,
+        Indexing = 602,
+        /// <summary>Built and up to date.</summary>
+        Indexed = 603,
+        /// <summary>Built, but the glossary (or project) changed since.</summary>
+        Invalid = 604,
+        Error = 605,
+
+        GL_NOT_CREATED = NoIndex,
+        ATE_GLOSSARY_STATE_INM = Indexing,
+        ATE_GLOSSARY_STATE_OK = Indexed,
+        ValidIndex = Indexed,
+        GL_UP_TO_DATA = Indexed,
+        GL_NOT_UP_TO_DATA = Invalid,
+        ATE_GLOSSARY_STATE_ERROR = Error,
+        GL_NOT_READY = Error,
+    }
+
+    /// <summary>Properties of a project.</summary>
+    public enum ProjectProperties
+    {
+        /// <summary>The number the host gives the open project (int, never 0).</summary>
+        ProjectId = 601,
+        Name = 602,
+        /// <summary>The project's folder.</summary>
+        Path = 603,
+
+        RuntimeProjectID = ProjectId,
+        RuntimeId = ProjectId,
+        UniqueID = ProjectId,
+        PRJ_Id = ProjectId,
+        PRJ_Name = Name,
+        PRJ_Path = Path,
     }
 }

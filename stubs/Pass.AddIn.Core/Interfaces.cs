@@ -161,7 +161,21 @@ namespace Pass.AddIn.Core
         uint GetSpellCheckData(int langid, CPAISpellCheckData spellcheckdata);
     }
 
-    public interface IPAINetGlossaryTranslator { }
+    public interface IPAINetGlossaryTranslator
+    {
+        int Initialize();
+        int Destroy();
+        int GetIndexState(DateTime timestamp, CPAIGlossary glossary, CPAIProject project);
+        int CreateGlossaryIndex(CPAIGlossary glossary, CPAIProject project);
+        int CreateProjectIndex(string csvpath, CPAIProject project);
+        int CloseGlossary(CPAIGlossary glossary, CPAIProject project);
+        int TranslateFromGlossary(CPAIGlossary glossary, CPAIProject project, string srcstr, int minmatch, CPAITranslations trans);
+        int TranslateFromProject(CPAIProject project, string srcstr, int minmatch, CPAITranslations trans);
+        int OnAddGlossary(CPAIGlossary glossary, CPAIProject project);
+        int OnRemoveGlossary(CPAIGlossary glossary, CPAIProject project);
+        int OnManageGlossaries();
+        int StoreTranslation(CPAIGlossary glossary, CPAIProject project, string srcstr, string trnstr, int lang1, int lang2, int cat);
+    }
 
     public interface IPAINetCustomGUI { }
 

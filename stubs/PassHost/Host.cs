@@ -35,7 +35,12 @@ namespace PassHost
             "  concordance TEXT [--addin A] [--min N] [--max N] [--wait S]\n" +
             "  store SOURCE TRANSLATION [--addin A]\n" +
             "  terminology TEXT [--sync | --search | --lookup | --store TRANSLATION] [--addin A]\n" +
-            "  connections [--addin A] [--activate ID TYPE on|off]";
+            "  connections [--addin A] [--activate ID TYPE on|off]\n" +
+            "  glossary add FILE [--context common|files|folder] [--use auto,fuzzy,concordance,terminology,blocked]\n" +
+            "  glossary remove FILE | index (FILE | --project CSV) [--wait S] | state [FILE]\n" +
+            "  glossary translate TEXT [--glossary FILE | --project] [--min N]\n" +
+            "  glossary store SOURCE TRANSLATION [--glossary FILE] [--wait S]\n" +
+            "  check FILE [--translations TSV]";
 
         private readonly string _addInFolder;
         private readonly string _dataFolder;
@@ -99,6 +104,8 @@ namespace PassHost
                     case "store": return Store(Arg(rest, 0, "SOURCE"), Arg(rest, 1, "TRANSLATION"), rest);
                     case "terminology": return Terminology(Arg(rest, 0, "TEXT"), rest);
                     case "connections": return Connections(rest);
+                    case "glossary": return Glossary(Arg(rest, 0, "ACTION"), rest.GetRange(1, rest.Count - 1));
+                    case "check": return Check(Arg(rest, 0, "FILE"), rest);
                 }
                 throw new UsageException("unknown command: " + command);
             }
@@ -160,6 +167,7 @@ namespace PassHost
                 _addIns.Add(loaded);
             }
 
+            StartGlossaryTranslators();
             foreach (LoadedAddIn loaded in _addIns)
             {
                 Events events = AddInManager.RequestAddInComponent<Events>(loaded.Index);
@@ -180,6 +188,7 @@ namespace PassHost
                 if (events != null)
                     events.OnProjectEvent(ElnemexEvent.PE_EXIT_PROGRAM, CurrentProject());
             }
+            StopGlossaryTranslators();
             foreach (LoadedAddIn loaded in _addIns)
             {
                 AddIn addIn = AddInManager.RequestAddInComponent<AddIn>(loaded.Index);

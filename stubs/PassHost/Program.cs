@@ -16,16 +16,20 @@ namespace PassHost
                 dataFolder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "PassHost");
 
             Host host = new Host(addInFolder, dataFolder, Console.Out);
+            int code;
             try
             {
-                return host.Run(args);
+                code = host.Run(args);
             }
             catch (UsageException ex)
             {
                 Console.Error.WriteLine(ex.Message);
                 Console.Error.WriteLine(Host.Usage);
-                return 2;
+                code = 2;
             }
+            // The host's process ends with it, and so do threads the add-ins left running.
+            Environment.Exit(code);
+            return code;
         }
     }
 }

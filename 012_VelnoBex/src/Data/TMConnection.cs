@@ -51,7 +51,7 @@ namespace VelnoBex.Data
 			FilePath = glossary.Path;
 			State = TMState.NoIndex;
 
-			GlossaryType = glossary.TransType;
+			GlossaryType = (TMGlossaryType)glossary.TransType;
 			GlossaryContext = glossary.Context;
 		}
 

@@ -22,7 +22,9 @@ namespace VelnoBex.Data
     public enum TMType
     {
         GlossaryTM,
-        ProjectTM
+        ProjectTM,
+        /// <summary>A memory kept in a file: a glossary.</summary>
+        FileTM = GlossaryTM
     }
     #endregion
     #region enum TMJobType

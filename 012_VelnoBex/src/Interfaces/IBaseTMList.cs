@@ -1,6 +1,5 @@
 using Pass.AddIn.Core;
 using Pass.AddIn.Framework;
-using Pass.LogServices;
 
 namespace VelnoBex.Interfaces
 {

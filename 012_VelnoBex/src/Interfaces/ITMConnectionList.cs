@@ -5,7 +5,6 @@ using VelnoBex.Data;
 
 using Pass.AddIn.Core;
 using Pass.AddIn.Framework;
-using Pass.LogServices;
 
 namespace VelnoBex.Interfaces
 {

@@ -4,7 +4,6 @@ using System.ComponentModel;
 using VelnoBex.Data;
 using VelnoBex.Interfaces;
 using VelnoBex.TMInternals;
-using VelnoBex.AddIn.Processor;
 using PExceptionLogger;
 
 namespace VelnoBex.TMCreate

@@ -3,8 +3,6 @@ using System.Runtime.Remoting.Messaging;
 using VelnoBex.Interfaces;
 using VelnoBex.TMInternals;
 using VelnoBex.Data;
-using VelnoBex.AddIn.Processor;
-using VelnoBex.Global;
 
 
 namespace VelnoBex.TMCreate

@@ -5,7 +5,6 @@ using System.IO;
 using Pass.AddIn.Core;
 using PGlossaryTM;
 using TMFramework;
-using TMFramework.Storage;
 using TMFramework.Contracts;
 using VelnoBex.Data;
 using VelnoBex.Interfaces;

@@ -130,7 +130,8 @@ namespace VelnoBex.TMInternals
 
         /// <summary>
         /// Runs the terminology check before the blocked-word check on each usable glossary, and
-        /// does so without a provider filter.
+        /// does so without a provider filter; each check runs when the host asks for it, on the
+        /// glossaries used for it.
         /// </summary>
         public override void CheckToken(ITerminologyCheckData checkData)
         {
@@ -138,8 +139,10 @@ namespace VelnoBex.TMInternals
             {
                 if (tm.IsActiveTM() && tm.IsValidTM())
                 {
-                    tm.CheckTerminology(checkData);
-                    tm.CheckBlockWord(checkData);
+                    if (checkData.TermCheck && tm.ForTerminology())
+                        tm.CheckTerminology(checkData);
+                    if (checkData.BlockCheck && tm.ForBlockedWord())
+                        tm.CheckBlockWord(checkData);
                 }
             }
         }

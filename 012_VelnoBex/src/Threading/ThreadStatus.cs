@@ -14,7 +14,9 @@ namespace VelnoBex.Threading
         Complete,
         Overdue,
         Running,
-        Waiting
+        Waiting,
+        /// <summary>Not running: a queue item not started yet.</summary>
+        Stopped = Init
     }
     #endregion
 }
