@@ -1,0 +1,191 @@
+using System.Collections.Generic;
+using System.IO;
+using System.Text;
+using Pass.AddIn.Core;
+using PassHost;
+using VelnoBex.TMInternals;
+using Xunit;
+
+namespace Backend.Tests
+{
+    /// <summary>012 (with 031 and 008): the QuickIndex glossary and project index add-in, run from
+    /// the host stand-in.</summary>
+    public class QuickIndexTests
+    {
+        private static string Glossary(string folder, string name, params string[] entries)
+        {
+            string path = Path.Combine(folder, name);
+            File.WriteAllText(path, "1033\t1031\n" + string.Join("\n", entries) + "\n", Encoding.UTF8);
+            return path;
+        }
+
+        /// <summary>A data folder whose settings hold the glossary, added and indexed.</summary>
+        private static string Indexed(string glossary, params string[] addOptions)
+        {
+            string data = HostRun.NewFolder();
+            List<string> add = new List<string> { "glossary", "add", glossary };
+            add.AddRange(addOptions);
+            Assert.Equal(0, HostRun.RunIn(data, add.ToArray()).ExitCode);
+            HostRun index = HostRun.RunIn(data, "glossary", "index", glossary);
+            Assert.Equal(0, index.ExitCode);
+            Assert.Contains(glossary + ": indexed", index.Output);
+            return data;
+        }
+
+        private static string Export(string folder)
+        {
+            string csv = Path.Combine(folder, "export.csv");
+            File.WriteAllText(csv, "1033\nGreeting\tHello world\nQuit\tClose the window\n");
+            return csv;
+        }
+
+        [Fact]
+        public void IndexedGlossaryTranslatesExactAndFuzzy()
+        {
+            string glossary = Glossary(HostRun.NewFolder(), "terms.txt", "file\tDatei", "Open file\tDatei öffnen");
+            string data = Indexed(glossary);
+
+            HostRun exact = HostRun.RunIn(data, "glossary", "translate", "Open file", "--min", "100");
+            Assert.Contains("100% \"Open file\" -> \"Datei öffnen\" (Glossary: terms.txt", exact.Output);
+            HostRun fuzzy = HostRun.RunIn(data, "translate", "Open files");
+            Assert.Contains("90% \"Open file\" -> \"Datei öffnen\"", fuzzy.Output);
+        }
+
+        [Fact]
+        public void ProjectIndexedFromAnExportTranslatesFromTheProject()
+        {
+            string folder = HostRun.NewFolder();
+            string data = HostRun.NewFolder();
+
+            HostRun index = HostRun.RunIn(data, "glossary", "index", "--project", Export(folder));
+            Assert.Equal(0, index.ExitCode);
+            Assert.Contains("project index: indexed", index.Output);
+            HostRun run = HostRun.RunIn(data, "glossary", "translate", "Hello worlds", "--project");
+            Assert.Matches("91% \"\" -> \"\" \\(project \\d+, string Greeting\\)", run.Output);
+        }
+
+        [Fact]
+        public void StoredPairIsFoundAgain()
+        {
+            string glossary = Glossary(HostRun.NewFolder(), "terms.txt", "file\tDatei");
+            string data = Indexed(glossary);
+
+            HostRun run = HostRun.RunIn(data, "glossary", "store", "Close window", "Fenster schließen", "--wait", "10");
+            Assert.Contains("stored \"Close window\" -> \"Fenster schließen\"", run.Output);
+            Assert.Contains("100% \"Close window\" -> \"Fenster schließen\"", run.Output);
+        }
+
+        [Fact]
+        public void ConcordanceAndTerminologyFindTheGlossaryAndTheProject()
+        {
+            string folder = HostRun.NewFolder();
+            string glossary = Glossary(folder, "terms.txt", "file\tDatei", "Open file\tDatei öffnen", "Save\tSpeichern");
+            string data = Indexed(glossary);
+            HostRun.RunIn(data, "glossary", "index", "--project", Export(folder));
+
+            HostRun concordance = HostRun.RunIn(data, "concordance", "file");
+            Assert.Contains("100% \"file\" at 0+0 -> \"Datei\"", concordance.Output);
+            Assert.Contains("44% \"Open file\" at 0+0 -> \"Datei öffnen\"", concordance.Output);
+            Assert.DoesNotContain("Save", concordance.Output);
+            HostRun terms = HostRun.RunIn(data, "terminology", "Please open file, say Hello world.");
+            Assert.Contains("term \"Open file\" at 7+9 -> \"Datei öffnen\"", terms.Output);
+            Assert.DoesNotContain("term \"file\"", terms.Output);
+            Assert.Matches("term \"Hello world\" at 22\\+11 -> \"\" \\(project \\d+, string Greeting\\)", terms.Output);
+        }
+
+        [Fact]
+        public void TokenCheckReportsMissingTermsAndBlockedWordsOfTheirGlossariesOnly()
+        {
+            string folder = HostRun.NewFolder();
+            string terms = Glossary(folder, "terms.txt", "file\tDatei");
+            string blocked = Glossary(folder, "blocked.txt", "delete\tkillen");
+            string data = Indexed(terms, "--use", "terminology");
+            HostRun.RunIn(data, "glossary", "add", blocked, "--use", "blocked");
+            HostRun.RunIn(data, "glossary", "index", blocked);
+            string xliff = Path.Combine(folder, "app.xlf");
+            File.WriteAllText(xliff, "<?xml version=\"1.0\" encoding=\"utf-8\"?>\n" +
+                "<xliff version=\"1.2\" xmlns=\"urn:oasis:names:tc:xliff:document:1.2\"><file datatype=\"xml\" source-language=\"en-US\" original=\"App\">" +
+                "<header><tool tool-id=\"MAT\"/></header><body><group id=\"R\">" +
+                "<trans-unit id=\"Delete\"><source>Delete the file</source></trans-unit>" +
+                "<trans-unit id=\"Open\"><source>Open file</source></trans-unit></group></body></file></xliff>\n");
+            string tsv = Path.Combine(folder, "de.tsv");
+            File.WriteAllText(tsv, "Delete\tDie Akte killen\nOpen\tDatei öffnen\n");
+
+            HostRun run = HostRun.RunIn(data, "check", xliff, "--translations", tsv);
+
+            Assert.Equal(0, run.ExitCode);
+            string[] lines = run.Output.Replace("\r", "").Trim().Split('\n');
+            Assert.Equal(new[] {
+                "GARLETOR Elnemex QuickIndex: Delete: Missing term Datei in translation",
+                "GARLETOR Elnemex QuickIndex: Delete: Blocked word killen in target String" }, lines);
+        }
+
+        [Fact]
+        public void ProjectIndexIsOpenedByTheStartEventAndClosedByTheExitEvent()
+        {
+            string data = HostRun.NewFolder();
+            HostRun.RunIn(data, "glossary", "index", "--project", Export(HostRun.NewFolder()));
+            Host host = new Host(HostRun.AddInFolder, data, new StringWriter());
+            host.Start();
+            IPAINetGlossaryTranslator translator = host.GlossaryTranslators[0].Value;
+            CPAIProject project = host.CurrentProject();
+
+            CPAITranslations open = new CPAITranslations(project, TranslationType.AutomatedTranslation, 1033, 1031, 5, 0);
+            translator.TranslateFromProject(project, "Hello world", 100, open);
+            host.Stop();
+            CPAITranslations closed = new CPAITranslations(project, TranslationType.AutomatedTranslation, 1033, 1031, 5, 0);
+            translator.TranslateFromProject(project, "Hello world", 100, closed);
+
+            Assert.Equal("project " + project.Id + ", string Greeting", Assert.Single(open.Results).Origin);
+            Assert.Empty(closed.Results);
+        }
+
+        [Fact]
+        public void EqualEntriesAnswerOncePerTranslation()
+        {
+            string glossary = Glossary(HostRun.NewFolder(), "terms.txt", "file\tDatei", "file\tDatei", "file\tAkte");
+            string data = Indexed(glossary);
+
+            HostRun run = HostRun.RunIn(data, "glossary", "translate", "file");
+            Assert.Equal(1, run.Output.Split(new[] { "-> \"Datei\"" }, System.StringSplitOptions.None).Length - 1);
+            Assert.Contains("-> \"Akte\"", run.Output);
+        }
+
+        [Fact]
+        public void ChangedGlossaryIsOutOfDateAndABadLanguageFailsTheIndex()
+        {
+            string folder = HostRun.NewFolder();
+            string glossary = Glossary(folder, "terms.txt", "file\tDatei");
+            string data = Indexed(glossary);
+            File.AppendAllText(glossary, "save\tspeichern\n");
+            Assert.Contains(glossary + ": index out of date", HostRun.RunIn(data, "glossary", "state", glossary).Output);
+
+            string bad = Path.Combine(folder, "bad.txt");
+            File.WriteAllText(bad, "1033\t99999\nfile\tDatei\n");
+            HostRun.RunIn(data, "glossary", "add", bad);
+            HostRun index = HostRun.RunIn(data, "glossary", "index", bad);
+            Assert.Equal(1, index.ExitCode);
+            Assert.Contains(bad + ": no index", index.Output);
+            Assert.Contains(index.Host.AppTools.Messages, m => m.StartsWith("Error: ") && m.Contains("99999"));
+            Assert.False(Directory.Exists(bad + ".GlossaryIndex"));
+        }
+
+        [Fact]
+        public void SourceStorageGivesBackEveryStringAsStored()
+        {
+            string folder = HostRun.NewFolder();
+            string[] strings = { "Tab\\there", "", "back\\\\slash", "Größe ändern", "Größe ändern und Größe", "line\\nbreak" };
+            string sources = Path.Combine(folder, "Sources.txt");
+            File.WriteAllText(sources, string.Join("\r\n", strings) + "\r\n", new UnicodeEncoding(false, false));
+
+            new TMSourceStorage().Create(folder, new System.Globalization.CultureInfo(1033), sources);
+            TMSourceStorage loaded = new TMSourceStorage();
+            loaded.Load(folder);
+
+            string[] expected = { "Tab\there", "", "back\\slash", "Größe ändern", "Größe ändern und Größe", "line\nbreak" };
+            for (int i = 0; i < expected.Length; i++)
+                Assert.Equal(expected[i], loaded.GetSourceString(i));
+            Assert.Equal(1033, loaded.SourceLanguage);
+        }
+    }
+}
