@@ -162,8 +162,8 @@ namespace PassHost
         }
 
         /// <summary>glossary add FILE [--context common|files|folder] [--use LIST] | remove FILE |
-        /// index FILE | index --project CSV | state [FILE] | translate TEXT [--glossary FILE]
-        /// [--project] | store SOURCE TRANSLATION [--glossary FILE].</summary>
+        /// close FILE | index FILE | index --project CSV | state [FILE] | translate TEXT
+        /// [--glossary FILE | --project] | store SOURCE TRANSLATION [--glossary FILE].</summary>
         public int Glossary(string action, List<string> args)
         {
             if (_glossaryTranslators.Count == 0)
@@ -178,6 +178,7 @@ namespace PassHost
                 {
                     case "add": return AddGlossary(Path.GetFullPath(Arg(args, 0, "FILE")), args);
                     case "remove": return RemoveGlossary(Arg(args, 0, "FILE"));
+                    case "close": return CloseGlossary(Arg(args, 0, "FILE"));
                     case "index": return Index(args, loop, wait);
                     case "state":
                         IndexState(args.Count > 0 && !args[0].StartsWith("--") ? FindGlossary(args[0]) : new CPAIGlossary(), null, 0);
@@ -227,6 +228,16 @@ namespace PassHost
             SaveGlossaries();
             ShareGlossaries();
             _out.WriteLine("removed {0}", glossary.Path);
+            return 0;
+        }
+
+        /// <summary>Lets the add-ins release a glossary's index.</summary>
+        private int CloseGlossary(string file)
+        {
+            CPAIGlossary glossary = FindGlossary(file);
+            foreach (KeyValuePair<LoadedAddIn, IPAINetGlossaryTranslator> entry in _glossaryTranslators)
+                entry.Value.CloseGlossary(glossary, ProjectOf(glossary));
+            _out.WriteLine("closed {0}", glossary.Path);
             return 0;
         }
 

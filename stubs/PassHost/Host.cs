@@ -37,7 +37,7 @@ namespace PassHost
             "  terminology TEXT [--sync | --search | --lookup | --store TRANSLATION] [--addin A]\n" +
             "  connections [--addin A] [--activate ID TYPE on|off]\n" +
             "  glossary add FILE [--context common|files|folder] [--use auto,fuzzy,concordance,terminology,blocked]\n" +
-            "  glossary remove FILE | index (FILE | --project CSV) [--wait S] | state [FILE]\n" +
+            "  glossary remove FILE | close FILE | index (FILE | --project CSV) [--wait S] | state [FILE]\n" +
             "  glossary translate TEXT [--glossary FILE | --project] [--min N]\n" +
             "  glossary store SOURCE TRANSLATION [--glossary FILE] [--wait S]\n" +
             "  check FILE [--translations TSV]";
