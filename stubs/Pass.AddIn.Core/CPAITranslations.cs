@@ -140,12 +140,12 @@ namespace Pass.AddIn.Core
         {
             if (_project == null || index < 0 || index >= _project.TransProviders.Count)
                 return false;
-            CPAIGlossary provider = _project.TransProviders[index].Key;
-            glossary.Path = provider.Path;
-            glossary.Enabled = provider.Enabled;
-            glossary.TransType = provider.TransType;
-            glossary.Context = provider.Context;
-            project = _project.TransProviders[index].Value;
+            KeyValuePair<CPAIGlossary, CPAIProject> provider = _project.TransProviders[index];
+            glossary.Path = provider.Key.Path;
+            glossary.Enabled = provider.Key.Enabled;
+            glossary.TransType = provider.Key.TransType;
+            glossary.Context = provider.Key.Context;
+            project = provider.Value;
             return true;
         }
 
