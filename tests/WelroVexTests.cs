@@ -93,6 +93,7 @@ namespace Backend.Tests
         /// <summary>PassHost.exe ARGS in a process of its own on this test's data folder.</summary>
         private Run Host(params string[] args)
         {
+            args = args.Concat(new[] { "--addin", "WelroVex" }).ToArray();
             ProcessStartInfo start = new ProcessStartInfo("mono",
                 string.Join(" ", new[] { Path.Combine(HostRun.AddInFolder, "PassHost.exe") }.Concat(args).Select(a => "\"" + a + "\"")));
             start.UseShellExecute = false;
@@ -221,7 +222,7 @@ namespace Backend.Tests
         {
             AppDomain domain = AppDomain.CreateDomain("WelroVex " + user, null, AppDomain.CurrentDomain.SetupInformation);
             DialogDriver driver = (DialogDriver)domain.CreateInstanceAndUnwrap(typeof(DialogDriver).Assembly.FullName, typeof(DialogDriver).FullName);
-            return driver.Run(_data, user, args).Replace("\r", "");
+            return driver.Run(_data, user, args.Concat(new[] { "--addin", "WelroVex" }).ToArray()).Replace("\r", "");
         }
 
         [Fact]

@@ -38,5 +38,7 @@ namespace Pass.AddIn.Core
         public enmPAIStyle Style { get; set; }
         /// <summary>Whether the host only registers the add-in (reads its description) and won't use it.</summary>
         public bool IsRegistration { get; set; }
+        /// <summary>The events the add-in asks for.</summary>
+        public ElnemexEvent Events { get; set; }
     }
 }

@@ -150,5 +150,8 @@ namespace Pass.AddIn.Core
         {
             return HandleResource(type, name, 0, 0);
         }
+        /// <summary>Host side: the file's strings are read as the translation list (source text
+        /// with translations), as the check command does.</summary>
+        public bool TargetList { get; set; }
     }
 }

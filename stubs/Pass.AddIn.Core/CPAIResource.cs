@@ -117,5 +117,17 @@ namespace Pass.AddIn.Core
         {
             return GetToken(0, true);
         }
+
+        public CPAIProject GetProject()
+        {
+            return File == null ? null : File.Project;
+        }
+
+        /// <summary>The languages of the resource's list, and whether it is the translation list.</summary>
+        public void GetListInfo(ref bool target, ref CPAIListInfo info)
+        {
+            info = new CPAIListInfo { Lang1 = File.Project.SourceLang, Lang2 = File.Project.TargetLang };
+            target = File.TargetList;
+        }
     }
 }

@@ -36,7 +36,13 @@ namespace PassHost
             "  store SOURCE TRANSLATION [--addin A]\n" +
             "  terminology TEXT [--sync | --search | --lookup | --store TRANSLATION] [--addin A]\n" +
             "  connections [--addin A] [--activate ID TYPE on|off]\n" +
-            "  license MODULE EDITION";
+            "  license MODULE EDITION\n" +
+            "  glossary add FILE [--context common|files|folder] [--use auto,fuzzy,concordance,terminology,blocked]\n" +
+            "  glossary remove FILE | close FILE | index (FILE | --project CSV) [--wait S] | state [FILE]\n" +
+            "  glossary translate TEXT [--glossary FILE | --project] [--min N]\n" +
+            "  glossary store SOURCE TRANSLATION [--glossary FILE] [--wait S]\n" +
+            "  check FILE [--translations TSV]\n" +
+            "";
 
         private readonly string _addInFolder;
         private readonly string _dataFolder;
@@ -101,6 +107,8 @@ namespace PassHost
                     case "terminology": return Terminology(Arg(rest, 0, "TEXT"), rest);
                     case "connections": return Connections(rest);
                     case "license": return License(int.Parse(Arg(rest, 0, "MODULE")), int.Parse(Arg(rest, 1, "EDITION")));
+                    case "glossary": return Glossary(Arg(rest, 0, "ACTION"), rest.GetRange(1, rest.Count - 1));
+                    case "check": return Check(Arg(rest, 0, "FILE"), rest);
                 }
                 throw new UsageException("unknown command: " + command);
             }
@@ -162,6 +170,7 @@ namespace PassHost
                 _addIns.Add(loaded);
             }
 
+            StartGlossaryTranslators();
             foreach (LoadedAddIn loaded in _addIns)
             {
                 Events events = AddInManager.RequestAddInComponent<Events>(loaded.Index);
@@ -182,6 +191,7 @@ namespace PassHost
                 if (events != null)
                     events.OnProjectEvent(ElnemexEvent.PE_EXIT_PROGRAM, CurrentProject());
             }
+            StopGlossaryTranslators();
             foreach (LoadedAddIn loaded in _addIns)
             {
                 AddIn addIn = AddInManager.RequestAddInComponent<AddIn>(loaded.Index);
