@@ -3,7 +3,6 @@ using System.Windows.Forms;
 
 using Pass.AddIn.Core;
 using PassLib;
-using Pass.AddIn.Interface;
 
 namespace BriteTia
 {

@@ -11,11 +11,11 @@ namespace BriteTia {
 		/// <summary>
 		/// All selected source files does not have the same target file.
 		/// </summary>
-		NotSameTargetFile = unchecked((int)0x8004012E),
+		SameTargetFile = unchecked((int)0x8004012E),
 		/// <summary>
 		/// All selected source files does not have the same target folder.
 		/// </summary>
-		NotSameTargetFolder = unchecked((int)0x8004012F),
+		SameTargetFolder = unchecked((int)0x8004012F),
 		/// <summary>
 		/// The pre-created project file does not exist.
 		/// </summary>

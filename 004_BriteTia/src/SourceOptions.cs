@@ -226,7 +226,7 @@ namespace BriteTia
             string hhp = _SourceFile;
             if (_SourceFileType == SourceFileType.CHM)
             {
-                if (CHMOptions != null && CHMOptions.ProjectFileMode == ProjectFileHandling.Separate)
+                if (CHMOptions != null && CHMOptions.ProjectFileMode == CHMProjectFileMode.UseProjectFile)
                 {
                     hhp = CHMOptions.GetFullProjectFile(Project);
                 }

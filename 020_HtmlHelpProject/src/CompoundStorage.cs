@@ -390,11 +390,12 @@ namespace HtmlHelpProject
         {
             if (_stream != null)
             {
-                // Commits before releasing the COM object. The stream is set to null and
-                // finalization is suppressed, so Close runs only once.
+                // Commits before releasing the COM object (a managed stream has none). The
+                // stream is set to null and finalization is suppressed, so Close runs only once.
                 _stream.Commit(0);
 
-                Marshal.ReleaseComObject(_stream);
+                if (Marshal.IsComObject(_stream))
+                    Marshal.ReleaseComObject(_stream);
                 _stream = null;
                 GC.SuppressFinalize(this);
             }

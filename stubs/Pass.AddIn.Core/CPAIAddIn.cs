@@ -29,5 +29,6 @@ namespace Pass.AddIn.Core
         public string InfoText { get; set; }
         public string ReferFile { get; set; }
         public AddinType Type { get; set; }
+        public enmPAIStyle Style { get; set; }
     }
 }

@@ -96,5 +96,65 @@ namespace Pass.AddIn.Core
         {
             return false;
         }
+
+        /// <summary>Host side: "AddIn:IDENT" of the parser that reads the file, else empty.</summary>
+        public string Owner { get; set; } = "";
+
+        public CPAIProject GetProject()
+        {
+            return Project;
+        }
+
+        /// <summary>The code pages and languages of the file; tagged tells whether the list is the
+        /// translated one (Generate).</summary>
+        public CPAIListInfo GetListInfo(ref bool tagged)
+        {
+            tagged = Action == enmParsingTypes.Generate;
+            CPAIListInfo info = new CPAIListInfo();
+            info.CodePage1 = (int)GetProperty(CustFileProperty.SourceCodePage, PropSelectionType.Source);
+            info.CodePage2 = (int)GetProperty(CustFileProperty.TargetCodePage, PropSelectionType.Target);
+            info.Lang1 = Project.SourceLang;
+            info.Lang2 = Project.TargetLang;
+            return info;
+        }
+
+        /// <summary>Keeps a copy of the file at path under name for this source file (in the project folder).</summary>
+        public void StoreResFile(string name, string path)
+        {
+            string kept = ResFilePath(name);
+            System.IO.Directory.CreateDirectory(System.IO.Path.GetDirectoryName(kept));
+            System.IO.File.Copy(path, kept, true);
+        }
+
+        /// <summary>Host side: where the file stored under name for this source file is kept.</summary>
+        public string ResFilePath(string name)
+        {
+            string key = SourceFile;
+            foreach (char c in System.IO.Path.GetInvalidFileNameChars())
+                key = key.Replace(c, '_');
+            return System.IO.Path.Combine(Project.Path, "ResFiles", key + "." + name);
+        }
+
+        public CPAIResData CreateResData(byte[] data, int length, bool copy)
+        {
+            return new CPAIResData(data, length);
+        }
+
+        public void DestroyResData(CPAIResData data)
+        {
+        }
+
+        /// <summary>Registers (or finds) a resource of the file that holds data, as HandleResource.</summary>
+        public CPAIResource HandleInternalResourceG(object type, object name, CPAIResData data)
+        {
+            CPAIResource resource = HandleResource(type, name, 0, 0);
+            resource.Data = data;
+            return resource;
+        }
+
+        public CPAIResource HandleInternalResource(object type, object name, CPAIResData data)
+        {
+            return HandleInternalResourceG(type, name, data);
+        }
     }
 }

@@ -103,5 +103,19 @@ namespace Pass.AddIn.Core
         {
             return new CPAIFileOptions(_file.Project, _file.SourceFile, false);
         }
+
+        /// <summary>The file an add-in stored under name for the list's file (StoreResFile): the kept
+        /// file, or a temporary copy of it; null when none is stored.</summary>
+        public string GetResFile(CPAIAddIn addin, enmResFileStoreType type, string name)
+        {
+            string kept = _file.ResFilePath(name);
+            if (!System.IO.File.Exists(kept))
+                return null;
+            if (type != enmResFileStoreType.Temp)
+                return kept;
+            string copy = System.IO.Path.GetTempFileName();
+            System.IO.File.Copy(kept, copy, true);
+            return copy;
+        }
     }
 }

@@ -60,5 +60,10 @@ namespace Pass.AddIn.Core
         {
             get { return _translations; }
         }
+
+        public object GetProperty(ProjectProperties property)
+        {
+            return property == ProjectProperties.Path ? Path : null;
+        }
     }
 }

@@ -101,5 +101,75 @@ namespace Pass.AddIn.Core
         {
             System.Console.Error.WriteLine(CPAIApplicationTools.LogTypeName(type) + ": " + Name + ": " + text);
         }
+
+        /// <summary>Host side: the resource's data, for resources that hold data.</summary>
+        public CPAIResData Data { get; set; }
+
+        /// <summary>Host side: "AddIn:IDENT" of the custom resource add-in that took the resource, else null.</summary>
+        public string CustomType { get; set; }
+
+        /// <summary>A new token to fill and hand back with HandleToken.</summary>
+        public CPAIToken GetToken(int index)
+        {
+            return GetToken(index, true);
+        }
+
+        public CPAIProject GetProject()
+        {
+            return File.Project;
+        }
+
+        public void GetListInfo(ref bool tagged, ref CPAIListInfo info)
+        {
+            info = File.GetListInfo(ref tagged);
+        }
+
+        public CPAIResData CreateResData(byte[] data, int length, bool copy)
+        {
+            return File.CreateResData(data, length, copy);
+        }
+
+        public void DestroyResData(CPAIResData data)
+        {
+            File.DestroyResData(data);
+        }
+
+        /// <summary>Registers a resource of the same file that holds data taken from this one.</summary>
+        public CPAIResource HandleInternalSubResource(object type, object name, CPAIResData data)
+        {
+            return File.HandleInternalResourceG(type, name, data);
+        }
+
+        /// <summary>Kept with the named properties, under the member's name.</summary>
+        public void SetProperty(enmResourceProperties property, object value)
+        {
+            _properties[property.ToString()] = value;
+        }
+
+        public object GetProperty(enmDefaultResourceProperties property)
+        {
+            string list = File.Owner;
+            switch (property)
+            {
+                case enmDefaultResourceProperties.PROP_RESOURCE_TYPE:
+                    return CustomType ?? Type;
+                case enmDefaultResourceProperties.PROP_RES_IDENIFIER:
+                case enmDefaultResourceProperties.RSCP_SECTION:
+                    return list;
+                case enmDefaultResourceProperties.CustomEditorId:
+                    return CustomType ?? list;
+                case enmDefaultResourceProperties.FilePath:
+                    return Name;
+                case enmDefaultResourceProperties.RSCP_ContentLength:
+                    return Data == null ? 0 : Data.GetMem().Length;
+            }
+            return null;
+        }
+
+        /// <summary>A named property; a resource keeps one value for every side.</summary>
+        public object GetProperty(string name, PropSelectionType selection)
+        {
+            return GetProperty(name);
+        }
     }
 }

@@ -112,5 +112,16 @@ namespace Pass.AddIn.Core
             PropertyFlags flags;
             return _customFlags.TryGetValue(name, out flags) ? flags : PropertyFlags.None;
         }
+
+        public void SetText(string text)
+        {
+            SetProperty(enmTokenProperties.Text, text);
+        }
+
+        /// <summary>The text as GetProperty(Text) reads it: the translation once there is one.</summary>
+        public string GetText()
+        {
+            return GetProperty(enmTokenProperties.Text) as string;
+        }
     }
 }

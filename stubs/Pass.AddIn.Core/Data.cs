@@ -11,6 +11,7 @@ namespace Pass.AddIn.Core
         /// <summary>The extensions, without dot, separated by ';'.</summary>
         public string FileExt { get; set; }
         public string FileDesc { get; set; }
+        public int Flags { get; set; }
     }
 
     /// <summary>The definitions of custom properties the host asks an add-in for, by index.</summary>
@@ -74,15 +75,7 @@ namespace Pass.AddIn.Core
         public ResourceDisplayFlags Flags { get; set; }
     }
 
-    public class CPAIResData : CPAIWrapperBase { }
-
-    public class CPAIResourceEditor : CPAIWrapperBase { }
-
-    public class CPAITokenSelection : CPAIWrapperBase { }
-
     public class CPAICCInfo : CPAIWrapperBase { }
-
-    public class CPAICEInfo : CPAIWrapperBase { }
 
     public class CPAITranslations : CPAIWrapperBase { }
 

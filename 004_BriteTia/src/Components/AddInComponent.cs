@@ -28,7 +28,7 @@ namespace BriteTia.Components
             return locales;
         }
 
-        public override Int32 Initialize(CPAInit init, CPAIApplicationTools apptools, CPAIAddIn addin)
+        public override Int32 Initialize(CPAIInit init, CPAIApplicationTools apptools, CPAIAddIn addin)
         {
             init.Ident = "HTML Parser";
             init.InfoText = Properties.Resources.strAddInInfo;

@@ -59,4 +59,23 @@ namespace Pass.HtmlEditor
         [MethodImpl(MethodImplOptions.PreserveSig)]
         uint ShowHelp([In] IntPtr hwnd, [In, MarshalAs(UnmanagedType.BStr)] string pszHelpFile, [In, MarshalAs(UnmanagedType.U4)] uint uCommand, [In, MarshalAs(UnmanagedType.U4)] uint dwData, [In] tagPOINT ptMouse, [In, MarshalAs(UnmanagedType.IDispatch)] object pDispatchObjectHit);
     }
+
+    /// <summary>
+    /// The browser's document host interface (Windows SDK, mshtmhst.h), as ICustomDoc.SetUIHandler
+    /// takes it; none of its members is called here.
+    /// </summary>
+    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIUnknown), Guid("bd3f23c0-d43e-11cf-893b-00aa00bdce1a")]
+    public interface IDocHostUIHandler
+    {
+    }
+
+    /// <summary>
+    /// A point in screen coordinates, as the native POINT.
+    /// </summary>
+    [StructLayout(LayoutKind.Sequential)]
+    public struct tagPOINT
+    {
+        public int x;
+        public int y;
+    }
 }
