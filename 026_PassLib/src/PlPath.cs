@@ -31,8 +31,9 @@ namespace PassLib {
 		}
 
 		/// <summary>
-		/// The path of path seen from the folder basePath, with ".." for each folder to climb; a
-		/// path on another root stays absolute.
+		/// The path of path seen from the folder basePath, with ".." for each folder to climb,
+		/// separated by backslashes as projects store paths; a path on another root stays
+		/// absolute.
 		/// </summary>
 		public static string GetRelativePath(string basePath, string path) {
 			if (string.IsNullOrEmpty(basePath) || string.IsNullOrEmpty(path))
@@ -46,8 +47,8 @@ namespace PassLib {
 				return path;
 			System.Text.StringBuilder result = new System.Text.StringBuilder();
 			for (int i = common; i < from.Length; i++)
-				result.Append("..").Append(Path.DirectorySeparatorChar);
-			result.Append(string.Join(Path.DirectorySeparatorChar.ToString(), to, common, to.Length - common));
+				result.Append("..\\");
+			result.Append(string.Join("\\", to, common, to.Length - common));
 			return result.ToString();
 		}
 	}

@@ -70,6 +70,7 @@ namespace PassHost
         public CPAICustomFile Scan(string file, KeyValuePair<LoadedAddIn, Parser> parser)
         {
             CPAICustomFile customFile = new CPAICustomFile(CurrentProject(), file, enmParsingTypes.Scan);
+            customFile.Owner = "AddIn:" + parser.Key.Init.Ident;
             long result = parser.Value.ParseFile(file, enmParsingTypes.Scan, customFile);
             if (result != 0)
             {
@@ -105,6 +106,7 @@ namespace PassHost
                 target = TargetPath(parser, scanned, Path.GetFullPath(target));
             CPAICustomFile customFile = new CPAICustomFile(CurrentProject(), file, enmParsingTypes.Generate);
             customFile.TargetFile = Path.GetFullPath(target);
+            customFile.Owner = scanned.Owner;
             Directory.CreateDirectory(Path.GetDirectoryName(customFile.TargetFile));
             long result = parser.Value.ParseFile(file, enmParsingTypes.Generate, customFile);
             if (result != 0)
@@ -131,7 +133,7 @@ namespace PassHost
         {
             int rule = Math.Max(scanned.TargetPathRule, 0);
             string name = "", desc = "", path = "";
-            if (parser.Value.GetTargetPathRule(rule, ref name, ref desc, ref path) != 0)
+            if (parser.Value.GetTargetPathRule(rule, ref name, ref desc, ref path) != 0 || string.IsNullOrEmpty(path))
                 return Path.Combine(folder, Path.GetFileName(scanned.SourceFile));
             path = path.Replace("|", "")
                 .Replace("<SrcDir>", folder)

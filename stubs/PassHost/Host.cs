@@ -30,7 +30,10 @@ namespace PassHost
             "  parse FILE\n" +
             "  generate FILE TARGET --translations TSV\n" +
             "  options FILE [--target]\n" +
-            "  setup ADDIN";
+            "  setup ADDIN\n" +
+            "  tag TEXT [--reason REASON] [--mode MODE]\n" +
+            "  untag TEXT [--reason REASON] [--mode MODE]\n" +
+            "  resource TYPE FILE [TARGET --translations TSV]";
 
         private readonly string _addInFolder;
         private readonly string _dataFolder;
@@ -89,6 +92,9 @@ namespace PassHost
                     case "generate": return Generate(Arg(rest, 0, "FILE"), Arg(rest, 1, "TARGET"), Option(rest, "--translations"));
                     case "options": return Options(Arg(rest, 0, "FILE"), rest.Contains("--target"));
                     case "setup": return Setup(Arg(rest, 0, "ADDIN"));
+                    case "tag": return Tag(rest, true);
+                    case "untag": return Tag(rest, false);
+                    case "resource": return CustomResource(rest);
                 }
                 throw new UsageException("unknown command: " + command);
             }

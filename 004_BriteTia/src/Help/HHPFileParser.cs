@@ -228,10 +228,10 @@ namespace BriteTia.Help
                             // Only files inside the project folder are queued; for example,
                             // "..\x.htm" leaving the folder is dropped, while "img\a.png" becomes
                             // "img\a.png" relative to SourceDir.
-                            if (refabs.StartsWith(SourceDir + "\\"))
+                            if (refabs.StartsWith(SourceDir + Path.DirectorySeparatorChar))
                             {
-                                // it's a path in the current project
-                                refabs = refabs.Substring(SourceDir.Length + 1);
+                                // it's a path in the current project, kept with the project's backslashes
+                                refabs = refabs.Substring(SourceDir.Length + 1).Replace(Path.DirectorySeparatorChar, '\\');
                                 if (refabs != "")
                                 {
                                     // A file already queued or parsed keeps its state; new ones
