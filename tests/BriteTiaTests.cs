@@ -1,0 +1,413 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Reflection;
+using System.Text;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+namespace Backend.Tests
+{
+    /// <summary>004: the HTML, help project and compiled help parser (with 010, 011, 013, 020,
+    /// 026), run from the host stand-in.</summary>
+    public class BriteTiaTests
+    {
+        private const string Page =
+            "<!DOCTYPE html>\n" +
+            "<html lang=\"en-US\">\n" +
+            "<head>\n" +
+            "<meta http-equiv=\"Content-Type\" content=\"text/html; charset=windows-1252\">\n" +
+            "<meta name=\"description\" content=\"A page about things\">\n" +
+            "<title>Sample page</title>\n" +
+            "<script type=\"text/javascript\">var msg = \"Hello\";</script>\n" +
+            "</head>\n" +
+            "<body>\n" +
+            "<h1>Welcome</h1>\n" +
+            "<!-- a comment -->\n" +
+            "<p>This is <b>bold</b> and &copy; 2024&nbsp;Corp.</p>\n" +
+            "</body>\n" +
+            "</html>\n";
+
+        private static string Write(string folder, string name, string text)
+        {
+            string path = Path.Combine(folder, name.Replace('\\', Path.DirectorySeparatorChar));
+            Directory.CreateDirectory(Path.GetDirectoryName(path));
+            File.WriteAllText(path, text, new UTF8Encoding(false));
+            return path;
+        }
+
+        /// <summary>A project folder whose options ask the parser to extract meta data of file
+        /// (the host keeps file options in options.tsv).</summary>
+        private static string DataWithMetaData(string file)
+        {
+            string data = HostRun.NewFolder();
+            Write(data, "Project/options.tsv", "source\t" + file + "\tExtractMetaData\ti\t1\n");
+            return data;
+        }
+
+        /// <summary>A help project with contents, index and a page that links to a second page and
+        /// shows a picture, which the project's files don't name.</summary>
+        private static string WriteHelpProject(string folder)
+        {
+            Write(folder, "toc.hhc",
+                "<HTML><BODY><UL>\n" +
+                "\t<LI> <OBJECT type=\"text/sitemap\">\n\t\t<param name=\"Name\" value=\"Introduction\">\n\t\t<param name=\"Local\" value=\"html\\intro.htm\">\n\t\t</OBJECT>\n" +
+                "\t<LI> <OBJECT type=\"text/sitemap\">\n\t\t<param name=\"Name\" value=\"Usage\">\n\t\t<param name=\"Local\" value=\"html\\usage.htm\">\n\t\t</OBJECT>\n" +
+                "</UL></BODY></HTML>\n");
+            Write(folder, "index.hhk",
+                "<HTML><BODY><UL>\n" +
+                "\t<LI> <OBJECT type=\"text/sitemap\">\n\t\t<param name=\"Name\" value=\"starting\">\n\t\t<param name=\"Local\" value=\"html\\intro.htm\">\n\t\t</OBJECT>\n" +
+                "</UL></BODY></HTML>\n");
+            Write(folder, "html\\intro.htm",
+                "<html lang=\"en-US\"><head><title>Introduction</title></head>\n" +
+                "<body><h1>Welcome</h1><p>See <a href=\"usage.htm\">usage</a>.</p><img src=\"pic.png\" alt=\"A picture\"></body></html>\n");
+            Write(folder, "html\\usage.htm",
+                "<html><head><title>Usage</title></head><body><p>Use it well.</p></body></html>\n");
+            File.WriteAllBytes(Path.Combine(folder, "html", "pic.png"), new byte[] { 0x89, 0x50, 0x4E, 0x47 });
+            return Write(folder, "help.hhp",
+                "[OPTIONS]\nCompiled file=help.chm\nContents file=toc.hhc\nDefault topic=html\\intro.htm\nIndex file=index.hhk\nTitle=Sample Help\n\n" +
+                "[WINDOWS]\nmain=\"Sample Help Window\",\"toc.hhc\",\"index.hhk\",\"html\\intro.htm\",\"html\\intro.htm\",,,,,0x23520,,0x387e,,,,,,,,0\n\n" +
+                "[FILES]\nhtml\\intro.htm\n");
+        }
+
+        /// <summary>The help project compiled with chmcmd (Debian's fp-utils).</summary>
+        private static string WriteCompiledHelp(string folder)
+        {
+            string project = WriteHelpProject(Path.Combine(folder, "project"));
+            ProcessStartInfo start = new ProcessStartInfo("chmcmd", "help.hhp");
+            start.WorkingDirectory = Path.GetDirectoryName(project);
+            start.UseShellExecute = false;
+            start.RedirectStandardOutput = true;
+            using (Process process = Process.Start(start))
+            {
+                process.StandardOutput.ReadToEnd();
+                process.WaitForExit();
+            }
+            string chm = Path.Combine(folder, "help.chm");
+            File.Move(Path.Combine(folder, "project", "help.chm"), chm);
+            return chm;
+        }
+
+        private static string Lines(HostRun run)
+        {
+            return run.Output.Replace("\r", "");
+        }
+
+        [Fact]
+        public void ParsePageListsTextSegmentsMetaDataAndScripts()
+        {
+            string file = Write(HostRun.NewFolder(), "page.htm", Page);
+            HostRun run = HostRun.RunIn(DataWithMetaData(file), "parse", file);
+
+            Assert.Equal(0, run.ExitCode);
+            string output = Lines(run);
+            Assert.Contains("resource Html.MetaData \"MetaData\"\n  MetaData#1\tA page about things\n", output);
+            Assert.Contains("resource Html.Document \"doc\"\n", output);
+            Assert.Contains("  doc#1\tSample page\n    SegmentType = title\n  doc#2\tWelcome\n    SegmentType = h1\n" +
+                "  doc#3\tThis is <b>bold</b> and \u00a9 2024&nbsp;Corp.\n    SegmentType = p\n", output);
+            Assert.DoesNotContain("a comment", output);
+            Assert.Contains("resource JavaScript \"Script.1\"", output);
+        }
+
+        [Fact]
+        public void GenerateWritesTranslationsMetaDataLanguageDirectionAndCodePage()
+        {
+            string folder = HostRun.NewFolder();
+            string file = Write(folder, "page.htm", Page);
+            string tsv = Write(folder, "ar.tsv", "doc#2\tمرحبا\nMetaData#1\tصفحة\n");
+            string target = Path.Combine(folder, "out", "page.htm");
+
+            HostRun run = HostRun.RunIn(DataWithMetaData(file), "--target", "ar-SA", "generate", file, target, "--translations", tsv);
+
+            Assert.Equal(0, run.ExitCode);
+            string page = File.ReadAllText(target, Encoding.UTF8);
+            Assert.Contains("<html lang=\"ar-SA\" dir=\"rtl\">", page);
+            Assert.Contains("charset=utf-8\"", page);
+            Assert.Contains("<meta name=\"description\" content=\"صفحة\">", page);
+            Assert.Contains("<h1>مرحبا</h1>", page);
+            Assert.Contains("<title>Sample page</title>", page);
+            Assert.Contains("<!-- a comment -->", page);
+        }
+
+        [Fact]
+        public void MissingSourceFailsWithItsErrorText()
+        {
+            HostRun run = HostRun.Run("parse", Path.Combine(HostRun.NewFolder(), "gone.htm"));
+
+            Assert.Equal(1, run.ExitCode);
+            Assert.Contains("error 0x8004012D: Source file not found in '{0}'.", run.Output);
+        }
+
+        [Fact]
+        public void ResourceDisplaysGiveTheKeptSourceFile()
+        {
+            string file = Write(HostRun.NewFolder(), "page.htm", Page);
+            HostRun run = HostRun.Run("parse", file);
+
+            string output = Lines(run);
+            Assert.Contains("display 2 Translation \"Translation\" of \"doc\": type 0x100000, flags 0x100000\n", output);
+            Assert.Contains("display 1 Source \"Source\" of \"doc\": type 0x100000, flags 0x700000\n", output);
+            Assert.Contains("display 3 Source Text \"Source-text\" of \"doc\": type 0x300000, flags 0x500000\n", output);
+            int data = output.IndexOf("  data ", output.IndexOf("display 1 Source")) + 7;
+            string kept = output.Substring(data, output.IndexOf('\n', data) - data);
+            Assert.Equal(Page, File.ReadAllText(kept));
+        }
+
+        [Fact]
+        public void ParseHelpProjectListsProjectContentsIndexPagesAndReferencedFiles()
+        {
+            string project = WriteHelpProject(HostRun.NewFolder());
+            HostRun run = HostRun.Run("parse", project);
+
+            Assert.Equal(0, run.ExitCode);
+            string output = Lines(run);
+            Assert.Contains("resource Data \"help.hhp\"\n  Options.Title\tSample Help\n  Window.main.Caption\tSample Help Window\n", output);
+            Assert.Contains("resource Data \"toc.hhc\"\n  toc.hhc#1\tIntroduction\n  toc.hhc#2\tUsage\n", output);
+            Assert.Contains("resource Data \"index.hhk\"\n  index.hhk#1\tstarting\n", output);
+            Assert.Contains("  html\\intro.htm#2\tWelcome\n", output);
+            // usage.htm and the picture are not in [FILES]: the parser follows the page's links
+            Assert.Contains("  html\\usage.htm#2\tUse it well.\n", output);
+            Assert.Contains("resource 234 \"html\\pic.png\"", output);
+        }
+
+        [Fact]
+        public void GenerateHelpProjectWritesTheTranslatedProjectIntoTheTargetFolder()
+        {
+            string folder = HostRun.NewFolder();
+            string project = WriteHelpProject(Path.Combine(folder, "src"));
+            string tsv = Write(folder, "de.tsv", "Options.Title\tBeispielhilfe\nWindow.main.Caption\tHilfefenster\n" +
+                "toc.hhc#1\tEinführung\nindex.hhk#1\tanfangen\nhtml\\intro.htm#2\tWillkommen\nhtml\\usage.htm#2\tGut nutzen.\n");
+            string target = Path.Combine(folder, "de", "help.hhp");
+
+            HostRun run = HostRun.Run("generate", project, target, "--translations", tsv);
+
+            Assert.Equal(0, run.ExitCode);
+            string hhp = File.ReadAllText(target);
+            Assert.Contains("Title=Beispielhilfe", hhp);
+            Assert.Contains("main=\"Hilfefenster\",\"toc.hhc\"", hhp);
+            Assert.Contains("<param name=\"Name\" value=\"Einführung\">", File.ReadAllText(Path.Combine(folder, "de", "toc.hhc")));
+            Assert.Contains("<param name=\"Name\" value=\"anfangen\">", File.ReadAllText(Path.Combine(folder, "de", "index.hhk")));
+            Assert.Contains("<html lang=\"de-DE\"><head><title>Introduction</title></head>\n<body><h1>Willkommen</h1>",
+                File.ReadAllText(Path.Combine(folder, "de", "html", "intro.htm")));
+            Assert.Contains("<p>Gut nutzen.</p>", File.ReadAllText(Path.Combine(folder, "de", "html", "usage.htm")));
+            Assert.Equal(new byte[] { 0x89, 0x50, 0x4E, 0x47 }, File.ReadAllBytes(Path.Combine(folder, "de", "html", "pic.png")));
+        }
+
+        [Fact]
+        public void GenerateHelpProjectIntoItsOwnFolderIsRefused()
+        {
+            string folder = HostRun.NewFolder();
+            string project = WriteHelpProject(folder);
+            string tsv = Write(folder, "de.tsv", "");
+
+            HostRun run = HostRun.Run("generate", project, Path.Combine(folder, "de.hhp"), "--translations", tsv);
+
+            Assert.Equal(1, run.ExitCode);
+            Assert.Contains("error 0x8004012F: All source files must have the same target folder in '{0}'.", run.Output);
+        }
+
+        [Fact]
+        public void ParseCompiledHelpUnpacksItAndListsItsProject()
+        {
+            string chm = WriteCompiledHelp(HostRun.NewFolder());
+            HostRun run = HostRun.Run("parse", chm);
+
+            Assert.Equal(0, run.ExitCode);
+            string output = Lines(run);
+            // the project is made from the help file's system data
+            Assert.Contains("resource Data \"help.hhp\"\n  Options.Title\tSample Help\n  Window.main.Caption\tSample Help Window\n", output);
+            Assert.Contains("resource Data \"toc.hhc\"\n  toc.hhc#1\tIntroduction\n", output);
+            Assert.Contains("  html\\intro.htm#2\tWelcome\n", output);
+            Assert.Contains("  html\\usage.htm#2\tUse it well.\n", output);
+            Assert.Contains("resource 234 \"html\\pic.png\"", output);
+        }
+
+        [Fact]
+        public void GenerateCompiledHelpCompilesTheTranslatedProject()
+        {
+            string folder = HostRun.NewFolder();
+            string chm = WriteCompiledHelp(folder);
+            string tsv = Write(folder, "de.tsv", "Options.Title\tBeispielhilfe\nhtml\\intro.htm#2\tWillkommen\n");
+            string target = Path.Combine(folder, "de", "help.chm");
+            Directory.CreateDirectory(Path.GetDirectoryName(target));
+
+            HostRun run = HostRun.Run("generate", chm, target, "--translations", tsv);
+
+            Assert.Equal(0, run.ExitCode);
+            HostRun again = HostRun.Run("parse", target);
+            Assert.Contains("  Options.Title\tBeispielhilfe\n", Lines(again));
+            Assert.Contains("  html\\intro.htm#2\tWillkommen\n", Lines(again));
+        }
+
+        [Fact]
+        public void TagAndUntagRestoreTheString()
+        {
+            const string text = "<p>A <b>bold</b>&nbsp;move</p>";
+            HostRun tagged = HostRun.Run("tag", text, "--mode", "1");
+            string tags = tagged.Output.Trim().Substring("HTML Parser: ".Length);
+            Assert.Equal("\\u0002s0100c \\u0004x:=<p\\u0004x:=>\\u0003A \\u0002s0200c \\u0004x:=<b\\u0004x:=>\\u0003bold" +
+                "\\u0002e0000n \\u0004x:=</b\\u0004x:=>\\u0003\\u0002p0300c \\u0004x:=&nbsp;\\u0003move" +
+                "\\u0002e0000n \\u0004x:=</p\\u0004x:=>\\u0003", tags);
+
+            HostRun untagged = HostRun.Run("untag", tags, "--mode", "1");
+            Assert.Equal("HTML Parser: " + text, untagged.Output.Trim());
+        }
+
+        [Fact]
+        public void TagWithoutModeKeepsTheStringButTheTargetDisplayTagsAHardSpace()
+        {
+            HostRun plain = HostRun.Run("tag", "<b>x</b>&nbsp;y");
+            Assert.Equal("HTML Parser: <b>x</b>&nbsp;y", plain.Output.Trim());
+
+            HostRun display = HostRun.Run("tag", "x&nbsp;y", "--reason", "PAIA_TAGREASONS_TARGET_DISPLAY");
+            Assert.Equal("HTML Parser: x\u00a0y", display.Output.Trim());
+            HostRun back = HostRun.Run("untag", "x\u00a0y", "--reason", "PAIA_TAGREASONS_TARGET_DISPLAY");
+            Assert.Equal("HTML Parser: x&nbsp;y", back.Output.Trim());
+        }
+
+        [Fact]
+        public void HtmlResourceOfAnotherFileIsScannedAndGenerated()
+        {
+            string folder = HostRun.NewFolder();
+            string file = Write(folder, "res.htm", "<html><body><p>Press <i>OK</i>.</p><script>go();</script></body></html>");
+            string tsv = Write(folder, "de.tsv", "res.htm#1\tDrücken Sie <i>OK</i>.\n");
+            string target = Path.Combine(folder, "res.de.htm");
+
+            HostRun run = HostRun.Run("resource", "HTML", file, target, "--translations", tsv);
+
+            Assert.Equal(0, run.ExitCode);
+            string output = Lines(run);
+            Assert.Contains("resource HTML \"res.htm\"\n  RSCP_Scanned = 1\n", output);
+            Assert.Contains("  res.htm#1\tPress <i>OK</i>.\n", output);
+            Assert.Contains("resource JavaScript \"Script.1\"\n  ResFlags = HTML Parser:js\n", output);
+            // the displays of a resource in another file show its page from a temporary file
+            Assert.Contains("display 1 Source \"Source\" of \"res.htm\": type 0x100000, flags 0x700000\n  data ", output);
+            Assert.Contains("common tag bold: \"\\u0002p0000cb>\\u0004x:<b>\\u0003\" \"\\u0002p0000c<b\\u0004x:</b>\\u0003\"\n", output);
+            Assert.Contains("common tag non-breaking space: \"\\u0002p0000cnbsp\\u0004x:&nbsp;\\u0003\" \"\"\n", output);
+            Assert.Equal("<html><body><p>Drücken Sie <i>OK</i>.</p><script>go();</script></body></html>",
+                File.ReadAllText(target, Encoding.UTF8));
+        }
+
+        [Fact]
+        public void ResourceThatIsNoHtmlIsNotTaken()
+        {
+            string file = Write(HostRun.NewFolder(), "data.txt", "plain text");
+            Assert.Throws<PassHost.UsageException>(() => HostRun.Run("resource", "HTML", file));
+            string html = Write(HostRun.NewFolder(), "a.htm", "<p>x</p>");
+            Assert.Throws<PassHost.UsageException>(() => HostRun.Run("resource", "RCDATA", html));
+        }
+
+        // The options dialogs: each step acts on the next dialog that opens, in order.
+
+        private static T Find<T>(Form form, string name) where T : Control
+        {
+            return (T)form.Controls.Find(name, true)[0];
+        }
+
+        private static void ClickOK(Form form)
+        {
+            ((Button)form.AcceptButton).PerformClick();
+        }
+
+        /// <summary>Runs a host command on a thread of its own while a timer works the dialogs it
+        /// opens.</summary>
+        private static HostRun RunWithDialogs(string data, string[] args, params Action<Form>[] steps)
+        {
+            HostRun run = null;
+            Exception error = null;
+            Thread thread = new Thread(() =>
+            {
+                int next = 0;
+                Form last = null;
+                System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer();
+                timer.Interval = 50;
+                timer.Tick += (sender, e) =>
+                {
+                    Form form = Application.OpenForms.Count > 0 ? Application.OpenForms[Application.OpenForms.Count - 1] : null;
+                    if (form == null || form == last || !form.Visible || next >= steps.Length)
+                        return;
+                    last = form;
+                    steps[next++](form);
+                };
+                timer.Start();
+                try
+                {
+                    run = HostRun.RunIn(data, args);
+                }
+                catch (Exception ex)
+                {
+                    error = ex;
+                }
+                timer.Stop();
+            });
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+            Assert.True(thread.Join(TimeSpan.FromMinutes(2)), "the dialog was not closed");
+            if (error != null)
+                throw error;
+            return run;
+        }
+
+        [Fact]
+        public void SourceOptionsDialogStoresTheCommentAndMetaDataChoices()
+        {
+            string file = Write(HostRun.NewFolder(), "page.htm", Page);
+            HostRun run = RunWithDialogs(HostRun.NewFolder(), new[] { "options", file }, form =>
+            {
+                Assert.Empty(form.Controls.Find("listFiles", true));
+                Find<CheckBox>(form, "chkExtractMetaData").Checked = true;
+                ClickOK(form);
+            });
+
+            Assert.Equal(0, run.ExitCode);
+            Assert.Contains("IgnoreComments = 0\n", Lines(run));
+            Assert.Contains("ExtractMetaData = 1\n", Lines(run));
+        }
+
+        [Fact]
+        public void CompiledHelpSourceOptionsStoreProjectModeTargetDefaultsAndFileHandling()
+        {
+            string chm = Write(HostRun.NewFolder(), "help.chm", "");
+            HostRun run = RunWithDialogs(HostRun.NewFolder(), new[] { "options", chm }, form =>
+            {
+                Find<RadioButton>(form, "ctlMode0").Checked = true;
+                Find<TextBox>(form, "edtProjectFile").Text = "help\\help.hhp";
+                Find<RadioButton>(form, "ctlTarget1").Checked = true;
+                Find<CheckBox>(form, "ctlCompileCHM").Checked = false;
+                Control handling = form.Controls.Find("listFiles", true)[0].Parent;
+                handling.GetType().GetMethod("btnAdd_LinkClicked", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(handling, new object[] { null, null });
+                ClickOK(form);
+            }, rule =>
+            {
+                Find<TextBox>(rule, "edtFiles").Text = "*.css;*.js";
+                Find<RadioButton>(rule, "ctlMode3").Checked = true;
+                ClickOK(rule);
+            });
+
+            Assert.Equal(0, run.ExitCode);
+            string output = Lines(run);
+            Assert.Contains("CHMOptions = PrjMode=0\\nTargetFileMode=1\\nTargetFileFolder=\\nCompileCHM=0\\nProjectFile=help\\\\help.hhp\\n\n", output);
+            Assert.Contains("FileHandling = *.png;*.jpg;*.jpeg;*.gif=0:#234\\n*.css;*.js=3\\n\n", output);
+            Assert.Contains("AdditionalFiles = \n", output);
+        }
+
+        [Fact]
+        public void CompiledHelpTargetOptionsStoreTheirOwnChoices()
+        {
+            string chm = Write(HostRun.NewFolder(), "help.chm", "");
+            HostRun run = RunWithDialogs(HostRun.NewFolder(), new[] { "options", chm, "--target" }, form =>
+            {
+                Assert.True(Find<CheckBox>(form, "chkSourceOptions").Checked);
+                Find<CheckBox>(form, "chkSourceOptions").Checked = false;
+                Find<RadioButton>(form, "ctlTarget2").Checked = true;
+                Find<TextBox>(form, "edtStore").Text = "chm";
+                ClickOK(form);
+            });
+
+            Assert.Equal(0, run.ExitCode);
+            Assert.Contains("CHMOptions = TargetFileMode=2\\nTargetFileFolder=chm\\nCompileCHM=1\\n\n", Lines(run));
+        }
+    }
+}
