@@ -20,6 +20,12 @@ namespace Pass.AddIn.Core
             Directory.CreateDirectory(_dataFolder);
             return _dataFolder;
         }
+
+        /// <summary>Host side: the name the add-in's files go under (its data folder's name).</summary>
+        public string FolderName
+        {
+            get { return Path.GetFileName(_dataFolder); }
+        }
     }
 
     public class CPAIInit : CPAIWrapperBase

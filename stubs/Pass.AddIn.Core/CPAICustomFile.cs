@@ -99,6 +99,10 @@ namespace Pass.AddIn.Core
 
         /// <summary>Host side: "AddIn:IDENT" of the parser that reads the file, else empty.</summary>
         public string Owner { get; set; } = "";
+        public CPAIResource HandleResource(object type, object name)
+        {
+            return HandleResource(type, name, 0, 0);
+        }
 
         public CPAIProject GetProject()
         {
@@ -136,6 +140,33 @@ namespace Pass.AddIn.Core
         }
 
         public CPAIResData CreateResData(byte[] data, int length, bool copy)
+        /// <summary>The file the parser writes on Generate.</summary>
+        public string GetTargetFile()
+        {
+            return TargetFile;
+        }
+
+        public void SuggestTargetPathRule(enmCustomPathRule rule)
+        {
+            SuggestTargetPathRule((int)rule);
+        }
+
+        public void SuggestTargetPathRule(enmTargetPathRule rule)
+        {
+            SuggestTargetPathRule((int)rule);
+        }
+        /// <summary>The file's list: Lang1/CodePage1 the source side, Lang2/CodePage2 the target.</summary>
+        public CPAIListInfo GetListInfo(ref bool english)
+        {
+            CPAIListInfo info = new CPAIListInfo();
+            info.Lang1 = Project.SourceLang;
+            info.Lang2 = Project.TargetLang;
+            info.CodePage1 = 65001;
+            info.CodePage2 = 65001;
+            return info;
+        }
+
+        public CPAIResData CreateResData(byte[] data, int length, bool replace)
         {
             return new CPAIResData(data, length);
         }
@@ -155,6 +186,15 @@ namespace Pass.AddIn.Core
         public CPAIResource HandleInternalResource(object type, object name, CPAIResData data)
         {
             return HandleInternalResourceG(type, name, data);
+            data.Release();
+        }
+
+        /// <summary>A file embedded in this one (an image, an XML file): the host keeps it as a
+        /// resource of the file. The stand-in has no parser for embedded files, so the block keeps
+        /// its data on Generate.</summary>
+        public CPAIResource HandleInternalResource(object type, object name, CPAIResData data)
+        {
+            return HandleResource(type, name, 0, 0);
         }
     }
 }

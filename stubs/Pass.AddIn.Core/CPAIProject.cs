@@ -55,6 +55,25 @@ namespace Pass.AddIn.Core
             get { return _fileOptions; }
         }
 
+        /// <summary>Host side: the token with key that a scan of sourceFile stored, else null.</summary>
+        public CPAIToken FindToken(string sourceFile, string key)
+        {
+            foreach (CPAICustomFile file in _files)
+            {
+                if (file.SourceFile != sourceFile)
+                    continue;
+                foreach (CPAIResource resource in file.Resources)
+                {
+                    foreach (CPAIToken token in resource.Tokens)
+                    {
+                        if (token.Key == key)
+                            return token;
+                    }
+                }
+            }
+            return null;
+        }
+
         /// <summary>Host side: the translation of each token, by the token's key.</summary>
         public Dictionary<string, string> Translations
         {
@@ -64,6 +83,21 @@ namespace Pass.AddIn.Core
         public object GetProperty(ProjectProperties property)
         {
             return property == ProjectProperties.Path ? Path : null;
+            return property == ProjectProperties.ProjectName ? Name : null;
+        }
+
+        /// <summary>The path of the add-in's file name kept with the project (it may not exist yet).</summary>
+        public string GetResFile(CPAIAddIn addin, string name)
+        {
+            return System.IO.Path.Combine(Path, "AddInFiles", addin.FolderName, name);
+        }
+
+        /// <summary>Keeps a copy of file as the add-in's file name of the project.</summary>
+        public void StoreResFile(CPAIAddIn addin, string name, string file)
+        {
+            string target = GetResFile(addin, name);
+            System.IO.Directory.CreateDirectory(System.IO.Path.GetDirectoryName(target));
+            System.IO.File.Copy(file, target, true);
         }
     }
 }

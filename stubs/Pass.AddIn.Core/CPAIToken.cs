@@ -42,10 +42,27 @@ namespace Pass.AddIn.Core
         {
             get
             {
+                string id = Id;
+                if (id == "")
+                    return (Resource == null ? "" : Resource.Name) + "#" + Ordinal;
+                // A later token with the ID of an earlier one of its resource is told apart by its
+                // occurrence: "id", "id#2", ...
+                int occurrence = 1;
+                for (int i = 0; Resource != null && i < Ordinal - 1 && i < Resource.Tokens.Count; i++)
+                {
+                    if (Resource.Tokens[i].Id == id)
+                        occurrence++;
+                }
+                return occurrence == 1 ? id : id + "#" + occurrence;
+            }
+        }
+
+        private string Id
+        {
+            get
+            {
                 object id;
-                if (_properties.TryGetValue(enmTokenProperties.ID, out id) && id != null && id.ToString() != "")
-                    return id.ToString();
-                return (Resource == null ? "" : Resource.Name) + "#" + Ordinal;
+                return _properties.TryGetValue(enmTokenProperties.ID, out id) && id != null ? id.ToString() : "";
             }
         }
 
@@ -122,6 +139,37 @@ namespace Pass.AddIn.Core
         public string GetText()
         {
             return GetProperty(enmTokenProperties.Text) as string;
+        /// <summary>A property by its host id: the id of an enmTokenProperties member, or a
+        /// property the host knows by number only.</summary>
+        public void SetProperty(int id, object value)
+        {
+            SetProperty((enmTokenProperties)id, value);
+        }
+
+        public object GetProperty(int id)
+        {
+            return GetProperty((enmTokenProperties)id);
+        }
+
+        /// <summary>Host side: takes the properties of other that this token has not set.</summary>
+        public void TakeMissingProperties(CPAIToken other)
+        {
+            foreach (KeyValuePair<enmTokenProperties, object> property in other._properties)
+            {
+                if (!_properties.ContainsKey(property.Key))
+                    _properties[property.Key] = property.Value;
+            }
+            foreach (KeyValuePair<string, object> property in other._custom)
+            {
+                if (!_custom.ContainsKey(property.Key))
+                    _custom[property.Key] = property.Value;
+            }
+        }
+
+        /// <summary>Host side: the properties set by id.</summary>
+        public Dictionary<enmTokenProperties, object> Properties
+        {
+            get { return _properties; }
         }
     }
 }

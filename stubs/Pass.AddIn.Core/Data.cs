@@ -11,6 +11,7 @@ namespace Pass.AddIn.Core
         /// <summary>The extensions, without dot, separated by ';'.</summary>
         public string FileExt { get; set; }
         public string FileDesc { get; set; }
+        /// <summary>ParserFlags.</summary>
         public int Flags { get; set; }
     }
 
@@ -34,6 +35,11 @@ namespace Pass.AddIn.Core
         public void SetFlags(int index, int flags)
         {
             _flags[index] = flags;
+        }
+
+        public void SetFlags(int index, uint flags)
+        {
+            _flags[index] = (int)flags;
         }
 
         /// <summary>Host side: whether the add-in defined the property at index.</summary>
@@ -82,6 +88,38 @@ namespace Pass.AddIn.Core
     public class CPAITranslateData : CPAIWrapperBase { }
 
     public class CPAITransConnection : CPAIWrapperBase { }
+    /// <summary>A block of data the parser and the host pass each other (an embedded file).</summary>
+    public class CPAIResData : CPAIWrapperBase
+    {
+        private byte[] _data;
+
+        /// <summary>Host side: a block holding the first length bytes of data.</summary>
+        public CPAIResData(byte[] data, int length)
+        {
+            _data = new byte[length];
+            System.Array.Copy(data, _data, length);
+            AttachToHost();
+        }
+
+        public byte[] GetMem()
+        {
+            return _data;
+        }
+
+        /// <summary>Host side: releases the block.</summary>
+        public void Release()
+        {
+            _data = null;
+        }
+    }
+
+    public class CPAIResourceEditor : CPAIWrapperBase { }
+
+    public class CPAITokenSelection : CPAIWrapperBase { }
+
+    public class CPAICCInfo : CPAIWrapperBase { }
+
+    public class CPAICEInfo : CPAIWrapperBase { }
 
     public class CPAITokenCheck : CPAIWrapperBase { }
 
@@ -109,4 +147,13 @@ namespace Pass.AddIn.Core
     public class CPAISpellCheckData : CPAIWrapperBase { }
 
     public class CPAISpellCheckResult : CPAIWrapperBase { }
+
+    /// <summary>The languages and code pages of a list (a file's source and target side).</summary>
+    public class CPAIListInfo : CPAIWrapperBase
+    {
+        public int Lang1 { get; set; }
+        public int Lang2 { get; set; }
+        public int CodePage1 { get; set; }
+        public int CodePage2 { get; set; }
+    }
 }

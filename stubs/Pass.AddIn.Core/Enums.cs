@@ -41,6 +41,28 @@ namespace Pass.AddIn.Core
         Save = Generate,
         Translate = Generate,
         InsertTemplates = Generate,
+        // 005 ParserComponent: Ptyp_None is the check (answers 0x800400AA); the other four all reach
+        // the parsers, which tell Generate and List by their own spellings.
+        Ptyp_None = Check,
+        Ptyp_Import = Scan,
+        Ptyp_Cnt = List,
+        Ptyp_Direct = Generate,
+        Ptyp_Work = ScanTranslated,
+        // 005 parsers: writing the target; registering the resource only (flush, preview, count).
+        PT_BuildTargetFile = Generate,
+        enmParsingGenerate = Generate,
+        PT_StartFlushedEnd = List,
+        enmParsingPreview = List,
+        CountItems = List,
+        // 001: the target; the resource only; the check (reads no file options).
+        NotLocalizableFileDestination = Generate,
+        NotLocalizableFileSource = List,
+        Statistics = Check,
+        eptPing = Check,
+        eptCreate = List,
+        eptImport = Scan,
+        eptExport = Generate,
+        eptHintExport = ScanTranslated,
     }
 
     /// <summary>Which side of a property is read: the current value, the source or the target.</summary>
@@ -63,6 +85,18 @@ namespace Pass.AddIn.Core
         SelectionFile = Target,
         SelectTargetText = Target,
         TargetFileBuffer = Target,
+        /// <summary>005: custom token properties (the highlight position).</summary>
+        AdditionalProp = Default,
+        Translated = Target,
+        enmSelectionSource = Source,
+        enmSelectionTarget = Target,
+        ExportSelection = Source,
+        ActiveSelection = Default,
+        pstmSelected = Default,
+        pstmFirst = Target,
+        DEFAULT = Default,
+        /// <summary>025: reads the text back after HandleToken, the translation on Generate.</summary>
+        PROP_R2C = Target,
     }
 
     /// <summary>Properties of the file a parser works on.</summary>
@@ -87,6 +121,17 @@ namespace Pass.AddIn.Core
         SourceFileCodePage = SourceCodePage,
         FILPROP_TargetCodePage = TargetCodePage,
         TargetFileCodePage = TargetCodePage,
+        CPAICustFilePropSourceLanguage = SourceLang,
+        CPAICustFilePropTargetLanguage = TargetLang,
+        SourceLanguage = SourceLang,
+        TargetLanguage = TargetLang,
+        /// <summary>005: the file options' original file.</summary>
+        FileName = SourceFile,
+        /// <summary>001: the language whose plural forms apply.</summary>
+        SourcePluralForms = SourceLang,
+        TargetPluralForms = TargetLang,
+        cfpSynthFile = TargetFile,
+        DEST_FILE_NAME = TargetFile,
     }
 
     /// <summary>Properties of a token (one string of a resource).</summary>
@@ -123,6 +168,44 @@ namespace Pass.AddIn.Core
         Index = 204,
         XmlData = Index,
         OriginalText = Text,
+
+        /// <summary>The token's identifier may not be changed (ARB "@@" entries).</summary>
+        Locked = 100,
+        /// <summary>The token is not to be translated.</summary>
+        ReadOnly = 101,
+        /// <summary>The translation status, an enmTranslationStatus.</summary>
+        TranslationStatus = 102,
+
+        TOKP_CUS_ShortcutText = ID,
+        TOKP_ORIGINAL_TEXT = Text,
+        TOKP_CUS_ToolTipText = Comment,
+        enmTokPropName = ID,
+        enmTokPropValue = Text,
+        enmTokPropNotes = Comment,
+        Key = ID,
+        SourceText = Text,
+        IdfLocked = Locked,
+        key = ID,
+        text = Text,
+        comment = Comment,
+        transStatusAccept = TranslationStatus,
+        /// <summary>1: the token has no ID and is matched by its position in the resource.</summary>
+        UseSequence = 300,
+        /// <summary>The longest translation allowed, in characters.</summary>
+        MaxLength = 301,
+        /// <summary>The most lines a translation may have.</summary>
+        MaxLines = 302,
+        /// <summary>1: the host splits the text into segments.</summary>
+        Segmentation = 303,
+        tpId = ID,
+        tpText = Text,
+        tpComment = Comment,
+        tpUseSequence = UseSequence,
+        tpTextLength = MaxLength,
+        tpLines = MaxLines,
+        tpSegmentation = Segmentation,
+        TOK_PROP_UID = ID,
+        TOK_PROP_SOURCE = Text,
     }
 
     public enum TranslatedState { No = 0, Yes = 1 }
@@ -173,15 +256,18 @@ namespace Pass.AddIn.Core
         /// <summary>Culture name, e.g. "de-DE".</summary>
         LCCT_RFC3066 = 1,
         /// <summary>English name, e.g. "German (Germany)".</summary>
-        LanguageName = 2,
+        EnglishName = 2,
 
         ISO6391 = ISO639,
         LCT_Code2 = LCCT_RFC3066,
+        /// <summary>005 reads it as the code a locale is made of ("pt-BR").</summary>
+        LanguageName = LCCT_RFC3066,
     }
 
     public enum AddinType
     {
         Parser = 1,
+        atcParser = Parser,
     }
 
     [System.Flags]
@@ -192,12 +278,17 @@ namespace Pass.AddIn.Core
         ReadOnly = 2,
         /// <summary>The host shows the property's value as it is.</summary>
         Directly = 0x100000,
+        /// <summary>The host never shows the property.</summary>
+        AlwaysHide = 0x1000,
+        /// <summary>The value is not kept with the project.</summary>
+        Volatile = 0x2000,
     }
 
     public enum PropertyTypeDefinitions
     {
         Text = 0,
         AddIn = 1,
+        MultiLine = 100,
     }
 
     public enum ElnemexEvent
@@ -230,9 +321,45 @@ namespace Pass.AddIn.Core
 
     public enum UpdateCtrlFlags { }
 
+    /// <summary>Kinds of translation request, and (as flags) what a connection offers.</summary>
+    [System.Flags]
     public enum TranslationType
     {
         None = 0,
+        /// <summary>Pre-translation: exact matches, answered at once through CPAITranslations.</summary>
+        AutomatedTranslation = 1,
+        /// <summary>Fuzzy look-up while translating: answered later through SendTranslation.</summary>
+        FuzzyTranslation = 2,
+        Concordance = 4,
+        Terminology = 8,
+        /// <summary>What a translation-memory connection offers.</summary>
+        TranslationMemory = AutomatedTranslation | FuzzyTranslation | Concordance,
+
+        TT_NONE = None,
+        TT_CUSTOMAPI = AutomatedTranslation,
+        TT_REALTIME = FuzzyTranslation,
+        ETS_AutomatedTranslation = AutomatedTranslation,
+        ETS_Translation = FuzzyTranslation,
+        ETS_Concordance = Concordance,
+        MachineTranslation = AutomatedTranslation,
+        Translation = AutomatedTranslation,
+        TRANSLATE_AUTO = AutomatedTranslation,
+        TRANSLATE_FUZZY = FuzzyTranslation,
+        TRANSLATE_CONCORLIVE = Concordance,
+    }
+
+    /// <summary>Settings of the host an add-in may read.</summary>
+    public enum ATProperties
+    {
+        /// <summary>The host's version; 0 for none.</summary>
+        atpVersion = 1,
+        /// <summary>1: no proxy; 2: the proxy server below.</summary>
+        PreferedProxyType = 2,
+        AppProxyServerURL = 3,
+        ProxyUserName = 4,
+        ProxyPassword = 5,
+        /// <summary>The name of the user of the host.</summary>
+        SP_APPUSER = 6,
     }
 
     [System.Flags]
@@ -242,6 +369,10 @@ namespace Pass.AddIn.Core
         /// <summary>The host shows the display's data file.</summary>
         RSCDISP_TYPE_STANDARD = 0x100000,
         RSCDISP_TYPE_FOR_TARGET_RESOURCE_ONLY = 0x200000,
+        /// <summary>The resource shown as text.</summary>
+        StdDisplayResourceText = 0x1000,
+        /// <summary>The source file itself is the display's data.</summary>
+        StdDisplayResourceFileItself = 0x2000,
     }
 
     [System.Flags]
@@ -321,5 +452,127 @@ namespace Pass.AddIn.Core
     {
         NeedPaintEvent = 0x100000,
         NeedSelChangeEvent = 0x200000,
+        /// <summary>The host enables the display.</summary>
+        HostEnables = 0x1000,
+        /// <summary>The display can locate a token (GetTokenTextPosition).</summary>
+        SupportsLocating = 0x2000,
+    }
+
+    /// <summary>Style of an add-in (CPAIInit.Style).</summary>
+    public enum enmPAIStyle
+    {
+        /// <summary>005: the add-in's settings can be edited.</summary>
+        EDITABLE = 100,
+    }
+
+    /// <summary>Properties of a resource.</summary>
+    public enum enmResourceProperties
+    {
+        /// <summary>The resource's icon, as "add-in ident:icon id" (the host asks GetIconHandle).</summary>
+        Icon = 100,
+        /// <summary>1: the host's search rules apply to the resource.</summary>
+        SearchRuleEnabled = 101,
+
+        RSP_CUS_ChunkType = Icon,
+        enmResCustomIconKey = Icon,
+        IconID = Icon,
+        Parser = Icon,
+        RSP_CUS_SearchRuleEnabled = SearchRuleEnabled,
+        /// <summary>1: the host keeps the resource when a new scan no longer finds it.</summary>
+        Keep = 301,
+        IconKey = Icon,
+        rpForceResize = Icon,
+        rpKeep = Keep,
+    }
+
+    /// <summary>005 JSON: the parser's rule for its targets (GetTargetPathRule index).</summary>
+    public enum enmCustomPathRule
+    {
+        CPR_CUS_InFolder = 0,
+    }
+
+    /// <summary>005 RESJSON: the parser's rule for its targets (GetTargetPathRule index).</summary>
+    public enum enmTargetPathRule
+    {
+        enmTRuleSameAsSource = 1,
+    }
+
+    /// <summary>Which options EditCustomFileOptions edits (its select argument).</summary>
+    public enum SelectableType
+    {
+        Source = 1,
+        Target = 2,
+    }
+
+    /// <summary>Properties of a project.</summary>
+    public enum ProjectProperties
+    {
+        ProjectName = 100,
+
+        enmProProjectName = ProjectName,
+    }
+
+    /// <summary>Kinds of token a parser asks the host for.</summary>
+    public enum enmForeignToken
+    {
+        /// <summary>A development text (a program string).</summary>
+        Dev_txt = 100,
+    }
+
+    /// <summary>The translation status of a token (enmTokenProperties.TranslationStatus).</summary>
+    public enum enmTranslationStatus
+    {
+        TranslatedApproved = 100,
+    }
+
+    /// <summary>What a parser can do beyond scanning (CPAICustomParserData.Flags); bits, so their
+    /// values are powers of two.</summary>
+    [System.Flags]
+    public enum ParserFlags
+    {
+        /// <summary>The parser writes translations back into a copy of the source file.</summary>
+        BackExport = 1,
+        /// <summary>The parser's files may be pseudo-translated.</summary>
+        PseudoTranslation = 2,
+
+        pfBackExport = BackExport,
+        pfPseudoTranslation = PseudoTranslation,
+    }
+
+    /// <summary>Result codes of the add-in calls.</summary>
+    public enum PAIErrorCodes
+    {
+        NoError = 0,
+
+        ecNoError = NoError,
+    }
+
+    /// <summary>Host side: the name an enum value is printed by. Enum.ToString may pick any alias;
+    /// this is the first spelling of the value in this file, the one that names its meaning.</summary>
+    public static class EnumNames
+    {
+        public static string Of(System.Enum value)
+        {
+            foreach (System.Reflection.FieldInfo field in value.GetType().GetFields(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static))
+            {
+                if (value.Equals(field.GetValue(null)))
+                    return field.Name;
+            }
+            return System.Convert.ToInt64(value).ToString();
+        }
+    }
+
+    /// <summary>The parse actions as 025 spells them: int constants, since it takes the action as
+    /// an int.</summary>
+    public static class CPAIMessage
+    {
+        /// <summary>Read the file's strings into the project (Scan).</summary>
+        public const int GET_ENG_FILES = (int)enmParsingTypes.Scan;
+        /// <summary>Register the file's resources only (List).</summary>
+        public const int PREPARE_REPLACE = (int)enmParsingTypes.List;
+        /// <summary>Write the target (Generate).</summary>
+        public const int REPLACE = (int)enmParsingTypes.Generate;
+        /// <summary>Read a translated (non-English) file (ScanTranslated).</summary>
+        public const int GET_NO_ENG_FILES = (int)enmParsingTypes.ScanTranslated;
     }
 }

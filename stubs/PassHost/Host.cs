@@ -34,6 +34,14 @@ namespace PassHost
             "  tag TEXT [--reason REASON] [--mode MODE]\n" +
             "  untag TEXT [--reason REASON] [--mode MODE]\n" +
             "  resource TYPE FILE [TARGET --translations TSV]";
+            "  options FILE [source|target]\n" +
+            "  setup ADDIN\n" +
+            "  translate TEXT [--sync] [--addin A] [--min N] [--max N] [--wait S]\n" +
+            "  concordance TEXT [--addin A] [--min N] [--max N] [--wait S]\n" +
+            "  store SOURCE TRANSLATION [--addin A]\n" +
+            "  terminology TEXT [--sync | --search | --lookup | --store TRANSLATION] [--addin A]\n" +
+            "  connections [--addin A] [--activate ID TYPE on|off]\n" +
+            "  license MODULE EDITION";
 
         private readonly string _addInFolder;
         private readonly string _dataFolder;
@@ -90,11 +98,17 @@ namespace PassHost
                     case "list": return List();
                     case "parse": return Parse(Arg(rest, 0, "FILE"));
                     case "generate": return Generate(Arg(rest, 0, "FILE"), Arg(rest, 1, "TARGET"), Option(rest, "--translations"));
-                    case "options": return Options(Arg(rest, 0, "FILE"), rest.Contains("--target"));
+                    case "options": return Options(Arg(rest, 0, "FILE"), rest.Count > 1 && rest[1] == "target");
                     case "setup": return Setup(Arg(rest, 0, "ADDIN"));
                     case "tag": return Tag(rest, true);
                     case "untag": return Tag(rest, false);
                     case "resource": return CustomResource(rest);
+                    case "translate": return Translate(Arg(rest, 0, "TEXT"), rest);
+                    case "concordance": return Concordance(Arg(rest, 0, "TEXT"), rest);
+                    case "store": return Store(Arg(rest, 0, "SOURCE"), Arg(rest, 1, "TRANSLATION"), rest);
+                    case "terminology": return Terminology(Arg(rest, 0, "TEXT"), rest);
+                    case "connections": return Connections(rest);
+                    case "license": return License(int.Parse(Arg(rest, 0, "MODULE")), int.Parse(Arg(rest, 1, "EDITION")));
                 }
                 throw new UsageException("unknown command: " + command);
             }
@@ -201,6 +215,7 @@ namespace PassHost
                 Directory.CreateDirectory(path);
                 Project = new CPAIProject("Project", path, SourceLang, TargetLang);
                 LoadOptions(Project, OptionsFile);
+                AppTools.Projects.Add(Project);
             }
             return Project;
         }
