@@ -104,8 +104,9 @@ namespace Backend.Tests
             string output = Lines(run);
             Assert.Contains("resource Html.MetaData \"MetaData\"\n  MetaData#1\tA page about things\n", output);
             Assert.Contains("resource Html.Document \"doc\"\n", output);
-            Assert.Contains("  doc#1\tSample page\n    SegmentType = title\n  doc#2\tWelcome\n    SegmentType = h1\n" +
-                "  doc#3\tThis is <b>bold</b> and \u00a9 2024&nbsp;Corp.\n    SegmentType = p\n", output);
+            Assert.Contains("  doc#1\tSample page\n    SegmentType = title\n    Index: 0\n", output);
+            Assert.Contains("  doc#2\tWelcome\n    SegmentType = h1\n", output);
+            Assert.Contains("  doc#3\tThis is <b>bold</b> and \u00a9 2024&nbsp;Corp.\n    SegmentType = p\n", output);
             Assert.DoesNotContain("a comment", output);
             Assert.Contains("resource JavaScript \"Script.1\"", output);
         }
@@ -163,7 +164,8 @@ namespace Backend.Tests
             Assert.Equal(0, run.ExitCode);
             string output = Lines(run);
             Assert.Contains("resource Data \"help.hhp\"\n  Options.Title\tSample Help\n  Window.main.Caption\tSample Help Window\n", output);
-            Assert.Contains("resource Data \"toc.hhc\"\n  toc.hhc#1\tIntroduction\n  toc.hhc#2\tUsage\n", output);
+            Assert.Contains("resource Data \"toc.hhc\"\n  toc.hhc#1\tIntroduction\n", output);
+            Assert.Contains("  toc.hhc#2\tUsage\n", output);
             Assert.Contains("resource Data \"index.hhk\"\n  index.hhk#1\tstarting\n", output);
             Assert.Contains("  html\\intro.htm#2\tWelcome\n", output);
             // usage.htm and the picture are not in [FILES]: the parser follows the page's links
@@ -280,7 +282,7 @@ namespace Backend.Tests
             string output = Lines(run);
             Assert.Contains("resource HTML \"res.htm\"\n  RSCP_Scanned = 1\n", output);
             Assert.Contains("  res.htm#1\tPress <i>OK</i>.\n", output);
-            Assert.Contains("resource JavaScript \"Script.1\"\n  ResFlags = HTML Parser:js\n", output);
+            Assert.Contains("resource JavaScript \"Script.1\"\n  Icon = HTML Parser:js\n", output);
             // the displays of a resource in another file show its page from a temporary file
             Assert.Contains("display 1 Source \"Source\" of \"res.htm\": type 0x100000, flags 0x700000\n  data ", output);
             Assert.Contains("common tag bold: \"\\u0002p0000cb>\\u0004x:<b>\\u0003\" \"\\u0002p0000c<b\\u0004x:</b>\\u0003\"\n", output);
@@ -328,7 +330,9 @@ namespace Backend.Tests
                     if (form == null || form == last || !form.Visible || next >= steps.Length)
                         return;
                     last = form;
-                    steps[next++](form);
+                    // from the message loop, not the tick: a step may open the next dialog
+                    Action<Form> step = steps[next++];
+                    form.BeginInvoke((MethodInvoker)(() => step(form)));
                 };
                 timer.Start();
                 try
@@ -397,7 +401,7 @@ namespace Backend.Tests
         public void CompiledHelpTargetOptionsStoreTheirOwnChoices()
         {
             string chm = Write(HostRun.NewFolder(), "help.chm", "");
-            HostRun run = RunWithDialogs(HostRun.NewFolder(), new[] { "options", chm, "--target" }, form =>
+            HostRun run = RunWithDialogs(HostRun.NewFolder(), new[] { "options", chm, "target" }, form =>
             {
                 Assert.True(Find<CheckBox>(form, "chkSourceOptions").Checked);
                 Find<CheckBox>(form, "chkSourceOptions").Checked = false;

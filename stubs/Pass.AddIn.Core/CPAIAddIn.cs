@@ -36,5 +36,7 @@ namespace Pass.AddIn.Core
         public string ReferFile { get; set; }
         public AddinType Type { get; set; }
         public enmPAIStyle Style { get; set; }
+        /// <summary>Whether the host only registers the add-in (reads its description) and won't use it.</summary>
+        public bool IsRegistration { get; set; }
     }
 }

@@ -97,8 +97,6 @@ namespace Pass.AddIn.Core
             return false;
         }
 
-        /// <summary>Host side: "AddIn:IDENT" of the parser that reads the file, else empty.</summary>
-        public string Owner { get; set; } = "";
         public CPAIResource HandleResource(object type, object name)
         {
             return HandleResource(type, name, 0, 0);
@@ -109,18 +107,56 @@ namespace Pass.AddIn.Core
             return Project;
         }
 
-        /// <summary>The code pages and languages of the file; tagged tells whether the list is the
-        /// translated one (Generate).</summary>
-        public CPAIListInfo GetListInfo(ref bool tagged)
+        /// <summary>The file the parser writes on Generate.</summary>
+        public string GetTargetFile()
         {
-            tagged = Action == enmParsingTypes.Generate;
+            return TargetFile;
+        }
+
+        public void SuggestTargetPathRule(enmCustomPathRule rule)
+        {
+            SuggestTargetPathRule((int)rule);
+        }
+
+        public void SuggestTargetPathRule(enmTargetPathRule rule)
+        {
+            SuggestTargetPathRule((int)rule);
+        }
+        /// <summary>The file's list: Lang1/CodePage1 the source side, Lang2/CodePage2 the target;
+        /// target tells whether the list is the translated one (Generate).</summary>
+        public CPAIListInfo GetListInfo(ref bool target)
+        {
+            target = Action == enmParsingTypes.Generate;
             CPAIListInfo info = new CPAIListInfo();
-            info.CodePage1 = (int)GetProperty(CustFileProperty.SourceCodePage, PropSelectionType.Source);
-            info.CodePage2 = (int)GetProperty(CustFileProperty.TargetCodePage, PropSelectionType.Target);
             info.Lang1 = Project.SourceLang;
             info.Lang2 = Project.TargetLang;
+            info.CodePage1 = 65001;
+            info.CodePage2 = 65001;
             return info;
         }
+
+        public CPAIResData CreateResData(byte[] data, int length, bool replace)
+        {
+            return new CPAIResData(data, length);
+        }
+
+        public void DestroyResData(CPAIResData data)
+        {
+            data.Release();
+        }
+
+        /// <summary>A file embedded in this one (an image, an XML file): the host keeps it as a
+        /// resource of the file. The stand-in has no parser for embedded files, so the block keeps
+        /// its data on Generate.</summary>
+        public CPAIResource HandleInternalResource(object type, object name, CPAIResData data)
+        {
+            CPAIResource resource = HandleResource(type, name, 0, 0);
+            resource.Data = data;
+            return resource;
+        }
+
+        /// <summary>Host side: "AddIn:IDENT" of the parser that reads the file, else empty.</summary>
+        public string Owner { get; set; } = "";
 
         /// <summary>Keeps a copy of the file at path under name for this source file (in the project folder).</summary>
         public void StoreResFile(string name, string path)
@@ -139,62 +175,9 @@ namespace Pass.AddIn.Core
             return System.IO.Path.Combine(Project.Path, "ResFiles", key + "." + name);
         }
 
-        public CPAIResData CreateResData(byte[] data, int length, bool copy)
-        /// <summary>The file the parser writes on Generate.</summary>
-        public string GetTargetFile()
-        {
-            return TargetFile;
-        }
-
-        public void SuggestTargetPathRule(enmCustomPathRule rule)
-        {
-            SuggestTargetPathRule((int)rule);
-        }
-
-        public void SuggestTargetPathRule(enmTargetPathRule rule)
-        {
-            SuggestTargetPathRule((int)rule);
-        }
-        /// <summary>The file's list: Lang1/CodePage1 the source side, Lang2/CodePage2 the target.</summary>
-        public CPAIListInfo GetListInfo(ref bool english)
-        {
-            CPAIListInfo info = new CPAIListInfo();
-            info.Lang1 = Project.SourceLang;
-            info.Lang2 = Project.TargetLang;
-            info.CodePage1 = 65001;
-            info.CodePage2 = 65001;
-            return info;
-        }
-
-        public CPAIResData CreateResData(byte[] data, int length, bool replace)
-        {
-            return new CPAIResData(data, length);
-        }
-
-        public void DestroyResData(CPAIResData data)
-        {
-        }
-
-        /// <summary>Registers (or finds) a resource of the file that holds data, as HandleResource.</summary>
         public CPAIResource HandleInternalResourceG(object type, object name, CPAIResData data)
         {
-            CPAIResource resource = HandleResource(type, name, 0, 0);
-            resource.Data = data;
-            return resource;
-        }
-
-        public CPAIResource HandleInternalResource(object type, object name, CPAIResData data)
-        {
-            return HandleInternalResourceG(type, name, data);
-            data.Release();
-        }
-
-        /// <summary>A file embedded in this one (an image, an XML file): the host keeps it as a
-        /// resource of the file. The stand-in has no parser for embedded files, so the block keeps
-        /// its data on Generate.</summary>
-        public CPAIResource HandleInternalResource(object type, object name, CPAIResData data)
-        {
-            return HandleResource(type, name, 0, 0);
+            return HandleInternalResource(type, name, data);
         }
     }
 }

@@ -82,8 +82,7 @@ namespace Pass.AddIn.Core
 
         public object GetProperty(ProjectProperties property)
         {
-            return property == ProjectProperties.Path ? Path : null;
-            return property == ProjectProperties.ProjectName ? Name : null;
+            return property == ProjectProperties.ProjectName ? Name : property == ProjectProperties.Path ? Path : null;
         }
 
         /// <summary>The path of the add-in's file name kept with the project (it may not exist yet).</summary>

@@ -112,6 +112,12 @@ namespace Pass.AddIn.Core
             System.Console.Error.WriteLine(CPAIApplicationTools.LogTypeName(type) + ": " + Name + ": " + text);
         }
 
+        /// <summary>A new token for the parser to fill, as GetToken(0, true).</summary>
+        public CPAIToken GetToken()
+        {
+            return GetToken(0, true);
+        }
+
         /// <summary>Host side: the resource's data, for resources that hold data.</summary>
         public CPAIResData Data { get; set; }
 
@@ -129,14 +135,14 @@ namespace Pass.AddIn.Core
             return File.Project;
         }
 
-        public void GetListInfo(ref bool tagged, ref CPAIListInfo info)
+        public void GetListInfo(ref bool target, ref CPAIListInfo info)
         {
-            info = File.GetListInfo(ref tagged);
+            info = File.GetListInfo(ref target);
         }
 
-        public CPAIResData CreateResData(byte[] data, int length, bool copy)
+        public CPAIResData CreateResData(byte[] data, int length, bool replace)
         {
-            return File.CreateResData(data, length, copy);
+            return File.CreateResData(data, length, replace);
         }
 
         public void DestroyResData(CPAIResData data)
@@ -147,13 +153,7 @@ namespace Pass.AddIn.Core
         /// <summary>Registers a resource of the same file that holds data taken from this one.</summary>
         public CPAIResource HandleInternalSubResource(object type, object name, CPAIResData data)
         {
-            return File.HandleInternalResourceG(type, name, data);
-        }
-
-        /// <summary>Kept with the named properties, under the member's name.</summary>
-        public void SetProperty(enmResourceProperties property, object value)
-        {
-            _properties[property.ToString()] = value;
+            return File.HandleInternalResource(type, name, data);
         }
 
         public object GetProperty(enmDefaultResourceProperties property)
@@ -171,7 +171,7 @@ namespace Pass.AddIn.Core
                 case enmDefaultResourceProperties.FilePath:
                     return Name;
                 case enmDefaultResourceProperties.RSCP_ContentLength:
-                    return Data == null ? 0 : Data.GetMem().Length;
+                    return Data == null || Data.GetMem() == null ? 0 : Data.GetMem().Length;
             }
             return null;
         }
@@ -180,10 +180,6 @@ namespace Pass.AddIn.Core
         public object GetProperty(string name, PropSelectionType selection)
         {
             return GetProperty(name);
-        /// <summary>A new token for the parser to fill, as GetToken(0, true).</summary>
-        public CPAIToken GetToken()
-        {
-            return GetToken(0, true);
         }
     }
 }

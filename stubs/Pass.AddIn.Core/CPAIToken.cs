@@ -130,15 +130,6 @@ namespace Pass.AddIn.Core
             return _customFlags.TryGetValue(name, out flags) ? flags : PropertyFlags.None;
         }
 
-        public void SetText(string text)
-        {
-            SetProperty(enmTokenProperties.Text, text);
-        }
-
-        /// <summary>The text as GetProperty(Text) reads it: the translation once there is one.</summary>
-        public string GetText()
-        {
-            return GetProperty(enmTokenProperties.Text) as string;
         /// <summary>A property by its host id: the id of an enmTokenProperties member, or a
         /// property the host knows by number only.</summary>
         public void SetProperty(int id, object value)
@@ -170,6 +161,17 @@ namespace Pass.AddIn.Core
         public Dictionary<enmTokenProperties, object> Properties
         {
             get { return _properties; }
+        }
+
+        public void SetText(string text)
+        {
+            SetProperty(enmTokenProperties.Text, text);
+        }
+
+        /// <summary>The text as GetProperty(Text) reads it: the translation once there is one.</summary>
+        public string GetText()
+        {
+            return GetProperty(enmTokenProperties.Text) as string;
         }
     }
 }

@@ -81,13 +81,6 @@ namespace Pass.AddIn.Core
         public ResourceDisplayFlags Flags { get; set; }
     }
 
-    public class CPAICCInfo : CPAIWrapperBase { }
-
-    public class CPAITranslations : CPAIWrapperBase { }
-
-    public class CPAITranslateData : CPAIWrapperBase { }
-
-    public class CPAITransConnection : CPAIWrapperBase { }
     /// <summary>A block of data the parser and the host pass each other (an embedded file).</summary>
     public class CPAIResData : CPAIWrapperBase
     {
@@ -111,15 +104,22 @@ namespace Pass.AddIn.Core
         {
             _data = null;
         }
+
+        /// <summary>Writes the block to path; an empty path becomes a new temporary file.</summary>
+        public void WriteToFile(ref string path)
+        {
+            if (string.IsNullOrEmpty(path))
+                path = System.IO.Path.GetTempFileName();
+            System.IO.File.WriteAllBytes(path, _data);
+        }
+
+        public void ReadFromFile(string path)
+        {
+            _data = System.IO.File.ReadAllBytes(path);
+        }
     }
 
-    public class CPAIResourceEditor : CPAIWrapperBase { }
-
-    public class CPAITokenSelection : CPAIWrapperBase { }
-
     public class CPAICCInfo : CPAIWrapperBase { }
-
-    public class CPAICEInfo : CPAIWrapperBase { }
 
     public class CPAITokenCheck : CPAIWrapperBase { }
 

@@ -22,25 +22,6 @@ namespace Pass.AddIn.Core
         enmParsingTypeCount = List,
         enmParsingTypeUpdate = Generate,
         enmParsingTypeGenerate = ScanTranslated,
-        /// <summary>Hand the file's strings over again without writing a target (004's
-        /// PAIA_Save_Untranslated); the host stand-in doesn't send it.</summary>
-        SaveUntranslated = 200,
-
-        // 004: the PAIA_* names are its parser's spellings; its help project parser walks the
-        // files on Export (scan) and BuildTargetFile / Save (generate), loads on Load (list), and
-        // its file parsers write on Generate / Translate / InsertTemplates.
-        PAIA_Auto_Detect = Check,
-        PAIA_Undo = Scan,
-        PAIA_List = List,
-        PAIA_Save_TagInfo = Generate,
-        PAIA_Save_Untranslated = SaveUntranslated,
-        Export = Scan,
-        Load = List,
-        ExtractStrings = List,
-        BuildTargetFile = Generate,
-        Save = Generate,
-        Translate = Generate,
-        InsertTemplates = Generate,
         // 005 ParserComponent: Ptyp_None is the check (answers 0x800400AA); the other four all reach
         // the parsers, which tell Generate and List by their own spellings.
         Ptyp_None = Check,
@@ -63,6 +44,24 @@ namespace Pass.AddIn.Core
         eptImport = Scan,
         eptExport = Generate,
         eptHintExport = ScanTranslated,
+        /// <summary>Hand the file's strings over again without writing a target (004's
+        /// PAIA_Save_Untranslated); the host stand-in doesn't send it.</summary>
+        SaveUntranslated = 200,
+        // 004: the PAIA_* names are its parser's spellings; its help project parser walks the
+        // files on Export (scan) and BuildTargetFile / Save (generate), loads on Load (list), and
+        // its file parsers write on Generate / Translate / InsertTemplates.
+        PAIA_Auto_Detect = Check,
+        PAIA_Undo = Scan,
+        PAIA_List = List,
+        PAIA_Save_TagInfo = Generate,
+        PAIA_Save_Untranslated = SaveUntranslated,
+        Export = Scan,
+        Load = List,
+        ExtractStrings = List,
+        BuildTargetFile = Generate,
+        Save = Generate,
+        Translate = Generate,
+        InsertTemplates = Generate,
     }
 
     /// <summary>Which side of a property is read: the current value, the source or the target.</summary>
@@ -77,14 +76,6 @@ namespace Pass.AddIn.Core
         pstSourceData = Source,
         pstTargetData = Target,
         PSPT_OOAPP = Default,
-        PAIA_PropSelector_Parser = Default,
-        SelectionProject = Default,
-        ptStorage = Source,
-        SourceFileBuffer = Source,
-        ptTarget = Target,
-        SelectionFile = Target,
-        SelectTargetText = Target,
-        TargetFileBuffer = Target,
         /// <summary>005: custom token properties (the highlight position).</summary>
         AdditionalProp = Default,
         Translated = Target,
@@ -97,6 +88,15 @@ namespace Pass.AddIn.Core
         DEFAULT = Default,
         /// <summary>025: reads the text back after HandleToken, the translation on Generate.</summary>
         PROP_R2C = Target,
+        // 004
+        PAIA_PropSelector_Parser = Default,
+        SelectionProject = Default,
+        ptStorage = Source,
+        SourceFileBuffer = Source,
+        ptTarget = Target,
+        SelectionFile = Target,
+        SelectTargetText = Target,
+        TargetFileBuffer = Target,
     }
 
     /// <summary>Properties of the file a parser works on.</summary>
@@ -115,12 +115,6 @@ namespace Pass.AddIn.Core
         PSOFileName = TargetFile,
         cfpSourceLanguage = SourceLang,
         cfpTargetLanguage = TargetLang,
-        ptSource = SourceFile,
-        FILPROP_TargetFileName = TargetFile,
-        FILPROP_SourceCodePage = SourceCodePage,
-        SourceFileCodePage = SourceCodePage,
-        FILPROP_TargetCodePage = TargetCodePage,
-        TargetFileCodePage = TargetCodePage,
         CPAICustFilePropSourceLanguage = SourceLang,
         CPAICustFilePropTargetLanguage = TargetLang,
         SourceLanguage = SourceLang,
@@ -132,6 +126,13 @@ namespace Pass.AddIn.Core
         TargetPluralForms = TargetLang,
         cfpSynthFile = TargetFile,
         DEST_FILE_NAME = TargetFile,
+        // 004
+        ptSource = SourceFile,
+        FILPROP_TargetFileName = TargetFile,
+        FILPROP_SourceCodePage = SourceCodePage,
+        SourceFileCodePage = SourceCodePage,
+        FILPROP_TargetCodePage = TargetCodePage,
+        TargetFileCodePage = TargetCodePage,
     }
 
     /// <summary>Properties of a token (one string of a resource).</summary>
@@ -155,19 +156,6 @@ namespace Pass.AddIn.Core
         enmTokenPropTranslated = Translated,
         enmTokenPropWasModifiedByParser = WasModifiedByParser,
         enmTokenPropRetranslateState = RetranslateState,
-        /// <summary>Whether the token is offered for translation (1).</summary>
-        Translatable = 200,
-        /// <summary>Whether the token's translation goes to the translation memory (1).</summary>
-        ShowInTranslationMemory = 201,
-        /// <summary>Whether a space follows the token's text in its file (1).</summary>
-        TailSpace = 202,
-        /// <summary>Whether the host skips the token when it pretranslates (true).</summary>
-        SkipTranslation = 203,
-        /// <summary>Where the token stands in its file: 004 sets an HTML segment's number (its
-        /// preview reads it back as XmlData) or a meta tag's name.</summary>
-        Index = 204,
-        XmlData = Index,
-        OriginalText = Text,
 
         /// <summary>The token's identifier may not be changed (ARB "@@" entries).</summary>
         Locked = 100,
@@ -206,6 +194,19 @@ namespace Pass.AddIn.Core
         tpSegmentation = Segmentation,
         TOK_PROP_UID = ID,
         TOK_PROP_SOURCE = Text,
+        /// <summary>1: the token is offered for translation.</summary>
+        Translatable = 200,
+        /// <summary>1: the token's translation goes to the translation memory.</summary>
+        ShowInTranslationMemory = 201,
+        /// <summary>1: a space follows the token's text in its file.</summary>
+        TailSpace = 202,
+        /// <summary>true: the host skips the token when it pretranslates.</summary>
+        SkipTranslation = 203,
+        /// <summary>Where the token stands in its file: 004 sets an HTML segment's number (its
+        /// preview reads it back as XmlData) or a meta tag's name.</summary>
+        Index = 204,
+        XmlData = Index,
+        OriginalText = Text,
     }
 
     public enum TranslatedState { No = 0, Yes = 1 }
@@ -259,15 +260,17 @@ namespace Pass.AddIn.Core
         EnglishName = 2,
 
         ISO6391 = ISO639,
-        LCT_Code2 = LCCT_RFC3066,
         /// <summary>005 reads it as the code a locale is made of ("pt-BR").</summary>
         LanguageName = LCCT_RFC3066,
+        LCT_Code2 = LCCT_RFC3066,
     }
 
     public enum AddinType
     {
         Parser = 1,
         atcParser = Parser,
+        /// <summary>002: a machine-translation provider (Translations component).</summary>
+        AutoTranslation3 = 400,
     }
 
     [System.Flags]
@@ -276,12 +279,12 @@ namespace Pass.AddIn.Core
         None = 0,
         PropFlagCanRead = 1,
         ReadOnly = 2,
-        /// <summary>The host shows the property's value as it is.</summary>
-        Directly = 0x100000,
         /// <summary>The host never shows the property.</summary>
         AlwaysHide = 0x1000,
         /// <summary>The value is not kept with the project.</summary>
         Volatile = 0x2000,
+        /// <summary>The host shows the property's value as it is.</summary>
+        Directly = 0x100000,
     }
 
     public enum PropertyTypeDefinitions
@@ -366,103 +369,37 @@ namespace Pass.AddIn.Core
     public enum ResourceDisplayType
     {
         None = 0,
-        /// <summary>The host shows the display's data file.</summary>
-        RSCDISP_TYPE_STANDARD = 0x100000,
-        RSCDISP_TYPE_FOR_TARGET_RESOURCE_ONLY = 0x200000,
         /// <summary>The resource shown as text.</summary>
         StdDisplayResourceText = 0x1000,
         /// <summary>The source file itself is the display's data.</summary>
         StdDisplayResourceFileItself = 0x2000,
+        /// <summary>004: the host shows the display's data file.</summary>
+        RSCDISP_TYPE_STANDARD = 0x100000,
+        RSCDISP_TYPE_FOR_TARGET_RESOURCE_ONLY = 0x200000,
     }
 
     [System.Flags]
     public enum ResourceDisplayFlags
     {
         None = 0,
+        /// <summary>The host enables the display.</summary>
+        HostEnables = 0x1000,
+        /// <summary>The display can locate a token (GetTokenTextPosition).</summary>
+        SupportsLocating = 0x2000,
         DISPFLAGS_BINARY = 0x100000,
         DISPFLAGS_SUPPORTS_SOURCE_TRANSLATION = 0x200000,
         DISPFLAGS_TEXT = 0x400000,
     }
 
-    public enum enmPAIStyle
-    {
-        /// <summary>One add-in instance serves several projects.</summary>
-        PAI_Style_Multiuse = 200,
-    }
-
-    public enum ProjectProperties
-    {
-        /// <summary>The project folder.</summary>
-        Path = 200,
-        /// <summary>The help file of the project; the host stand-in has none.</summary>
-        CurrentHelpFileName = 201,
-    }
-
-    /// <summary>How the host hands out a file an add-in stored for a source file.</summary>
-    public enum enmResFileStoreType
-    {
-        /// <summary>A temporary copy.</summary>
-        Temp = 200,
-        /// <summary>The kept file itself.</summary>
-        eResFileStoreTypeFile = 201,
-    }
-
-    /// <summary>Properties the host gives every resource.</summary>
-    public enum enmDefaultResourceProperties
-    {
-        /// <summary>The type: "AddIn:IDENT" once a custom resource add-in took it, else the registered type.</summary>
-        PROP_RESOURCE_TYPE = 200,
-        /// <summary>The list the resource is in: "AddIn:IDENT" of the parser that read its file.</summary>
-        PROP_RES_IDENIFIER = 201,
-        /// <summary>The add-in whose editor shows the resource.</summary>
-        CustomEditorId = 202,
-        /// <summary>The path the resource stands for (its name).</summary>
-        FilePath = 203,
-        /// <summary>The length of the resource's data.</summary>
-        RSCP_ContentLength = 204,
-        /// <summary>The section of the resource's list, as PROP_RES_IDENIFIER.</summary>
-        RSCP_SECTION = 205,
-    }
-
-    /// <summary>Numeric resource types.</summary>
-    public enum enmDefaultResourceTypes
-    {
-        /// <summary>HTML (the Windows resource type 23).</summary>
-        Html = 23,
-    }
-
-    /// <summary>Properties an add-in sets on a resource.</summary>
-    public enum enmResourceProperties
-    {
-        /// <summary>The resource was read by an add-in (1); 004 sets it as (enmResourceProperties)(-46).</summary>
-        RSCP_Scanned = -46,
-        /// <summary>The format of the resource's file; 004 sets it as (enmResourceProperties)(-47).</summary>
-        RSCP_PROJPROP_FILE_FRMTINFO = -47,
-        /// <summary>"IDENT:ICON": the add-in icon (GetIconHandle) the host shows for the resource.</summary>
-        ResFlags = 200,
-    }
-
-    public enum enmCustomEditorSizeMode
-    {
-        FixHeight = 200,
-    }
-
-    [System.Flags]
-    public enum enmCustomControlFlags
-    {
-        NeedPaintEvent = 0x100000,
-        NeedSelChangeEvent = 0x200000,
-        /// <summary>The host enables the display.</summary>
-        HostEnables = 0x1000,
-        /// <summary>The display can locate a token (GetTokenTextPosition).</summary>
-        SupportsLocating = 0x2000,
-    }
-
     /// <summary>Style of an add-in (CPAIInit.Style).</summary>
     public enum enmPAIStyle
     {
-        /// <summary>005: the add-in's settings can be edited.</summary>
+        /// <summary>The add-in's settings can be edited: it has a setup dialog (AddIn.Setup).</summary>
         EDITABLE = 100,
+
+        Setup = EDITABLE,
+        /// <summary>One add-in instance serves several projects.</summary>
+        PAI_Style_Multiuse = 200,
     }
 
     /// <summary>Properties of a resource.</summary>
@@ -483,6 +420,11 @@ namespace Pass.AddIn.Core
         IconKey = Icon,
         rpForceResize = Icon,
         rpKeep = Keep,
+        /// <summary>1: an add-in read the resource; 004 sets it as (enmResourceProperties)(-46).</summary>
+        RSCP_Scanned = -46,
+        /// <summary>The format of the resource's file; 004 sets it as (enmResourceProperties)(-47).</summary>
+        RSCP_PROJPROP_FILE_FRMTINFO = -47,
+        ResFlags = Icon,
     }
 
     /// <summary>005 JSON: the parser's rule for its targets (GetTargetPathRule index).</summary>
@@ -510,6 +452,10 @@ namespace Pass.AddIn.Core
         ProjectName = 100,
 
         enmProProjectName = ProjectName,
+        /// <summary>The project folder.</summary>
+        Path = 200,
+        /// <summary>The help file of the project; the host stand-in has none.</summary>
+        CurrentHelpFileName = 201,
     }
 
     /// <summary>Kinds of token a parser asks the host for.</summary>
@@ -574,5 +520,57 @@ namespace Pass.AddIn.Core
         public const int REPLACE = (int)enmParsingTypes.Generate;
         /// <summary>Read a translated (non-English) file (ScanTranslated).</summary>
         public const int GET_NO_ENG_FILES = (int)enmParsingTypes.ScanTranslated;
+    }
+
+    /// <summary>The host's edition strings (CPAIApplicationTools.GetEditionString).</summary>
+    public enum EditionStringTypes
+    {
+        /// <summary>The host's version, "major.minor.build.revision".</summary>
+        VersionBuildString = 400,
+    }
+
+    /// <summary>How the host hands out a file an add-in stored for a source file.</summary>
+    public enum enmResFileStoreType
+    {
+        /// <summary>A temporary copy.</summary>
+        Temp = 200,
+        /// <summary>The kept file itself.</summary>
+        eResFileStoreTypeFile = 201,
+    }
+
+    /// <summary>Properties the host gives every resource.</summary>
+    public enum enmDefaultResourceProperties
+    {
+        /// <summary>The type: "AddIn:IDENT" once a custom resource add-in took it, else the registered type.</summary>
+        PROP_RESOURCE_TYPE = 200,
+        /// <summary>The list the resource is in: "AddIn:IDENT" of the parser that read its file.</summary>
+        PROP_RES_IDENIFIER = 201,
+        /// <summary>The add-in whose editor shows the resource.</summary>
+        CustomEditorId = 202,
+        /// <summary>The path the resource stands for (its name).</summary>
+        FilePath = 203,
+        /// <summary>The length of the resource's data.</summary>
+        RSCP_ContentLength = 204,
+        /// <summary>The section of the resource's list, as PROP_RES_IDENIFIER.</summary>
+        RSCP_SECTION = 205,
+    }
+
+    /// <summary>Numeric resource types.</summary>
+    public enum enmDefaultResourceTypes
+    {
+        /// <summary>HTML (the Windows resource type 23).</summary>
+        Html = 23,
+    }
+
+    public enum enmCustomEditorSizeMode
+    {
+        FixHeight = 200,
+    }
+
+    [System.Flags]
+    public enum enmCustomControlFlags
+    {
+        NeedPaintEvent = 0x100000,
+        NeedSelChangeEvent = 0x200000,
     }
 }

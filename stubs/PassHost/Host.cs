@@ -29,11 +29,6 @@ namespace PassHost
             "  list\n" +
             "  parse FILE\n" +
             "  generate FILE TARGET --translations TSV\n" +
-            "  options FILE [--target]\n" +
-            "  setup ADDIN\n" +
-            "  tag TEXT [--reason REASON] [--mode MODE]\n" +
-            "  untag TEXT [--reason REASON] [--mode MODE]\n" +
-            "  resource TYPE FILE [TARGET --translations TSV]";
             "  options FILE [source|target]\n" +
             "  setup ADDIN\n" +
             "  translate TEXT [--sync] [--addin A] [--min N] [--max N] [--wait S]\n" +
@@ -41,7 +36,10 @@ namespace PassHost
             "  store SOURCE TRANSLATION [--addin A]\n" +
             "  terminology TEXT [--sync | --search | --lookup | --store TRANSLATION] [--addin A]\n" +
             "  connections [--addin A] [--activate ID TYPE on|off]\n" +
-            "  license MODULE EDITION";
+            "  license MODULE EDITION\n" +
+            "  tag TEXT [--reason REASON] [--mode MODE]\n" +
+            "  untag TEXT [--reason REASON] [--mode MODE]\n" +
+            "  resource TYPE FILE [TARGET --translations TSV]";
 
         private readonly string _addInFolder;
         private readonly string _dataFolder;
