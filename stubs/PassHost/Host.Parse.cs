@@ -244,8 +244,6 @@ namespace PassHost
                     bool temporary = false;
                     if (info.GetData(ref path, ref temporary) == 0 && path != null)
                         _out.WriteLine("  data {0}{1}", path, temporary ? " (temporary)" : "");
-                    if (temporary && path != null)
-                        File.Delete(path);
                     foreach (CPAIToken token in resource.Tokens)
                     {
                         int line = -1, col = -1, len = -1;
