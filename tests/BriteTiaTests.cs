@@ -37,13 +37,18 @@ namespace Backend.Tests
             return path;
         }
 
-        /// <summary>A project folder whose options ask the parser to extract meta data of file
-        /// (the host keeps file options in options.tsv).</summary>
-        private static string DataWithMetaData(string file)
+        /// <summary>A project folder that keeps one option of file on side (source or target):
+        /// the host keeps file options in options.tsv, i for a number, s for text.</summary>
+        private static string DataWithOption(string side, string file, string name, string kind, string value)
         {
             string data = HostRun.NewFolder();
-            Write(data, "Project/options.tsv", "source\t" + file + "\tExtractMetaData\ti\t1\n");
+            Write(data, "Project/options.tsv", side + "\t" + file + "\t" + name + "\t" + kind + "\t" + value + "\n");
             return data;
+        }
+
+        private static string DataWithMetaData(string file)
+        {
+            return DataWithOption("source", file, "ExtractMetaData", "i", "1");
         }
 
         /// <summary>A help project with contents, index and a page that links to a second page and
@@ -181,8 +186,10 @@ namespace Backend.Tests
             string tsv = Write(folder, "de.tsv", "Options.Title\tBeispielhilfe\nWindow.main.Caption\tHilfefenster\n" +
                 "toc.hhc#1\tEinführung\nindex.hhk#1\tanfangen\nhtml\\intro.htm#2\tWillkommen\nhtml\\usage.htm#2\tGut nutzen.\n");
             string target = Path.Combine(folder, "de", "help.hhp");
+            Write(folder, "src/extra/sub/b.css", "p {}");
+            string data = DataWithOption("source", project, "AdditionalFiles", "s", "extra\\\\*.css:recursive=1\\n");
 
-            HostRun run = HostRun.Run("generate", project, target, "--translations", tsv);
+            HostRun run = HostRun.RunIn(data, "generate", project, target, "--translations", tsv);
 
             Assert.Equal(0, run.ExitCode);
             string hhp = File.ReadAllText(target);
@@ -194,6 +201,8 @@ namespace Backend.Tests
                 File.ReadAllText(Path.Combine(folder, "de", "html", "intro.htm")));
             Assert.Contains("<p>Gut nutzen.</p>", File.ReadAllText(Path.Combine(folder, "de", "html", "usage.htm")));
             Assert.Equal(new byte[] { 0x89, 0x50, 0x4E, 0x47 }, File.ReadAllBytes(Path.Combine(folder, "de", "html", "pic.png")));
+            // an additional file of the options, found in a subfolder
+            Assert.Equal("p {}", File.ReadAllText(Path.Combine(folder, "de", "extra", "sub", "b.css")));
         }
 
         [Fact]
@@ -240,6 +249,25 @@ namespace Backend.Tests
             HostRun again = HostRun.Run("parse", target);
             Assert.Contains("  Options.Title\tBeispielhilfe\n", Lines(again));
             Assert.Contains("  html\\intro.htm#2\tWillkommen\n", Lines(again));
+        }
+
+        [Fact]
+        public void GenerateCompiledHelpWithoutCompilingWritesAnEmptyHelpFile()
+        {
+            string folder = HostRun.NewFolder();
+            string chm = WriteCompiledHelp(folder);
+            string tsv = Write(folder, "de.tsv", "");
+            string target = Path.Combine(folder, "de", "help.chm");
+            Directory.CreateDirectory(Path.GetDirectoryName(target));
+            string data = DataWithOption("target", chm, "CHMOptions", "s", "TargetFileMode=0\\nCompileCHM=0\\n");
+
+            HostRun run = HostRun.RunIn(data, "generate", chm, target, "--translations", tsv);
+
+            Assert.Equal(0, run.ExitCode);
+            Assert.Equal("ITSF", Encoding.ASCII.GetString(File.ReadAllBytes(target), 0, 4));
+            HostRun again = HostRun.Run("parse", target);
+            Assert.Equal(0, again.ExitCode);
+            Assert.DoesNotContain("intro.htm", again.Output);
         }
 
         [Fact]
@@ -379,22 +407,31 @@ namespace Backend.Tests
                 Find<TextBox>(form, "edtProjectFile").Text = "help\\help.hhp";
                 Find<RadioButton>(form, "ctlTarget1").Checked = true;
                 Find<CheckBox>(form, "ctlCompileCHM").Checked = false;
-                Control handling = form.Controls.Find("listFiles", true)[0].Parent;
-                handling.GetType().GetMethod("btnAdd_LinkClicked", BindingFlags.NonPublic | BindingFlags.Instance)
-                    .Invoke(handling, new object[] { null, null });
+                foreach (Control list in form.Controls.Find("listFiles", true))
+                {
+                    list.Parent.GetType().GetMethod("btnAdd_LinkClicked", BindingFlags.NonPublic | BindingFlags.Instance)
+                        .Invoke(list.Parent, new object[] { null, null });
+                }
                 ClickOK(form);
             }, rule =>
             {
                 Find<TextBox>(rule, "edtFiles").Text = "*.css;*.js";
                 Find<RadioButton>(rule, "ctlMode3").Checked = true;
                 ClickOK(rule);
+            }, additional =>
+            {
+                Find<TextBox>(additional, "edtFiles").Text = "extra\\*.txt";
+                Find<CheckBox>(additional, "chkSubFolders").Checked = true;
+                Find<RadioButton>(additional, "ctlMode0").Checked = true;
+                Find<TextBox>(additional, "edtResType").Text = "TEXTS";
+                ClickOK(additional);
             });
 
             Assert.Equal(0, run.ExitCode);
             string output = Lines(run);
             Assert.Contains("CHMOptions = PrjMode=0\\nTargetFileMode=1\\nTargetFileFolder=\\nCompileCHM=0\\nProjectFile=help\\\\help.hhp\\n\n", output);
             Assert.Contains("FileHandling = *.png;*.jpg;*.jpeg;*.gif=0:#234\\n*.css;*.js=3\\n\n", output);
-            Assert.Contains("AdditionalFiles = \n", output);
+            Assert.Contains("AdditionalFiles = extra\\\\*.txt:recursive=0:TEXTS\\n\n", output);
         }
 
         [Fact]
