@@ -122,9 +122,11 @@ namespace Pass.AddIn.Core
         {
             SuggestTargetPathRule((int)rule);
         }
-        /// <summary>The file's list: Lang1/CodePage1 the source side, Lang2/CodePage2 the target.</summary>
-        public CPAIListInfo GetListInfo(ref bool english)
+        /// <summary>The file's list: Lang1/CodePage1 the source side, Lang2/CodePage2 the target;
+        /// target tells whether the list is the translated one (Generate).</summary>
+        public CPAIListInfo GetListInfo(ref bool target)
         {
+            target = TargetList || Action == enmParsingTypes.Generate;
             CPAIListInfo info = new CPAIListInfo();
             info.Lang1 = Project.SourceLang;
             info.Lang2 = Project.TargetLang;
@@ -148,7 +150,34 @@ namespace Pass.AddIn.Core
         /// its data on Generate.</summary>
         public CPAIResource HandleInternalResource(object type, object name, CPAIResData data)
         {
-            return HandleResource(type, name, 0, 0);
+            CPAIResource resource = HandleResource(type, name, 0, 0);
+            resource.Data = data;
+            return resource;
+        }
+
+        /// <summary>Host side: "AddIn:IDENT" of the parser that reads the file, else empty.</summary>
+        public string Owner { get; set; } = "";
+
+        /// <summary>Keeps a copy of the file at path under name for this source file (in the project folder).</summary>
+        public void StoreResFile(string name, string path)
+        {
+            string kept = ResFilePath(name);
+            System.IO.Directory.CreateDirectory(System.IO.Path.GetDirectoryName(kept));
+            System.IO.File.Copy(path, kept, true);
+        }
+
+        /// <summary>Host side: where the file stored under name for this source file is kept.</summary>
+        public string ResFilePath(string name)
+        {
+            string key = SourceFile;
+            foreach (char c in System.IO.Path.GetInvalidFileNameChars())
+                key = key.Replace(c, '_');
+            return System.IO.Path.Combine(Project.Path, "ResFiles", key + "." + name);
+        }
+
+        public CPAIResource HandleInternalResourceG(object type, object name, CPAIResData data)
+        {
+            return HandleInternalResource(type, name, data);
         }
         /// <summary>Host side: the file's strings are read as the translation list (source text
         /// with translations), as the check command does.</summary>

@@ -118,16 +118,68 @@ namespace Pass.AddIn.Core
             return GetToken(0, true);
         }
 
-        public CPAIProject GetProject()
+        /// <summary>Host side: the resource's data, for resources that hold data.</summary>
+        public CPAIResData Data { get; set; }
+
+        /// <summary>Host side: "AddIn:IDENT" of the custom resource add-in that took the resource, else null.</summary>
+        public string CustomType { get; set; }
+
+        /// <summary>A new token to fill and hand back with HandleToken.</summary>
+        public CPAIToken GetToken(int index)
         {
-            return File == null ? null : File.Project;
+            return GetToken(index, true);
         }
 
-        /// <summary>The languages of the resource's list, and whether it is the translation list.</summary>
+        public CPAIProject GetProject()
+        {
+            return File.Project;
+        }
+
         public void GetListInfo(ref bool target, ref CPAIListInfo info)
         {
-            info = new CPAIListInfo { Lang1 = File.Project.SourceLang, Lang2 = File.Project.TargetLang };
-            target = File.TargetList;
+            info = File.GetListInfo(ref target);
+        }
+
+        public CPAIResData CreateResData(byte[] data, int length, bool replace)
+        {
+            return File.CreateResData(data, length, replace);
+        }
+
+        public void DestroyResData(CPAIResData data)
+        {
+            File.DestroyResData(data);
+        }
+
+        /// <summary>Registers a resource of the same file that holds data taken from this one.</summary>
+        public CPAIResource HandleInternalSubResource(object type, object name, CPAIResData data)
+        {
+            return File.HandleInternalResource(type, name, data);
+        }
+
+        public object GetProperty(enmDefaultResourceProperties property)
+        {
+            string list = File.Owner;
+            switch (property)
+            {
+                case enmDefaultResourceProperties.PROP_RESOURCE_TYPE:
+                    return CustomType ?? Type;
+                case enmDefaultResourceProperties.PROP_RES_IDENIFIER:
+                case enmDefaultResourceProperties.RSCP_SECTION:
+                    return list;
+                case enmDefaultResourceProperties.CustomEditorId:
+                    return CustomType ?? list;
+                case enmDefaultResourceProperties.FilePath:
+                    return Name;
+                case enmDefaultResourceProperties.RSCP_ContentLength:
+                    return Data == null || Data.GetMem() == null ? 0 : Data.GetMem().Length;
+            }
+            return null;
+        }
+
+        /// <summary>A named property; a resource keeps one value for every side.</summary>
+        public object GetProperty(string name, PropSelectionType selection)
+        {
+            return GetProperty(name);
         }
     }
 }

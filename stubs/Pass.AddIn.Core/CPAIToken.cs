@@ -163,5 +163,16 @@ namespace Pass.AddIn.Core
         {
             get { return _properties; }
         }
+
+        public void SetText(string text)
+        {
+            SetProperty(enmTokenProperties.Text, text);
+        }
+
+        /// <summary>The text as GetProperty(Text) reads it: the translation once there is one.</summary>
+        public string GetText()
+        {
+            return GetProperty(enmTokenProperties.Text) as string;
+        }
     }
 }

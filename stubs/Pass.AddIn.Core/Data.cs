@@ -104,15 +104,22 @@ namespace Pass.AddIn.Core
         {
             _data = null;
         }
+
+        /// <summary>Writes the block to path; an empty path becomes a new temporary file.</summary>
+        public void WriteToFile(ref string path)
+        {
+            if (string.IsNullOrEmpty(path))
+                path = System.IO.Path.GetTempFileName();
+            System.IO.File.WriteAllBytes(path, _data);
+        }
+
+        public void ReadFromFile(string path)
+        {
+            _data = System.IO.File.ReadAllBytes(path);
+        }
     }
 
-    public class CPAIResourceEditor : CPAIWrapperBase { }
-
-    public class CPAITokenSelection : CPAIWrapperBase { }
-
     public class CPAICCInfo : CPAIWrapperBase { }
-
-    public class CPAICEInfo : CPAIWrapperBase { }
 
     /// <summary>The host's token check run: its options and the errors the add-ins report.</summary>
     public class CPAITokenCheck : CPAIWrapperBase
@@ -140,7 +147,6 @@ namespace Pass.AddIn.Core
             get { return _errors; }
         }
     }
-
     public class CPAIToolInfo : CPAIWrapperBase { }
 
     public class CPAITagging : CPAIWrapperBase { }

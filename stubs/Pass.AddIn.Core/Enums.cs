@@ -44,6 +44,24 @@ namespace Pass.AddIn.Core
         eptImport = Scan,
         eptExport = Generate,
         eptHintExport = ScanTranslated,
+        /// <summary>Hand the file's strings over again without writing a target (004's
+        /// PAIA_Save_Untranslated); the host stand-in doesn't send it.</summary>
+        SaveUntranslated = 200,
+        // 004: the PAIA_* names are its parser's spellings; its help project parser walks the
+        // files on Export (scan) and BuildTargetFile / Save (generate), loads on Load (list), and
+        // its file parsers write on Generate / Translate / InsertTemplates.
+        PAIA_Auto_Detect = Check,
+        PAIA_Undo = Scan,
+        PAIA_List = List,
+        PAIA_Save_TagInfo = Generate,
+        PAIA_Save_Untranslated = SaveUntranslated,
+        Export = Scan,
+        Load = List,
+        ExtractStrings = List,
+        BuildTargetFile = Generate,
+        Save = Generate,
+        Translate = Generate,
+        InsertTemplates = Generate,
     }
 
     /// <summary>Which side of a property is read: the current value, the source or the target.</summary>
@@ -73,6 +91,15 @@ namespace Pass.AddIn.Core
         VALUE = Default,
         SOURCE = Source,
         TARGET = Target,
+        // 004
+        PAIA_PropSelector_Parser = Default,
+        SelectionProject = Default,
+        ptStorage = Source,
+        SourceFileBuffer = Source,
+        ptTarget = Target,
+        SelectionFile = Target,
+        SelectTargetText = Target,
+        TargetFileBuffer = Target,
     }
 
     /// <summary>Properties of the file a parser works on.</summary>
@@ -83,8 +110,10 @@ namespace Pass.AddIn.Core
         TargetFile = 1,
         SourceLang = 2,
         TargetLang = 3,
-        SourceCodePage = 4,
-        TargetCodePage = 5,
+        /// <summary>004 reads it as (CustFileProperty)(-7).</summary>
+        SourceCodePage = -7,
+        /// <summary>004 reads it as (CustFileProperty)(-8).</summary>
+        TargetCodePage = -8,
 
         PSOFileName = TargetFile,
         cfpSourceLanguage = SourceLang,
@@ -100,15 +129,23 @@ namespace Pass.AddIn.Core
         TargetPluralForms = TargetLang,
         cfpSynthFile = TargetFile,
         DEST_FILE_NAME = TargetFile,
+        // 004
+        ptSource = SourceFile,
+        FILPROP_TargetFileName = TargetFile,
+        FILPROP_SourceCodePage = SourceCodePage,
+        SourceFileCodePage = SourceCodePage,
+        FILPROP_TargetCodePage = TargetCodePage,
+        TargetFileCodePage = TargetCodePage,
     }
 
     /// <summary>Properties of a token (one string of a resource).</summary>
     public enum enmTokenProperties
     {
-        /// <summary>The token's identifier within its resource.</summary>
-        ID = 0,
-        /// <summary>The text: the source text on a scan, the translation once HandleToken has run on Generate.</summary>
-        Text = 1,
+        /// <summary>The token's identifier within its resource; 004 sets it as (enmTokenProperties)(-5).</summary>
+        ID = -5,
+        /// <summary>The text: the source text on a scan, the translation once HandleToken has run on
+        /// Generate; 004 sets it as (enmTokenProperties)(-2).</summary>
+        Text = -2,
         Comment = 2,
         /// <summary>TranslatedState: set to Yes by the host when the token has a translation.</summary>
         Translated = 3,
@@ -163,6 +200,19 @@ namespace Pass.AddIn.Core
         /// <summary>The token's processing status (enmProcessStatus); reads as 0 while unset.</summary>
         TokenProcessStatus = 601,
         TokenOriginalString = Text,
+        /// <summary>1: the token is offered for translation.</summary>
+        Translatable = 200,
+        /// <summary>1: the token's translation goes to the translation memory.</summary>
+        ShowInTranslationMemory = 201,
+        /// <summary>1: a space follows the token's text in its file.</summary>
+        TailSpace = 202,
+        /// <summary>true: the host skips the token when it pretranslates.</summary>
+        SkipTranslation = 203,
+        /// <summary>Where the token stands in its file: 004 sets an HTML segment's number (its
+        /// preview reads it back as XmlData) or a meta tag's name.</summary>
+        Index = 204,
+        XmlData = Index,
+        OriginalText = Text,
     }
 
     public enum TranslatedState { No = 0, Yes = 1 }
@@ -218,6 +268,7 @@ namespace Pass.AddIn.Core
         ISO6391 = ISO639,
         /// <summary>005 reads it as the code a locale is made of ("pt-BR").</summary>
         LanguageName = LCCT_RFC3066,
+        LCT_Code2 = LCCT_RFC3066,
     }
 
     public enum AddinType
@@ -240,6 +291,8 @@ namespace Pass.AddIn.Core
         AlwaysHide = 0x1000,
         /// <summary>The value is not kept with the project.</summary>
         Volatile = 0x2000,
+        /// <summary>The host shows the property's value as it is.</summary>
+        Directly = 0x100000,
     }
 
     public enum PropertyTypeDefinitions
@@ -262,6 +315,8 @@ namespace Pass.AddIn.Core
         frTranslation = 1,
         frExport = 2,
         frPostEdit = 3,
+        /// <summary>The string is shown in the target display.</summary>
+        PAIA_TAGREASONS_TARGET_DISPLAY = 200,
     }
 
     public enum enmTagMode
@@ -329,6 +384,9 @@ namespace Pass.AddIn.Core
         StdDisplayResourceText = 0x1000,
         /// <summary>The source file itself is the display's data.</summary>
         StdDisplayResourceFileItself = 0x2000,
+        /// <summary>004: the host shows the display's data file.</summary>
+        RSCDISP_TYPE_STANDARD = 0x100000,
+        RSCDISP_TYPE_FOR_TARGET_RESOURCE_ONLY = 0x200000,
     }
 
     [System.Flags]
@@ -339,6 +397,9 @@ namespace Pass.AddIn.Core
         HostEnables = 0x1000,
         /// <summary>The display can locate a token (GetTokenTextPosition).</summary>
         SupportsLocating = 0x2000,
+        DISPFLAGS_BINARY = 0x100000,
+        DISPFLAGS_SUPPORTS_SOURCE_TRANSLATION = 0x200000,
+        DISPFLAGS_TEXT = 0x400000,
     }
 
     /// <summary>Style of an add-in (CPAIInit.Style).</summary>
@@ -349,6 +410,8 @@ namespace Pass.AddIn.Core
 
         Setup = EDITABLE,
         ADDIN_STYLE_DEFAULT = 601,
+        /// <summary>One add-in instance serves several projects.</summary>
+        PAI_Style_Multiuse = 200,
     }
 
     /// <summary>Properties of a resource.</summary>
@@ -369,6 +432,11 @@ namespace Pass.AddIn.Core
         IconKey = Icon,
         rpForceResize = Icon,
         rpKeep = Keep,
+        /// <summary>1: an add-in read the resource; 004 sets it as (enmResourceProperties)(-46).</summary>
+        RSCP_Scanned = -46,
+        /// <summary>The format of the resource's file; 004 sets it as (enmResourceProperties)(-47).</summary>
+        RSCP_PROJPROP_FILE_FRMTINFO = -47,
+        ResFlags = Icon,
     }
 
     /// <summary>005 JSON: the parser's rule for its targets (GetTargetPathRule index).</summary>
@@ -523,5 +591,52 @@ namespace Pass.AddIn.Core
         PRJ_Name = ProjectName,
         enmProProjectName = ProjectName,
         PRJ_Path = Path,
+        /// <summary>The help file of the project; the host stand-in has none.</summary>
+        CurrentHelpFileName = 201,
+    }
+
+    /// <summary>How the host hands out a file an add-in stored for a source file.</summary>
+    public enum enmResFileStoreType
+    {
+        /// <summary>A temporary copy.</summary>
+        Temp = 200,
+        /// <summary>The kept file itself.</summary>
+        eResFileStoreTypeFile = 201,
+    }
+
+    /// <summary>Properties the host gives every resource.</summary>
+    public enum enmDefaultResourceProperties
+    {
+        /// <summary>The type: "AddIn:IDENT" once a custom resource add-in took it, else the registered type.</summary>
+        PROP_RESOURCE_TYPE = 200,
+        /// <summary>The list the resource is in: "AddIn:IDENT" of the parser that read its file.</summary>
+        PROP_RES_IDENIFIER = 201,
+        /// <summary>The add-in whose editor shows the resource.</summary>
+        CustomEditorId = 202,
+        /// <summary>The path the resource stands for (its name).</summary>
+        FilePath = 203,
+        /// <summary>The length of the resource's data.</summary>
+        RSCP_ContentLength = 204,
+        /// <summary>The section of the resource's list, as PROP_RES_IDENIFIER.</summary>
+        RSCP_SECTION = 205,
+    }
+
+    /// <summary>Numeric resource types.</summary>
+    public enum enmDefaultResourceTypes
+    {
+        /// <summary>HTML (the Windows resource type 23).</summary>
+        Html = 23,
+    }
+
+    public enum enmCustomEditorSizeMode
+    {
+        FixHeight = 200,
+    }
+
+    [System.Flags]
+    public enum enmCustomControlFlags
+    {
+        NeedPaintEvent = 0x100000,
+        NeedSelChangeEvent = 0x200000,
     }
 }

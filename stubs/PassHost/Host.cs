@@ -42,6 +42,9 @@ namespace PassHost
             "  glossary translate TEXT [--glossary FILE | --project] [--min N]\n" +
             "  glossary store SOURCE TRANSLATION [--glossary FILE] [--wait S]\n" +
             "  check FILE [--translations TSV]\n" +
+            "  tag TEXT [--reason REASON] [--mode MODE]\n" +
+            "  untag TEXT [--reason REASON] [--mode MODE]\n" +
+            "  resource TYPE FILE [TARGET --translations TSV]\n" +
             "";
 
         private readonly string _addInFolder;
@@ -101,6 +104,9 @@ namespace PassHost
                     case "generate": return Generate(Arg(rest, 0, "FILE"), Arg(rest, 1, "TARGET"), Option(rest, "--translations"));
                     case "options": return Options(Arg(rest, 0, "FILE"), rest.Count > 1 && rest[1] == "target");
                     case "setup": return Setup(Arg(rest, 0, "ADDIN"));
+                    case "tag": return Tag(rest, true);
+                    case "untag": return Tag(rest, false);
+                    case "resource": return CustomResource(rest);
                     case "translate": return Translate(Arg(rest, 0, "TEXT"), rest);
                     case "concordance": return Concordance(Arg(rest, 0, "TEXT"), rest);
                     case "store": return Store(Arg(rest, 0, "SOURCE"), Arg(rest, 1, "TRANSLATION"), rest);
