@@ -33,6 +33,8 @@ namespace PExceptionLogger
         /// 所有
         /// </summary>
         All,
+
+        ERROR = Error,
     };
 
     /// <summary>

@@ -29,5 +29,8 @@ namespace Pass.AddIn.Core
         public string InfoText { get; set; }
         public string ReferFile { get; set; }
         public AddinType Type { get; set; }
+        /// <summary>Set by the host while it only registers the add-in (no job follows).</summary>
+        public bool IsRegistration { get; set; }
+        public enmPAIStyle Style { get; set; }
     }
 }

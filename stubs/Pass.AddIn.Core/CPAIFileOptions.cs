@@ -81,6 +81,17 @@ namespace Pass.AddIn.Core
         {
             _properties.Remove(name);
         }
+
+        /// <summary>The name and value of the property at index; 0 when there is one, else 1.</summary>
+        public uint EnumProperties(int index, ref object name, ref object value)
+        {
+            if (index < 0 || index >= _properties.Count)
+                return 1;
+            KeyValuePair<string, object> property = System.Linq.Enumerable.ElementAt(_properties, index);
+            name = property.Key;
+            value = property.Value;
+            return 0;
+        }
     }
 
     /// <summary>The strings of one file of the project.</summary>

@@ -112,5 +112,11 @@ namespace Pass.AddIn.Core
             PropertyFlags flags;
             return _customFlags.TryGetValue(name, out flags) ? flags : PropertyFlags.None;
         }
+
+        /// <summary>The token's custom properties (the stand-in keeps one set for every selection).</summary>
+        public CPAICustomProperties GetCustomProperties(PropSelectionType selection)
+        {
+            return new CPAICustomProperties(_custom);
+        }
     }
 }

@@ -36,6 +36,7 @@ namespace Pass.AddIn.Core
         pstSourceData = Source,
         pstTargetData = Target,
         PSPT_OOAPP = Default,
+        PropSel_Last = Default,
     }
 
     /// <summary>Properties of the file a parser works on.</summary>
@@ -132,6 +133,8 @@ namespace Pass.AddIn.Core
     public enum AddinType
     {
         Parser = 1,
+        /// <summary>A translation-memory connector (Translations component).</summary>
+        TranslationMemory = 500,
     }
 
     [System.Flags]
@@ -227,5 +230,12 @@ namespace Pass.AddIn.Core
     public enum ResourceDisplayFlags
     {
         None = 0,
+    }
+
+    /// <summary>How the host shows an add-in's results.</summary>
+    public enum enmPAIStyle
+    {
+        /// <summary>As a table of hits (a translation memory).</summary>
+        Table = 500,
     }
 }

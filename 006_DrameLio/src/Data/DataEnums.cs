@@ -1,8 +1,5 @@
 using Garletor.LanguagePlatform.TranslationMemory;
 using Garletor.LanguagePlatform.TranslationMemoryApi;
-using Garletor.LanguagePlatform.TranslationMemory.ServerBased;
-using Garletor.LanguagePlatform.Core.Tokenization.BuiltIn;
-using ExceptionLogger;
 
 namespace DrameLio.Data
 {

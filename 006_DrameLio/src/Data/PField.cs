@@ -47,6 +47,10 @@ namespace DrameLio.Data
             ValueType = valueType;
             FieldType = fieldType;
         }
+        public PField(String name, Garletor.LanguagePlatform.TranslationMemory.FieldValueType valueType, PEFieldType fieldType)
+            : this(name, (PEFieldValueType)valueType, fieldType)
+        {
+        }
 
         public String Name { get; private set; }
         public PEFieldValueType ValueType { get; private set; }

@@ -51,7 +51,7 @@ namespace DrameLio.Data
         /// </param>
         public void WriteLog(string message, PEMsgLogType type)
         {
-            _applicationTools.WriteLog(message, type);
+            _applicationTools.WriteLog(message, type == PEMsgLogType.LogError ? ATLogType.Error : ATLogType.Info);
         }
 
         /// <summary>

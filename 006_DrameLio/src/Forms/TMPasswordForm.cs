@@ -8,7 +8,6 @@ using Garletor.LanguagePlatform.Core;
 
 using DrameLio.Data;
 using DrameLio.Resources;
-using DrameLio.Utilities;
 
 namespace DrameLio.Forms
 {

@@ -54,7 +54,7 @@ namespace DrameLio.Forms
         /// </summary>
         private void TMSettingsForm_Load(object sender, EventArgs e)
         {
-            if (_setupTM.Type == Data.PETMType.File)
+            if (_setupTM.Type == Data.PETMType.FileBased)
             {
                 #region File based
                 _ObraTraTM = new TMInternals.ObraTraFileTM(_setupTM);
@@ -169,7 +169,7 @@ namespace DrameLio.Forms
             itemNode.SelectedImageIndex = 1;
             tmNode.Nodes.Add(itemNode);
 
-            if (_setupTM.Type == Data.PETMType.File)
+            if (_setupTM.Type == Data.PETMType.FileBased)
             {
                 itemNode = new TreeNode();
                 itemNode.Name = DrameLio.Resources.TSStringTable.STR_ACCESS_RIGHTS;

@@ -47,7 +47,7 @@ namespace DrameLio.TMInternals
         /// </summary>
         private IObraTraBaseTM GetObraTraStudioTM(ISetupTranslationMemory setupTransMemory)
         {
-            if (setupTransMemory.Type == PESetupTransMemType.Remote)
+            if (setupTransMemory.Type == PETMType.ServerBased)
             {
                 if (_GARLETORServerInfoList == null)
                 {

@@ -159,7 +159,7 @@ namespace DrameLio.TMInternals
                     if( fieldValue.Sent == true )
                     {
                         // Get the elnemex field value from Studio TM results
-                        FieldValue tmFieldValue = fields.Lookup(fieldValue.ID, fieldValue.Type);
+                        FieldValue tmFieldValue = fields.Lookup(fieldValue.ID, (FieldValueType)fieldValue.Type);
                         if (tmFields == null)
                         {
                             tmFields = new Dictionary<string, string>();

@@ -71,8 +71,8 @@ namespace DrameLio.TMInternals
                 try
                 {
                     // The GARLETOR identity provider is used for every authentication type except
-                    // GarletorClickOnce.
-                    bool useGarletorIdentityProvider = _garletorServerInfo.Authentication == ServerAuthenticationType.GarletorClickOnce ? false : true;
+                    // Windows authentication.
+                    bool useGarletorIdentityProvider = _garletorServerInfo.Authentication == Data.PEServerAuthentication.Windows ? false : true;
                     _tmServer = new TranslationProviderServer(_garletorServerInfo.GetUri(), useGarletorIdentityProvider,
                                                               _garletorServerInfo.User, _garletorServerInfo.Password);
                 }

@@ -94,7 +94,7 @@ namespace DrameLio.TMInternals
             // or user defined
             // If not in list, skip it
             //
-            if (condition.Field.FieldType == PEFieldType.Tm)
+            if (condition.Field.FieldType == PEFieldType.User)
             {
                 // If no language, search for all languages. Multi language Filtering is not
                 // possible, so we don't need to look further.
@@ -137,7 +137,7 @@ namespace DrameLio.TMInternals
                 if (CheckFilterCondition(condition) == false)
                     continue;
 
-                Garletor.LanguagePlatform.TranslationMemory.AtomicExpression.Operator expOperator = condition.Operator;
+                Garletor.LanguagePlatform.TranslationMemory.AtomicExpression.Operator expOperator = (AtomicExpression.Operator)condition.Operator;
                 FilterExpression filterExpression = null;
                 string fieldName = condition.Field.Name;
 

@@ -5,6 +5,7 @@ using DrameLio.Tools;
 
 namespace DrameLio.Tagging
 {
+#if PTXSTRING_OWN_TAGPOS // built once: TagPos and TagPosArray in TagInfo.cs, PTXInfoType in PTXInfoType.cs
   /// <summary>
   /// Records where a tag's replacement sits in the stripped text (From, Length) and the full tag,
   /// framed by STX and ETX.
@@ -41,6 +42,8 @@ namespace DrameLio.Tagging
     Text,
     Tag
   }
+
+#endif
 
   /// <summary>
   /// Az aktuális tpk rekord string darabjainak listázása. Csak a szöveg és a tag típusát teszi lehetővé.

@@ -78,7 +78,7 @@ namespace DrameLio.Tagging
             int nTagCounter = 0;
             foreach (PTXInfo pi in ptxSourceStr.PTXInfoArray)
             {
-                if (pi.Type == PTXElementType.PTXElementText)
+                if (pi.Type == PTXInfoType.Text)
                     _searchSegment.Add(new Garletor.LanguagePlatform.Core.Text(NormalizeString(pi.Content)));
                 else
                 {

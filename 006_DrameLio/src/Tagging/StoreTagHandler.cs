@@ -65,7 +65,7 @@ namespace DrameLio.Tagging
             PTXTagHelper pthCur = null;
             foreach (PTXInfo pi in ptxSourceStr.PTXInfoArray)
             {
-                if (pi.Type == PTXElementType.PTXElementText)
+                if (pi.Type == PTXInfoType.Text)
                     _sourceSegment.Add(new Text(pi.Content));
                 else if (pthSourceTags.Count > nTagCounter)
                 {
@@ -88,7 +88,7 @@ namespace DrameLio.Tagging
             PTXTagHelper pthCurt = null;
             foreach (PTXInfo pi in ptxTargetStr.PTXInfoArray)
             {
-                if (pi.Type == PTXElementType.PTXElementText)
+                if (pi.Type == PTXInfoType.Text)
                     _targetSegment.Add(new Text(pi.Content));
                 else if (pthTargetTags.Count > nTagCounter)
                 {

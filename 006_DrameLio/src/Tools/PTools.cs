@@ -10,7 +10,7 @@ using DrameLio.Resources;
 
 namespace DrameLio.Tools
 {
-	public class PTools
+	public static class PTools
 	{
 		#region Language
 		public static CultureInfo GetNeutralCulture(CultureInfo culture)
@@ -56,7 +56,7 @@ namespace DrameLio.Tools
 		/// any duplicates, in their original order. Entries made only of spaces become empty
 		/// strings after trimming and are kept.
 		/// </summary>
-		public static List<string> ToListFromString(string values, char separator)
+		public static List<string> ToListFromString(this string values, char separator)
 		{
 			List<string> fileNames = new List<string>();
 			
