@@ -112,13 +112,19 @@ namespace PassHost
             return failures == 0 ? 0 : 1;
         }
 
+        /// <summary>store SOURCE TRANSLATION: --update N first sets the update mode
+        /// (UpdateExistingTranslations); the host stays up --wait seconds (1 by default) for
+        /// add-ins that store in the background.</summary>
         public int Store(string source, string translation, List<string> args)
         {
             int failures = 0;
+            string update = OptionOr(args, "--update", null);
             foreach (KeyValuePair<LoadedAddIn, Translations> entry in TranslationComponents(args))
             {
                 if (!Implements(entry.Key, "StoreTranslation"))
                     continue;
+                if (update != null && Implements(entry.Key, "UpdateExistingTranslations"))
+                    entry.Value.UpdateExistingTranslations(int.Parse(update));
                 CPAIToken token = new CPAIToken(null);
                 token.SetProperty(enmTokenProperties.Text, source);
                 token.Translate(translation);
@@ -127,6 +133,7 @@ namespace PassHost
                 if (code == 0)
                     _out.WriteLine("{0}: stored \"{1}\" -> \"{2}\"", entry.Key.Init.Name, Escape(source), Escape(translation));
             }
+            System.Threading.Thread.Sleep(1000 * int.Parse(OptionOr(args, "--wait", "1")));
             return failures == 0 ? 0 : 1;
         }
 

@@ -33,7 +33,7 @@ namespace PassHost
             "  setup ADDIN\n" +
             "  translate TEXT [--sync] [--addin A] [--min N] [--max N] [--wait S]\n" +
             "  concordance TEXT [--addin A] [--min N] [--max N] [--wait S]\n" +
-            "  store SOURCE TRANSLATION [--addin A]\n" +
+            "  store SOURCE TRANSLATION [--addin A] [--update N] [--wait S]\n" +
             "  terminology TEXT [--sync | --search | --lookup | --store TRANSLATION] [--addin A]\n" +
             "  connections [--addin A] [--activate ID TYPE on|off]";
 

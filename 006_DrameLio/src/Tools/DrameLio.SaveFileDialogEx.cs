@@ -348,6 +348,15 @@ namespace DrameLio.Tools
         /// </summary>
         public DialogResult ShowDialog()
         {
+            // Mono has no comdlg32: there the managed dialog asks for the file and the export
+            // options stay as set.
+            if (Environment.OSVersion.Platform == PlatformID.Unix)
+            {
+                SaveFileDialog dialog = new SaveFileDialog { Filter = _Filter, FileName = _FileName, DefaultExt = _DefaultExt, Title = TSStringTable.STR_EXPORT_DLG_CAPTION };
+                DialogResult result = dialog.ShowDialog();
+                _FileName = dialog.FileName;
+                return result;
+            }
             OPENFILENAME ofn = new OPENFILENAME();
             ofn.lStructSize = Marshal.SizeOf(ofn);
             // Win32 filters are NUL-separated pairs ending in a double NUL, and the marshaller

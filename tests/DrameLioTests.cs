@@ -1,0 +1,290 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Security.Cryptography;
+using System.Text;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+namespace Backend.Tests
+{
+    /// <summary>006: the translation-memory connector, its setup dialogs and the engine stand-in,
+    /// through the host stand-in.</summary>
+    public class DrameLioTests
+    {
+        private const string Pair = "English (United States)->German (Germany)";
+
+        private const string Source = "Click the blue button to start";
+        private const string Target = "Klicken Sie auf die blaue Taste, um zu beginnen";
+
+        /// <summary>A memory file holding Source -> Target for each direction ("en-US>de-DE"),
+        /// with a picklist field; with a password for read-write access when password is given.</summary>
+        private static string NewMemory(string folder, string name, string password = null, params string[] directions)
+        {
+            string path = Path.Combine(folder, name + ".gtm");
+            string passwords = password == null ? "" : "<Passwords readWrite=\"" + Hash(password) + "\"/>";
+            string units = "";
+            foreach (string direction in directions.Length == 0 ? new[] { "en-US>de-DE" } : directions)
+            {
+                string[] languages = direction.Split('>');
+                units += "<LanguageDirection source=\"" + languages[0] + "\" target=\"" + languages[1] + "\">" +
+                    "<TU><Source><t>" + Source + "</t></Source><Target><t>" + Target + "</t></Target></TU></LanguageDirection>";
+            }
+            File.WriteAllText(path, "<TranslationMemory id=\"" + Guid.NewGuid() + "\" name=\"" + name + "\" createdBy=\"tester\">" +
+                passwords + "<Fields><Field name=\"Client\" type=\"SinglePicklist\"><Item>ACME</Item></Field></Fields>" +
+                units + "</TranslationMemory>");
+            return path;
+        }
+
+        private static int Units(string memory)
+        {
+            return System.Xml.Linq.XDocument.Load(memory).Descendants("TU").Count();
+        }
+
+        private static string Hash(string password)
+        {
+            using (SHA256 sha = SHA256.Create())
+                return string.Concat(sha.ComputeHash(Encoding.UTF8.GetBytes(password)).Select(b => b.ToString("x2")));
+        }
+
+        private static string Config(string data)
+        {
+            return File.ReadAllText(Path.Combine(data, "DrameLio", "DrarovexStudioConfig.xfg"));
+        }
+
+        // ---- driving the dialogs from a thread of their own ----
+
+        /// <summary>Runs script on a thread of its own while the host shows its dialogs; Done
+        /// rethrows what went wrong there.</summary>
+        private sealed class Ui
+        {
+            private readonly Thread _thread;
+            private Exception _error;
+
+            public Ui(Action script)
+            {
+                _thread = new Thread(() =>
+                {
+                    try
+                    {
+                        script();
+                    }
+                    catch (Exception ex)
+                    {
+                        _error = ex;
+                        foreach (Form form in Forms())
+                            form.BeginInvoke(new Action(form.Close));
+                    }
+                });
+                _thread.IsBackground = true;
+                _thread.Start();
+            }
+
+            public void Done()
+            {
+                Assert.True(_thread.Join(30000), "the dialog script did not end");
+                if (_error != null)
+                    throw new Exception("dialog script: " + _error.Message, _error);
+            }
+        }
+
+        private static List<Form> Forms()
+        {
+            for (int i = 0; ; i++)
+            {
+                try
+                {
+                    return Application.OpenForms.Cast<Form>().ToList();
+                }
+                catch (InvalidOperationException) when (i < 10)
+                {
+                }
+            }
+        }
+
+        private static Form WaitFor(string typeName)
+        {
+            for (int i = 0; i < 300; i++)
+            {
+                Form form = Forms().LastOrDefault(f => f.GetType().Name == typeName && f.Visible);
+                if (form != null)
+                    return form;
+                Thread.Sleep(100);
+            }
+            throw new TimeoutException(typeName + " was not shown");
+        }
+
+        private static void WaitUntil(Control control, Func<bool> condition)
+        {
+            for (int i = 0; i < 300; i++)
+            {
+                if ((bool)control.Invoke(condition))
+                    return;
+                Thread.Sleep(100);
+            }
+            throw new TimeoutException("the dialog did not get there");
+        }
+
+        private static T Find<T>(Form form, string name) where T : Control
+        {
+            return (T)form.Controls.Find(name, true)[0];
+        }
+
+        private static void On(Control control, Action action)
+        {
+            control.Invoke(action);
+        }
+
+        /// <summary>Clicks without waiting: the click may open a dialog of its own.</summary>
+        private static void Click(Form form, string name)
+        {
+            Button button = Find<Button>(form, name);
+            form.BeginInvoke(new Action(button.PerformClick));
+        }
+
+        private static void ClickItem(Form form, string field)
+        {
+            ToolStripItem item = (ToolStripItem)form.GetType().GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+            form.BeginInvoke(new Action(item.PerformClick));
+        }
+
+        /// <summary>Answers the file dialog with path.</summary>
+        private static void ChooseFile(string path)
+        {
+            Form dialog = WaitFor("DialogForm");
+            On(dialog, () =>
+            {
+                List<Control> controls = dialog.Controls.Cast<Control>().ToList();
+                Label label = controls.OfType<Label>().First(l => l.Text.StartsWith("File name"));
+                controls.OfType<ComboBox>().First(c => Math.Abs(c.Top - label.Top) < 5).Text = path;
+            });
+            Button open = dialog.Controls.OfType<Button>().First(b => b.Text == "Open");
+            dialog.BeginInvoke(new Action(open.PerformClick));
+        }
+
+        private static int TreeNodes(Form setup)
+        {
+            return Find<TreeView>(setup, "treeViewLangPair").Nodes.Count;
+        }
+
+        /// <summary>Ticks the check box of column (Enable, PreTranslation, Fuzzy, Concordance,
+        /// Update) in the first row of the memory list, as a click on it does.</summary>
+        private static void Tick(Form setup, string column)
+        {
+            On(setup, () =>
+            {
+                ListView list = Find<ListView>(setup, "listViewTMList");
+                list.Items[0].Selected = true;
+                System.Drawing.Rectangle cell = list.Items[0].SubItems.Cast<ListViewItem.ListViewSubItem>().First(c => c.Name == column).Bounds;
+                MethodInfo click = list.GetType().GetMethod("OnMouseClick", BindingFlags.NonPublic | BindingFlags.Instance, null,
+                    new[] { typeof(object), typeof(MouseEventArgs) }, null);
+                click.Invoke(list, new object[] { list, new MouseEventArgs(MouseButtons.Left, 1, cell.X + cell.Width / 2, cell.Y + cell.Height / 2, 0) });
+            });
+        }
+
+        /// <summary>The setup with the file-based memory at path added, the columns of tick
+        /// ticked, and saved with OK.</summary>
+        private static HostRun SetupWithFileMemory(string data, string path, Action<Form> password = null, params string[] tick)
+        {
+            Ui ui = new Ui(() =>
+            {
+                Form setup = WaitFor("TMSetupForm");
+                ClickItem(setup, "ToolStripMenuItemFileTM");
+                ChooseFile(path);
+                if (password != null)
+                    password(WaitFor("TMPasswordForm"));
+                WaitUntil(setup, () => TreeNodes(setup) == 1);
+                foreach (string column in tick)
+                    Tick(setup, column);
+                Click(setup, "buttonSetupTMOK");
+            });
+            HostRun run = HostRun.RunIn(data, "setup", "DrameLio");
+            ui.Done();
+            return run;
+        }
+
+        // ---- the jobs ----
+
+        [Fact]
+        public void SetupAddsAFileMemoryToItsLanguagePairAndStoresTheSettings()
+        {
+            string data = HostRun.NewFolder();
+            string memory = NewMemory(data, "Demo");
+
+            HostRun run = SetupWithFileMemory(data, memory);
+
+            Assert.Equal(0, run.ExitCode);
+            string config = Config(data);
+            Assert.Contains("<TMId>" + memory + "</TMId>", config);
+            Assert.Contains("<LanguagePair SourceLanguage=\"en-US\" TargetLanguage=\"de-DE\" AllowLanguageBaseChecking=\"False\">", config);
+        }
+
+        [Fact]
+        public void StoredTranslationsGoIntoTheMemoryTheSetupOpensForUpdate()
+        {
+            string data = HostRun.NewFolder();
+            string memory = NewMemory(data, "Demo");
+            SetupWithFileMemory(data, memory, null, "Update");
+
+            HostRun run = HostRun.RunIn(data, "store", "Open the file", "Datei öffnen");
+
+            Assert.Equal(0, run.ExitCode);
+            Assert.Equal(2, Units(memory));
+            Assert.Contains("100% \"Open the file\" -> \"Datei öffnen\"", HostRun.RunIn(data, "translate", "Open the file", "--sync").Output);
+        }
+
+        [Fact]
+        public void TranslateFindsACloseVariantWithItsScoreAtOnceOrLater()
+        {
+            string data = HostRun.NewFolder();
+            SetupWithFileMemory(data, NewMemory(data, "Demo"));
+            string variant = "Click the red button to start";
+
+            string sync = HostRun.RunIn(data, "translate", variant, "--sync").Output;
+            string later = HostRun.RunIn(data, "translate", variant).Output;
+            string strict = HostRun.RunIn(data, "translate", variant, "--sync", "--min", "90").Output;
+
+            Assert.Contains("83% \"" + Source + "\" -> \"" + Target + "\" (Drarovex Studio: Demo)", sync);
+            Assert.Contains("83% \"" + Source + "\"", later);
+            Assert.Contains("no results", strict);
+        }
+
+        [Fact]
+        public void ConcordanceFindsUnitsHoldingTheTextOnceTheConnectionOffersIt()
+        {
+            string data = HostRun.NewFolder();
+            string memory = NewMemory(data, "Demo");
+            SetupWithFileMemory(data, memory);
+            string id = memory + "?" + Pair;
+
+            string before = HostRun.RunIn(data, "connections").Output;
+            HostRun.RunIn(data, "connections", "--activate", id, "Concordance", "on");
+            string after = HostRun.RunIn(data, "connections").Output;
+            string found = HostRun.RunIn(data, "concordance", "blue buton", "--wait", "3").Output;
+
+            Assert.Contains("  " + id + "\tDemo (en-US->de-DE)\ttypes 0x7\tactive 0x3", before);
+            Assert.Contains("  " + id + "\tDemo (en-US->de-DE)\ttypes 0x7\tactive 0x7", after);
+            Assert.Contains("90% \"" + Source + "\"", found);
+        }
+
+        [Fact]
+        public void UpdateModeWritesTheNewTranslationOverTheUnitWithTheSameSource()
+        {
+            string data = HostRun.NewFolder();
+            string memory = NewMemory(data, "Demo");
+            SetupWithFileMemory(data, memory, null, "Update");
+
+            HostRun.RunIn(data, "store", Source, "Zum Starten die blaue Taste klicken", "--update", "1");
+            Assert.Equal(1, Units(memory));
+            HostRun.RunIn(data, "store", Source, "Blaue Taste klicken");
+            Assert.Equal(2, Units(memory));
+
+            string output = HostRun.RunIn(data, "translate", Source, "--sync").Output;
+            Assert.Contains("\"Zum Starten die blaue Taste klicken\"", output);
+            Assert.DoesNotContain(Target, output);
+        }
+    }
+}
