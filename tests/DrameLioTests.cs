@@ -286,5 +286,96 @@ namespace Backend.Tests
             Assert.Contains("\"Zum Starten die blaue Taste klicken\"", output);
             Assert.DoesNotContain(Target, output);
         }
+
+        [Fact]
+        public void AProtectedMemoryAsksForItsPasswordAndTurnsAWrongOneDown()
+        {
+            string data = HostRun.NewFolder();
+            string memory = NewMemory(data, "Locked", "secret");
+            string refused = null;
+
+            SetupWithFileMemory(data, memory, form =>
+            {
+                On(form, () =>
+                {
+                    Find<ComboBox>(form, "comboBoxAccessMode").SelectedIndex = 1;
+                    Find<TextBox>(form, "textBoxPassword").Text = "wrong";
+                });
+                Click(form, "buttonOk");
+                Form message = WaitFor("MessageBoxForm");
+                // The message box draws its text: it is read from the form's own fields.
+                refused = string.Join(" ", message.GetType().GetFields(BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Where(f => f.FieldType == typeof(string)).Select(f => f.GetValue(message)));
+                On(message, message.Close);
+                On(form, () => Find<TextBox>(form, "textBoxPassword").Text = "secret");
+                Click(form, "buttonOk");
+            });
+
+            Assert.Contains("The translation memory  could not be opened: The password is not valid", refused);
+            Assert.Contains("<AccessMode>ReadWrite</AccessMode>", Config(data));
+            Assert.Contains("100% \"" + Source + "\"", HostRun.RunIn(data, "translate", Source, "--sync").Output);
+        }
+
+        [Fact]
+        public void AServerMemoryIsChosenOnTheServerAndSearchedInEachOfItsDirections()
+        {
+            string store = HostRun.NewFolder();
+            string server = Path.Combine(store, "localhost_8080", "Org");
+            Directory.CreateDirectory(server);
+            NewMemory(server, "Shared", null, "en-US>de-DE", "en-US>fr-FR");
+            string data = HostRun.NewFolder();
+            Environment.SetEnvironmentVariable("GARLETOR_TMSERVER_STORE", store);
+            try
+            {
+                Ui ui = new Ui(() =>
+                {
+                    Form setup = WaitFor("TMSetupForm");
+                    ClickItem(setup, "ToolStripMenuItemServerTM");
+                    Form add = WaitFor("AddServerTMForm");
+                    On(add, () =>
+                    {
+                        Find<TextBox>(add, "textBoxAddress").Text = "localhost";
+                        Find<NumericUpDown>(add, "numericUpDownPort").Value = 8080;
+                        Find<RadioButton>(add, "radioButtonWindowsUser").Checked = true;
+                    });
+                    Click(add, "buttonConnect");
+                    ListView memories = Find<ListView>(add, "listViewTMs");
+                    WaitUntil(add, () => memories.Items.Count == 1);
+                    On(add, () => memories.Items[0].Selected = true);
+                    Click(add, "buttonOK");
+                    WaitUntil(setup, () => TreeNodes(setup) == 2);
+                    Click(setup, "buttonSetupTMOK");
+                });
+                HostRun.RunIn(data, "setup", "DrameLio");
+                ui.Done();
+
+                Assert.Contains("<Address>localhost</Address>", File.ReadAllText(Path.Combine(data, "DrameLio", "SDLTMServerConfig.xfg")));
+                Assert.Contains("100% \"" + Source + "\" -> \"" + Target + "\" (Drarovex Studio: Shared)",
+                    HostRun.RunIn(data, "--target", "fr-FR", "translate", Source, "--sync").Output);
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("GARLETOR_TMSERVER_STORE", null);
+            }
+        }
+
+        [Fact]
+        public void AnEngineFolderThatIsMissingKeepsTheAddInFromStartingWithItsReason()
+        {
+            string settings = Path.Combine(HostRun.AddInFolder, "settings.xml");
+            string kept = File.ReadAllText(settings);
+            File.WriteAllText(settings, "<settings><InstallLocation>" + Path.Combine(HostRun.NewFolder(), "gone") + "</InstallLocation></settings>");
+            try
+            {
+                HostRun run = HostRun.Run("list");
+
+                Assert.Contains("error 0x8004012E: The folder of the translation memory engine named in settings.xml does not exist.", run.Output);
+                Assert.DoesNotContain("DrameLio", run.Output);
+            }
+            finally
+            {
+                File.WriteAllText(settings, kept);
+            }
+        }
     }
 }
