@@ -21,11 +21,13 @@ namespace Backend.Tests
         private const string Target = "Klicken Sie auf die blaue Taste, um zu beginnen";
 
         /// <summary>A memory file holding Source -> Target for each direction ("en-US>de-DE"),
-        /// with a picklist field; with a password for read-write access when password is given.</summary>
+        /// with a picklist field; password opens it for read-write access, password + "-read"
+        /// for reading only.</summary>
         private static string NewMemory(string folder, string name, string password = null, params string[] directions)
         {
             string path = Path.Combine(folder, name + ".gtm");
-            string passwords = password == null ? "" : "<Passwords readWrite=\"" + Hash(password) + "\"/>";
+            string passwords = password == null ? ""
+                : "<Passwords readWrite=\"" + Hash(password) + "\" readOnly=\"" + Hash(password + "-read") + "\"/>";
             string units = "";
             foreach (string direction in directions.Length == 0 ? new[] { "en-US>de-DE" } : directions)
             {
@@ -314,6 +316,63 @@ namespace Backend.Tests
             Assert.Contains("The translation memory  could not be opened: The password is not valid", refused);
             Assert.Contains("<AccessMode>ReadWrite</AccessMode>", Config(data));
             Assert.Contains("100% \"" + Source + "\"", HostRun.RunIn(data, "translate", Source, "--sync").Output);
+        }
+
+        [Fact]
+        public void AMemoryOpenedForReadingOnlyKeepsItsUnitsWhenATranslationIsStored()
+        {
+            string data = HostRun.NewFolder();
+            string memory = NewMemory(data, "Locked", "secret");
+            SetupWithFileMemory(data, memory, form =>
+            {
+                On(form, () => Find<TextBox>(form, "textBoxPassword").Text = "secret-read");
+                Click(form, "buttonOk");
+            }, "Update");
+
+            HostRun run = HostRun.RunIn(data, "store", "Open the file", "Datei öffnen");
+
+            Assert.Equal(1, Units(memory));
+            Assert.Contains("Error: The translation could not be stored in the translation memory Locked: TMReadOnly", run.Host.AppTools.Messages);
+        }
+
+        [Fact]
+        public void APenaltyFilterOfTheSetupLowersTheScoreOfTheUnitsItTakes()
+        {
+            string data = HostRun.NewFolder();
+            string memory = NewMemory(data, "Demo");
+            Ui ui = new Ui(() =>
+            {
+                Form setup = WaitFor("TMSetupForm");
+                ClickItem(setup, "ToolStripMenuItemFileTM");
+                ChooseFile(memory);
+                WaitUntil(setup, () => TreeNodes(setup) == 1);
+                TreeView tree = Find<TreeView>(setup, "treeViewLangPair");
+                On(setup, () => tree.SelectedNode = tree.Nodes[0].Nodes[0].Nodes.Cast<TreeNode>().First(n => n.Text == "Filters"));
+                Click(setup, "buttonAdd");
+                Form filter = WaitFor("FilterAddForm");
+                On(filter, () =>
+                {
+                    Find<TextBox>(filter, "textBoxFilterName").Text = "Blue";
+                    Find<NumericUpDown>(filter, "spinFilterPenalty").Value = 10;
+                });
+                Click(filter, "buttonAdd");
+                Form condition = WaitFor("FilterConditionForm");
+                On(condition, () =>
+                {
+                    Find<ComboBox>(condition, "comboBoxField").SelectedItem = "Source segment";
+                    Find<ComboBox>(condition, "comboBoxOperator").SelectedItem = "contains";
+                    Find<TextBox>(condition, "textBoxValue").Text = "BLUE";
+                });
+                Click(condition, "buttonOK");
+                WaitUntil(filter, () => Find<ListView>(filter, "listViewFilterCondition").Items.Count == 1);
+                Click(filter, "buttonOK");
+                WaitUntil(setup, () => Find<ListView>(setup, "listViewFilters").Items.Count == 1);
+                Click(setup, "buttonSetupTMOK");
+            });
+            HostRun.RunIn(data, "setup", "DrameLio");
+            ui.Done();
+
+            Assert.Contains("90% \"" + Source + "\"", HostRun.RunIn(data, "translate", Source, "--sync").Output);
         }
 
         [Fact]
