@@ -149,7 +149,13 @@ namespace Backend.Tests
 
         private static void ClickItem(Form form, string field)
         {
-            ToolStripItem item = (ToolStripItem)form.GetType().GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+            ClickItem(form, form, field);
+        }
+
+        /// <summary>Clicks the tool strip item kept in field of owner (form or one of its parts).</summary>
+        private static void ClickItem(Form form, object owner, string field)
+        {
+            ToolStripItem item = (ToolStripItem)owner.GetType().GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
             form.BeginInvoke(new Action(item.PerformClick));
         }
 
@@ -222,6 +228,41 @@ namespace Backend.Tests
             string config = Config(data);
             Assert.Contains("<TMId>" + memory + "</TMId>", config);
             Assert.Contains("<LanguagePair SourceLanguage=\"en-US\" TargetLanguage=\"de-DE\" AllowLanguageBaseChecking=\"False\">", config);
+        }
+
+        [Fact]
+        public void ThePropertiesOfAMemoryShowItsDataAndFields()
+        {
+            string data = HostRun.NewFolder();
+            string memory = NewMemory(data, "Demo");
+            List<string> rows = new List<string>();
+            Ui ui = new Ui(() =>
+            {
+                Form setup = WaitFor("TMSetupForm");
+                ClickItem(setup, "ToolStripMenuItemFileTM");
+                ChooseFile(memory);
+                WaitUntil(setup, () => TreeNodes(setup) == 1);
+                On(setup, () => Find<ListView>(setup, "listViewTMList").Items[0].Selected = true);
+                object list = setup.GetType().GetField("_TMSubForm", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(setup);
+                ClickItem(setup, list, "toolStripButtonProperties");
+                Form properties = WaitFor("TMSettingsForm");
+                TreeView tree = Find<TreeView>(properties, "treeViewTMSetting");
+                foreach (string page in new[] { "listViewProperties", "listViewFields" })
+                {
+                    WaitUntil(properties, () => properties.Controls.Find(page, true).Length == 1);
+                    On(properties, () => rows.AddRange(Find<ListView>(properties, page).Items.Cast<ListViewItem>()
+                        .Select(item => item.Text + "=" + item.SubItems[1].Text)));
+                    On(properties, () => tree.SelectedNode = tree.Nodes[0].Nodes[0]);
+                }
+                Click(properties, "buttonClose");
+                Click(setup, "buttonSetupTMOK");
+            });
+            HostRun.RunIn(data, "setup", "DrameLio");
+            ui.Done();
+
+            Assert.Contains("Name=Demo", rows);
+            Assert.Contains("Translation units=1", rows);
+            Assert.Contains("Client=SinglePicklist", rows);
         }
 
         [Fact]
