@@ -174,5 +174,11 @@ namespace Pass.AddIn.Core
         {
             return GetProperty(enmTokenProperties.Text) as string;
         }
+
+        /// <summary>The token's custom properties (the stand-in keeps one set for every selection).</summary>
+        public CPAICustomProperties GetCustomProperties(PropSelectionType selection)
+        {
+            return new CPAICustomProperties(_custom);
+        }
     }
 }

@@ -100,6 +100,7 @@ namespace Pass.AddIn.Core
         SelectionFile = Target,
         SelectTargetText = Target,
         TargetFileBuffer = Target,
+        PropSel_Last = Default,
     }
 
     /// <summary>Properties of the file a parser works on.</summary>
@@ -279,6 +280,8 @@ namespace Pass.AddIn.Core
         AutoTranslation3 = 400,
         /// <summary>A provider of translations (glossaries, project index).</summary>
         ADDIN_TYPE_TRANSLATION = 601,
+        /// <summary>A translation-memory connector (Translations component).</summary>
+        TranslationMemory = 500,
     }
 
     [System.Flags]
@@ -410,6 +413,8 @@ namespace Pass.AddIn.Core
 
         Setup = EDITABLE,
         ADDIN_STYLE_DEFAULT = 601,
+        /// <summary>As a table of hits (a translation memory).</summary>
+        Table = 500,
         /// <summary>One add-in instance serves several projects.</summary>
         PAI_Style_Multiuse = 200,
     }
