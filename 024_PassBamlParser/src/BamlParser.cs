@@ -12,12 +12,9 @@ namespace Pass.BamlParser
         BamlRecord _lastRecord;
         private static readonly PropertyDeclaration[] KnownPropertyTable;
         private static readonly Hashtable KnownResourceTable;
-        private static readonly TypeDeclaration[] KnownTypeTable;
         private Element _rootElement;
-        private bool _writeTarget;
         private BamlBinaryWriter _writer;
         private readonly LookupTable _positionLookupTable;
-        private long _currentPosition;
         private BamlKey _currentKey;
         List<BamlRecord> _records;
         private int _keyPointer;

@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Windows.Media;
 using System.Reflection;
-using Pass.Structures;
 using System.Globalization;
 using System.ComponentModel;
 

@@ -5,8 +5,6 @@ using System.Reflection;
 using System.Windows;
 using System.Windows.Markup;
 using System.Windows.Media;
-using Pass.BamlParser.Exceptions;
-using Pass.BamlParser.Types;
 using TelneRo.ReflectionHelper;
 
 

@@ -1,6 +1,4 @@
 using System;
-using Pass.AddIn.LibHelper.BuildingProcess;
-using Pass.AddIn.LibHelper.RuntimeDataProviding;
 
 namespace Pass.BamlParser
 {

@@ -3,8 +3,6 @@ using System.Windows;
 using System.Windows.Markup;
 using System.Xaml;
 
-using Pass.BamlParser.Exceptions;
-using Pass.BamlParser.Types;
 
 namespace Pass.BamlParser
 {

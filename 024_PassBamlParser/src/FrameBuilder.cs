@@ -1,5 +1,4 @@
 using System.Windows.Controls;
-using Pass.BamlParser.Types;
 
 namespace Pass.BamlParser
 {

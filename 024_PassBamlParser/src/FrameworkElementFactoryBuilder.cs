@@ -3,7 +3,6 @@ using System.Collections;
 using System.Reflection;
 using System.Windows;
 
-using Pass.BamlParser.Types;
 
 
 namespace Pass.BamlParser

@@ -1,7 +1,6 @@
 using System.Collections;
 using System.Windows;
 using System.Windows.Controls;
-using Pass.BamlParser.Types;
 
 namespace Pass.BamlParser
 {

@@ -5,7 +5,6 @@ using System.Resources;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Media.Imaging;
-using Pass.BamlParser.Types;
 
 
 namespace Pass.BamlParser

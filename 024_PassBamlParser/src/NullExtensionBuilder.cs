@@ -3,7 +3,6 @@ using System.Windows.Controls;
 using System.Windows.Markup;
 using System.Xaml;
 
-using Pass.BamlParser.Types;
 
 namespace Pass.BamlParser
 {

@@ -1,7 +1,5 @@
-using Pass.AddIn.LibHelper.BuildingProcess;
 using System.Windows;
 using System.Windows.Controls;
-using Pass.AddIn.LibHelper.RuntimeDataProviding;
 
 namespace Pass.BamlParser
 {

@@ -1,7 +1,5 @@
 using System;
 using System.Windows;
-using Pass.AddIn.LibHelper.BuildingProcess;
-using Pass.AddIn.LibHelper.RuntimeDataProviding;
 
 namespace Pass.BamlParser
 {

@@ -4,10 +4,8 @@ using System.Linq;
 using System.Windows;
 using System.IO;
 using System.Collections;
-using Pass.AddIn.LibHelper.BuildingProcess;
 using System.Resources;
 using System.Reflection;
-using Pass.AddIn.LibHelper.RuntimeDataProviding;
 
 namespace Pass.BamlParser
 {

@@ -2,8 +2,6 @@ using System;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Media;
-using Pass.AddIn.LibHelper.BuildingProcess;
-using Pass.AddIn.LibHelper.RuntimeDataProviding;
 using System.Reflection;
 
 namespace Pass.BamlParser

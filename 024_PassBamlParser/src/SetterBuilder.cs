@@ -1,7 +1,5 @@
 using System.Windows;
-using Pass.AddIn.LibHelper.BuildingProcess;
 using System.Windows.Media;
-using Pass.AddIn.LibHelper.RuntimeDataProviding;
 using System.ComponentModel;
 using System.Windows.Controls;
 using System.Windows.Markup;

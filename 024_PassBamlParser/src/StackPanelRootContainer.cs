@@ -1,4 +1,3 @@
-using Pass.AddIn.LibHelper.BuildingProcess;
 using System.Windows;
 using System.Windows.Controls;
 

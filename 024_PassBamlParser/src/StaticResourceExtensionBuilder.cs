@@ -1,5 +1,3 @@
-using Pass.AddIn.LibHelper.BuildingProcess;
-using Pass.AddIn.LibHelper.RuntimeDataProviding;
 using System.Windows.Controls;
 
 namespace Pass.BamlParser

@@ -1,6 +1,4 @@
-using Pass.AddIn.LibHelper.BuildingProcess;
 using System.Windows;
-using Pass.AddIn.LibHelper.RuntimeDataProviding;
 
 namespace Pass.BamlParser
 {

@@ -1,7 +1,4 @@
 using System.Windows;
-using Pass.AddIn.LibHelper.BuildingProcess;
-using Pass.AddIn.LibHelper.RuntimeDataProviding;
-using Pass.AddIn.LibHelper.PlatformServicesProvision;
 
 namespace Pass.BamlParser
 {

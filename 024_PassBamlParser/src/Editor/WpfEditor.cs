@@ -8,7 +8,6 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
 using System.Windows.Media;
-using Pass.BamlParser.Editor.Properties;
 using System.Globalization;
 using System.Threading;
 
