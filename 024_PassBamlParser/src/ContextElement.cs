@@ -1,3 +1,4 @@
+using ContextType = Pass.BamlParser.ClrObjectBuilder.BuildingContextType;
 using System;
 
 namespace Pass.BamlParser

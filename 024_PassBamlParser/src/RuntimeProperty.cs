@@ -183,7 +183,7 @@ namespace Pass.BamlParser
             return null;
         }
 
-        public bool SetValue(object value, int? listIndex)
+        public bool SetValue(object value, int? listIndex = null)
         {
             try
             {

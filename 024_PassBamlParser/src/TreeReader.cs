@@ -46,7 +46,7 @@ namespace Pass.BamlParser
         /// </summary>
         /// <param name="parseTree">The parse tree.</param>
         public TreeReader(Element parseTree, ILocalizabilityResolver locResolver,
-            BamlParser.Localizibility.CecilDerivationTester derivationTester)
+            global::Pass.BamlParser.Localizibility.CecilDerivationTester derivationTester)
         {
             this.currentTree = parseTree;
             this._locResolver = locResolver;

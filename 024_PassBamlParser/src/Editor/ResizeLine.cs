@@ -5,6 +5,8 @@ using System.Windows;
 
 namespace Pass.BamlParser.Editor
 {
+	// Built from ResizeLine.2.cs, whose copy sets its routed event and has the changes the adorner reads.
+#if false
 	/// <summary>
 	/// Arguments to be passed along with ResizeLine on drag.
 	/// </summary>
@@ -40,6 +42,7 @@ namespace Pass.BamlParser.Editor
 			get { return _deltaX; }
 		}
 	}
+#endif
 
     /// <summary>
     /// Base class for d&d lines on the adorners.

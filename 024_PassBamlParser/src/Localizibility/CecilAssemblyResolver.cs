@@ -174,6 +174,16 @@ namespace Pass.BamlParser.Localizibility
             return null;
         }
 
+        public AssemblyDefinition Resolve(AssemblyNameReference name, ReaderParameters parameters)
+        {
+            return Resolve(name);
+        }
+
+        public AssemblyDefinition Resolve(string fullName, ReaderParameters parameters)
+        {
+            return Resolve(fullName);
+        }
+
         /// <summary>
         /// Search directories are fixed at construction; this call has no effect.
         /// </summary>

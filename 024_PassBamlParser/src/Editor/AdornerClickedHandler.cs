@@ -1,0 +1,4 @@
+namespace Pass.BamlParser.Editor
+{
+    public delegate void AdornerClickedHandler(object sender, AdornerClickedEventArgs e);
+}

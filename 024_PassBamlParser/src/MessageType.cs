@@ -1,0 +1,9 @@
+namespace Pass.BamlParser
+{
+    public enum MessageType
+    {
+        Information,
+        Warning,
+        Error
+    }
+}
