@@ -927,7 +927,7 @@ namespace Pass.BamlParser
             "UIElement_RenderTransform",
             "UIElement_Visibility",
             "Viewport3D_Children",
-            "MaxDependencyProperty",
+            null,
             "AdornedElementPlaceholder_Child",
             "AdornerDecorator_Child",
             "AnchoredBlock_Blocks",

@@ -10,12 +10,19 @@ namespace Pass.BamlParser
             switch (format)
             {
                 case SupportedFormats.Xaml:
-                    return new XamlParser(data);
+                    return CreateXamlParser(data);
                 case SupportedFormats.Baml:
                     return new BamlParser(data);
                 default:
                     return new BamlParser(data);
             }
+        }
+
+        // XamlParser needs WPF's type mapper: built in a method of its own, so that Mono, which has
+        // no WPF, compiles GetParser for BAML.
+        private static IWpfParser CreateXamlParser(Stream data)
+        {
+            return new XamlParser(data);
         }
     }
 }

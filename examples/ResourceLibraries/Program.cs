@@ -1,6 +1,6 @@
-// Example of the .NET resource libraries 027, 019, 032, 021, 030 and 025. It makes its own input (a
-// small form assembly and a small Silverlight-style assembly, compiled here), runs each library job
-// once on it and prints what it did. Windows Forms need a display: run it under xvfb-run.
+// Example of the .NET resource libraries 027, 019, 032, 021, 030, 025 and 024. It makes its own input
+// (a small form assembly, a small Silverlight-style assembly and a small assembly with a BAML page,
+// compiled here), runs each library job once on it and prints what it did. Windows Forms need a display: run it under xvfb-run.
 //
 //   mono ResourceLibraries.exe [WORKFOLDER]
 using System;
@@ -22,6 +22,7 @@ using Microsoft.CSharp;
 using Microsoft.Win32;
 using Mono.Cecil;
 using Pass.AddIn.Core;
+using Pass.BamlParser;
 using Pass.Silverlight;
 using ResourceReaderWriter;
 using TargetBuildLib;
@@ -114,6 +115,8 @@ namespace DemoPages
             BuildSatellite(work, forms, resources);
             Console.WriteLine("== 025: XAML and string table through the host's custom file");
             ParseSilverlight(work, tools);
+            Console.WriteLine("== 024: BAML streams of an assembly, element tree, XAML text, parser cache");
+            ReadBamlAssembly(work);
             return 0;
         }
 
@@ -326,6 +329,132 @@ namespace DemoPages
                 }
             }
             return replace.TargetFile;
+        }
+
+        public const string WpfSource = @"
+namespace DemoWpf
+{
+    public class Page { public string Title { get; set; } public object Content { get; set; } }
+    public class Label { public object Content { get; set; } }
+}";
+
+        /// <summary>
+        /// A BAML page as the markup compiler writes it for
+        /// &lt;Page x:Uid="Page_1" Title="Welcome"&gt;&lt;Label x:Uid="Hint"&gt;Press start&lt;/Label&gt;&lt;/Page&gt;
+        /// (types of DemoWpf), built record by record from the BAML format.
+        /// </summary>
+        public static byte[] BuildBaml()
+        {
+            MemoryStream stream = new MemoryStream();
+            BinaryWriter w = new BinaryWriter(stream);
+            byte[] featureId = System.Text.Encoding.Unicode.GetBytes("MSBAML");
+            w.Write(featureId.Length);
+            w.Write(featureId);
+            for (int i = 0; i < 3; i++)
+            {
+                w.Write((ushort)0);
+                w.Write((ushort)0x60);
+            }
+            Record(w, 1, false, r => { r.Write(false); r.Write(-1); r.Write(false); });                        // DocumentStart
+            Record(w, 28, true, r => { r.Write((short)1); r.Write("DemoWpf, Version=0.0.0.0, Culture=neutral, PublicKeyToken=null"); }); // AssemblyInfo
+            Record(w, 29, true, r => { r.Write((short)0); r.Write((short)1); r.Write("DemoWpf.Page"); });     // TypeInfo
+            Record(w, 29, true, r => { r.Write((short)1); r.Write((short)1); r.Write("DemoWpf.Label"); });    // TypeInfo
+            Record(w, 3, false, r => { r.Write((short)0); r.Write((byte)0); });                              // ElementStart Page
+            Record(w, 20, true, r => { r.Write(""); r.Write("http://schemas.microsoft.com/winfx/2006/xaml/presentation"); r.Write((short)0); }); // XmlnsProperty
+            Record(w, 20, true, r => { r.Write("x"); r.Write("http://schemas.microsoft.com/winfx/2006/xaml"); r.Write((short)0); });
+            Record(w, 25, true, r => { r.Write("Page_1"); r.Write((short)-2); });                           // DefAttribute x:Uid
+            Record(w, 31, true, r => { r.Write((short)0); r.Write((short)0); r.Write((byte)0); r.Write("Title"); }); // AttributeInfo
+            Record(w, 5, true, r => { r.Write((short)0); r.Write("Welcome"); });                            // Property Title
+            Record(w, 3, false, r => { r.Write((short)1); r.Write((byte)0); });                              // ElementStart Label
+            Record(w, 25, true, r => { r.Write("Hint"); r.Write((short)-2); });                             // DefAttribute x:Uid
+            Record(w, 16, true, r => r.Write("Press start"));                                               // Text
+            Record(w, 4, false, r => { });                                                                  // ElementEnd
+            Record(w, 4, false, r => { });                                                                  // ElementEnd
+            Record(w, 2, false, r => { });                                                                  // DocumentEnd
+            return stream.ToArray();
+        }
+
+        /// <summary>One record: the type byte, for a variable-size record the size (7-bit encoded,
+        /// counting itself and the payload), then the payload.</summary>
+        private static void Record(BinaryWriter w, byte type, bool variableSize, Action<BinaryWriter> payload)
+        {
+            MemoryStream data = new MemoryStream();
+            payload(new BinaryWriter(data));
+            w.Write(type);
+            if (variableSize)
+            {
+                int size = (int)data.Length + 1;
+                while (SizeOf7Bit(size) > size - data.Length)
+                    size++;
+                for (uint v = (uint)size; ; v >>= 7)
+                {
+                    if (v < 0x80) { w.Write((byte)v); break; }
+                    w.Write((byte)(v | 0x80));
+                }
+            }
+            w.Write(data.ToArray());
+        }
+
+        private static int SizeOf7Bit(int value)
+        {
+            int size = 1;
+            for (uint v = (uint)value; v >= 0x80; v >>= 7)
+                size++;
+            return size;
+        }
+
+        /// <summary>Compiles DemoWpf.dll with the page in DemoWpf.g.resources.</summary>
+        public static string CompileWpf(string work)
+        {
+            string g = Path.Combine(work, "DemoWpf.g.resources");
+            using (ResourceWriter writer = new ResourceWriter(g))
+                writer.AddResource("mainpage.baml", new MemoryStream(BuildBaml()));
+            return Compile(work, "DemoWpf.dll", WpfSource, g);
+        }
+
+        /// <summary>Lists the BAML streams of DemoWpf.dll, reads each into its element tree, prints
+        /// the tree and its XAML text, and keeps the streams in a parser cache that goes to bytes and
+        /// back.</summary>
+        public static ParserCache ReadBamlAssembly(string work)
+        {
+            string wpf = CompileWpf(work);
+            ParserCache cache = new ParserCache();
+            foreach (BamlStream baml in new BamlAssemblyReader(wpf).BamlStreams)
+            {
+                Console.WriteLine("stream {0} in {1}: {2}", baml.Name, baml.Resource, baml.ResourceLocation);
+                IWpfParser parser = ParserFactory.GetParser(baml.Stream, SupportedFormats.Baml);
+                Console.WriteLine("referenced assemblies: {0}", string.Join("; ", parser.ReferencedAssemblies));
+                PrintElement(parser.RootElement, "  ");
+                Console.WriteLine("XAML text: {0}", parser.RootElement.ToXaml());
+                cache.AddResource(baml.Stream, SupportedFormats.Baml, parser.RootElement, baml.Name, false);
+            }
+            byte[] bytes = cache.ToBinary();
+            ParserCache back = ParserCache.FromBinary(bytes);
+            Console.WriteLine("cache: {0} bytes, {1} resource(s), types {2}", bytes.Length, back.Count, string.Join(", ", back.TypeMappings.Keys));
+            foreach (string name in back.ResourceNames)
+                Console.WriteLine("  {0}: root {1}", name, back.GetParserForResourceName(name).RootElement);
+            return back;
+        }
+
+        private static void PrintElement(Element element, string indent)
+        {
+            Console.WriteLine("{0}element {1}.{2}{3}", indent, element.TypeDeclaration.Namespace, element.TypeDeclaration.Name, element.TypeDeclaration.IsCustomType ? " (custom)" : "");
+            foreach (Property property in element.Properties)
+            {
+                string name = property.PropertyDeclaration != null ? property.PropertyDeclaration.ToString() : "";
+                IList items = property.Value as IList;
+                if (items == null)
+                    Console.WriteLine("{0}  {1} {2} = {3}{4}", indent, property.PropertyType, name, property.Value, property.Offset > -1 ? " @" + property.Offset : "");
+                else
+                {
+                    Console.WriteLine("{0}  {1} {2}{3}", indent, property.PropertyType, name, property.Offset > -1 ? " @" + property.Offset : "");
+                    foreach (object item in items)
+                        if (item is Element) PrintElement((Element)item, indent + "    ");
+                        else Console.WriteLine("{0}    \"{1}\"", indent, item);
+                }
+                if (property.Value is Element)
+                    PrintElement((Element)property.Value, indent + "    ");
+            }
         }
 
         private static void Print(string title, BaseResourceReader reader)
