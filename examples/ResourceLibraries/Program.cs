@@ -376,7 +376,7 @@ namespace DemoWpf
 
         /// <summary>One record: the type byte, for a variable-size record the size (7-bit encoded,
         /// counting itself and the payload), then the payload.</summary>
-        private static void Record(BinaryWriter w, byte type, bool variableSize, Action<BinaryWriter> payload)
+        public static void Record(BinaryWriter w, byte type, bool variableSize, Action<BinaryWriter> payload)
         {
             MemoryStream data = new MemoryStream();
             payload(new BinaryWriter(data));
