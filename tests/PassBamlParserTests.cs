@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using Pass.BamlParser;
 using ResourceLibraries;
 using Xunit;
@@ -154,6 +155,34 @@ namespace Backend.Tests
             Element staticResource = (Element)reference.Arguments[0];
             Assert.Equal("StaticResourceExtension", staticResource.TypeDeclaration.Name);
             Assert.Equal(new object[] { "greeting" }, staticResource.Arguments.Cast<object>().ToArray());
+        }
+
+        /// <summary>
+        /// The writer as TranslateBamlTree starts it (that job needs WPF to build its resource
+        /// tree): the source is written again with the values of the translated tree, and the keys
+        /// of deferred content still point at their values when a text changes its length.
+        /// </summary>
+        private static byte[] Write(byte[] source, Element translatedTree)
+        {
+            MemoryStream target = new MemoryStream();
+            Activator.CreateInstance(typeof(Element).Assembly.GetType("Pass.BamlParser.BamlParser"), BindingFlags.Public | BindingFlags.Instance, null, new object[] { new MemoryStream(source), target, translatedTree }, null);
+            return target.ToArray();
+        }
+
+        [Fact]
+        public void WriterFixesUpKeyPositionsWhenTextsChangeLength()
+        {
+            byte[] source = Dictionary();
+            Assert.Equal(source, Write(source, Parse(source)));
+
+            Element tree = Parse(source);
+            Content((Element)((IList)Content(tree).Value)[0]).Value = "Hallo, lange Welt";
+            Element written = Parse(Write(source, tree));
+
+            Element[] labels = ((IList)Content(written).Value).Cast<Element>().ToArray();
+            Assert.Equal(new object[] { "greeting", "farewell" }, labels.Select(l => Find(l, "x:Key").Value).ToArray());
+            Assert.Equal("Hallo, lange Welt", Content(labels[0]).Value);
+            Assert.Equal("StaticResourceExtension", ((Element)Find(labels[1], "Content").Value).TypeDeclaration.Name);
         }
 
         [Fact]
