@@ -2,8 +2,8 @@ using System;
 using System.Collections;
 using System.Reflection;
 using System.Windows;
+using TelneRo.ReflectionHelper;
 
-using Pass.BamlParser.Types;
 
 
 namespace Pass.BamlParser
