@@ -10,6 +10,7 @@ namespace Com.Garsavel.Webservices.Client.Td
     using Com.Garsavel.Webservices.Data;
     using Microsoft.Web.Services2;
     using Microsoft.Web.Services2.Messaging;
+    using WSObject = Com.Garsavel.Webservices.Client.WSObject;
 
     /// <summary>
     /// Client wrapper for one terminology database entry. Property setters change only the local

@@ -9,6 +9,7 @@ namespace Com.Garsavel.Webservices.Client.Td
     using Com.Garsavel.Webservices.Data;
     using Microsoft.Web.Services2;
     using Microsoft.Web.Services2.Messaging;
+    using WSObject = Com.Garsavel.Webservices.Client.WSObject;
 
     /// <summary>
     /// Client wrapper for one historical record of an entry. Only the attributes property is local;

@@ -53,9 +53,11 @@ namespace Com.Garsavel.Webservices.Client.Tm {
             }
             // The subtype test has to come before the generic construction. Otherwise group data
             // would be wrapped as a plain WSTm and lose its WSTmGroup behaviour.
+#if !WSSLICE
             if (wSTm is Com.Garsavel.Webservices.Data.TmWSTmGroup) {
                 return WSTmGroup.createWSTmGroup(wSObject, (Com.Garsavel.Webservices.Data.TmWSTmGroup)wSTm);
             }
+#endif
             return new WSTm(wSObject, wSTm);
         }
         /// <summary>
@@ -213,6 +215,7 @@ namespace Com.Garsavel.Webservices.Client.Tm {
                 getWSTmDataTransferObject().attributes = value;
             }
         }
+#if !WSSLICE
         /// <summary>
         /// Sends this memory's current local data and the translation's data. A null
         /// assetTranslation is passed on to the service as null.
@@ -230,6 +233,7 @@ namespace Com.Garsavel.Webservices.Client.Tm {
                 returnWebService(services, service);
             }
         }
+#endif
         /// <summary>
         /// Forwards to apply_. Both are virtual, so overriding apply_ also changes what this
         /// overload does.
@@ -293,6 +297,7 @@ namespace Com.Garsavel.Webservices.Client.Tm {
                 returnWebService(services, service);
             }
         }
+#if !WSSLICE
         /// <summary>
         /// Forwards to exactLookup2. Both are virtual, so overriding exactLookup2 also changes this
         /// overload.
@@ -319,6 +324,7 @@ namespace Com.Garsavel.Webservices.Client.Tm {
                 returnWebService(services, service);
             }
         }
+#endif
         /// <summary>
         /// String-identifier form of exactLookup2; it does not read this object's data.
         /// </summary>
@@ -385,6 +391,7 @@ namespace Com.Garsavel.Webservices.Client.Tm {
                 returnWebService(services, service);
             }
         }
+#if !WSSLICE
         /// <summary>
         /// Each group is built with createWSTmGroup, and null entries stay null at their index.
         /// </summary>
@@ -417,6 +424,7 @@ namespace Com.Garsavel.Webservices.Client.Tm {
                 returnWebService(services, service);
             }
         }
+#endif
         /// <summary>
         /// Asks the server for the value and does not look at the local getAttributes array.
         /// </summary>
@@ -939,6 +947,7 @@ namespace Com.Garsavel.Webservices.Client.Tm {
                 returnWebService(services, service);
             }
         }
+#if !WSSLICE
         /// <summary>
         /// minMatchScore is passed through unchanged. A null assetTranslation goes to the service
         /// as null.
@@ -952,6 +961,7 @@ namespace Com.Garsavel.Webservices.Client.Tm {
                 returnWebService(services, service);
             }
         }
+#endif
         /// <summary>
         /// Forwards to preTranslate_. Both are virtual, so overriding preTranslate_ also changes
         /// this overload.
@@ -1068,6 +1078,7 @@ namespace Com.Garsavel.Webservices.Client.Tm {
                 returnWebService(services, service);
             }
         }
+#if !WSSLICE
         /// <summary>
         /// Forwards to updateWithAsset. Both are virtual, so overriding updateWithAsset also
         /// changes this overload.
@@ -1084,6 +1095,7 @@ namespace Com.Garsavel.Webservices.Client.Tm {
                 returnWebService(services, service);
             }
         }
+#endif
         /// <summary>
         /// Forwards to updateWithAsset_, not to update(). Overriding updateWithAsset_ changes what
         /// this overload does.

@@ -101,6 +101,7 @@ namespace Com.Garsavel.Webservices.Client.Tm
             returnWebService(services,service);
          }
       }
+#if !WSSLICE
       /// <summary>
       /// Converts the wrappers to data objects before the call. tms must not be null, but null
       /// elements and a null writeTm are sent as null.
@@ -170,6 +171,7 @@ namespace Com.Garsavel.Webservices.Client.Tm
             returnWebService(services,service);
          }
       }
+#endif
       public virtual WSTm[] getAllTms(  )
       {
          TmWSTmManagerService service = (TmWSTmManagerService)getWebService(services,this.url);
@@ -271,6 +273,7 @@ namespace Com.Garsavel.Webservices.Client.Tm
             returnWebService(services,service);
          }
       }
+#if !WSSLICE
       public virtual WSTmGroup getTmGroup( string name )
       {
          TmWSTmManagerService service = (TmWSTmManagerService)getWebService(services,this.url);
@@ -308,6 +311,7 @@ namespace Com.Garsavel.Webservices.Client.Tm
             returnWebService(services,service);
          }
       }
+#endif
       public virtual bool isLiveTmMode(  )
       {
          TmWSTmManagerService service = (TmWSTmManagerService)getWebService(services,this.url);
@@ -339,6 +343,7 @@ namespace Com.Garsavel.Webservices.Client.Tm
             returnWebService(services,service);
          }
       }
+#if !WSSLICE
       /// <summary>
       /// The remove overloads share one name for callers, but each forwards to a uniquely named
       /// method. Groups go to removeGroup, history wrappers to removeHistory, and a name with an id
@@ -364,6 +369,7 @@ namespace Com.Garsavel.Webservices.Client.Tm
             returnWebService(services,service);
          }
       }
+#endif
       /// <summary>
       /// Removes a group given only its name, without a wrapper.
       /// </summary>
