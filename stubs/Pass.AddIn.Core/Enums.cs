@@ -132,6 +132,8 @@ namespace Pass.AddIn.Core
     public enum AddinType
     {
         Parser = 1,
+        /// <summary>A provider of translation-memory and termbase look-ups.</summary>
+        TranslationMemory = 700,
     }
 
     [System.Flags]

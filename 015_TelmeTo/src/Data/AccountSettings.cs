@@ -28,7 +28,7 @@ namespace TelmeTo.Data
 
 		public string Password
 		{
-			get { return Encryption.DecryptString( _EncryptedPassword, "" ); }
+			get { return Encryption.DecryptString( _EncryptedPassword, "ENCRYPTION_KEY_PLACEHOLDER" ); }
 			set { _EncryptedPassword = Encryption.EncryptString( value, "ENCRYPTION_KEY_PLACEHOLDER" ); }
 		}
 

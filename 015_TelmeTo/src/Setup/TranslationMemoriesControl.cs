@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 
 using Pass.AddIn.Core;
-using WSWebServices;
+using Com.Garsavel.Webservices.Client;
 using TelmeTo.Data;
 using TelmeTo.Properties;
 

@@ -10,6 +10,7 @@ using Com.Garsavel.Webservices.Client.Tm;
 using TelmeTo.Data;
 using Com.Garsavel.Webservices.Data;
 using System.ComponentModel;
+using WSContext = Com.Garsavel.Webservices.Client.WSContext;
 
 namespace TelmeTo.Translation
 {

@@ -126,6 +126,10 @@ namespace Com.Garsavel.Webservices.Data {
             }
         }
         
+        /// <summary>
+        /// Not on the wire until the asset area (issue 11) gives the enum its values.
+        /// </summary>
+        [System.Xml.Serialization.SoapIgnore()]
         public AssetWSLockStatus lockStatus {
             get {
                 return this.lockStatusField;
@@ -135,6 +139,10 @@ namespace Com.Garsavel.Webservices.Data {
             }
         }
         
+        /// <summary>
+        /// Not on the wire until the asset area (issue 11) gives the enum its values.
+        /// </summary>
+        [System.Xml.Serialization.SoapIgnore()]
         public AssetWSTranslationStatus translationStatus {
             get {
                 return this.translationStatusField;
