@@ -30,13 +30,6 @@ namespace TelmeTo
 			return 0;
 		}
 
-		public override int GetErrorText( long err, ref string text )
-		{
-			if ( err == CPAIConst.S_WARNING )
-				text = Resources.strNoAsyncCookie;
-			return 0;
-		}
-
 		public override int Exit()
 		{
 			WorldServerTranslation.Abort();

@@ -169,15 +169,6 @@ namespace TelmeTo.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to The request came without a cookie to send the results back with..
-        /// </summary>
-        internal static string strNoAsyncCookie {
-            get {
-                return ResourceManager.GetString("strNoAsyncCookie", resourceCulture);
-            }
-        }
-        
-        /// <summary>
         ///   Looks up a localized string similar to Please enter the server address, the login and the password..
         /// </summary>
         internal static string strAccountEnterData {
