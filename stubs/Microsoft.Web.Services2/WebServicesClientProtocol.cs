@@ -27,6 +27,7 @@ namespace Microsoft.Web.Services2
     {
         private SoapContext _requestSoapContext = new SoapContext();
         private SoapContext _responseSoapContext = new SoapContext();
+        private WebRequest _request;
 
         /// <summary>The context of the next request: attachments added here go with it.</summary>
         public SoapContext RequestSoapContext
@@ -43,7 +44,15 @@ namespace Microsoft.Web.Services2
         protected override WebRequest GetWebRequest(Uri uri)
         {
             _responseSoapContext = new SoapContext();
-            return base.GetWebRequest(uri);
+            _request = base.GetWebRequest(uri);
+            return _request;
+        }
+
+        /// <summary>A DIME response gives its attachments to the response context and its
+        /// envelope to the client as a plain SOAP response.</summary>
+        protected override WebResponse GetWebResponse(WebRequest request)
+        {
+            return DimeMessage.Unwrap(base.GetWebResponse(request), _responseSoapContext.Attachments);
         }
 
         /// <summary>With attachments the envelope is gathered and sent on in a DIME message.</summary>
@@ -51,19 +60,10 @@ namespace Microsoft.Web.Services2
         {
             if (_requestSoapContext.Attachments.Count == 0)
                 return base.GetWriterForMessage(message, bufferSize);
-            message.ContentType = DimeMessage.ContentType;
+            _request.ContentType = DimeMessage.ContentType;
             AttachmentCollection attachments = _requestSoapContext.Attachments;
             _requestSoapContext = new SoapContext();
             return XmlWriter.Create(new DimeMessage.EnvelopeStream(message.Stream, attachments));
-        }
-
-        /// <summary>A DIME response gives its envelope to the reader and its attachments to the
-        /// response context.</summary>
-        protected override XmlReader GetReaderForMessage(SoapClientMessage message, int bufferSize)
-        {
-            if (message.ContentType == null || !message.ContentType.StartsWith(DimeMessage.ContentType, StringComparison.OrdinalIgnoreCase))
-                return base.GetReaderForMessage(message, bufferSize);
-            return XmlReader.Create(new MemoryStream(DimeMessage.Read(message.Stream, _responseSoapContext.Attachments)));
         }
     }
 }

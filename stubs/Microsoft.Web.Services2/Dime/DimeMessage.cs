@@ -3,6 +3,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Net;
 using System.Text;
 
 namespace Microsoft.Web.Services2.Dime
@@ -109,6 +110,62 @@ namespace Microsoft.Web.Services2.Dime
         {
             output.Write(bytes, 0, bytes.Length);
             output.Write(new byte[3], 0, (4 - bytes.Length % 4) % 4);
+        }
+
+        /// <summary>A DIME response as the plain SOAP response of its envelope, its attachments
+        /// added to attachments; any other response as it is.</summary>
+        public static WebResponse Unwrap(WebResponse response, AttachmentCollection attachments)
+        {
+            if (response.ContentType == null || !response.ContentType.StartsWith(ContentType, StringComparison.OrdinalIgnoreCase))
+                return response;
+            byte[] envelope;
+            using (Stream input = response.GetResponseStream())
+                envelope = Read(input, attachments);
+            return new EnvelopeResponse(response, envelope);
+        }
+
+        private class EnvelopeResponse : WebResponse
+        {
+            private readonly WebResponse _response;
+            private readonly byte[] _envelope;
+
+            public EnvelopeResponse(WebResponse response, byte[] envelope)
+            {
+                _response = response;
+                _envelope = envelope;
+            }
+
+            public override string ContentType
+            {
+                get { return "text/xml; charset=utf-8"; }
+                set { }
+            }
+
+            public override long ContentLength
+            {
+                get { return _envelope.Length; }
+                set { }
+            }
+
+            public override WebHeaderCollection Headers
+            {
+                get { return _response.Headers; }
+            }
+
+            public override Uri ResponseUri
+            {
+                get { return _response.ResponseUri; }
+            }
+
+            public override Stream GetResponseStream()
+            {
+                return new MemoryStream(_envelope);
+            }
+
+            public override void Close()
+            {
+                _response.Close();
+            }
         }
 
         /// <summary>Reads a DIME message: returns the first record's data (the envelope) and adds
