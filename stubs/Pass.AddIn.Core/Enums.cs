@@ -280,7 +280,8 @@ namespace Pass.AddIn.Core
         AutoTranslation3 = 400,
         /// <summary>A provider of translations (glossaries, project index).</summary>
         ADDIN_TYPE_TRANSLATION = 601,
-        /// <summary>A translation-memory connector (Translations component).</summary>
+        /// <summary>A translation-memory connector (Translations component): look-ups in memories
+        /// and termbases.</summary>
         TranslationMemory = 500,
     }
 
