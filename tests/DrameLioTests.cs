@@ -77,8 +77,13 @@ namespace Backend.Tests
                     catch (Exception ex)
                     {
                         _error = ex;
-                        foreach (Form form in Forms())
-                            form.BeginInvoke(new Action(form.Close));
+                        // A dialog may still open after the script gave up: close what shows for a while.
+                        for (int i = 0; i < 60; i++)
+                        {
+                            foreach (Form form in Forms())
+                                form.BeginInvoke(new Action(form.Close));
+                            Thread.Sleep(500);
+                        }
                     }
                 });
                 _thread.IsBackground = true;
