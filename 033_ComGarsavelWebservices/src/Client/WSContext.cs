@@ -62,7 +62,6 @@ namespace Com.Garsavel.Webservices.Client
         /// Each manager stays null until its getter first runs, then is reused for the life of this
         /// context.
         /// </summary>
-#if !WSSLICE
         private Com.Garsavel.Webservices.Client.Costmodel.WSCostManager wSCostManager = null;
         private Com.Garsavel.Webservices.Client.Configuration.WSConfigurationManager wSConfigurationManager = null;
         private Com.Garsavel.Webservices.Client.License.WSLicenseManager wSLicenseManager = null;
@@ -77,9 +76,7 @@ namespace Com.Garsavel.Webservices.Client
         private Com.Garsavel.Webservices.Client.Background.WSBackgroundManager wSBackgroundManager = null;
         private Com.Garsavel.Webservices.Client.User.WSUserManager wSUserManager = null;
         private Com.Garsavel.Webservices.Client.Exchange.WSExportImportManager wSExportImportManager = null;
-#endif
         private Com.Garsavel.Webservices.Client.Linguistic.WSLinguisticManager wSLinguisticManager = null;
-#if !WSSLICE
         private Com.Garsavel.Webservices.Client.Attribute.WSAttributeManager wSAttributeManager = null;
         private Com.Garsavel.Webservices.Client.Rule.WSRuleManager wSRuleManager = null;
         private Com.Garsavel.Webservices.Client.Deployment.WSDeploymentManager wSDeploymentManager = null;
@@ -89,7 +86,6 @@ namespace Com.Garsavel.Webservices.Client
         private Com.Garsavel.Webservices.Client.Sql.WSConnectionManager wSConnectionManager = null;
         private Com.Garsavel.Webservices.Client.Component.WSComponentManager wSComponentManager = null;
         private Com.Garsavel.Webservices.Client.Ais.WSAisManager wSAisManager = null;
-#endif
         private Com.Garsavel.Webservices.Client.Tm.WSTmManager wSTmManager = null;
         private Com.Garsavel.Webservices.Client.Td.WSTdManager wSTdManager = null;
         public WSContext()
@@ -132,7 +128,6 @@ namespace Com.Garsavel.Webservices.Client
         /// The first call creates the manager bound to this context; later calls return that same
         /// instance.
         /// </summary>
-#if !WSSLICE
         public  Com.Garsavel.Webservices.Client.Costmodel.WSCostManager getCostManager() {
             return wSCostManager = ((wSCostManager != null) ? wSCostManager : new Com.Garsavel.Webservices.Client.Costmodel.WSCostManager(this));
         }
@@ -188,13 +183,11 @@ namespace Com.Garsavel.Webservices.Client
         public  Com.Garsavel.Webservices.Client.Exchange.WSExportImportManager getExportImportManager() {
             return wSExportImportManager = ((wSExportImportManager != null) ? wSExportImportManager : new Com.Garsavel.Webservices.Client.Exchange.WSExportImportManager(this));
         }
-#endif
 
         public  Com.Garsavel.Webservices.Client.Linguistic.WSLinguisticManager getLinguisticManager() {
             return wSLinguisticManager = ((wSLinguisticManager != null) ? wSLinguisticManager : new Com.Garsavel.Webservices.Client.Linguistic.WSLinguisticManager(this));
         }
 
-#if !WSSLICE
         public  Com.Garsavel.Webservices.Client.Attribute.WSAttributeManager getAttributeManager() {
             return wSAttributeManager = ((wSAttributeManager != null) ? wSAttributeManager : new Com.Garsavel.Webservices.Client.Attribute.WSAttributeManager(this));
         }
@@ -230,7 +223,6 @@ namespace Com.Garsavel.Webservices.Client
         public  Com.Garsavel.Webservices.Client.Ais.WSAisManager getAisManager() {
             return wSAisManager = ((wSAisManager != null) ? wSAisManager : new Com.Garsavel.Webservices.Client.Ais.WSAisManager(this));
         }
-#endif
 
         public  Com.Garsavel.Webservices.Client.Tm.WSTmManager getTmManager() {
             return wSTmManager = ((wSTmManager != null) ? wSTmManager : new Com.Garsavel.Webservices.Client.Tm.WSTmManager(this));

@@ -4,16 +4,8 @@ namespace Com.Garsavel.Webservices.Data {
     using System;
     using System.ComponentModel;
     using System.Web.Services;
-    using Com.Garsavel.Webservices.Mlmodeling;
-    using Com.Garsavel.Webservices.Bam;
-    using Com.Garsavel.Webservices.Bm;
-    using Com.Garsavel.Webservices.Mide;
-    using Com.Garsavel.Webservices.Ais;
-    using Com.Garsavel.Webservices.Utils;
-    using Com.Garsavel.Webservices.Pes;
     using Com.Garsavel.Webservices;
     using System.Xml.Serialization;
-    using Com.Garsavel.Webservices.Conductor;
     
     
     /// <remarks/>

@@ -213,6 +213,7 @@ namespace Com.Garsavel.Webservices.Data
             }
         }
 
+        [System.Xml.Serialization.SoapIgnore()] // Not on the wire: nothing names the values of the enum.
         public AssetWSTranslationType translationType
         {
             get
@@ -300,6 +301,7 @@ namespace Com.Garsavel.Webservices.Data
             }
         }
 
+        [System.Xml.Serialization.SoapIgnore()] // Not on the wire: nothing names the values of the enum.
         public AssetWSRepetitionStatus repetitionStatus
         {
             get
@@ -325,6 +327,7 @@ namespace Com.Garsavel.Webservices.Data
             }
         }
 
+        [System.Xml.Serialization.SoapIgnore()] // Not on the wire: nothing names the values of the enum.
         public AssetWSLockStatus lockStatus
         {
             get
@@ -425,6 +428,7 @@ namespace Com.Garsavel.Webservices.Data
             }
         }
 
+        [System.Xml.Serialization.SoapIgnore()] // Not on the wire: nothing names the values of the enum.
         public AssetWSTranslationStatus translationStatus
         {
             get

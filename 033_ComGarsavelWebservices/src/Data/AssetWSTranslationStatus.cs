@@ -3,7 +3,7 @@ using System.Xml.Serialization;
 namespace Com.Garsavel.Webservices.Data {
     
     /// <summary>
-    /// The translation state of a segment; its values come with the asset area (issue 11).
+    /// The translation states of a segment.
     /// </summary>
     [System.SerializableAttribute()]
     [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://webservices.garsavel.com/data")]

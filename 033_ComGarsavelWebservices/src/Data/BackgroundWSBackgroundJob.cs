@@ -164,6 +164,7 @@ namespace Com.Garsavel.Webservices.Data
             }
         }
 
+        [System.Xml.Serialization.SoapIgnore()] // Not on the wire: nothing names the values of the enum.
         public BackgroundWSBackgroundJobStatus jobStatus
         {
             get

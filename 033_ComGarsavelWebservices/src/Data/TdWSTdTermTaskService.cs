@@ -2884,7 +2884,7 @@ public class TdWSTdTermTaskService : Microsoft.Web.Services2.WebServicesClientPr
     }
     
     public new void CancelAsync(object userState) {
-        ((System.Web.Services.Protocols.HttpWebClientProtocol)(this)).CancelAsync(userState);
+        base.CancelAsync(userState);
     }
 }
 }

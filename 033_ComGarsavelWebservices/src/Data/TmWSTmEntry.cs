@@ -127,7 +127,7 @@ namespace Com.Garsavel.Webservices.Data {
         }
         
         /// <summary>
-        /// Not on the wire until the asset area (issue 11) gives the enum its values.
+        /// Not on the wire: nothing names the values of the enum.
         /// </summary>
         [System.Xml.Serialization.SoapIgnore()]
         public AssetWSLockStatus lockStatus {
@@ -140,7 +140,7 @@ namespace Com.Garsavel.Webservices.Data {
         }
         
         /// <summary>
-        /// Not on the wire until the asset area (issue 11) gives the enum its values.
+        /// Not on the wire: nothing names the values of the enum.
         /// </summary>
         [System.Xml.Serialization.SoapIgnore()]
         public AssetWSTranslationStatus translationStatus {

@@ -8,6 +8,9 @@ namespace Com.Garsavel.Webservices.Data {
 
     public partial class TmWSTmGroupService : Microsoft.Web.Services2.WebServicesClientProtocol {
 
+        // Declared twice: the field-like copies of these six events in TmWSTmGroupService.cs are
+        // the ones built.
+#if false
         /// <summary>
         /// Add and remove are marked Synchronized, which for an instance member locks this proxy
         /// object, so two threads subscribing at once cannot lose each other's delegate when it is
@@ -97,6 +100,7 @@ namespace Com.Garsavel.Webservices.Data {
                 this.vu -= value;
             }
         }
+#endif
         
         /// <summary>
         /// The empty first argument is the SOAPAction, so requests carry an empty SOAPAction
@@ -169,10 +173,10 @@ namespace Com.Garsavel.Webservices.Data {
         /// Error, Cancelled and UserState are passed into the typed args unchanged.
         /// </summary>
         private void OnaddTMOperationCompleted(object arg) {
-            // When tk is null the completion goes nowhere, including any error it carried.
-            if ((this.tk != null)) {
+            // When addTMCompleted is null the completion goes nowhere, including any error it carried.
+            if ((this.addTMCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.tk(this, new addTMCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.addTMCompleted(this, new addTMCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -227,12 +231,12 @@ namespace Com.Garsavel.Webservices.Data {
         }
         
         /// <summary>
-        /// Only tl is raised, and nothing happens when it is null.
+        /// Only addTM_Completed is raised, and nothing happens when it is null.
         /// </summary>
         private void OnaddTM_OperationCompleted(object arg) {
-            if ((this.tl != null)) {
+            if ((this.addTM_Completed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.tl(this, new addTM_CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.addTM_Completed(this, new addTM_CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -281,9 +285,9 @@ namespace Com.Garsavel.Webservices.Data {
         /// Error, Cancelled and UserState.
         /// </summary>
         private void OnapplyOperationCompleted(object arg) {
-            if ((this.tn != null)) {
+            if ((this.applyCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.tn(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.applyCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -332,12 +336,12 @@ namespace Com.Garsavel.Webservices.Data {
         }
         
         /// <summary>
-        /// This is the same void completion as apply, raised through to instead of tn.
+        /// This is the same void completion as apply, raised through apply_Completed instead of applyCompleted.
         /// </summary>
         private void Onapply_OperationCompleted(object arg) {
-            if ((this.to != null)) {
+            if ((this.apply_Completed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.to(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.apply_Completed(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -397,9 +401,9 @@ namespace Com.Garsavel.Webservices.Data {
         /// there, not here.
         /// </summary>
         private void OndeleteFreeformOperationCompleted(object arg) {
-            if ((this.tp != null)) {
+            if ((this.deleteFreeformCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.tp(this, new deleteFreeformCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.deleteFreeformCompleted(this, new deleteFreeformCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -454,12 +458,12 @@ namespace Com.Garsavel.Webservices.Data {
         }
         
         /// <summary>
-        /// Only tq is raised, and only when it has a handler.
+        /// Only deleteFreeform_Completed is raised, and only when it has a handler.
         /// </summary>
         private void OndeleteFreeform_OperationCompleted(object arg) {
-            if ((this.tq != null)) {
+            if ((this.deleteFreeform_Completed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.tq(this, new deleteFreeform_CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.deleteFreeform_Completed(this, new deleteFreeform_CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -502,7 +506,7 @@ namespace Com.Garsavel.Webservices.Data {
         }
         
         /// <summary>
-        /// Completion caching works per proxy as in addTMAsync. Handlers of tr receive the hits
+        /// Completion caching works per proxy as in addTMAsync. Handlers of exactLookupCompleted receive the hits
         /// through exactLookupCompletedEventArgs.
         /// </summary>
         public void exactLookupAsync(string token, TmWSTmGroup wSTmGroup, string searchText, LinguisticWSLanguage sourceLanguage, LinguisticWSLanguage targetLanguage, object userState) {
@@ -518,9 +522,9 @@ namespace Com.Garsavel.Webservices.Data {
         }
         
         private void OnexactLookupOperationCompleted(object arg) {
-            if ((this.tr != null)) {
+            if ((this.exactLookupCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.tr(this, new exactLookupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.exactLookupCompleted(this, new exactLookupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -580,9 +584,9 @@ namespace Com.Garsavel.Webservices.Data {
         }
         
         private void OnexactLookup2OperationCompleted(object arg) {
-            if ((this.ts != null)) {
+            if ((this.exactLookup2Completed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ts(this, new exactLookup2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.exactLookup2Completed(this, new exactLookup2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -640,12 +644,12 @@ namespace Com.Garsavel.Webservices.Data {
         }
         
         /// <summary>
-        /// Only tt is raised, and only when it has a handler.
+        /// Only exactLookup2_Completed is raised, and only when it has a handler.
         /// </summary>
         private void OnexactLookup2_OperationCompleted(object arg) {
-            if ((this.tt != null)) {
+            if ((this.exactLookup2_Completed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.tt(this, new exactLookup2_CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.exactLookup2_Completed(this, new exactLookup2_CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -698,9 +702,9 @@ namespace Com.Garsavel.Webservices.Data {
         }
         
         private void OnexactLookupByTargetOperationCompleted(object arg) {
-            if ((this.tu != null)) {
+            if ((this.exactLookupByTargetCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.tu(this, new exactLookupByTargetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.exactLookupByTargetCompleted(this, new exactLookupByTargetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -755,13 +759,13 @@ namespace Com.Garsavel.Webservices.Data {
         }
         
         /// <summary>
-        /// Only tv is raised, and only when it has a handler. Otherwise the result and any error
+        /// Only exactLookupByTarget_Completed is raised, and only when it has a handler. Otherwise the result and any error
         /// are not reported.
         /// </summary>
         private void OnexactLookupByTarget_OperationCompleted(object arg) {
-            if ((this.tv != null)) {
+            if ((this.exactLookupByTarget_Completed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.tv(this, new exactLookupByTarget_CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.exactLookupByTarget_Completed(this, new exactLookupByTarget_CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

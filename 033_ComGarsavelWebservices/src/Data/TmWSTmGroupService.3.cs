@@ -85,13 +85,13 @@ namespace Com.Garsavel.Webservices.Data {
         }
         
         private void OnexactLookup_OperationCompleted(object arg) {
-            // When tw is null, the completed call ends here, including any error it carried. A
+            // When exactLookup_Completed is null, the completed call ends here, including any error it carried. A
             // failed exactLookup_Async call therefore leaves no trace in that case.
-            if ((this.tw != null)) {
+            if ((this.exactLookup_Completed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Error, Cancelled and UserState are passed on exactly as the base class reported
                 // them. Results is passed along even when Error is set.
-                this.tw(this, new exactLookup_CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.exactLookup_Completed(this, new exactLookup_CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -129,10 +129,10 @@ namespace Com.Garsavel.Webservices.Data {
         }
         
         private void OngetAssociatedTmGroupsOperationCompleted(object arg) {
-            // When tx is null, the completion is dropped here, errors included.
-            if ((this.tx != null)) {
+            // When getAssociatedTmGroupsCompleted is null, the completion is dropped here, errors included.
+            if ((this.getAssociatedTmGroupsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.tx(this, new getAssociatedTmGroupsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getAssociatedTmGroupsCompleted(this, new getAssociatedTmGroupsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -177,9 +177,9 @@ namespace Com.Garsavel.Webservices.Data {
         }
         
         private void OngetAssociatedTmGroups_OperationCompleted(object arg) {
-            if ((this.ty != null)) {
+            if ((this.getAssociatedTmGroups_Completed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ty(this, new getAssociatedTmGroups_CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getAssociatedTmGroups_Completed(this, new getAssociatedTmGroups_CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -222,11 +222,11 @@ namespace Com.Garsavel.Webservices.Data {
         }
         
         private void OngetAttributeOperationCompleted(object arg) {
-            if ((this.tz != null)) {
+            if ((this.getAttributeCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The completion arguments are built with getAttributeCompletedEventArgs9. Error,
                 // Cancelled and UserState pass through unchanged, as in the other handlers.
-                this.tz(this, new getAttributeCompletedEventArgs9(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getAttributeCompleted(this, new getAttributeCompletedEventArgs9(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -270,9 +270,9 @@ namespace Com.Garsavel.Webservices.Data {
         }
         
         private void OngetSourceTargetLanguagesOperationCompleted(object arg) {
-            if ((this.ua != null)) {
+            if ((this.getSourceTargetLanguagesCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ua(this, new getSourceTargetLanguagesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getSourceTargetLanguagesCompleted(this, new getSourceTargetLanguagesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -315,9 +315,9 @@ namespace Com.Garsavel.Webservices.Data {
         }
         
         private void OngetSourceTargetLanguages_OperationCompleted(object arg) {
-            if ((this.ub != null)) {
+            if ((this.getSourceTargetLanguages_Completed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ub(this, new getSourceTargetLanguages_CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getSourceTargetLanguages_Completed(this, new getSourceTargetLanguages_CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -362,9 +362,9 @@ namespace Com.Garsavel.Webservices.Data {
         }
         
         private void OngetTmEntryCountOperationCompleted(object arg) {
-            if ((this.uc != null)) {
+            if ((this.getTmEntryCountCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.uc(this, new getTmEntryCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getTmEntryCountCompleted(this, new getTmEntryCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -406,9 +406,9 @@ namespace Com.Garsavel.Webservices.Data {
         }
         
         private void OngetTmEntryCount_OperationCompleted(object arg) {
-            if ((this.ud != null)) {
+            if ((this.getTmEntryCount_Completed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ud(this, new getTmEntryCount_CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getTmEntryCount_Completed(this, new getTmEntryCount_CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -467,9 +467,9 @@ namespace Com.Garsavel.Webservices.Data {
         }
         
         private void OninsertOperationCompleted(object arg) {
-            if ((this.ue != null)) {
+            if ((this.insertCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ue(this, new insertCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.insertCompleted(this, new insertCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -539,9 +539,9 @@ namespace Com.Garsavel.Webservices.Data {
         }
         
         private void Oninsert2OperationCompleted(object arg) {
-            if ((this.uf != null)) {
+            if ((this.insert2Completed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.uf(this, new insert2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.insert2Completed(this, new insert2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -607,9 +607,9 @@ namespace Com.Garsavel.Webservices.Data {
         }
         
         private void Oninsert2_OperationCompleted(object arg) {
-            if ((this.ug != null)) {
+            if ((this.insert2_Completed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ug(this, new insert2_CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.insert2_Completed(this, new insert2_CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -8,11 +8,11 @@ namespace Com.Garsavel.Webservices.Data {
     public partial class TmWSTmGroupService : Microsoft.Web.Services2.WebServicesClientProtocol {
         
         /// <summary>
-        /// Nothing is raised when uh is null, so a completed insert with no subscriber drops its
+        /// Nothing is raised when insert_Completed is null, so a completed insert with no subscriber drops its
         /// result and any error without trace.
         /// </summary>
         private void Oninsert_OperationCompleted(object arg) {
-            if ((this.uh != null)) {
+            if ((this.insert_Completed != null)) {
                 // The framework always passes an InvokeCompletedEventArgs as the state of this
                 // callback, so this cast holds for any call started through InvokeAsync with this
                 // callback.
@@ -20,7 +20,7 @@ namespace Com.Garsavel.Webservices.Data {
                 // Results, Error, Cancelled and UserState are passed on unchanged. When Error is
                 // set, the wrapping event args are expected to throw on reading the result rather
                 // than return a stale value.
-                this.uh(this, new insert_CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.insert_Completed(this, new insert_CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -96,10 +96,10 @@ namespace Com.Garsavel.Webservices.Data {
         /// This runs once per completed lookupAsync call, and also for failed or cancelled calls.
         /// </summary>
         private void OnlookupOperationCompleted(object arg) {
-            // When ui is null the completion is silently discarded.
-            if ((this.ui != null)) {
+            // When lookupCompleted is null the completion is silently discarded.
+            if ((this.lookupCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ui(this, new lookupCompletedEventArgs1(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.lookupCompleted(this, new lookupCompletedEventArgs1(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -172,9 +172,9 @@ namespace Com.Garsavel.Webservices.Data {
         /// </summary>
         private void Onlookup2OperationCompleted(object arg) {
             // No subscriber means the result and any error are dropped.
-            if ((this.uj != null)) {
+            if ((this.lookup2Completed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.uj(this, new lookup2CompletedEventArgs1(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.lookup2Completed(this, new lookup2CompletedEventArgs1(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -244,10 +244,10 @@ namespace Com.Garsavel.Webservices.Data {
         /// Called after a lookup2_Async call completes, fails or is cancelled.
         /// </summary>
         private void Onlookup2_OperationCompleted(object arg) {
-            // Nothing is raised while uk is null.
-            if ((this.uk != null)) {
+            // Nothing is raised while lookup2_Completed is null.
+            if ((this.lookup2_Completed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.uk(this, new lookup2_CompletedEventArgs1(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.lookup2_Completed(this, new lookup2_CompletedEventArgs1(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -314,9 +314,9 @@ namespace Com.Garsavel.Webservices.Data {
         /// </summary>
         private void OnlookupAllOperationCompleted(object arg) {
             // No handler means the batch result is lost.
-            if ((this.ul != null)) {
+            if ((this.lookupAllCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ul(this, new lookupAllCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.lookupAllCompleted(this, new lookupAllCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -384,10 +384,10 @@ namespace Com.Garsavel.Webservices.Data {
         /// Raised once per lookupAll2Async call.
         /// </summary>
         private void OnlookupAll2OperationCompleted(object arg) {
-            // Completion is dropped when um is null.
-            if ((this.um != null)) {
+            // Completion is dropped when lookupAll2Completed is null.
+            if ((this.lookupAll2Completed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.um(this, new lookupAll2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.lookupAll2Completed(this, new lookupAll2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -455,10 +455,10 @@ namespace Com.Garsavel.Webservices.Data {
         /// Runs on the context captured at the start of the call.
         /// </summary>
         private void OnlookupAll2_OperationCompleted(object arg) {
-            // Nothing is raised when un is null.
-            if ((this.un != null)) {
+            // Nothing is raised when lookupAll2_Completed is null.
+            if ((this.lookupAll2_Completed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.un(this, new lookupAll2_CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.lookupAll2_Completed(this, new lookupAll2_CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -520,10 +520,10 @@ namespace Com.Garsavel.Webservices.Data {
         /// Called when a lookupAll_Async call ends.
         /// </summary>
         private void OnlookupAll_OperationCompleted(object arg) {
-            // The result is discarded when uo is null.
-            if ((this.uo != null)) {
+            // The result is discarded when lookupAll_Completed is null.
+            if ((this.lookupAll_Completed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.uo(this, new lookupAll_CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.lookupAll_Completed(this, new lookupAll_CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -585,10 +585,10 @@ namespace Com.Garsavel.Webservices.Data {
         /// Raised for completed, failed and cancelled calls alike.
         /// </summary>
         private void OnlookupByTargetOperationCompleted(object arg) {
-            // Nothing happens when up is null.
-            if ((this.up != null)) {
+            // Nothing happens when lookupByTargetCompleted is null.
+            if ((this.lookupByTargetCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.up(this, new lookupByTargetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.lookupByTargetCompleted(this, new lookupByTargetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -654,10 +654,10 @@ namespace Com.Garsavel.Webservices.Data {
         /// Runs on the context captured at the start of the call.
         /// </summary>
         private void OnlookupByTarget2OperationCompleted(object arg) {
-            // The result is dropped when uq is null.
-            if ((this.uq != null)) {
+            // The result is dropped when lookupByTarget2Completed is null.
+            if ((this.lookupByTarget2Completed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.uq(this, new lookupByTarget2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.lookupByTarget2Completed(this, new lookupByTarget2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -722,10 +722,10 @@ namespace Com.Garsavel.Webservices.Data {
         /// Called when a lookupByTarget2_Async call ends.
         /// </summary>
         private void OnlookupByTarget2_OperationCompleted(object arg) {
-            // Nothing is raised when ur is null.
-            if ((this.ur != null)) {
+            // Nothing is raised when lookupByTarget2_Completed is null.
+            if ((this.lookupByTarget2_Completed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ur(this, new lookupByTarget2_CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.lookupByTarget2_Completed(this, new lookupByTarget2_CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

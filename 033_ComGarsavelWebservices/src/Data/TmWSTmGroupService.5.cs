@@ -49,14 +49,14 @@ namespace Com.Garsavel.Webservices.Data {
         
         /// <summary>
         /// InvokeAsync always hands its callback an InvokeCompletedEventArgs, so the cast below
-        /// holds. When vc is null, the completed call's outcome is dropped without any error.
+        /// holds. When lookupSubstring_Completed is null, the completed call's outcome is dropped without any error.
         /// </summary>
         private void OnlookupSubstring_OperationCompleted(object arg) {
-            if ((this.vc != null)) {
+            if ((this.lookupSubstring_Completed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and UserState are passed across unchanged. The hit
                 // array stays at index 0 of Results.
-                this.vc(this, new lookupSubstring_CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.lookupSubstring_Completed(this, new lookupSubstring_CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -124,15 +124,15 @@ namespace Com.Garsavel.Webservices.Data {
         }
         
         /// <summary>
-        /// This is only reached through lookup_OperationCompleted. Nothing is raised when vd is
+        /// This is only reached through lookup_OperationCompleted. Nothing is raised when lookup_Completed is
         /// null.
         /// </summary>
         private void Onlookup_OperationCompleted(object arg) {
-            if ((this.vd != null)) {
+            if ((this.lookup_Completed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results goes to lookup_CompletedEventArgs1 as the raw object array, together
                 // with the error, cancellation flag and caller state.
-                this.vd(this, new lookup_CompletedEventArgs1(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.lookup_Completed(this, new lookup_CompletedEventArgs1(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -191,11 +191,11 @@ namespace Com.Garsavel.Webservices.Data {
         /// the error, cancellation flag and user state.
         /// </summary>
         private void OnpreTranslateOperationCompleted(object arg) {
-            if ((this.ve != null)) {
+            if ((this.preTranslateCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // invokeArgs.Results is not passed on, because this operation has no return value
                 // to report.
-                this.ve(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.preTranslateCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -254,12 +254,12 @@ namespace Com.Garsavel.Webservices.Data {
         }
         
         /// <summary>
-        /// vf is invoked only when it is not null. Otherwise completion passes silently.
+        /// preTranslate_Completed is invoked only when it is not null. Otherwise completion passes silently.
         /// </summary>
         private void OnpreTranslate_OperationCompleted(object arg) {
-            if ((this.vf != null)) {
+            if ((this.preTranslate_Completed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.vf(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.preTranslate_Completed(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -308,12 +308,12 @@ namespace Com.Garsavel.Webservices.Data {
         }
         
         /// <summary>
-        /// When vg is null, the outcome of removeAsync, including any error, is dropped.
+        /// When removeCompleted is null, the outcome of removeAsync, including any error, is dropped.
         /// </summary>
         private void OnremoveOperationCompleted(object arg) {
-            if ((this.vg != null)) {
+            if ((this.removeCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.vg(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.removeCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -366,11 +366,11 @@ namespace Com.Garsavel.Webservices.Data {
         }
         
         private void OnremoveTMOperationCompleted(object arg) {
-            if ((this.vh != null)) {
+            if ((this.removeTMCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results goes to removeTMCompletedEventArgs unchanged. The group stays at index
                 // 0.
-                this.vh(this, new removeTMCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.removeTMCompleted(this, new removeTMCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -420,9 +420,9 @@ namespace Com.Garsavel.Webservices.Data {
         }
         
         private void OnremoveTM_OperationCompleted(object arg) {
-            if ((this.vi != null)) {
+            if ((this.removeTM_Completed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.vi(this, new removeTM_CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.removeTM_Completed(this, new removeTM_CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -469,9 +469,9 @@ namespace Com.Garsavel.Webservices.Data {
         }
         
         private void Onremove_OperationCompleted(object arg) {
-            if ((this.vj != null)) {
+            if ((this.remove_Completed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.vj(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.remove_Completed(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -532,11 +532,11 @@ namespace Com.Garsavel.Webservices.Data {
         }
         
         private void OnsearchFreeformOperationCompleted(object arg) {
-            if ((this.vk != null)) {
+            if ((this.searchFreeformCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The raw Results array goes to searchFreeformCompletedEventArgs1. The entries
                 // stay at index 0.
-                this.vk(this, new searchFreeformCompletedEventArgs1(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.searchFreeformCompleted(this, new searchFreeformCompletedEventArgs1(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -595,9 +595,9 @@ namespace Com.Garsavel.Webservices.Data {
         }
         
         private void OnsearchFreeform_OperationCompleted(object arg) {
-            if ((this.vl != null)) {
+            if ((this.searchFreeform_Completed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.vl(this, new searchFreeform_CompletedEventArgs1(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.searchFreeform_Completed(this, new searchFreeform_CompletedEventArgs1(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -649,9 +649,9 @@ namespace Com.Garsavel.Webservices.Data {
         }
         
         private void OnsetAttributeOperationCompleted(object arg) {
-            if ((this.vm != null)) {
+            if ((this.setAttributeCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.vm(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.setAttributeCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -701,9 +701,9 @@ namespace Com.Garsavel.Webservices.Data {
         }
         
         private void OnsetFileAttributeOperationCompleted(object arg) {
-            if ((this.vn != null)) {
+            if ((this.setFileAttributeCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.vn(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.setFileAttributeCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -754,10 +754,10 @@ namespace Com.Garsavel.Webservices.Data {
         }
         
         private void OnsetTMsOperationCompleted(object arg) {
-            if ((this.vo != null)) {
+            if ((this.setTMsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results goes to setTMsCompletedEventArgs unchanged. The group stays at index 0.
-                this.vo(this, new setTMsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.setTMsCompleted(this, new setTMsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -41,13 +41,13 @@ namespace Com.Garsavel.Webservices.Data {
         }
         
         private void OnsetTMs_OperationCompleted(object arg) {
-            // When vp is null, the completed call's result and any error or cancellation are
+            // When setTMs_Completed is null, the completed call's result and any error or cancellation are
             // dropped without being reported.
-            if ((this.vp != null)) {
+            if ((this.setTMs_Completed != null)) {
                 // InvokeAsync always hands its completion callback an InvokeCompletedEventArgs, so
                 // this cast matches what the base class posts.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.vp(this, new setTMs_CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.setTMs_Completed(this, new setTMs_CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -93,9 +93,9 @@ namespace Com.Garsavel.Webservices.Data {
         }
         
         private void OnsetWriteTMOperationCompleted(object arg) {
-            if ((this.vq != null)) {
+            if ((this.setWriteTMCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.vq(this, new setWriteTMCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.setWriteTMCompleted(this, new setWriteTMCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -136,9 +136,9 @@ namespace Com.Garsavel.Webservices.Data {
         }
         
         private void OnsetWriteTM_OperationCompleted(object arg) {
-            if ((this.vr != null)) {
+            if ((this.setWriteTM_Completed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.vr(this, new setWriteTM_CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.setWriteTM_Completed(this, new setWriteTM_CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -175,11 +175,11 @@ namespace Com.Garsavel.Webservices.Data {
         }
         
         private void OnupdateOperationCompleted(object arg) {
-            if ((this.vs != null)) {
+            if ((this.updateCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The operation returns no value, so plain AsyncCompletedEventArgs is used and
                 // carries only the error, the cancellation flag and the user state.
-                this.vs(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.updateCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -217,9 +217,9 @@ namespace Com.Garsavel.Webservices.Data {
         }
         
         private void OnupdateWithAssetOperationCompleted(object arg) {
-            if ((this.vt != null)) {
+            if ((this.updateWithAssetCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.vt(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.updateWithAssetCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -262,9 +262,9 @@ namespace Com.Garsavel.Webservices.Data {
         }
         
         private void OnupdateWithAsset_OperationCompleted(object arg) {
-            if ((this.vu != null)) {
+            if ((this.updateWithAsset_Completed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.vu(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.updateWithAsset_Completed(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -4,7 +4,6 @@ namespace Com.Garsavel.Webservices.Data {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-#if !WSSLICE
     [System.Xml.Serialization.SoapIncludeAttribute(typeof(LinkageWSLinkManager))]
     [System.Xml.Serialization.SoapIncludeAttribute(typeof(UserWSUserPreferences))]
     [System.Xml.Serialization.SoapIncludeAttribute(typeof(WorkflowWSWorkflowManager))]
@@ -130,9 +129,7 @@ namespace Com.Garsavel.Webservices.Data {
     [System.Xml.Serialization.SoapIncludeAttribute(typeof(UserWSVendor))]
     [System.Xml.Serialization.SoapIncludeAttribute(typeof(UserWSUser))]
     [System.Xml.Serialization.SoapIncludeAttribute(typeof(WSContext))]
-#endif
     [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://webservices.garsavel.com/data")]
-#if !WSSLICE
     [System.Xml.Serialization.SoapIncludeAttribute(typeof(ScopingWSScopeRange))]
     [System.Xml.Serialization.SoapIncludeAttribute(typeof(TmWSTmHistory))]
     [System.Xml.Serialization.SoapIncludeAttribute(typeof(CostmodelWSCostModelRule))]
@@ -145,7 +142,6 @@ namespace Com.Garsavel.Webservices.Data {
     [System.Xml.Serialization.SoapIncludeAttribute(typeof(CostmodelWSCostModelClause))]
     [System.Xml.Serialization.SoapIncludeAttribute(typeof(CostmodelWSCostModelActionClause))]
     [System.Xml.Serialization.SoapIncludeAttribute(typeof(CostmodelWSCostModelConditionClause))]
-#endif
     public class WSObject {
 
         private string tokenField;
@@ -194,7 +190,6 @@ namespace Com.Garsavel.Webservices.Data {
         }
     }
 
-#if !WSSLICE
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.17929")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -491,6 +486,7 @@ namespace Com.Garsavel.Webservices.Data {
             }
         }
 
+        [System.Xml.Serialization.SoapIgnore()] // Not on the wire: nothing names the values of the enum.
         public WorkflowWSTaskStatus taskStatus {
             get {
                 return this.taskStatusField;
@@ -569,6 +565,7 @@ namespace Com.Garsavel.Webservices.Data {
 
         private string[] attributesField;
 
+        [System.Xml.Serialization.SoapIgnore()] // Not on the wire: nothing names the values of the enum.
         public QuoteWSQuoteStatus status {
             get {
                 return this.statusField;
@@ -716,7 +713,6 @@ namespace Com.Garsavel.Webservices.Data {
         }
     }
 
-#endif
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.17929")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]

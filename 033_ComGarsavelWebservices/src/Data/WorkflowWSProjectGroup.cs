@@ -84,6 +84,7 @@ namespace Com.Garsavel.Webservices.Data {
         }
         
         /// <remarks/>
+        [System.Xml.Serialization.SoapIgnore()] // Not on the wire: nothing names the values of the enum.
         public WorkflowWSProjectGroupStatus projectGroupStatus {
             get {
                 return this.projectGroupStatusField;

@@ -43,13 +43,13 @@ namespace Com.Garsavel.Webservices.Data {
         private void OncreateProjectGroup2_OperationCompleted(object arg) {
             // With no handler attached, the completion is dropped, including any Error it carries,
             // so a failed call goes unseen.
-            if ((this.aww != null)) {
+            if ((this.createProjectGroup2_Completed != null)) {
                 // The base class always passes InvokeCompletedEventArgs here, so the cast cannot
                 // fail for calls started through InvokeAsync.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results is handed through unread. If Error is set or the call was cancelled,
                 // Results carries no usable value.
-                this.aww(this, new createProjectGroup2_CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.createProjectGroup2_Completed(this, new createProjectGroup2_CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -139,9 +139,9 @@ namespace Com.Garsavel.Webservices.Data {
         /// result.
         /// </summary>
         private void OncreateProjectGroup3OperationCompleted(object arg) {
-            if ((this.awx != null)) {
+            if ((this.createProjectGroup3Completed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.awx(this, new createProjectGroup3CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.createProjectGroup3Completed(this, new createProjectGroup3CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -220,9 +220,9 @@ namespace Com.Garsavel.Webservices.Data {
         /// receives the completion, because the check runs only at completion time.
         /// </summary>
         private void OncreateProjectGroup4OperationCompleted(object arg) {
-            if ((this.awy != null)) {
+            if ((this.createProjectGroup4Completed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.awy(this, new createProjectGroup4CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.createProjectGroup4Completed(this, new createProjectGroup4CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -284,9 +284,9 @@ namespace Com.Garsavel.Webservices.Data {
         }
         
         private void OncreateProjectGroup4_OperationCompleted(object arg) {
-            if ((this.awz != null)) {
+            if ((this.createProjectGroup4_Completed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.awz(this, new createProjectGroup4_CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.createProjectGroup4_Completed(this, new createProjectGroup4_CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -345,9 +345,9 @@ namespace Com.Garsavel.Webservices.Data {
         }
         
         private void OncreateProjectGroup5OperationCompleted(object arg) {
-            if ((this.axa != null)) {
+            if ((this.createProjectGroup5Completed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.axa(this, new createProjectGroup5CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.createProjectGroup5Completed(this, new createProjectGroup5CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -406,9 +406,9 @@ namespace Com.Garsavel.Webservices.Data {
         }
         
         private void OncreateProjectGroup5_OperationCompleted(object arg) {
-            if ((this.axb != null)) {
+            if ((this.createProjectGroup5_Completed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.axb(this, new createProjectGroup5_CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.createProjectGroup5_Completed(this, new createProjectGroup5_CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -467,9 +467,9 @@ namespace Com.Garsavel.Webservices.Data {
         }
         
         private void OncreateProjectGroup6OperationCompleted(object arg) {
-            if ((this.axc != null)) {
+            if ((this.createProjectGroup6Completed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.axc(this, new createProjectGroup6CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.createProjectGroup6Completed(this, new createProjectGroup6CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -525,9 +525,9 @@ namespace Com.Garsavel.Webservices.Data {
         }
         
         private void OncreateProjectGroup6_OperationCompleted(object arg) {
-            if ((this.axd != null)) {
+            if ((this.createProjectGroup6_Completed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.axd(this, new createProjectGroup6_CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.createProjectGroup6_Completed(this, new createProjectGroup6_CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -590,9 +590,9 @@ namespace Com.Garsavel.Webservices.Data {
         }
         
         private void OncreateProjectGroup7OperationCompleted(object arg) {
-            if ((this.axe != null)) {
+            if ((this.createProjectGroup7Completed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.axe(this, new createProjectGroup7CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.createProjectGroup7Completed(this, new createProjectGroup7CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -654,9 +654,9 @@ namespace Com.Garsavel.Webservices.Data {
         }
         
         private void OncreateProjectGroup7_OperationCompleted(object arg) {
-            if ((this.axf != null)) {
+            if ((this.createProjectGroup7_Completed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.axf(this, new createProjectGroup7_CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.createProjectGroup7_Completed(this, new createProjectGroup7_CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -722,9 +722,9 @@ namespace Com.Garsavel.Webservices.Data {
         /// no handler is attached.
         /// </summary>
         private void OncreateProjectGroup8OperationCompleted(object arg) {
-            if ((this.axg != null)) {
+            if ((this.createProjectGroup8Completed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.axg(this, new createProjectGroup8CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.createProjectGroup8Completed(this, new createProjectGroup8CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

@@ -91,12 +91,12 @@ namespace Com.Garsavel.Webservices.Data {
             // With no handler attached, the outcome is dropped, including any error. A fault from
             // an event-based call is reported only through this handler and is never thrown to the
             // code that started the call.
-            if ((this.axh != null)) {
+            if ((this.createProjectGroup8_Completed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and UserState pass through unchanged. When Error is
                 // set or the call was cancelled, Results holds nothing usable, so a handler should
                 // check those two before reading the result.
-                this.axh(this, new createProjectGroup8_CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.createProjectGroup8_Completed(this, new createProjectGroup8_CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -149,9 +149,9 @@ namespace Com.Garsavel.Webservices.Data {
         }
         
         private void OncreateProjectGroup9OperationCompleted(object arg) {
-            if ((this.axi != null)) {
+            if ((this.createProjectGroup9Completed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.axi(this, new createProjectGroup9CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.createProjectGroup9Completed(this, new createProjectGroup9CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -203,9 +203,9 @@ namespace Com.Garsavel.Webservices.Data {
         }
         
         private void OncreateProjectGroup9_OperationCompleted(object arg) {
-            if ((this.axj != null)) {
+            if ((this.createProjectGroup9_Completed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.axj(this, new createProjectGroup9_CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.createProjectGroup9_Completed(this, new createProjectGroup9_CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -271,9 +271,9 @@ namespace Com.Garsavel.Webservices.Data {
         }
         
         private void OncreateProjectGroup_OperationCompleted(object arg) {
-            if ((this.axk != null)) {
+            if ((this.createProjectGroup_Completed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.axk(this, new createProjectGroup_CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.createProjectGroup_Completed(this, new createProjectGroup_CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -340,9 +340,9 @@ namespace Com.Garsavel.Webservices.Data {
         }
         
         private void OncreateProjectTypeOperationCompleted(object arg) {
-            if ((this.axl != null)) {
+            if ((this.createProjectTypeCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.axl(this, new createProjectTypeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.createProjectTypeCompleted(this, new createProjectTypeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -393,9 +393,9 @@ namespace Com.Garsavel.Webservices.Data {
         }
         
         private void OncreateTaskOperationCompleted(object arg) {
-            if ((this.axm != null)) {
+            if ((this.createTaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.axm(this, new createTaskCompletedEventArgs1(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.createTaskCompleted(this, new createTaskCompletedEventArgs1(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -446,9 +446,9 @@ namespace Com.Garsavel.Webservices.Data {
         }
         
         private void OncreateTasksOperationCompleted(object arg) {
-            if ((this.axn != null)) {
+            if ((this.createTasksCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.axn(this, new createTasksCompletedEventArgs1(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.createTasksCompleted(this, new createTasksCompletedEventArgs1(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -494,9 +494,9 @@ namespace Com.Garsavel.Webservices.Data {
         }
         
         private void OncreateWorkflowPhaseOperationCompleted(object arg) {
-            if ((this.axo != null)) {
+            if ((this.createWorkflowPhaseCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.axo(this, new createWorkflowPhaseCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.createWorkflowPhaseCompleted(this, new createWorkflowPhaseCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -540,11 +540,11 @@ namespace Com.Garsavel.Webservices.Data {
         }
         
         private void OndeleteProjectTypeOperationCompleted(object arg) {
-            if ((this.axp != null)) {
+            if ((this.deleteProjectTypeCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The delete operations return no value, so the plain AsyncCompletedEventArgs is
                 // enough and no Results are passed.
-                this.axp(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.deleteProjectTypeCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -587,9 +587,9 @@ namespace Com.Garsavel.Webservices.Data {
         }
         
         private void OndeleteProjectType_OperationCompleted(object arg) {
-            if ((this.axq != null)) {
+            if ((this.deleteProjectType_Completed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.axq(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.deleteProjectType_Completed(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -631,9 +631,9 @@ namespace Com.Garsavel.Webservices.Data {
         }
         
         private void OndeleteWorkflowPhaseOperationCompleted(object arg) {
-            if ((this.axr != null)) {
+            if ((this.deleteWorkflowPhaseCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.axr(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.deleteWorkflowPhaseCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -686,9 +686,9 @@ namespace Com.Garsavel.Webservices.Data {
         }
         
         private void OngetAssignedProjectCountOperationCompleted(object arg) {
-            if ((this.axs != null)) {
+            if ((this.getAssignedProjectCountCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.axs(this, new getAssignedProjectCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getAssignedProjectCountCompleted(this, new getAssignedProjectCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

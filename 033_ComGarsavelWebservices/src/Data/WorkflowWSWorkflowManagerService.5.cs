@@ -7,10 +7,6 @@ namespace Com.Garsavel.Webservices.Data {
     using System.Xml.Serialization;
     using Microsoft.Web.Services2;
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.17929")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name = "WorkflowWSWorkflowManagerService", Namespace = "http://webservices.garsavel.com/")]
     public partial class WorkflowWSWorkflowManagerService : Microsoft.Web.Services2.WebServicesClientProtocol {
         private void OngetAssignedProjectCount_OperationCompleted(object arg) {
             if ((this.getAssignedProjectCount_Completed != null)) {

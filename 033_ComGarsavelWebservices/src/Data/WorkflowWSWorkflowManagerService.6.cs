@@ -9,10 +9,6 @@ namespace Com.Garsavel.Webservices.Data {
     
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.17929")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="WorkflowWSWorkflowManagerService", Namespace="http://webservices.garsavel.com/")]
     public partial class WorkflowWSWorkflowManagerService : Microsoft.Web.Services2.WebServicesClientProtocol {
 
         /// <remarks/>

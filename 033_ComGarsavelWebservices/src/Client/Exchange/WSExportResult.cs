@@ -2,6 +2,7 @@ namespace Com.Garsavel.Webservices.Client.Exchange {
 	using System;
 	using System.Collections;
 	using Com.Garsavel.Webservices.Data;
+	using WSObject = Com.Garsavel.Webservices.Client.WSObject;
 	using Com.Garsavel.Webservices.Client.Exchange;
 
 	/// <summary>

@@ -3,9 +3,7 @@ using System.Collections;
 using System.Xml.Serialization;
 using System.Web.Services.Protocols;
 using Com.Garsavel.Webservices.Data;
-#if !WSSLICE
 using Com.Garsavel.Webservices.Client.Ais;
-#endif
 using Com.Garsavel.Webservices.Client;
 
 namespace Com.Garsavel.Webservices.Client.Linguistic

@@ -1,4 +1,3 @@
-using WU = Com.Garsavel.Webservices.Util;
 using System;
 using System.Collections;
 using Com.Garsavel.Webservices;

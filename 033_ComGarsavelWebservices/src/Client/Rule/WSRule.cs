@@ -4,7 +4,6 @@ using Com.Garsavel.Webservices;
 using Com.Garsavel.Webservices.Client.Linguistic;
 using Com.Garsavel.Webservices.Client.User;
 using Com.Garsavel.Webservices.Data;
-using Com.Garsavel.Webservices.Util;
 
 
 namespace Com.Garsavel.Webservices.Client.Rule

@@ -4,7 +4,6 @@ using System.Web.Services.Protocols;
 using Com.Garsavel.Webservices;
 using Com.Garsavel.Webservices.Client.Rule;
 using Com.Garsavel.Webservices.Data;
-using Com.Garsavel.Webservices.Util;
 
 
 namespace Com.Garsavel.Webservices.Client.Rule

@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using Com.Garsavel.Webservices;
 using Com.Garsavel.Webservices.Data;
-using Com.Garsavel.Webservices.Util;
 
 namespace Com.Garsavel.Webservices.Client.Scoping
 {

@@ -5,7 +5,6 @@ using Com.Garsavel.Webservices;
 using Com.Garsavel.Webservices.Client.Linguistic;
 using Com.Garsavel.Webservices.Client.Scoping;
 using Com.Garsavel.Webservices.Data;
-using Com.Garsavel.Webservices.Util;
 
 
 namespace Com.Garsavel.Webservices.Client.Scoping

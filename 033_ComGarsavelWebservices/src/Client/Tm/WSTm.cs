@@ -53,11 +53,9 @@ namespace Com.Garsavel.Webservices.Client.Tm {
             }
             // The subtype test has to come before the generic construction. Otherwise group data
             // would be wrapped as a plain WSTm and lose its WSTmGroup behaviour.
-#if !WSSLICE
             if (wSTm is Com.Garsavel.Webservices.Data.TmWSTmGroup) {
                 return WSTmGroup.createWSTmGroup(wSObject, (Com.Garsavel.Webservices.Data.TmWSTmGroup)wSTm);
             }
-#endif
             return new WSTm(wSObject, wSTm);
         }
         /// <summary>
@@ -215,7 +213,6 @@ namespace Com.Garsavel.Webservices.Client.Tm {
                 getWSTmDataTransferObject().attributes = value;
             }
         }
-#if !WSSLICE
         /// <summary>
         /// Sends this memory's current local data and the translation's data. A null
         /// assetTranslation is passed on to the service as null.
@@ -233,7 +230,6 @@ namespace Com.Garsavel.Webservices.Client.Tm {
                 returnWebService(services, service);
             }
         }
-#endif
         /// <summary>
         /// Forwards to apply_. Both are virtual, so overriding apply_ also changes what this
         /// overload does.
@@ -297,7 +293,6 @@ namespace Com.Garsavel.Webservices.Client.Tm {
                 returnWebService(services, service);
             }
         }
-#if !WSSLICE
         /// <summary>
         /// Forwards to exactLookup2. Both are virtual, so overriding exactLookup2 also changes this
         /// overload.
@@ -324,7 +319,6 @@ namespace Com.Garsavel.Webservices.Client.Tm {
                 returnWebService(services, service);
             }
         }
-#endif
         /// <summary>
         /// String-identifier form of exactLookup2; it does not read this object's data.
         /// </summary>
@@ -391,7 +385,6 @@ namespace Com.Garsavel.Webservices.Client.Tm {
                 returnWebService(services, service);
             }
         }
-#if !WSSLICE
         /// <summary>
         /// Each group is built with createWSTmGroup, and null entries stay null at their index.
         /// </summary>
@@ -424,7 +417,6 @@ namespace Com.Garsavel.Webservices.Client.Tm {
                 returnWebService(services, service);
             }
         }
-#endif
         /// <summary>
         /// Asks the server for the value and does not look at the local getAttributes array.
         /// </summary>
@@ -947,7 +939,6 @@ namespace Com.Garsavel.Webservices.Client.Tm {
                 returnWebService(services, service);
             }
         }
-#if !WSSLICE
         /// <summary>
         /// minMatchScore is passed through unchanged. A null assetTranslation goes to the service
         /// as null.
@@ -961,7 +952,6 @@ namespace Com.Garsavel.Webservices.Client.Tm {
                 returnWebService(services, service);
             }
         }
-#endif
         /// <summary>
         /// Forwards to preTranslate_. Both are virtual, so overriding preTranslate_ also changes
         /// this overload.
@@ -1078,7 +1068,6 @@ namespace Com.Garsavel.Webservices.Client.Tm {
                 returnWebService(services, service);
             }
         }
-#if !WSSLICE
         /// <summary>
         /// Forwards to updateWithAsset. Both are virtual, so overriding updateWithAsset also
         /// changes this overload.
@@ -1095,7 +1084,6 @@ namespace Com.Garsavel.Webservices.Client.Tm {
                 returnWebService(services, service);
             }
         }
-#endif
         /// <summary>
         /// Forwards to updateWithAsset_, not to update(). Overriding updateWithAsset_ changes what
         /// this overload does.

@@ -101,7 +101,6 @@ namespace Com.Garsavel.Webservices.Client.Tm
             returnWebService(services,service);
          }
       }
-#if !WSSLICE
       /// <summary>
       /// Converts the wrappers to data objects before the call. tms must not be null, but null
       /// elements and a null writeTm are sent as null.
@@ -171,7 +170,6 @@ namespace Com.Garsavel.Webservices.Client.Tm
             returnWebService(services,service);
          }
       }
-#endif
       public virtual WSTm[] getAllTms(  )
       {
          TmWSTmManagerService service = (TmWSTmManagerService)getWebService(services,this.url);
@@ -273,7 +271,6 @@ namespace Com.Garsavel.Webservices.Client.Tm
             returnWebService(services,service);
          }
       }
-#if !WSSLICE
       public virtual WSTmGroup getTmGroup( string name )
       {
          TmWSTmManagerService service = (TmWSTmManagerService)getWebService(services,this.url);
@@ -311,7 +308,6 @@ namespace Com.Garsavel.Webservices.Client.Tm
             returnWebService(services,service);
          }
       }
-#endif
       public virtual bool isLiveTmMode(  )
       {
          TmWSTmManagerService service = (TmWSTmManagerService)getWebService(services,this.url);
@@ -343,7 +339,6 @@ namespace Com.Garsavel.Webservices.Client.Tm
             returnWebService(services,service);
          }
       }
-#if !WSSLICE
       /// <summary>
       /// The remove overloads share one name for callers, but each forwards to a uniquely named
       /// method. Groups go to removeGroup, history wrappers to removeHistory, and a name with an id
@@ -369,7 +364,6 @@ namespace Com.Garsavel.Webservices.Client.Tm
             returnWebService(services,service);
          }
       }
-#endif
       /// <summary>
       /// Removes a group given only its name, without a wrapper.
       /// </summary>

@@ -1,7 +1,5 @@
 using System;
 using System.Collections;
-using Com.Garsavel.Webservices.Client.Project;
-using Com.Garsavel.Webservices.Client.System;
 using Com.Garsavel.Webservices.Data;
     namespace Com.Garsavel.Webservices.Client.Workflow
 {

@@ -1,0 +1,24 @@
+using System.Xml.Serialization;
+
+namespace Com.Garsavel.Webservices.Data {
+    
+    /// <summary>
+    /// A workgroup of users.
+    /// </summary>
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://webservices.garsavel.com/data")]
+    public class UserWSWorkgroup : UserWSGroup {
+        
+        private string[] attributesField;
+        
+        public string[] attributes {
+            get {
+                return this.attributesField;
+            }
+            set {
+                this.attributesField = value;
+            }
+        }
+    }
+}

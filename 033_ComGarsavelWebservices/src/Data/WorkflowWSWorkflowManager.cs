@@ -1,0 +1,13 @@
+using System.Xml.Serialization;
+
+namespace Com.Garsavel.Webservices.Data {
+    
+    /// <summary>
+    /// The server's manager of workflows, projects and tasks.
+    /// </summary>
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://webservices.garsavel.com/data")]
+    public class WorkflowWSWorkflowManager : WSObject {
+    }
+}
