@@ -1,8 +1,9 @@
 // Stand-in for the translation-management server 015 talks to: a SOAP (RPC, encoded) server on
-// 127.0.0.1 at a given port that answers the calls of 033's TM / termbase client slice: login,
-// the TM and termbase managers, TM look-up, concordance and insert, languages, termbase look-up,
-// new entries and proposed terms, corresponding terms. The service is the last part of the
-// request's path (e.g. /ws/services/TmWSTm), the call the first element of the SOAP body.
+// 127.0.0.1 at a given port that answers these calls of 033's SOAP client: login, the user
+// manager's new users and look-ups, the TM and termbase managers, TM look-up, concordance and
+// insert, languages, termbase look-up, new entries and proposed terms, corresponding terms. The
+// service is the last part of the request's path (e.g. /ws/services/TmWSTm), the call the first
+// element of the SOAP body.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -206,6 +207,22 @@ namespace TranslationServer
                         return w => UnitOf(w, "result", unit);
                     }
 
+                case "UserWSUserManager.createUser":
+                    {
+                        Account account = _store.CreateUser(c.Text("username"), c.Text("password"), c.Text("firstName"), c.Text("lastName"));
+                        return w => UserOf(w, "result", account);
+                    }
+                case "UserWSUserManager.getUser":
+                    {
+                        Account account = _store.Accounts.FirstOrDefault(a => a.Name == c.Text("username"));
+                        return w => UserOf(w, "result", account);
+                    }
+                case "UserWSUserManager.getUsers":
+                    {
+                        List<Account> accounts = _store.Accounts.ToList();
+                        return w => Array(w, "result", "UserWSUser", accounts, UserOf);
+                    }
+
                 case "TdWSTdManager.getTd":
                     {
                         Termbase termbase = _store.Termbases.FirstOrDefault(t => t.Name == c.Text("name"));
@@ -315,6 +332,20 @@ namespace TranslationServer
             Start(w, "user", "d:UserWSUser");
             String(w, "userName", user);
             w.WriteEndElement();
+            w.WriteEndElement();
+        }
+
+        private static void UserOf(XmlWriter w, string name, Account account)
+        {
+            if (account == null)
+                return;
+            Start(w, name, "d:UserWSUser");
+            Int(w, "id", account.Id);
+            String(w, "displayString", account.Name);
+            String(w, "userName", account.Name);
+            String(w, "firstName", account.FirstName);
+            String(w, "lastName", account.LastName);
+            String(w, "fullName", string.Join(" ", new[] { account.FirstName, account.LastName }.Where(n => !string.IsNullOrEmpty(n))));
             w.WriteEndElement();
         }
 

@@ -1,8 +1,9 @@
-// Stand-in for the translation-management server 015 talks to (033's SOAP client): what it keeps
-// in memory and how it matches. Users log in with a password and get a token; translation
-// memories keep units of a language pair and answer fuzzy look-ups (a score from the edit
-// distance), exact look-ups and concordance (the text inside a unit's source); termbases keep
-// entries of terms in several languages and find the terms whose words occur in a text.
+// Stand-in for the translation-management server 015 talks to (033's SOAP client): what it keeps in
+// memory and how it matches. Users log in with a password and get a token, and new users are made
+// through the user manager; translation memories keep units of a language pair and answer fuzzy
+// look-ups (a score from the edit distance), exact look-ups and concordance (the text inside a
+// unit's source); termbases keep entries of terms in several languages and find the terms whose
+// words occur in a text.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -14,6 +15,14 @@ namespace TranslationServer
     public class ServerFault : Exception
     {
         public ServerFault(string message) : base(message) { }
+    }
+
+    public class Account
+    {
+        public int Id;
+        public string Name;
+        public string FirstName;
+        public string LastName;
     }
 
     public class Unit
@@ -71,19 +80,39 @@ namespace TranslationServer
         private readonly Dictionary<string, string> _sessions = new Dictionary<string, string>();
         private readonly List<Memory> _memories = new List<Memory>();
         private readonly List<Termbase> _termbases = new List<Termbase>();
+        private readonly List<Account> _accounts = new List<Account>();
         private int _lastId;
 
         public List<Memory> Memories { get { return _memories; } }
         public List<Termbase> Termbases { get { return _termbases; } }
+        public List<Account> Accounts { get { return _accounts; } }
 
         private int NextId()
         {
             return ++_lastId;
         }
 
-        public void AddUser(string name, string password)
+        public Account AddUser(string name, string password)
         {
+            Account account = _accounts.FirstOrDefault(a => a.Name == name);
+            if (account == null)
+            {
+                account = new Account { Id = NextId(), Name = name };
+                _accounts.Add(account);
+            }
             _passwords[name] = password;
+            return account;
+        }
+
+        /// <summary>A new user (the user manager's createUser): one more who can log in.</summary>
+        public Account CreateUser(string name, string password, string firstName, string lastName)
+        {
+            if (string.IsNullOrEmpty(name) || _passwords.ContainsKey(name))
+                throw new ServerFault("The user name is empty or taken: " + name);
+            Account account = AddUser(name, password);
+            account.FirstName = firstName;
+            account.LastName = lastName;
+            return account;
         }
 
         public Memory AddMemory(string name, int sourceLanguage, params int[] targetLanguages)

@@ -3,8 +3,9 @@ namespace Com.Garsavel.Webservices.Client.User
 	using System;
 
 	/// <summary>
-	/// Client wrapper for a user of the server, over a UserWSUser data object. Holds what the
-	/// context's user property needs; the user calls come with the user area (issue 11).
+	/// Client wrapper for a user of the server, over a UserWSUser data object. Holds what the other
+	/// clients call: the data object and the factory the context's user property and the user
+	/// manager use.
 	/// </summary>
 	public class WSUser : Com.Garsavel.Webservices.Client.WSObject
 	{
