@@ -12,7 +12,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void createCompletedEventHandler(object sender, createCompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class createCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -50,7 +49,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getCustomAisPropertyKeysCompletedEventHandler(object sender, getCustomAisPropertyKeysCompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getCustomAisPropertyKeysCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -71,7 +69,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getMetaDataNodeCompletedEventHandler(object sender, getMetaDataNodeCompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -94,7 +91,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getNodeCompletedEventHandler(object sender, getNodeCompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getNodeCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -115,7 +111,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void uploadCompletedEventHandler(object sender, uploadCompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]

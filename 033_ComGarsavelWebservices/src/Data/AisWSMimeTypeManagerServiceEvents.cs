@@ -1,9 +1,8 @@
-// The completion events of AisWSMimeTypeManagerService in the form the proxy generator gives them: one
-// delegate per event and, for a call with a result, its event arguments with the result.
+// The completion events of AisWSMimeTypeManagerService in the form the proxy generator gives them:
+// one delegate per event and, for a call with a result, its event arguments with the result.
 namespace Com.Garsavel.Webservices.Data {
 
     public delegate void createMimeTypeCompletedEventHandler(object sender, createMimeTypeCompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -26,7 +25,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getMimeTypeCompletedEventHandler(object sender, getMimeTypeCompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getMimeTypeCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -47,7 +45,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getTypeCompletedEventHandler2(object sender, getTypeCompletedEventArgs2 e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -70,7 +67,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getType2CompletedEventHandler(object sender, getType2CompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getType2CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -91,7 +87,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getTypesCompletedEventHandler(object sender, getTypesCompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]

@@ -4,7 +4,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void createFilesystemMountCompletedEventHandler(object sender, createFilesystemMountCompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class createFilesystemMountCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -26,7 +25,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getMountCompletedEventHandler(object sender, getMountCompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getMountCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -47,7 +45,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getMountsCompletedEventHandler(object sender, getMountsCompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]

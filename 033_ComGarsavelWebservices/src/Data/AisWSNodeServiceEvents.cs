@@ -12,7 +12,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getAllChildrenCompletedEventHandler(object sender, getAllChildrenCompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getAllChildrenCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -33,7 +32,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getAllChildren_CompletedEventHandler(object sender, getAllChildren_CompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -56,7 +54,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getChildrenCompletedEventHandler(object sender, getChildrenCompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getChildrenCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -77,7 +74,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getChildren_CompletedEventHandler(object sender, getChildren_CompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -100,7 +96,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getConnectorPropertiesCompletedEventHandler(object sender, getConnectorPropertiesCompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getConnectorPropertiesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -121,7 +116,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getConnectorProperties_CompletedEventHandler(object sender, getConnectorProperties_CompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -144,7 +138,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getConnectorPropertyCompletedEventHandler(object sender, getConnectorPropertyCompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getConnectorPropertyCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -165,7 +158,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getConnectorProperty_CompletedEventHandler(object sender, getConnectorProperty_CompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -188,7 +180,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getEncodingCompletedEventHandler(object sender, getEncodingCompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getEncodingCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -209,7 +200,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getEncoding_CompletedEventHandler(object sender, getEncoding_CompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -232,7 +222,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getFingerprintCompletedEventHandler(object sender, getFingerprintCompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getFingerprintCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -253,7 +242,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getFingerprint_CompletedEventHandler(object sender, getFingerprint_CompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -276,7 +264,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getLockOwnerCompletedEventHandler(object sender, getLockOwnerCompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getLockOwnerCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -297,7 +284,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getLockOwner_CompletedEventHandler(object sender, getLockOwner_CompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -320,7 +306,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getParentCompletedEventHandler(object sender, getParentCompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getParentCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -341,7 +326,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getParent_CompletedEventHandler(object sender, getParent_CompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -364,7 +348,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getPropertyCompletedEventHandler(object sender, getPropertyCompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getPropertyCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -385,7 +368,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getProperty_CompletedEventHandler(object sender, getProperty_CompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -408,7 +390,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getTypeCompletedEventHandler(object sender, getTypeCompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getTypeCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -429,7 +410,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getType_CompletedEventHandler(object sender, getType_CompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -452,7 +432,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void isMultiFieldedCompletedEventHandler(object sender, isMultiFieldedCompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class isMultiFieldedCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -473,7 +452,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void isMultiFielded_CompletedEventHandler(object sender, isMultiFielded_CompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -504,7 +482,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void setConnectorPropertyCompletedEventHandler(object sender, setConnectorPropertyCompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class setConnectorPropertyCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -525,7 +502,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void setConnectorProperty_CompletedEventHandler(object sender, setConnectorProperty_CompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]

@@ -1,9 +1,8 @@
-// The completion events of AisWSVersionedNodeService in the form the proxy generator gives them: one
-// delegate per event and, for a call with a result, its event arguments with the result.
+// The completion events of AisWSVersionedNodeService in the form the proxy generator gives them:
+// one delegate per event and, for a call with a result, its event arguments with the result.
 namespace Com.Garsavel.Webservices.Data {
 
     public delegate void applyLabelCompletedEventHandler(object sender, applyLabelCompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -26,7 +25,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void applyLabel_CompletedEventHandler(object sender, applyLabel_CompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class applyLabel_CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -47,7 +45,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void checkInCompletedEventHandler(object sender, checkInCompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -70,7 +67,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void checkIn_CompletedEventHandler(object sender, checkIn_CompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class checkIn_CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -92,7 +88,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void checkOutCompletedEventHandler(object sender, checkOutCompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class checkOutCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -113,7 +108,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void checkOut_CompletedEventHandler(object sender, checkOut_CompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -144,7 +138,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getConnectorPropertiesCompletedEventHandler1(object sender, getConnectorPropertiesCompletedEventArgs1 e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getConnectorPropertiesCompletedEventArgs1 : System.ComponentModel.AsyncCompletedEventArgs {
@@ -165,7 +158,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getConnectorPropertyCompletedEventHandler1(object sender, getConnectorPropertyCompletedEventArgs1 e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -188,7 +180,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getEncodingCompletedEventHandler1(object sender, getEncodingCompletedEventArgs1 e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getEncodingCompletedEventArgs1 : System.ComponentModel.AsyncCompletedEventArgs {
@@ -209,7 +200,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getFingerprintCompletedEventHandler1(object sender, getFingerprintCompletedEventArgs1 e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -236,7 +226,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getPropertyCompletedEventHandler2(object sender, getPropertyCompletedEventArgs2 e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getPropertyCompletedEventArgs2 : System.ComponentModel.AsyncCompletedEventArgs {
@@ -257,7 +246,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getTypeCompletedEventHandler1(object sender, getTypeCompletedEventArgs1 e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -280,7 +268,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getVersionCompletedEventHandler(object sender, getVersionCompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getVersionCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -301,7 +288,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getVersion_CompletedEventHandler(object sender, getVersion_CompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -324,7 +310,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getVersionInfoCompletedEventHandler(object sender, getVersionInfoCompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getVersionInfoCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -345,7 +330,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getVersionInfo_CompletedEventHandler(object sender, getVersionInfo_CompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -368,7 +352,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getVersionsCompletedEventHandler(object sender, getVersionsCompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getVersionsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -389,7 +372,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getVersions_CompletedEventHandler(object sender, getVersions_CompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -412,7 +394,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void isCheckedOutCompletedEventHandler(object sender, isCheckedOutCompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class isCheckedOutCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -433,7 +414,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void isCheckedOut_CompletedEventHandler(object sender, isCheckedOut_CompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -456,7 +436,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void isIdenticalCompletedEventHandler(object sender, isIdenticalCompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class isIdenticalCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -478,7 +457,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void isIdentical_CompletedEventHandler(object sender, isIdentical_CompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class isIdentical_CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -499,7 +477,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void isMultiFieldedCompletedEventHandler1(object sender, isMultiFieldedCompletedEventArgs1 e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -526,7 +503,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void setConnectorPropertyCompletedEventHandler1(object sender, setConnectorPropertyCompletedEventArgs1 e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class setConnectorPropertyCompletedEventArgs1 : System.ComponentModel.AsyncCompletedEventArgs {
@@ -552,7 +528,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void undoCheckOutCompletedEventHandler(object sender, undoCheckOutCompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class undoCheckOutCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -573,7 +548,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void undoCheckOut_CompletedEventHandler(object sender, undoCheckOut_CompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -602,7 +576,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void updateCompletedEventHandler7(object sender, updateCompletedEventArgs7 e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class updateCompletedEventArgs7 : System.ComponentModel.AsyncCompletedEventArgs {
@@ -623,7 +596,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void update_CompletedEventHandler(object sender, update_CompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]

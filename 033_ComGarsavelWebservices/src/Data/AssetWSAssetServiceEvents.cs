@@ -4,7 +4,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getAisNodeCompletedEventHandler(object sender, getAisNodeCompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getAisNodeCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -25,7 +24,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getAisNode_CompletedEventHandler(object sender, getAisNode_CompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -48,7 +46,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getLanguageCompletedEventHandler1(object sender, getLanguageCompletedEventArgs1 e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getLanguageCompletedEventArgs1 : System.ComponentModel.AsyncCompletedEventArgs {
@@ -69,7 +66,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getLanguage_CompletedEventHandler(object sender, getLanguage_CompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -92,7 +88,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void hasAisNodeChangedCompletedEventHandler(object sender, hasAisNodeChangedCompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class hasAisNodeChangedCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -113,7 +108,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void hasAisNodeChanged_CompletedEventHandler(object sender, hasAisNodeChanged_CompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -140,7 +134,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void segmentsCompletedEventHandler(object sender, segmentsCompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class segmentsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -161,7 +154,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void segments_CompletedEventHandler(object sender, segments_CompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -184,7 +176,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void subAssetsCompletedEventHandler(object sender, subAssetsCompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class subAssetsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -205,7 +196,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void subAssets_CompletedEventHandler(object sender, subAssets_CompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -228,7 +218,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void textSegmentsCompletedEventHandler(object sender, textSegmentsCompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class textSegmentsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -249,7 +238,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void textSegments_CompletedEventHandler(object sender, textSegments_CompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]

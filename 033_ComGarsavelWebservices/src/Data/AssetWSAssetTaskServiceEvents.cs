@@ -12,7 +12,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getAssetScopeCompletedEventHandler(object sender, getAssetScopeCompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getAssetScopeCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -33,7 +32,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getAssetScope_CompletedEventHandler(object sender, getAssetScope_CompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -56,7 +54,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getAssetTranslationCompletedEventHandler5(object sender, getAssetTranslationCompletedEventArgs5 e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getAssetTranslationCompletedEventArgs5 : System.ComponentModel.AsyncCompletedEventArgs {
@@ -77,7 +74,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getAttributeCompletedEventHandler26(object sender, getAttributeCompletedEventArgs26 e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -100,7 +96,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getAutomaticStepsCompletedEventHandler4(object sender, getAutomaticStepsCompletedEventArgs4 e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getAutomaticStepsCompletedEventArgs4 : System.ComponentModel.AsyncCompletedEventArgs {
@@ -121,7 +116,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getCompleteAssetTranslationCompletedEventHandler5(object sender, getCompleteAssetTranslationCompletedEventArgs5 e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -144,7 +138,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getDurationCompletedEventHandler9(object sender, getDurationCompletedEventArgs9 e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getDurationCompletedEventArgs9 : System.ComponentModel.AsyncCompletedEventArgs {
@@ -165,7 +158,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getExpectedDurationCompletedEventHandler9(object sender, getExpectedDurationCompletedEventArgs9 e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -188,7 +180,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getHumanStepsCompletedEventHandler4(object sender, getHumanStepsCompletedEventArgs4 e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getHumanStepsCompletedEventArgs4 : System.ComponentModel.AsyncCompletedEventArgs {
@@ -209,7 +200,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getIncludeInCostCompletedEventHandler4(object sender, getIncludeInCostCompletedEventArgs4 e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -232,7 +222,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getIssuesCompletedEventHandler4(object sender, getIssuesCompletedEventArgs4 e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getIssuesCompletedEventArgs4 : System.ComponentModel.AsyncCompletedEventArgs {
@@ -253,7 +242,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getParentTaskCompletedEventHandler4(object sender, getParentTaskCompletedEventArgs4 e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -276,7 +264,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getProjectCompletedEventHandler6(object sender, getProjectCompletedEventArgs6 e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getProjectCompletedEventArgs6 : System.ComponentModel.AsyncCompletedEventArgs {
@@ -297,7 +284,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getStepsCompletedEventHandler4(object sender, getStepsCompletedEventArgs4 e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -320,7 +306,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getTaskHistoryCompletedEventHandler4(object sender, getTaskHistoryCompletedEventArgs4 e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getTaskHistoryCompletedEventArgs4 : System.ComponentModel.AsyncCompletedEventArgs {
@@ -341,7 +326,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getTranslationProgressCompletedEventHandler5(object sender, getTranslationProgressCompletedEventArgs5 e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -364,7 +348,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void isOnHoldCompletedEventHandler4(object sender, isOnHoldCompletedEventArgs4 e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class isOnHoldCompletedEventArgs4 : System.ComponentModel.AsyncCompletedEventArgs {
@@ -386,7 +369,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void isSourceChangedCompletedEventHandler4(object sender, isSourceChangedCompletedEventArgs4 e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class isSourceChangedCompletedEventArgs4 : System.ComponentModel.AsyncCompletedEventArgs {
@@ -407,7 +389,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void isUpdatePendingCompletedEventHandler4(object sender, isUpdatePendingCompletedEventArgs4 e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]

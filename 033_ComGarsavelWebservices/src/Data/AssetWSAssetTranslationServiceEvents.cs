@@ -1,5 +1,5 @@
-// The completion events of AssetWSAssetTranslationService in the form the proxy generator gives them: one
-// delegate per event and, for a call with a result, its event arguments with the result.
+// The completion events of AssetWSAssetTranslationService in the form the proxy generator gives
+// them: one delegate per event and, for a call with a result, its event arguments with the result.
 namespace Com.Garsavel.Webservices.Data {
 
     public delegate void clearCacheCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
@@ -7,7 +7,6 @@ namespace Com.Garsavel.Webservices.Data {
     public delegate void clearCache_CompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
     public delegate void getAllSegmentsCompletedEventHandler(object sender, getAllSegmentsCompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -30,7 +29,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getMTServiceCompletedEventHandler2(object sender, getMTServiceCompletedEventArgs2 e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getMTServiceCompletedEventArgs2 : System.ComponentModel.AsyncCompletedEventArgs {
@@ -51,7 +49,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void hasSourceAisNodeChangedCompletedEventHandler(object sender, hasSourceAisNodeChangedCompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -74,7 +71,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void hasSourceAisNodeChanged_CompletedEventHandler(object sender, hasSourceAisNodeChanged_CompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class hasSourceAisNodeChanged_CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -95,7 +91,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void hasTargetAisNodeChangedCompletedEventHandler(object sender, hasTargetAisNodeChangedCompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -118,7 +113,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void hasTargetAisNodeChanged_CompletedEventHandler(object sender, hasTargetAisNodeChanged_CompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class hasTargetAisNodeChanged_CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -139,7 +133,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void lockedSegmentsCompletedEventHandler(object sender, lockedSegmentsCompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -162,7 +155,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void mergeSegmentCompletedEventHandler(object sender, mergeSegmentCompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class mergeSegmentCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -183,7 +175,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void nonIceAndExactSegmentsCompletedEventHandler(object sender, nonIceAndExactSegmentsCompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -206,7 +197,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void nonIceSegmentsCompletedEventHandler(object sender, nonIceSegmentsCompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class nonIceSegmentsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -228,7 +218,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void nonTranslatedSegmentsCompletedEventHandler(object sender, nonTranslatedSegmentsCompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class nonTranslatedSegmentsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -249,7 +238,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void repairTranslatedSegmentsCompletedEventHandler(object sender, repairTranslatedSegmentsCompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -280,7 +268,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void splitSegmentCompletedEventHandler(object sender, splitSegmentCompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class splitSegmentCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -301,7 +288,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void splitSegment_CompletedEventHandler(object sender, splitSegment_CompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -325,7 +311,6 @@ namespace Com.Garsavel.Webservices.Data {
     public delegate void translateSegmentsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
     public delegate void unlockedSegmentsCompletedEventHandler(object sender, unlockedSegmentsCompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]

@@ -1,5 +1,6 @@
-// The completion events of AssetWSTextSegmentTranslationService in the form the proxy generator gives them: one
-// delegate per event and, for a call with a result, its event arguments with the result.
+// The completion events of AssetWSTextSegmentTranslationService in the form the proxy generator
+// gives them: one delegate per event and, for a call with a result, its event arguments with the
+// result.
 namespace Com.Garsavel.Webservices.Data {
 
     public delegate void clearReviewErrorsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
@@ -7,7 +8,6 @@ namespace Com.Garsavel.Webservices.Data {
     public delegate void clearTargetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
     public delegate void getHistoryCompletedEventHandler4(object sender, getHistoryCompletedEventArgs4 e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -30,7 +30,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getMTResultsCompletedEventHandler(object sender, getMTResultsCompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getMTResultsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -51,7 +50,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getReviewErrorsCompletedEventHandler(object sender, getReviewErrorsCompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -74,7 +72,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getSourceWordCountCompletedEventHandler(object sender, getSourceWordCountCompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getSourceWordCountCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -95,7 +92,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getTargetWordCountCompletedEventHandler(object sender, getTargetWordCountCompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]

@@ -1,9 +1,9 @@
-// The completion events of AttributeWSAttributeDescriptorService in the form the proxy generator gives them: one
-// delegate per event and, for a call with a result, its event arguments with the result.
+// The completion events of AttributeWSAttributeDescriptorService in the form the proxy generator
+// gives them: one delegate per event and, for a call with a result, its event arguments with the
+// result.
 namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getSelectionValuesCompletedEventHandler(object sender, getSelectionValuesCompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -25,7 +25,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getSelectionValues_CompletedEventHandler(object sender, getSelectionValues_CompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]

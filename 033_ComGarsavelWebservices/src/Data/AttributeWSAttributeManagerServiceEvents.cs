@@ -1,9 +1,8 @@
-// The completion events of AttributeWSAttributeManagerService in the form the proxy generator gives them: one
-// delegate per event and, for a call with a result, its event arguments with the result.
+// The completion events of AttributeWSAttributeManagerService in the form the proxy generator gives
+// them: one delegate per event and, for a call with a result, its event arguments with the result.
 namespace Com.Garsavel.Webservices.Data {
 
     public delegate void createAttributeDescriptorCompletedEventHandler(object sender, createAttributeDescriptorCompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -30,7 +29,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getAttributeDescriptorCompletedEventHandler(object sender, getAttributeDescriptorCompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getAttributeDescriptorCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -51,7 +49,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getAttributeDescriptorsCompletedEventHandler(object sender, getAttributeDescriptorsCompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -74,7 +71,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getAttributeNamesCompletedEventHandler(object sender, getAttributeNamesCompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getAttributeNamesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -96,7 +92,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getAttributeValidatorsCompletedEventHandler(object sender, getAttributeValidatorsCompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getAttributeValidatorsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -117,7 +112,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getRequiredAttributeDescriptorsCompletedEventHandler(object sender, getRequiredAttributeDescriptorsCompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]

@@ -1,9 +1,9 @@
-// The completion events of BackgroundWSBackgroundManagerService in the form the proxy generator gives them: one
-// delegate per event and, for a call with a result, its event arguments with the result.
+// The completion events of BackgroundWSBackgroundManagerService in the form the proxy generator
+// gives them: one delegate per event and, for a call with a result, its event arguments with the
+// result.
 namespace Com.Garsavel.Webservices.Data {
 
     public delegate void createBackgroundKitImportJobCompletedEventHandler(object sender, createBackgroundKitImportJobCompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -26,7 +26,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void createBackgroundPublishingJobCompletedEventHandler(object sender, createBackgroundPublishingJobCompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class createBackgroundPublishingJobCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -47,7 +46,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void createBackgroundTdImportJobCompletedEventHandler(object sender, createBackgroundTdImportJobCompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -70,7 +68,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void createBackgroundTmImportJobCompletedEventHandler(object sender, createBackgroundTmImportJobCompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class createBackgroundTmImportJobCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -91,7 +88,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getBackgroundJobCompletedEventHandler(object sender, getBackgroundJobCompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]

@@ -1,9 +1,9 @@
-// The completion events of ConfigurationWSConfigurationManagerService in the form the proxy generator gives them: one
-// delegate per event and, for a call with a result, its event arguments with the result.
+// The completion events of ConfigurationWSConfigurationManagerService in the form the proxy
+// generator gives them: one delegate per event and, for a call with a result, its event arguments
+// with the result.
 namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getWorldServerContextURLCompletedEventHandler(object sender, getWorldServerContextURLCompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]

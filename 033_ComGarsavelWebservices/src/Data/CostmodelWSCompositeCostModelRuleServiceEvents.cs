@@ -1,5 +1,6 @@
-// The completion events of CostmodelWSCompositeCostModelRuleService in the form the proxy generator gives them: one
-// delegate per event and, for a call with a result, its event arguments with the result.
+// The completion events of CostmodelWSCompositeCostModelRuleService in the form the proxy generator
+// gives them: one delegate per event and, for a call with a result, its event arguments with the
+// result.
 namespace Com.Garsavel.Webservices.Data {
 
     public delegate void addCostModelRuleCompletedEventHandler2(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
@@ -7,7 +8,6 @@ namespace Com.Garsavel.Webservices.Data {
     public delegate void addCostModelRule_CompletedEventHandler1(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
     public delegate void getCostModelRuleAtCompletedEventHandler(object sender, getCostModelRuleAtCompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -30,7 +30,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getCostModelRuleAt_CompletedEventHandler(object sender, getCostModelRuleAt_CompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getCostModelRuleAt_CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -52,7 +51,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getCostModelRulesCompletedEventHandler2(object sender, getCostModelRulesCompletedEventArgs2 e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getCostModelRulesCompletedEventArgs2 : System.ComponentModel.AsyncCompletedEventArgs {
@@ -73,7 +71,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getCostModelsCompletedEventHandler3(object sender, getCostModelsCompletedEventArgs3 e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]

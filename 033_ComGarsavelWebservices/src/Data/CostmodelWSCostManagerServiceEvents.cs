@@ -1,9 +1,8 @@
-// The completion events of CostmodelWSCostManagerService in the form the proxy generator gives them: one
-// delegate per event and, for a call with a result, its event arguments with the result.
+// The completion events of CostmodelWSCostManagerService in the form the proxy generator gives
+// them: one delegate per event and, for a call with a result, its event arguments with the result.
 namespace Com.Garsavel.Webservices.Data {
 
     public delegate void createCostModelCompletedEventHandler(object sender, createCostModelCompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -26,7 +25,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void createCostModel_CompletedEventHandler(object sender, createCostModel_CompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class createCostModel_CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -47,7 +45,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void evaluateCostCompletedEventHandler(object sender, evaluateCostCompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -70,7 +67,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void evaluateCost2CompletedEventHandler(object sender, evaluateCost2CompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class evaluateCost2CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -91,7 +87,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void evaluateCost2_CompletedEventHandler(object sender, evaluateCost2_CompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -114,7 +109,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void evaluateCost_CompletedEventHandler(object sender, evaluateCost_CompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class evaluateCost_CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -135,7 +129,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getCostModelCompletedEventHandler1(object sender, getCostModelCompletedEventArgs1 e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -158,7 +151,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getCostModel2CompletedEventHandler(object sender, getCostModel2CompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getCostModel2CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -179,7 +171,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getCostModelsCompletedEventHandler1(object sender, getCostModelsCompletedEventArgs1 e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -202,7 +193,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getCostModelsForScopingConfigurationCompletedEventHandler(object sender, getCostModelsForScopingConfigurationCompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getCostModelsForScopingConfigurationCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -223,7 +213,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getCostModelsForScopingConfiguration_CompletedEventHandler(object sender, getCostModelsForScopingConfiguration_CompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -246,7 +235,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getSimpleCostModelRuleCompletedEventHandler(object sender, getSimpleCostModelRuleCompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getSimpleCostModelRuleCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -267,7 +255,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getSimpleCostModelRulesCompletedEventHandler(object sender, getSimpleCostModelRulesCompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]

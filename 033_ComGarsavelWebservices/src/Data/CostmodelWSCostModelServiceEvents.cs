@@ -1,5 +1,5 @@
-// The completion events of CostmodelWSCostModelService in the form the proxy generator gives them: one
-// delegate per event and, for a call with a result, its event arguments with the result.
+// The completion events of CostmodelWSCostModelService in the form the proxy generator gives them:
+// one delegate per event and, for a call with a result, its event arguments with the result.
 namespace Com.Garsavel.Webservices.Data {
 
     public delegate void addCostModelRuleCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
@@ -7,7 +7,6 @@ namespace Com.Garsavel.Webservices.Data {
     public delegate void addCostModelRule_CompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
     public delegate void createCompositeCostModelRuleCompletedEventHandler(object sender, createCompositeCostModelRuleCompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -30,7 +29,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void createCompositeCostModelRule_CompletedEventHandler(object sender, createCompositeCostModelRule_CompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class createCompositeCostModelRule_CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -51,7 +49,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getAttributeCompletedEventHandler3(object sender, getAttributeCompletedEventArgs3 e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -74,7 +71,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getCostModelLocaleCompletedEventHandler(object sender, getCostModelLocaleCompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getCostModelLocaleCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -95,7 +91,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getCostModelRuleCompletedEventHandler(object sender, getCostModelRuleCompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -118,7 +113,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getCostModelRule_CompletedEventHandler(object sender, getCostModelRule_CompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getCostModelRule_CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -139,7 +133,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getCostModelRulesCompletedEventHandler(object sender, getCostModelRulesCompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -162,7 +155,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getCostModelRules_CompletedEventHandler(object sender, getCostModelRules_CompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getCostModelRules_CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -183,7 +175,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getCurrencyCodeCompletedEventHandler(object sender, getCurrencyCodeCompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -206,7 +197,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getCurrencyCode_CompletedEventHandler(object sender, getCurrencyCode_CompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getCurrencyCode_CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -227,7 +217,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getLocaleCostsCompletedEventHandler(object sender, getLocaleCostsCompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -250,7 +239,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getLocaleCosts_CompletedEventHandler(object sender, getLocaleCosts_CompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getLocaleCosts_CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -271,7 +259,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getLocaleCostsForLanguageCompletedEventHandler(object sender, getLocaleCostsForLanguageCompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -294,7 +281,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getLocaleCostsForLanguage_CompletedEventHandler(object sender, getLocaleCostsForLanguage_CompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getLocaleCostsForLanguage_CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -315,7 +301,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getScopingConfigurationCompletedEventHandler1(object sender, getScopingConfigurationCompletedEventArgs1 e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -338,7 +323,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getScopingConfiguration_CompletedEventHandler1(object sender, getScopingConfiguration_CompletedEventArgs1 e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getScopingConfiguration_CompletedEventArgs1 : System.ComponentModel.AsyncCompletedEventArgs {
@@ -359,7 +343,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getSourceLocaleCompletedEventHandler(object sender, getSourceLocaleCompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -382,7 +365,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getSourceLocale_CompletedEventHandler(object sender, getSourceLocale_CompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getSourceLocale_CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -403,7 +385,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getVendorCompletedEventHandler(object sender, getVendorCompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -426,7 +407,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getVendor_CompletedEventHandler(object sender, getVendor_CompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getVendor_CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -447,7 +427,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void removeCostModelRuleCompletedEventHandler(object sender, removeCostModelRuleCompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -470,7 +449,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void removeCostModelRule_CompletedEventHandler(object sender, removeCostModelRule_CompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class removeCostModelRule_CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -492,7 +470,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void removeLocaleCostsCompletedEventHandler(object sender, removeLocaleCostsCompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class removeLocaleCostsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -513,7 +490,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void removeLocaleCosts_CompletedEventHandler(object sender, removeLocaleCosts_CompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]

@@ -1,9 +1,8 @@
-// The completion events of CostmodelWSLocaleCostsService in the form the proxy generator gives them: one
-// delegate per event and, for a call with a result, its event arguments with the result.
+// The completion events of CostmodelWSLocaleCostsService in the form the proxy generator gives
+// them: one delegate per event and, for a call with a result, its event arguments with the result.
 namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getFuzzyPriceCompletedEventHandler1(object sender, getFuzzyPriceCompletedEventArgs1 e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]

@@ -1,9 +1,9 @@
-// The completion events of ExchangeWSExportImportManagerService in the form the proxy generator gives them: one
-// delegate per event and, for a call with a result, its event arguments with the result.
+// The completion events of ExchangeWSExportImportManagerService in the form the proxy generator
+// gives them: one delegate per event and, for a call with a result, its event arguments with the
+// result.
 namespace Com.Garsavel.Webservices.Data {
 
     public delegate void exportKitCompletedEventHandler(object sender, exportKitCompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -26,7 +26,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void exportKit2CompletedEventHandler(object sender, exportKit2CompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class exportKit2CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -47,7 +46,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void exportProjectsCompletedEventHandler(object sender, exportProjectsCompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -70,7 +68,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void exportProjects2CompletedEventHandler(object sender, exportProjects2CompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class exportProjects2CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -91,7 +88,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void exportProjects2_CompletedEventHandler(object sender, exportProjects2_CompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -114,7 +110,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void exportProjects_CompletedEventHandler(object sender, exportProjects_CompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class exportProjects_CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -135,7 +130,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void exportTasksCompletedEventHandler(object sender, exportTasksCompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -158,7 +152,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void exportTasks_CompletedEventHandler(object sender, exportTasks_CompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class exportTasks_CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -179,7 +172,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void exportTDCompletedEventHandler(object sender, exportTDCompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -202,7 +194,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void exportTDEntriesCompletedEventHandler(object sender, exportTDEntriesCompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class exportTDEntriesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -223,7 +214,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void exportTDEntries_CompletedEventHandler(object sender, exportTDEntries_CompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -246,7 +236,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void exportTMCompletedEventHandler(object sender, exportTMCompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class exportTMCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -267,7 +256,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void exportTMEntriesCompletedEventHandler(object sender, exportTMEntriesCompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -290,7 +278,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void exportTMEntries_CompletedEventHandler(object sender, exportTMEntries_CompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class exportTMEntries_CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -311,7 +298,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void importKitCompletedEventHandler(object sender, importKitCompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -334,7 +320,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void importKit2CompletedEventHandler(object sender, importKit2CompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class importKit2CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -355,7 +340,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void importTDCompletedEventHandler(object sender, importTDCompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -378,7 +362,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void importTD2CompletedEventHandler(object sender, importTD2CompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class importTD2CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -400,7 +383,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void importTMCompletedEventHandler(object sender, importTMCompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class importTMCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -421,7 +403,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void importTM2CompletedEventHandler(object sender, importTM2CompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]

@@ -1,9 +1,8 @@
-// The completion events of IssueWSIssueManagerService in the form the proxy generator gives them: one
-// delegate per event and, for a call with a result, its event arguments with the result.
+// The completion events of IssueWSIssueManagerService in the form the proxy generator gives them:
+// one delegate per event and, for a call with a result, its event arguments with the result.
 namespace Com.Garsavel.Webservices.Data {
 
     public delegate void createDependentIssueCompletedEventHandler(object sender, createDependentIssueCompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -26,7 +25,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void createDependentIssue2CompletedEventHandler(object sender, createDependentIssue2CompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class createDependentIssue2CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -47,7 +45,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void createDependentIssue2_CompletedEventHandler(object sender, createDependentIssue2_CompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -70,7 +67,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void createDependentIssue_CompletedEventHandler(object sender, createDependentIssue_CompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class createDependentIssue_CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -91,7 +87,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void createIndependentIssueCompletedEventHandler(object sender, createIndependentIssueCompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -114,7 +109,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void createIndependentIssue2CompletedEventHandler(object sender, createIndependentIssue2CompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class createIndependentIssue2CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -136,7 +130,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void createIndependentIssue2_CompletedEventHandler(object sender, createIndependentIssue2_CompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class createIndependentIssue2_CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -157,7 +150,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void createIndependentIssue_CompletedEventHandler(object sender, createIndependentIssue_CompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]

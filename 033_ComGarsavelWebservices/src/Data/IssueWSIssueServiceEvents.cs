@@ -4,7 +4,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getAttributeCompletedEventHandler19(object sender, getAttributeCompletedEventArgs19 e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getAttributeCompletedEventArgs19 : System.ComponentModel.AsyncCompletedEventArgs {
@@ -25,7 +24,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getHistoryCompletedEventHandler5(object sender, getHistoryCompletedEventArgs5 e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]

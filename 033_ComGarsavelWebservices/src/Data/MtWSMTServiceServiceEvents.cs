@@ -4,7 +4,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getSupportedLanguagePairsCompletedEventHandler(object sender, getSupportedLanguagePairsCompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getSupportedLanguagePairsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -28,7 +27,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void translateTextCompletedEventHandler(object sender, translateTextCompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class translateTextCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -49,7 +47,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void updateMTCompletedEventHandler(object sender, updateMTCompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]

@@ -1,9 +1,9 @@
-// The completion events of NotificationWSNotificationManagerService in the form the proxy generator gives them: one
-// delegate per event and, for a call with a result, its event arguments with the result.
+// The completion events of NotificationWSNotificationManagerService in the form the proxy generator
+// gives them: one delegate per event and, for a call with a result, its event arguments with the
+// result.
 namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getAdditionalTextCompletedEventHandler(object sender, getAdditionalTextCompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -26,7 +26,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getContactUserCompletedEventHandler(object sender, getContactUserCompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getContactUserCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -47,7 +46,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getFromAddressCompletedEventHandler(object sender, getFromAddressCompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -70,7 +68,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getNotificationIntervalCompletedEventHandler(object sender, getNotificationIntervalCompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getNotificationIntervalCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -91,7 +88,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getNotificationsCompletedEventHandler(object sender, getNotificationsCompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -114,7 +110,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getNotifications_CompletedEventHandler(object sender, getNotifications_CompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getNotifications_CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -135,7 +130,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getSmtpServerCompletedEventHandler(object sender, getSmtpServerCompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]

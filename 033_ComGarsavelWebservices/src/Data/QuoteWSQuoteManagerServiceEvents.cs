@@ -1,9 +1,8 @@
-// The completion events of QuoteWSQuoteManagerService in the form the proxy generator gives them: one
-// delegate per event and, for a call with a result, its event arguments with the result.
+// The completion events of QuoteWSQuoteManagerService in the form the proxy generator gives them:
+// one delegate per event and, for a call with a result, its event arguments with the result.
 namespace Com.Garsavel.Webservices.Data {
 
     public delegate void createQuoteCompletedEventHandler(object sender, createQuoteCompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -26,7 +25,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void createQuote2CompletedEventHandler(object sender, createQuote2CompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class createQuote2CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -47,7 +45,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void createQuote2_CompletedEventHandler(object sender, createQuote2_CompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -70,7 +67,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void createQuote_CompletedEventHandler(object sender, createQuote_CompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class createQuote_CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -91,7 +87,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getQuoteCompletedEventHandler(object sender, getQuoteCompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -114,7 +109,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getQuote2CompletedEventHandler(object sender, getQuote2CompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getQuote2CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -135,7 +129,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getQuotesCompletedEventHandler(object sender, getQuotesCompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -158,7 +151,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getQuotesForProjectTypeCompletedEventHandler(object sender, getQuotesForProjectTypeCompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getQuotesForProjectTypeCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -179,7 +171,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getQuotesForProjectType_CompletedEventHandler(object sender, getQuotesForProjectType_CompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]

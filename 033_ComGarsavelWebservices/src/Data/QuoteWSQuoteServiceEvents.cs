@@ -8,7 +8,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getAttributeCompletedEventHandler10(object sender, getAttributeCompletedEventArgs10 e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getAttributeCompletedEventArgs10 : System.ComponentModel.AsyncCompletedEventArgs {
@@ -29,7 +28,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getChangeLogEntriesCompletedEventHandler(object sender, getChangeLogEntriesCompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -52,7 +50,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getChangeLogEntries_CompletedEventHandler(object sender, getChangeLogEntries_CompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getChangeLogEntries_CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -74,7 +71,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getDueDateCompletedEventHandler(object sender, getDueDateCompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getDueDateCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -95,7 +91,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getDueDate_CompletedEventHandler(object sender, getDueDate_CompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]

@@ -16,7 +16,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getAssetTranslationCompletedEventHandler(object sender, getAssetTranslationCompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getAssetTranslationCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -37,7 +36,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getAssetTranslation_CompletedEventHandler(object sender, getAssetTranslation_CompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -60,7 +58,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getAttributeCompletedEventHandler(object sender, getAttributeCompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getAttributeCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -81,7 +78,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getAutomaticStepsCompletedEventHandler(object sender, getAutomaticStepsCompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -104,7 +100,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getAutomaticSteps_CompletedEventHandler(object sender, getAutomaticSteps_CompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getAutomaticSteps_CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -125,7 +120,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getCompleteAssetTranslationCompletedEventHandler(object sender, getCompleteAssetTranslationCompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -148,7 +142,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getCompleteAssetTranslation_CompletedEventHandler(object sender, getCompleteAssetTranslation_CompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getCompleteAssetTranslation_CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -169,7 +162,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getDurationCompletedEventHandler(object sender, getDurationCompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -192,7 +184,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getExpectedDurationCompletedEventHandler(object sender, getExpectedDurationCompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getExpectedDurationCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -213,7 +204,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getHumanStepsCompletedEventHandler(object sender, getHumanStepsCompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -236,7 +226,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getHumanSteps_CompletedEventHandler(object sender, getHumanSteps_CompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getHumanSteps_CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -257,7 +246,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getIncludeInCostCompletedEventHandler(object sender, getIncludeInCostCompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -280,7 +268,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getIncludeInCost_CompletedEventHandler(object sender, getIncludeInCost_CompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getIncludeInCost_CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -301,7 +288,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getIssuesCompletedEventHandler(object sender, getIssuesCompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -324,7 +310,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getIssues_CompletedEventHandler(object sender, getIssues_CompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getIssues_CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -345,7 +330,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getParentTaskCompletedEventHandler(object sender, getParentTaskCompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -368,7 +352,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getParentTask_CompletedEventHandler(object sender, getParentTask_CompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getParentTask_CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -389,7 +372,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getProjectCompletedEventHandler(object sender, getProjectCompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -412,7 +394,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getProject_CompletedEventHandler(object sender, getProject_CompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getProject_CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -433,7 +414,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getStepsCompletedEventHandler(object sender, getStepsCompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -456,7 +436,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getSteps_CompletedEventHandler(object sender, getSteps_CompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getSteps_CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -477,7 +456,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getTaskHistoryCompletedEventHandler(object sender, getTaskHistoryCompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -500,7 +478,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getTaskHistory_CompletedEventHandler(object sender, getTaskHistory_CompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getTaskHistory_CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -521,7 +498,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getTranslationProgressCompletedEventHandler(object sender, getTranslationProgressCompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -544,7 +520,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getTranslationProgress_CompletedEventHandler(object sender, getTranslationProgress_CompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getTranslationProgress_CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -565,7 +540,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void isOnHoldCompletedEventHandler(object sender, isOnHoldCompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -588,7 +562,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void isOnHold_CompletedEventHandler(object sender, isOnHold_CompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class isOnHold_CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -609,7 +582,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void isSourceChangedCompletedEventHandler(object sender, isSourceChangedCompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -632,7 +604,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void isSourceChanged_CompletedEventHandler(object sender, isSourceChanged_CompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class isSourceChanged_CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -654,7 +625,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void isUpdatePendingCompletedEventHandler(object sender, isUpdatePendingCompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class isUpdatePendingCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -675,7 +645,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void isUpdatePending_CompletedEventHandler(object sender, isUpdatePending_CompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]

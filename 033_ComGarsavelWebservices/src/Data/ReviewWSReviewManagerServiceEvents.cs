@@ -1,9 +1,8 @@
-// The completion events of ReviewWSReviewManagerService in the form the proxy generator gives them: one
-// delegate per event and, for a call with a result, its event arguments with the result.
+// The completion events of ReviewWSReviewManagerService in the form the proxy generator gives them:
+// one delegate per event and, for a call with a result, its event arguments with the result.
 namespace Com.Garsavel.Webservices.Data {
 
     public delegate void createErrorSeverityCompletedEventHandler(object sender, createErrorSeverityCompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -26,7 +25,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void createErrorTypeCompletedEventHandler(object sender, createErrorTypeCompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class createErrorTypeCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -47,7 +45,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void createReviewModelCompletedEventHandler(object sender, createReviewModelCompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -74,7 +71,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getDefaultQualityModelCompletedEventHandler(object sender, getDefaultQualityModelCompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getDefaultQualityModelCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -95,7 +91,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getQualityModelCompletedEventHandler1(object sender, getQualityModelCompletedEventArgs1 e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -118,7 +113,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getQualityModel2CompletedEventHandler(object sender, getQualityModel2CompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getQualityModel2CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -139,7 +133,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getQualityModelsCompletedEventHandler(object sender, getQualityModelsCompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]

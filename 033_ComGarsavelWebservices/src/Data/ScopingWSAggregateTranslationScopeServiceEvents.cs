@@ -1,9 +1,9 @@
-// The completion events of ScopingWSAggregateTranslationScopeService in the form the proxy generator gives them: one
-// delegate per event and, for a call with a result, its event arguments with the result.
+// The completion events of ScopingWSAggregateTranslationScopeService in the form the proxy
+// generator gives them: one delegate per event and, for a call with a result, its event arguments
+// with the result.
 namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getScopingConfigurationCompletedEventHandler(object sender, getScopingConfigurationCompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -25,7 +25,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getScopingConfiguration_CompletedEventHandler(object sender, getScopingConfiguration_CompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]

@@ -1,9 +1,9 @@
-// The completion events of ScopingWSAssetTranslationScopeService in the form the proxy generator gives them: one
-// delegate per event and, for a call with a result, its event arguments with the result.
+// The completion events of ScopingWSAssetTranslationScopeService in the form the proxy generator
+// gives them: one delegate per event and, for a call with a result, its event arguments with the
+// result.
 namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getScopingConfigurationCompletedEventHandler4(object sender, getScopingConfigurationCompletedEventArgs4 e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]

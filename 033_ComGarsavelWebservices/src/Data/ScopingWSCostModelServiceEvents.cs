@@ -1,11 +1,10 @@
-// The completion events of ScopingWSCostModelService in the form the proxy generator gives them: one
-// delegate per event and, for a call with a result, its event arguments with the result.
+// The completion events of ScopingWSCostModelService in the form the proxy generator gives them:
+// one delegate per event and, for a call with a result, its event arguments with the result.
 namespace Com.Garsavel.Webservices.Data {
 
     public delegate void addCostModelRuleCompletedEventHandler1(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
     public delegate void createCompositeCostModelRuleCompletedEventHandler1(object sender, createCompositeCostModelRuleCompletedEventArgs1 e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -28,7 +27,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getAttributeCompletedEventHandler16(object sender, getAttributeCompletedEventArgs16 e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getAttributeCompletedEventArgs16 : System.ComponentModel.AsyncCompletedEventArgs {
@@ -49,7 +47,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getCostModelLocaleCompletedEventHandler1(object sender, getCostModelLocaleCompletedEventArgs1 e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -72,7 +69,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getCostModelRuleCompletedEventHandler1(object sender, getCostModelRuleCompletedEventArgs1 e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getCostModelRuleCompletedEventArgs1 : System.ComponentModel.AsyncCompletedEventArgs {
@@ -93,7 +89,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getCostModelRulesCompletedEventHandler1(object sender, getCostModelRulesCompletedEventArgs1 e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -116,7 +111,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getCurrencyCodeCompletedEventHandler1(object sender, getCurrencyCodeCompletedEventArgs1 e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getCurrencyCodeCompletedEventArgs1 : System.ComponentModel.AsyncCompletedEventArgs {
@@ -137,7 +131,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getLocaleCostsCompletedEventHandler1(object sender, getLocaleCostsCompletedEventArgs1 e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -160,7 +153,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getLocaleCostsForLanguageCompletedEventHandler1(object sender, getLocaleCostsForLanguageCompletedEventArgs1 e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getLocaleCostsForLanguageCompletedEventArgs1 : System.ComponentModel.AsyncCompletedEventArgs {
@@ -181,7 +173,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getScopingConfigurationCompletedEventHandler3(object sender, getScopingConfigurationCompletedEventArgs3 e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -204,7 +195,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getSourceLocaleCompletedEventHandler1(object sender, getSourceLocaleCompletedEventArgs1 e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getSourceLocaleCompletedEventArgs1 : System.ComponentModel.AsyncCompletedEventArgs {
@@ -225,7 +215,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getVendorCompletedEventHandler2(object sender, getVendorCompletedEventArgs2 e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -248,7 +237,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void removeCostModelRuleCompletedEventHandler1(object sender, removeCostModelRuleCompletedEventArgs1 e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class removeCostModelRuleCompletedEventArgs1 : System.ComponentModel.AsyncCompletedEventArgs {
@@ -269,7 +257,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void removeLocaleCostsCompletedEventHandler1(object sender, removeLocaleCostsCompletedEventArgs1 e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]

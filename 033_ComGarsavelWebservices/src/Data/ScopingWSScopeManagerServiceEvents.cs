@@ -1,9 +1,8 @@
-// The completion events of ScopingWSScopeManagerService in the form the proxy generator gives them: one
-// delegate per event and, for a call with a result, its event arguments with the result.
+// The completion events of ScopingWSScopeManagerService in the form the proxy generator gives them:
+// one delegate per event and, for a call with a result, its event arguments with the result.
 namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getDefaultScopingConfigurationCompletedEventHandler(object sender, getDefaultScopingConfigurationCompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -26,7 +25,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getScopeCompletedEventHandler(object sender, getScopeCompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getScopeCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -47,7 +45,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getScope10CompletedEventHandler(object sender, getScope10CompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -70,7 +67,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getScope10_CompletedEventHandler(object sender, getScope10_CompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getScope10_CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -91,7 +87,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getScope11CompletedEventHandler(object sender, getScope11CompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -114,7 +109,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getScope11_CompletedEventHandler(object sender, getScope11_CompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getScope11_CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -135,7 +129,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getScope12CompletedEventHandler(object sender, getScope12CompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -158,7 +151,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getScope12_CompletedEventHandler(object sender, getScope12_CompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getScope12_CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -179,7 +171,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getScope2CompletedEventHandler(object sender, getScope2CompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -202,7 +193,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getScope2_CompletedEventHandler(object sender, getScope2_CompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getScope2_CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -223,7 +213,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getScope3CompletedEventHandler(object sender, getScope3CompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -246,7 +235,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getScope3_CompletedEventHandler(object sender, getScope3_CompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getScope3_CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -267,7 +255,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getScope4CompletedEventHandler(object sender, getScope4CompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -290,7 +277,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getScope4_CompletedEventHandler(object sender, getScope4_CompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getScope4_CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -311,7 +297,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getScope5CompletedEventHandler(object sender, getScope5CompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -334,7 +319,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getScope5_CompletedEventHandler(object sender, getScope5_CompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getScope5_CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -355,7 +339,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getScope6CompletedEventHandler(object sender, getScope6CompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -378,7 +361,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getScope7CompletedEventHandler(object sender, getScope7CompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getScope7CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -399,7 +381,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getScope7_CompletedEventHandler(object sender, getScope7_CompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -422,7 +403,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getScope8CompletedEventHandler(object sender, getScope8CompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getScope8CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -443,7 +423,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getScope8_CompletedEventHandler(object sender, getScope8_CompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -466,7 +445,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getScope9CompletedEventHandler(object sender, getScope9CompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getScope9CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -487,7 +465,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getScope9_CompletedEventHandler(object sender, getScope9_CompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -510,7 +487,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getScopeRangesCompletedEventHandler(object sender, getScopeRangesCompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getScopeRangesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -531,7 +507,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getScopeReportCompletedEventHandler(object sender, getScopeReportCompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -554,7 +529,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getScopingConfigurationCompletedEventHandler5(object sender, getScopingConfigurationCompletedEventArgs5 e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getScopingConfigurationCompletedEventArgs5 : System.ComponentModel.AsyncCompletedEventArgs {
@@ -576,7 +550,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getScopingConfiguration2CompletedEventHandler(object sender, getScopingConfiguration2CompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getScopingConfiguration2CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -597,7 +570,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getScopingConfigurationsCompletedEventHandler(object sender, getScopingConfigurationsCompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]

@@ -1,9 +1,9 @@
-// The completion events of ScopingWSScopingConfigurationService in the form the proxy generator gives them: one
-// delegate per event and, for a call with a result, its event arguments with the result.
+// The completion events of ScopingWSScopingConfigurationService in the form the proxy generator
+// gives them: one delegate per event and, for a call with a result, its event arguments with the
+// result.
 namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getSortedRangesCompletedEventHandler(object sender, getSortedRangesCompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -25,7 +25,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getSortedRanges_CompletedEventHandler(object sender, getSortedRanges_CompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]

@@ -12,7 +12,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getAssetTranslationCompletedEventHandler1(object sender, getAssetTranslationCompletedEventArgs1 e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getAssetTranslationCompletedEventArgs1 : System.ComponentModel.AsyncCompletedEventArgs {
@@ -33,7 +32,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getAttributeCompletedEventHandler6(object sender, getAttributeCompletedEventArgs6 e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -56,7 +54,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getAutomaticStepsCompletedEventHandler1(object sender, getAutomaticStepsCompletedEventArgs1 e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getAutomaticStepsCompletedEventArgs1 : System.ComponentModel.AsyncCompletedEventArgs {
@@ -77,7 +74,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getCompleteAssetTranslationCompletedEventHandler1(object sender, getCompleteAssetTranslationCompletedEventArgs1 e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -100,7 +96,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getDurationCompletedEventHandler3(object sender, getDurationCompletedEventArgs3 e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getDurationCompletedEventArgs3 : System.ComponentModel.AsyncCompletedEventArgs {
@@ -121,7 +116,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getExpectedDurationCompletedEventHandler3(object sender, getExpectedDurationCompletedEventArgs3 e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -144,7 +138,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getHumanStepsCompletedEventHandler1(object sender, getHumanStepsCompletedEventArgs1 e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getHumanStepsCompletedEventArgs1 : System.ComponentModel.AsyncCompletedEventArgs {
@@ -165,7 +158,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getIncludeInCostCompletedEventHandler1(object sender, getIncludeInCostCompletedEventArgs1 e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -188,7 +180,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getIssuesCompletedEventHandler1(object sender, getIssuesCompletedEventArgs1 e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getIssuesCompletedEventArgs1 : System.ComponentModel.AsyncCompletedEventArgs {
@@ -209,7 +200,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getParentTaskCompletedEventHandler1(object sender, getParentTaskCompletedEventArgs1 e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -232,7 +222,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getProjectCompletedEventHandler1(object sender, getProjectCompletedEventArgs1 e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getProjectCompletedEventArgs1 : System.ComponentModel.AsyncCompletedEventArgs {
@@ -253,7 +242,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getStepsCompletedEventHandler1(object sender, getStepsCompletedEventArgs1 e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -276,7 +264,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getTaskHistoryCompletedEventHandler1(object sender, getTaskHistoryCompletedEventArgs1 e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getTaskHistoryCompletedEventArgs1 : System.ComponentModel.AsyncCompletedEventArgs {
@@ -297,7 +284,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getTranslationProgressCompletedEventHandler1(object sender, getTranslationProgressCompletedEventArgs1 e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -320,7 +306,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void isOnHoldCompletedEventHandler1(object sender, isOnHoldCompletedEventArgs1 e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class isOnHoldCompletedEventArgs1 : System.ComponentModel.AsyncCompletedEventArgs {
@@ -342,7 +327,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void isSourceChangedCompletedEventHandler1(object sender, isSourceChangedCompletedEventArgs1 e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class isSourceChangedCompletedEventArgs1 : System.ComponentModel.AsyncCompletedEventArgs {
@@ -363,7 +347,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void isUpdatePendingCompletedEventHandler1(object sender, isUpdatePendingCompletedEventArgs1 e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]

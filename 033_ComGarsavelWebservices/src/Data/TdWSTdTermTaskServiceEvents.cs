@@ -12,7 +12,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getAssetTranslationCompletedEventHandler3(object sender, getAssetTranslationCompletedEventArgs3 e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getAssetTranslationCompletedEventArgs3 : System.ComponentModel.AsyncCompletedEventArgs {
@@ -33,7 +32,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getAttributeCompletedEventHandler22(object sender, getAttributeCompletedEventArgs22 e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -56,7 +54,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getAutomaticStepsCompletedEventHandler3(object sender, getAutomaticStepsCompletedEventArgs3 e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getAutomaticStepsCompletedEventArgs3 : System.ComponentModel.AsyncCompletedEventArgs {
@@ -77,7 +74,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getCompleteAssetTranslationCompletedEventHandler3(object sender, getCompleteAssetTranslationCompletedEventArgs3 e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -100,7 +96,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getDurationCompletedEventHandler8(object sender, getDurationCompletedEventArgs8 e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getDurationCompletedEventArgs8 : System.ComponentModel.AsyncCompletedEventArgs {
@@ -121,7 +116,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getExpectedDurationCompletedEventHandler8(object sender, getExpectedDurationCompletedEventArgs8 e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -144,7 +138,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getHumanStepsCompletedEventHandler3(object sender, getHumanStepsCompletedEventArgs3 e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getHumanStepsCompletedEventArgs3 : System.ComponentModel.AsyncCompletedEventArgs {
@@ -165,7 +158,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getIncludeInCostCompletedEventHandler3(object sender, getIncludeInCostCompletedEventArgs3 e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -188,7 +180,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getIssuesCompletedEventHandler3(object sender, getIssuesCompletedEventArgs3 e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getIssuesCompletedEventArgs3 : System.ComponentModel.AsyncCompletedEventArgs {
@@ -209,7 +200,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getParentTaskCompletedEventHandler3(object sender, getParentTaskCompletedEventArgs3 e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -232,7 +222,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getProjectCompletedEventHandler4(object sender, getProjectCompletedEventArgs4 e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getProjectCompletedEventArgs4 : System.ComponentModel.AsyncCompletedEventArgs {
@@ -253,7 +242,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getStepsCompletedEventHandler3(object sender, getStepsCompletedEventArgs3 e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -276,7 +264,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getTaskHistoryCompletedEventHandler3(object sender, getTaskHistoryCompletedEventArgs3 e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getTaskHistoryCompletedEventArgs3 : System.ComponentModel.AsyncCompletedEventArgs {
@@ -297,7 +284,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getTranslationProgressCompletedEventHandler4(object sender, getTranslationProgressCompletedEventArgs4 e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -320,7 +306,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void isOnHoldCompletedEventHandler3(object sender, isOnHoldCompletedEventArgs3 e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class isOnHoldCompletedEventArgs3 : System.ComponentModel.AsyncCompletedEventArgs {
@@ -342,7 +327,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void isSourceChangedCompletedEventHandler3(object sender, isSourceChangedCompletedEventArgs3 e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class isSourceChangedCompletedEventArgs3 : System.ComponentModel.AsyncCompletedEventArgs {
@@ -363,7 +347,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void isUpdatePendingCompletedEventHandler3(object sender, isUpdatePendingCompletedEventArgs3 e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]

@@ -4,7 +4,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void addTMCompletedEventHandler(object sender, addTMCompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class addTMCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -25,7 +24,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void addTM_CompletedEventHandler(object sender, addTM_CompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -50,7 +48,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void deleteFreeformCompletedEventHandler(object sender, deleteFreeformCompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class deleteFreeformCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -71,7 +68,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void exactLookupCompletedEventHandler(object sender, exactLookupCompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -94,7 +90,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void exactLookup2CompletedEventHandler(object sender, exactLookup2CompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class exactLookup2CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -115,7 +110,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void exactLookupByTargetCompletedEventHandler(object sender, exactLookupByTargetCompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -138,7 +132,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getAssociatedTmGroupsCompletedEventHandler(object sender, getAssociatedTmGroupsCompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getAssociatedTmGroupsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -159,7 +152,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getAttributeCompletedEventHandler9(object sender, getAttributeCompletedEventArgs9 e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -182,7 +174,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getSourceTargetLanguagesCompletedEventHandler(object sender, getSourceTargetLanguagesCompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getSourceTargetLanguagesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -203,7 +194,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getTmEntryCountCompletedEventHandler(object sender, getTmEntryCountCompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -226,7 +216,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void insertCompletedEventHandler(object sender, insertCompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class insertCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -247,7 +236,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void insert2CompletedEventHandler(object sender, insert2CompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -270,7 +258,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void lookupCompletedEventHandler1(object sender, lookupCompletedEventArgs1 e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class lookupCompletedEventArgs1 : System.ComponentModel.AsyncCompletedEventArgs {
@@ -291,7 +278,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void lookup2CompletedEventHandler1(object sender, lookup2CompletedEventArgs1 e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -314,7 +300,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void lookupAllCompletedEventHandler(object sender, lookupAllCompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class lookupAllCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -335,7 +320,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void lookupAll2CompletedEventHandler(object sender, lookupAll2CompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -358,7 +342,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void lookupByTargetCompletedEventHandler(object sender, lookupByTargetCompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class lookupByTargetCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -379,7 +362,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void lookupByTarget2CompletedEventHandler(object sender, lookupByTarget2CompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -402,7 +384,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void lookupConcordanceCompletedEventHandler(object sender, lookupConcordanceCompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class lookupConcordanceCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -423,7 +404,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void lookupConcordanceByTargetCompletedEventHandler(object sender, lookupConcordanceByTargetCompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -446,7 +426,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void lookupICECompletedEventHandler(object sender, lookupICECompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class lookupICECompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -468,7 +447,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void lookupSubstringCompletedEventHandler(object sender, lookupSubstringCompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class lookupSubstringCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -489,7 +467,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void lookupSubstringByTargetCompletedEventHandler(object sender, lookupSubstringByTargetCompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -516,7 +493,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void removeTMCompletedEventHandler(object sender, removeTMCompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class removeTMCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -538,7 +514,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void removeTM_CompletedEventHandler(object sender, removeTM_CompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class removeTM_CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -559,7 +534,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void searchFreeformCompletedEventHandler1(object sender, searchFreeformCompletedEventArgs1 e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -586,7 +560,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void setTMsCompletedEventHandler(object sender, setTMsCompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class setTMsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -607,7 +580,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void setTMs_CompletedEventHandler(object sender, setTMs_CompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -630,7 +602,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void setWriteTMCompletedEventHandler(object sender, setWriteTMCompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class setWriteTMCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -651,7 +622,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void setWriteTM_CompletedEventHandler(object sender, setWriteTM_CompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]

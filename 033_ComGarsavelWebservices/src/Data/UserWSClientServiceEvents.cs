@@ -4,7 +4,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void addUserCompletedEventHandler4(object sender, addUserCompletedEventArgs4 e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class addUserCompletedEventArgs4 : System.ComponentModel.AsyncCompletedEventArgs {
@@ -25,7 +24,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getApprovalWorkflowCompletedEventHandler(object sender, getApprovalWorkflowCompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -48,7 +46,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getApprovalWorkflow_CompletedEventHandler(object sender, getApprovalWorkflow_CompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getApprovalWorkflow_CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -69,7 +66,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getApprovalWorkgroupCompletedEventHandler(object sender, getApprovalWorkgroupCompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -92,7 +88,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getApprovalWorkgroup_CompletedEventHandler(object sender, getApprovalWorkgroup_CompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getApprovalWorkgroup_CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -113,7 +108,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getAttributeCompletedEventHandler24(object sender, getAttributeCompletedEventArgs24 e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -136,7 +130,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getProjectTypesCompletedEventHandler1(object sender, getProjectTypesCompletedEventArgs1 e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getProjectTypesCompletedEventArgs1 : System.ComponentModel.AsyncCompletedEventArgs {
@@ -157,7 +150,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getProjectTypes_CompletedEventHandler(object sender, getProjectTypes_CompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -180,7 +172,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getQuotesCompletedEventHandler1(object sender, getQuotesCompletedEventArgs1 e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getQuotesCompletedEventArgs1 : System.ComponentModel.AsyncCompletedEventArgs {
@@ -201,7 +192,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getQuotes_CompletedEventHandler(object sender, getQuotes_CompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -224,7 +214,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getTdCompletedEventHandler2(object sender, getTdCompletedEventArgs2 e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getTdCompletedEventArgs2 : System.ComponentModel.AsyncCompletedEventArgs {
@@ -245,7 +234,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getTd_CompletedEventHandler1(object sender, getTd_CompletedEventArgs1 e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -268,7 +256,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getTmCompletedEventHandler2(object sender, getTmCompletedEventArgs2 e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getTmCompletedEventArgs2 : System.ComponentModel.AsyncCompletedEventArgs {
@@ -290,7 +277,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getTm_CompletedEventHandler1(object sender, getTm_CompletedEventArgs1 e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getTm_CompletedEventArgs1 : System.ComponentModel.AsyncCompletedEventArgs {
@@ -311,7 +297,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void removeUserCompletedEventHandler4(object sender, removeUserCompletedEventArgs4 e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]

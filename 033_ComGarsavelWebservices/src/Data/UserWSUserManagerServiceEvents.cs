@@ -4,7 +4,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void createClientCompletedEventHandler(object sender, createClientCompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class createClientCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -25,7 +24,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void createClient_CompletedEventHandler(object sender, createClient_CompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -48,7 +46,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void createLocaleCompletedEventHandler(object sender, createLocaleCompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class createLocaleCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -69,7 +66,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void createLocale_CompletedEventHandler(object sender, createLocale_CompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -92,7 +88,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void createRoleCompletedEventHandler(object sender, createRoleCompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class createRoleCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -113,7 +108,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void createUserCompletedEventHandler(object sender, createUserCompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -136,7 +130,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void createUser_CompletedEventHandler(object sender, createUser_CompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class createUser_CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -157,7 +150,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void createUserTypeCompletedEventHandler(object sender, createUserTypeCompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -180,7 +172,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void createVendorCompletedEventHandler(object sender, createVendorCompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class createVendorCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -201,7 +192,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void createWorkgroupCompletedEventHandler(object sender, createWorkgroupCompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -248,7 +238,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getClientCompletedEventHandler(object sender, getClientCompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getClientCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -269,7 +258,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getClient2CompletedEventHandler(object sender, getClient2CompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -292,7 +280,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getClientsCompletedEventHandler1(object sender, getClientsCompletedEventArgs1 e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getClientsCompletedEventArgs1 : System.ComponentModel.AsyncCompletedEventArgs {
@@ -313,7 +300,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getClients2CompletedEventHandler(object sender, getClients2CompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -336,7 +322,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getClients2_CompletedEventHandler(object sender, getClients2_CompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getClients2_CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -357,7 +342,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getLocaleCompletedEventHandler(object sender, getLocaleCompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -380,7 +364,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getLocale2CompletedEventHandler(object sender, getLocale2CompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getLocale2CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -401,7 +384,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getLocalesCompletedEventHandler(object sender, getLocalesCompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -424,7 +406,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getRoleCompletedEventHandler(object sender, getRoleCompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getRoleCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -445,7 +426,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getRole2CompletedEventHandler(object sender, getRole2CompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -468,7 +448,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getRolesCompletedEventHandler(object sender, getRolesCompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getRolesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -489,7 +468,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getUserCompletedEventHandler(object sender, getUserCompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -512,7 +490,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getUser2CompletedEventHandler(object sender, getUser2CompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getUser2CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -533,7 +510,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getUsersCompletedEventHandler(object sender, getUsersCompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -556,7 +532,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getUserTypeCompletedEventHandler(object sender, getUserTypeCompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getUserTypeCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -577,7 +552,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getUserType2CompletedEventHandler(object sender, getUserType2CompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -600,7 +574,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getUserTypesCompletedEventHandler(object sender, getUserTypesCompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getUserTypesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -621,7 +594,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getVendorCompletedEventHandler1(object sender, getVendorCompletedEventArgs1 e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -644,7 +616,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getVendor2CompletedEventHandler(object sender, getVendor2CompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getVendor2CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -665,7 +636,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getVendorsCompletedEventHandler(object sender, getVendorsCompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -688,7 +658,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getWorkgroupCompletedEventHandler(object sender, getWorkgroupCompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getWorkgroupCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -710,7 +679,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getWorkgroup2CompletedEventHandler(object sender, getWorkgroup2CompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getWorkgroup2CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -731,7 +699,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getWorkgroupsCompletedEventHandler(object sender, getWorkgroupsCompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]

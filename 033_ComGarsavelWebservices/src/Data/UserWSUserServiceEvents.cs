@@ -8,7 +8,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getAttributeCompletedEventHandler20(object sender, getAttributeCompletedEventArgs20 e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getAttributeCompletedEventArgs20 : System.ComponentModel.AsyncCompletedEventArgs {
@@ -29,7 +28,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getClientsCompletedEventHandler2(object sender, getClientsCompletedEventArgs2 e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -52,7 +50,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getClients_CompletedEventHandler(object sender, getClients_CompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getClients_CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -73,7 +70,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getDisplayLanguageCompletedEventHandler(object sender, getDisplayLanguageCompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -96,7 +92,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getDisplayLanguage_CompletedEventHandler(object sender, getDisplayLanguage_CompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getDisplayLanguage_CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -117,7 +112,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getLocalesCompletedEventHandler1(object sender, getLocalesCompletedEventArgs1 e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -140,7 +134,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getLocales_CompletedEventHandler(object sender, getLocales_CompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getLocales_CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -161,7 +154,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getPreferencesCompletedEventHandler(object sender, getPreferencesCompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -184,7 +176,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getPreferences_CompletedEventHandler(object sender, getPreferences_CompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getPreferences_CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -205,7 +196,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getRegionalSettingsLanguageCompletedEventHandler(object sender, getRegionalSettingsLanguageCompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -228,7 +218,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getRegionalSettingsLanguage_CompletedEventHandler(object sender, getRegionalSettingsLanguage_CompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getRegionalSettingsLanguage_CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -249,7 +238,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getRolesCompletedEventHandler1(object sender, getRolesCompletedEventArgs1 e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -272,7 +260,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getRoles_CompletedEventHandler(object sender, getRoles_CompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getRoles_CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -294,7 +281,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getWorkgroupsCompletedEventHandler1(object sender, getWorkgroupsCompletedEventArgs1 e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getWorkgroupsCompletedEventArgs1 : System.ComponentModel.AsyncCompletedEventArgs {
@@ -315,7 +301,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getWorkgroups_CompletedEventHandler(object sender, getWorkgroups_CompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]

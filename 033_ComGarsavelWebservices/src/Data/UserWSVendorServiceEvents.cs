@@ -4,7 +4,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getAttributeCompletedEventHandler21(object sender, getAttributeCompletedEventArgs21 e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getAttributeCompletedEventArgs21 : System.ComponentModel.AsyncCompletedEventArgs {
@@ -25,7 +24,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getCostModelsCompletedEventHandler2(object sender, getCostModelsCompletedEventArgs2 e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -48,7 +46,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getUsersCompletedEventHandler1(object sender, getUsersCompletedEventArgs1 e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getUsersCompletedEventArgs1 : System.ComponentModel.AsyncCompletedEventArgs {
@@ -69,7 +66,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getUsers_CompletedEventHandler(object sender, getUsers_CompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -96,7 +92,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void setUsersCompletedEventHandler(object sender, setUsersCompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class setUsersCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -117,7 +112,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void setUsers_CompletedEventHandler(object sender, setUsers_CompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]

@@ -6,7 +6,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getAttributeCompletedEventHandler5(object sender, getAttributeCompletedEventArgs5 e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getAttributeCompletedEventArgs5 : System.ComponentModel.AsyncCompletedEventArgs {

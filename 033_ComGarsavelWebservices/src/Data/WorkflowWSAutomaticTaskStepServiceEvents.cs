@@ -1,9 +1,8 @@
-// The completion events of WorkflowWSAutomaticTaskStepService in the form the proxy generator gives them: one
-// delegate per event and, for a call with a result, its event arguments with the result.
+// The completion events of WorkflowWSAutomaticTaskStepService in the form the proxy generator gives
+// them: one delegate per event and, for a call with a result, its event arguments with the result.
 namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getDurationCompletedEventHandler2(object sender, getDurationCompletedEventArgs2 e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -26,7 +25,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getExpectedDurationCompletedEventHandler2(object sender, getExpectedDurationCompletedEventArgs2 e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getExpectedDurationCompletedEventArgs2 : System.ComponentModel.AsyncCompletedEventArgs {
@@ -47,7 +45,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getNextTaskStepCompletedEventHandler1(object sender, getNextTaskStepCompletedEventArgs1 e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -70,7 +67,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getNextTaskStep_CompletedEventHandler(object sender, getNextTaskStep_CompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getNextTaskStep_CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -91,7 +87,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getPreviousTaskStepCompletedEventHandler1(object sender, getPreviousTaskStepCompletedEventArgs1 e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -114,7 +109,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getPreviousTaskStep_CompletedEventHandler(object sender, getPreviousTaskStep_CompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getPreviousTaskStep_CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -135,7 +129,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getPreviousTransitionCompletedEventHandler1(object sender, getPreviousTransitionCompletedEventArgs1 e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -158,7 +151,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getPreviousTransition_CompletedEventHandler(object sender, getPreviousTransition_CompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getPreviousTransition_CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -179,7 +171,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getRoleAssigneesCompletedEventHandler1(object sender, getRoleAssigneesCompletedEventArgs1 e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -202,7 +193,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getRoleAssignees_CompletedEventHandler(object sender, getRoleAssignees_CompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getRoleAssignees_CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -223,7 +213,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getTaskCompletedEventHandler1(object sender, getTaskCompletedEventArgs1 e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -246,7 +235,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getTask_CompletedEventHandler(object sender, getTask_CompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getTask_CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -268,7 +256,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getUserAssigneesCompletedEventHandler1(object sender, getUserAssigneesCompletedEventArgs1 e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getUserAssigneesCompletedEventArgs1 : System.ComponentModel.AsyncCompletedEventArgs {
@@ -289,7 +276,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getUserAssignees_CompletedEventHandler(object sender, getUserAssignees_CompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]

@@ -1,9 +1,8 @@
-// The completion events of WorkflowWSHumanTaskStepService in the form the proxy generator gives them: one
-// delegate per event and, for a call with a result, its event arguments with the result.
+// The completion events of WorkflowWSHumanTaskStepService in the form the proxy generator gives
+// them: one delegate per event and, for a call with a result, its event arguments with the result.
 namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getAllUserAssigneesCompletedEventHandler(object sender, getAllUserAssigneesCompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -26,7 +25,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getAllUserAssignees_CompletedEventHandler(object sender, getAllUserAssignees_CompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getAllUserAssignees_CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -47,7 +45,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getDurationCompletedEventHandler1(object sender, getDurationCompletedEventArgs1 e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -70,7 +67,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getExpectedDurationCompletedEventHandler1(object sender, getExpectedDurationCompletedEventArgs1 e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getExpectedDurationCompletedEventArgs1 : System.ComponentModel.AsyncCompletedEventArgs {
@@ -91,7 +87,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getNextTaskStepCompletedEventHandler(object sender, getNextTaskStepCompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -114,7 +109,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getPreviousTaskStepCompletedEventHandler(object sender, getPreviousTaskStepCompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getPreviousTaskStepCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -135,7 +129,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getPreviousTransitionCompletedEventHandler(object sender, getPreviousTransitionCompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -158,7 +151,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getRoleAssigneesCompletedEventHandler(object sender, getRoleAssigneesCompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getRoleAssigneesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -180,7 +172,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getTaskCompletedEventHandler(object sender, getTaskCompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getTaskCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -201,7 +192,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getUserAssigneesCompletedEventHandler(object sender, getUserAssigneesCompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]

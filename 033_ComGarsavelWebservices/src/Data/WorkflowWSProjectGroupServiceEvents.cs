@@ -1,5 +1,5 @@
-// The completion events of WorkflowWSProjectGroupService in the form the proxy generator gives them: one
-// delegate per event and, for a call with a result, its event arguments with the result.
+// The completion events of WorkflowWSProjectGroupService in the form the proxy generator gives
+// them: one delegate per event and, for a call with a result, its event arguments with the result.
 namespace Com.Garsavel.Webservices.Data {
 
     public delegate void cancelCompletedEventHandler2(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
@@ -9,7 +9,6 @@ namespace Com.Garsavel.Webservices.Data {
     public delegate void cancel2_CompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 
     public delegate void createProjectCompletedEventHandler(object sender, createProjectCompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -32,7 +31,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void createProject2CompletedEventHandler(object sender, createProject2CompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class createProject2CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -53,7 +51,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void createProject2_CompletedEventHandler(object sender, createProject2_CompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -76,7 +73,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void createProject_CompletedEventHandler(object sender, createProject_CompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class createProject_CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -97,7 +93,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void createProjectsCompletedEventHandler(object sender, createProjectsCompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -120,7 +115,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void createProjects2CompletedEventHandler(object sender, createProjects2CompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class createProjects2CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -141,7 +135,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void createProjects2_CompletedEventHandler(object sender, createProjects2_CompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -164,7 +157,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void createProjects3CompletedEventHandler(object sender, createProjects3CompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class createProjects3CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -185,7 +177,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void createProjects3_CompletedEventHandler(object sender, createProjects3_CompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -208,7 +199,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void createProjects_CompletedEventHandler(object sender, createProjects_CompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class createProjects_CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -229,7 +219,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getDurationCompletedEventHandler5(object sender, getDurationCompletedEventArgs5 e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -252,7 +241,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getDuration_CompletedEventHandler(object sender, getDuration_CompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getDuration_CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -273,7 +261,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getExpectedDurationCompletedEventHandler5(object sender, getExpectedDurationCompletedEventArgs5 e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -296,7 +283,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getExpectedDuration_CompletedEventHandler(object sender, getExpectedDuration_CompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getExpectedDuration_CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -318,7 +304,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getProjectCompletedEventHandler2(object sender, getProjectCompletedEventArgs2 e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getProjectCompletedEventArgs2 : System.ComponentModel.AsyncCompletedEventArgs {
@@ -339,7 +324,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getProject_CompletedEventHandler1(object sender, getProject_CompletedEventArgs1 e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]

@@ -16,7 +16,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void createTaskCompletedEventHandler(object sender, createTaskCompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class createTaskCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -37,7 +36,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void createTask_CompletedEventHandler(object sender, createTask_CompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -60,7 +58,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void createTasksCompletedEventHandler(object sender, createTasksCompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class createTasksCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -81,7 +78,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void createTasks2CompletedEventHandler(object sender, createTasks2CompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -104,7 +100,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void createTasks2_CompletedEventHandler(object sender, createTasks2_CompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class createTasks2_CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -125,7 +120,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void createTasks_CompletedEventHandler(object sender, createTasks_CompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -148,7 +142,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getActiveTasksCompletedEventHandler(object sender, getActiveTasksCompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getActiveTasksCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -169,7 +162,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getActiveTasks_CompletedEventHandler(object sender, getActiveTasks_CompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -192,7 +184,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getAdjustmentCompletedEventHandler(object sender, getAdjustmentCompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getAdjustmentCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -213,7 +204,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getAdjustment_CompletedEventHandler(object sender, getAdjustment_CompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -236,7 +226,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getAttributeCompletedEventHandler13(object sender, getAttributeCompletedEventArgs13 e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getAttributeCompletedEventArgs13 : System.ComponentModel.AsyncCompletedEventArgs {
@@ -257,7 +246,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getCostModelCompletedEventHandler2(object sender, getCostModelCompletedEventArgs2 e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -280,7 +268,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getCostModel_CompletedEventHandler1(object sender, getCostModel_CompletedEventArgs1 e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getCostModel_CompletedEventArgs1 : System.ComponentModel.AsyncCompletedEventArgs {
@@ -301,7 +288,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getCustomerNotesCompletedEventHandler(object sender, getCustomerNotesCompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -324,7 +310,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getCustomerNotes_CompletedEventHandler(object sender, getCustomerNotes_CompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getCustomerNotes_CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -345,7 +330,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getDurationCompletedEventHandler7(object sender, getDurationCompletedEventArgs7 e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -368,7 +352,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getExpectedDurationCompletedEventHandler7(object sender, getExpectedDurationCompletedEventArgs7 e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getExpectedDurationCompletedEventArgs7 : System.ComponentModel.AsyncCompletedEventArgs {
@@ -389,7 +372,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getProjectGroupCompletedEventHandler(object sender, getProjectGroupCompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -412,7 +394,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getProjectGroup_CompletedEventHandler(object sender, getProjectGroup_CompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getProjectGroup_CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -433,7 +414,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getProjectScopeCompletedEventHandler(object sender, getProjectScopeCompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -456,7 +436,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getProjectScope_CompletedEventHandler(object sender, getProjectScope_CompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getProjectScope_CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -477,7 +456,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getReviewModelCompletedEventHandler(object sender, getReviewModelCompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -500,7 +478,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getReviewModel_CompletedEventHandler(object sender, getReviewModel_CompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getReviewModel_CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -521,7 +498,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getScopingConfigurationCompletedEventHandler2(object sender, getScopingConfigurationCompletedEventArgs2 e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -544,7 +520,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getTasksCompletedEventHandler(object sender, getTasksCompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getTasksCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -565,7 +540,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getTasks_CompletedEventHandler(object sender, getTasks_CompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -588,7 +562,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getTranslationProgressCompletedEventHandler3(object sender, getTranslationProgressCompletedEventArgs3 e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getTranslationProgressCompletedEventArgs3 : System.ComponentModel.AsyncCompletedEventArgs {
@@ -609,7 +582,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getTranslationProgress_CompletedEventHandler1(object sender, getTranslationProgress_CompletedEventArgs1 e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -632,7 +604,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getVendorNotesCompletedEventHandler(object sender, getVendorNotesCompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getVendorNotesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -653,7 +624,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getVendorNotes_CompletedEventHandler(object sender, getVendorNotes_CompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]

@@ -1,9 +1,8 @@
-// The completion events of WorkflowWSProjectTypeService in the form the proxy generator gives them: one
-// delegate per event and, for a call with a result, its event arguments with the result.
+// The completion events of WorkflowWSProjectTypeService in the form the proxy generator gives them:
+// one delegate per event and, for a call with a result, its event arguments with the result.
 namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getClientsCompletedEventHandler(object sender, getClientsCompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -26,7 +25,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getCostModelCompletedEventHandler(object sender, getCostModelCompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getCostModelCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -47,7 +45,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getCostModel_CompletedEventHandler(object sender, getCostModel_CompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -70,7 +67,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getMTServiceCompletedEventHandler(object sender, getMTServiceCompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getMTServiceCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -91,7 +87,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getMTService_CompletedEventHandler(object sender, getMTService_CompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -114,7 +109,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getQualityModelCompletedEventHandler(object sender, getQualityModelCompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getQualityModelCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -135,7 +129,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getQualityModel_CompletedEventHandler(object sender, getQualityModel_CompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -158,7 +151,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getTdCompletedEventHandler(object sender, getTdCompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getTdCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -179,7 +171,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getTd_CompletedEventHandler(object sender, getTd_CompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -202,7 +193,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getTmCompletedEventHandler1(object sender, getTmCompletedEventArgs1 e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getTmCompletedEventArgs1 : System.ComponentModel.AsyncCompletedEventArgs {
@@ -223,7 +213,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getTm_CompletedEventHandler(object sender, getTm_CompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -246,7 +235,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getWorkflowCompletedEventHandler(object sender, getWorkflowCompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getWorkflowCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -267,7 +255,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getWorkflow_CompletedEventHandler(object sender, getWorkflow_CompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]

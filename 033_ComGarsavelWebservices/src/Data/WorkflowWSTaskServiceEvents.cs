@@ -12,7 +12,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getAssetTranslationCompletedEventHandler2(object sender, getAssetTranslationCompletedEventArgs2 e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getAssetTranslationCompletedEventArgs2 : System.ComponentModel.AsyncCompletedEventArgs {
@@ -33,7 +32,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getAttributeCompletedEventHandler12(object sender, getAttributeCompletedEventArgs12 e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -56,7 +54,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getAutomaticStepsCompletedEventHandler2(object sender, getAutomaticStepsCompletedEventArgs2 e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getAutomaticStepsCompletedEventArgs2 : System.ComponentModel.AsyncCompletedEventArgs {
@@ -77,7 +74,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getCompleteAssetTranslationCompletedEventHandler2(object sender, getCompleteAssetTranslationCompletedEventArgs2 e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -100,7 +96,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getDurationCompletedEventHandler6(object sender, getDurationCompletedEventArgs6 e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getDurationCompletedEventArgs6 : System.ComponentModel.AsyncCompletedEventArgs {
@@ -121,7 +116,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getExpectedDurationCompletedEventHandler6(object sender, getExpectedDurationCompletedEventArgs6 e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -144,7 +138,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getHumanStepsCompletedEventHandler2(object sender, getHumanStepsCompletedEventArgs2 e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getHumanStepsCompletedEventArgs2 : System.ComponentModel.AsyncCompletedEventArgs {
@@ -165,7 +158,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getIncludeInCostCompletedEventHandler2(object sender, getIncludeInCostCompletedEventArgs2 e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -188,7 +180,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getIssuesCompletedEventHandler2(object sender, getIssuesCompletedEventArgs2 e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getIssuesCompletedEventArgs2 : System.ComponentModel.AsyncCompletedEventArgs {
@@ -209,7 +200,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getParentTaskCompletedEventHandler2(object sender, getParentTaskCompletedEventArgs2 e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -232,7 +222,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getProjectCompletedEventHandler3(object sender, getProjectCompletedEventArgs3 e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getProjectCompletedEventArgs3 : System.ComponentModel.AsyncCompletedEventArgs {
@@ -253,7 +242,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getStepsCompletedEventHandler2(object sender, getStepsCompletedEventArgs2 e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -276,7 +264,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getTaskHistoryCompletedEventHandler2(object sender, getTaskHistoryCompletedEventArgs2 e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getTaskHistoryCompletedEventArgs2 : System.ComponentModel.AsyncCompletedEventArgs {
@@ -297,7 +284,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getTranslationProgressCompletedEventHandler2(object sender, getTranslationProgressCompletedEventArgs2 e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -320,7 +306,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void isOnHoldCompletedEventHandler2(object sender, isOnHoldCompletedEventArgs2 e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class isOnHoldCompletedEventArgs2 : System.ComponentModel.AsyncCompletedEventArgs {
@@ -342,7 +327,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void isSourceChangedCompletedEventHandler2(object sender, isSourceChangedCompletedEventArgs2 e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class isSourceChangedCompletedEventArgs2 : System.ComponentModel.AsyncCompletedEventArgs {
@@ -363,7 +347,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void isUpdatePendingCompletedEventHandler2(object sender, isUpdatePendingCompletedEventArgs2 e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]

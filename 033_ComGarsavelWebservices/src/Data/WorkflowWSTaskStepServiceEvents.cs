@@ -1,9 +1,8 @@
-// The completion events of WorkflowWSTaskStepService in the form the proxy generator gives them: one
-// delegate per event and, for a call with a result, its event arguments with the result.
+// The completion events of WorkflowWSTaskStepService in the form the proxy generator gives them:
+// one delegate per event and, for a call with a result, its event arguments with the result.
 namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getDurationCompletedEventHandler4(object sender, getDurationCompletedEventArgs4 e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -26,7 +25,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getExpectedDurationCompletedEventHandler4(object sender, getExpectedDurationCompletedEventArgs4 e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getExpectedDurationCompletedEventArgs4 : System.ComponentModel.AsyncCompletedEventArgs {
@@ -47,7 +45,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getNextTaskStepCompletedEventHandler2(object sender, getNextTaskStepCompletedEventArgs2 e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -70,7 +67,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getPreviousTaskStepCompletedEventHandler2(object sender, getPreviousTaskStepCompletedEventArgs2 e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getPreviousTaskStepCompletedEventArgs2 : System.ComponentModel.AsyncCompletedEventArgs {
@@ -91,7 +87,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getPreviousTransitionCompletedEventHandler2(object sender, getPreviousTransitionCompletedEventArgs2 e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -114,7 +109,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getRoleAssigneesCompletedEventHandler2(object sender, getRoleAssigneesCompletedEventArgs2 e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getRoleAssigneesCompletedEventArgs2 : System.ComponentModel.AsyncCompletedEventArgs {
@@ -136,7 +130,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getTaskCompletedEventHandler2(object sender, getTaskCompletedEventArgs2 e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getTaskCompletedEventArgs2 : System.ComponentModel.AsyncCompletedEventArgs {
@@ -157,7 +150,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getUserAssigneesCompletedEventHandler2(object sender, getUserAssigneesCompletedEventArgs2 e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]

@@ -1,9 +1,8 @@
-// The completion events of WorkflowWSWorkflowManagerService in the form the proxy generator gives them: one
-// delegate per event and, for a call with a result, its event arguments with the result.
+// The completion events of WorkflowWSWorkflowManagerService in the form the proxy generator gives
+// them: one delegate per event and, for a call with a result, its event arguments with the result.
 namespace Com.Garsavel.Webservices.Data {
 
     public delegate void cancelProjectCompletedEventHandler(object sender, cancelProjectCompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -25,7 +24,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void cancelTaskCompletedEventHandler(object sender, cancelTaskCompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -52,7 +50,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void createProjectGroupCompletedEventHandler(object sender, createProjectGroupCompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class createProjectGroupCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -73,7 +70,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void createProjectGroup2CompletedEventHandler(object sender, createProjectGroup2CompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -96,7 +92,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void createProjectGroup2_CompletedEventHandler(object sender, createProjectGroup2_CompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class createProjectGroup2_CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -117,7 +112,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void createProjectGroup3CompletedEventHandler(object sender, createProjectGroup3CompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -140,7 +134,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void createProjectGroup4CompletedEventHandler(object sender, createProjectGroup4CompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class createProjectGroup4CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -161,7 +154,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void createProjectGroup4_CompletedEventHandler(object sender, createProjectGroup4_CompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -184,7 +176,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void createProjectGroup5CompletedEventHandler(object sender, createProjectGroup5CompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class createProjectGroup5CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -205,7 +196,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void createProjectGroup5_CompletedEventHandler(object sender, createProjectGroup5_CompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -228,7 +218,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void createProjectGroup6CompletedEventHandler(object sender, createProjectGroup6CompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class createProjectGroup6CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -249,7 +238,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void createProjectGroup6_CompletedEventHandler(object sender, createProjectGroup6_CompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -272,7 +260,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void createProjectGroup7CompletedEventHandler(object sender, createProjectGroup7CompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class createProjectGroup7CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -293,7 +280,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void createProjectGroup7_CompletedEventHandler(object sender, createProjectGroup7_CompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -316,7 +302,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void createProjectGroup8CompletedEventHandler(object sender, createProjectGroup8CompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class createProjectGroup8CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -337,7 +322,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void createProjectGroup8_CompletedEventHandler(object sender, createProjectGroup8_CompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -360,7 +344,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void createProjectGroup9CompletedEventHandler(object sender, createProjectGroup9CompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class createProjectGroup9CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -381,7 +364,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void createProjectGroup9_CompletedEventHandler(object sender, createProjectGroup9_CompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -404,7 +386,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void createProjectGroup_CompletedEventHandler(object sender, createProjectGroup_CompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class createProjectGroup_CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -425,7 +406,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void createProjectTypeCompletedEventHandler(object sender, createProjectTypeCompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -448,7 +428,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void createTaskCompletedEventHandler1(object sender, createTaskCompletedEventArgs1 e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class createTaskCompletedEventArgs1 : System.ComponentModel.AsyncCompletedEventArgs {
@@ -470,7 +449,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void createTasksCompletedEventHandler1(object sender, createTasksCompletedEventArgs1 e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class createTasksCompletedEventArgs1 : System.ComponentModel.AsyncCompletedEventArgs {
@@ -491,7 +469,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void createWorkflowPhaseCompletedEventHandler(object sender, createWorkflowPhaseCompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -520,7 +497,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getAssignedProjectCountCompletedEventHandler(object sender, getAssignedProjectCountCompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getAssignedProjectCountCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -541,7 +517,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getAssignedProjectCount_CompletedEventHandler(object sender, getAssignedProjectCount_CompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -564,7 +539,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getAssignedProjectGroupsForUserCompletedEventHandler(object sender, getAssignedProjectGroupsForUserCompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getAssignedProjectGroupsForUserCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -585,7 +559,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getAssignedProjectGroupsForUser_CompletedEventHandler(object sender, getAssignedProjectGroupsForUser_CompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -608,7 +581,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getAssignedProjectsForUserCompletedEventHandler(object sender, getAssignedProjectsForUserCompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getAssignedProjectsForUserCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -629,7 +601,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getAssignedProjectsForUser_CompletedEventHandler(object sender, getAssignedProjectsForUser_CompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -652,7 +623,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getAssignedTaskCountCompletedEventHandler(object sender, getAssignedTaskCountCompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getAssignedTaskCountCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -673,7 +643,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getAssignedTaskCount_CompletedEventHandler(object sender, getAssignedTaskCount_CompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -696,7 +665,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getAssignedTasksForProjectAndUserCompletedEventHandler(object sender, getAssignedTasksForProjectAndUserCompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getAssignedTasksForProjectAndUserCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -717,7 +685,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getAssignedTasksForProjectAndUser_CompletedEventHandler(object sender, getAssignedTasksForProjectAndUser_CompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -740,7 +707,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getDefaultWorkflowCompletedEventHandler(object sender, getDefaultWorkflowCompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getDefaultWorkflowCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -761,7 +727,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getDefaultWorkflow_CompletedEventHandler(object sender, getDefaultWorkflow_CompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -784,7 +749,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getHumanActionCompletedEventHandler(object sender, getHumanActionCompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getHumanActionCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -805,7 +769,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getHumanAction2CompletedEventHandler(object sender, getHumanAction2CompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -828,7 +791,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getHumanActionsCompletedEventHandler(object sender, getHumanActionsCompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getHumanActionsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -849,7 +811,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getProjectCompletedEventHandler5(object sender, getProjectCompletedEventArgs5 e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -872,7 +833,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getProjectGroupCompletedEventHandler1(object sender, getProjectGroupCompletedEventArgs1 e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getProjectGroupCompletedEventArgs1 : System.ComponentModel.AsyncCompletedEventArgs {
@@ -893,7 +853,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getProjectGroupsCreatedByUserCompletedEventHandler(object sender, getProjectGroupsCreatedByUserCompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -916,7 +875,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getProjectGroupsCreatedByUser_CompletedEventHandler(object sender, getProjectGroupsCreatedByUser_CompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getProjectGroupsCreatedByUser_CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -937,7 +895,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getProjectsCompletedEventHandler(object sender, getProjectsCompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -960,7 +917,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getProjects2CompletedEventHandler(object sender, getProjects2CompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getProjects2CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -981,7 +937,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getProjects2_CompletedEventHandler(object sender, getProjects2_CompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -1004,7 +959,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getProjectsCreatedByUserCompletedEventHandler(object sender, getProjectsCreatedByUserCompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getProjectsCreatedByUserCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -1025,7 +979,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getProjectsCreatedByUser_CompletedEventHandler(object sender, getProjectsCreatedByUser_CompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -1048,7 +1001,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getProjectsForClientCompletedEventHandler(object sender, getProjectsForClientCompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getProjectsForClientCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -1069,7 +1021,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getProjectsForClient_CompletedEventHandler(object sender, getProjectsForClient_CompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -1092,7 +1043,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getProjectsForLocaleCompletedEventHandler(object sender, getProjectsForLocaleCompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getProjectsForLocaleCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -1113,7 +1063,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getProjectsForLocale_CompletedEventHandler(object sender, getProjectsForLocale_CompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -1136,7 +1085,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getProjectsForLocaleAndStatusCompletedEventHandler(object sender, getProjectsForLocaleAndStatusCompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getProjectsForLocaleAndStatusCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -1157,7 +1105,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getProjectsForLocaleAndStatus_CompletedEventHandler(object sender, getProjectsForLocaleAndStatus_CompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -1180,7 +1127,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getProjectsForStatusCompletedEventHandler(object sender, getProjectsForStatusCompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getProjectsForStatusCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -1201,7 +1147,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getProjectsForStatus_CompletedEventHandler(object sender, getProjectsForStatus_CompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -1224,7 +1169,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getProjectTypeCompletedEventHandler(object sender, getProjectTypeCompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getProjectTypeCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -1245,7 +1189,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getProjectType2CompletedEventHandler(object sender, getProjectType2CompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -1268,7 +1211,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getProjectTypesCompletedEventHandler(object sender, getProjectTypesCompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getProjectTypesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -1289,7 +1231,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getTaskCompletedEventHandler3(object sender, getTaskCompletedEventArgs3 e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -1312,7 +1253,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getTasksForAssetsCompletedEventHandler(object sender, getTasksForAssetsCompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getTasksForAssetsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -1333,7 +1273,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getWorkflowCompletedEventHandler1(object sender, getWorkflowCompletedEventArgs1 e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -1356,7 +1295,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getWorkflow2CompletedEventHandler(object sender, getWorkflow2CompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getWorkflow2CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -1377,7 +1315,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getWorkflowPhaseCompletedEventHandler(object sender, getWorkflowPhaseCompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -1400,7 +1337,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getWorkflowPhase2CompletedEventHandler(object sender, getWorkflowPhase2CompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getWorkflowPhase2CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -1421,7 +1357,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getWorkflowPhasesCompletedEventHandler(object sender, getWorkflowPhasesCompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -1444,7 +1379,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getWorkflowsCompletedEventHandler(object sender, getWorkflowsCompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getWorkflowsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -1465,7 +1399,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getWorkflowsByTypeCompletedEventHandler(object sender, getWorkflowsByTypeCompletedEventArgs e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]

@@ -1,9 +1,8 @@
-// The completion events of WorkflowWSWorkflowStepService in the form the proxy generator gives them: one
-// delegate per event and, for a call with a result, its event arguments with the result.
+// The completion events of WorkflowWSWorkflowStepService in the form the proxy generator gives
+// them: one delegate per event and, for a call with a result, its event arguments with the result.
 namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getRoleAssigneesCompletedEventHandler3(object sender, getRoleAssigneesCompletedEventArgs3 e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
@@ -26,7 +25,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getTransitionsCompletedEventHandler(object sender, getTransitionsCompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getTransitionsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -48,7 +46,6 @@ namespace Com.Garsavel.Webservices.Data {
 
     public delegate void getTransitions_CompletedEventHandler(object sender, getTransitions_CompletedEventArgs e);
 
-
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getTransitions_CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -69,7 +66,6 @@ namespace Com.Garsavel.Webservices.Data {
     }
 
     public delegate void getUserAssigneesCompletedEventHandler3(object sender, getUserAssigneesCompletedEventArgs3 e);
-
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
