@@ -173,7 +173,8 @@ namespace Com.Garsavel.Webservices.Data {
         /// Error, Cancelled and UserState are passed into the typed args unchanged.
         /// </summary>
         private void OnaddTMOperationCompleted(object arg) {
-            // When addTMCompleted is null the completion goes nowhere, including any error it carried.
+            // When addTMCompleted is null the completion goes nowhere, including any error it
+            // carried.
             if ((this.addTMCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.addTMCompleted(this, new addTMCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
@@ -336,7 +337,8 @@ namespace Com.Garsavel.Webservices.Data {
         }
         
         /// <summary>
-        /// This is the same void completion as apply, raised through apply_Completed instead of applyCompleted.
+        /// This is the same void completion as apply, raised through apply_Completed instead of
+        /// applyCompleted.
         /// </summary>
         private void Onapply_OperationCompleted(object arg) {
             if ((this.apply_Completed != null)) {
@@ -506,8 +508,8 @@ namespace Com.Garsavel.Webservices.Data {
         }
         
         /// <summary>
-        /// Completion caching works per proxy as in addTMAsync. Handlers of exactLookupCompleted receive the hits
-        /// through exactLookupCompletedEventArgs.
+        /// Completion caching works per proxy as in addTMAsync. Handlers of exactLookupCompleted
+        /// receive the hits through exactLookupCompletedEventArgs.
         /// </summary>
         public void exactLookupAsync(string token, TmWSTmGroup wSTmGroup, string searchText, LinguisticWSLanguage sourceLanguage, LinguisticWSLanguage targetLanguage, object userState) {
             if ((this.exactLookupOperationCompleted == null)) {
@@ -759,8 +761,8 @@ namespace Com.Garsavel.Webservices.Data {
         }
         
         /// <summary>
-        /// Only exactLookupByTarget_Completed is raised, and only when it has a handler. Otherwise the result and any error
-        /// are not reported.
+        /// Only exactLookupByTarget_Completed is raised, and only when it has a handler. Otherwise
+        /// the result and any error are not reported.
         /// </summary>
         private void OnexactLookupByTarget_OperationCompleted(object arg) {
             if ((this.exactLookupByTarget_Completed != null)) {

@@ -85,8 +85,8 @@ namespace Com.Garsavel.Webservices.Data {
         }
         
         private void OnexactLookup_OperationCompleted(object arg) {
-            // When exactLookup_Completed is null, the completed call ends here, including any error it carried. A
-            // failed exactLookup_Async call therefore leaves no trace in that case.
+            // When exactLookup_Completed is null, the completed call ends here, including any error
+            // it carried. A failed exactLookup_Async call therefore leaves no trace in that case.
             if ((this.exactLookup_Completed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Error, Cancelled and UserState are passed on exactly as the base class reported
@@ -129,7 +129,8 @@ namespace Com.Garsavel.Webservices.Data {
         }
         
         private void OngetAssociatedTmGroupsOperationCompleted(object arg) {
-            // When getAssociatedTmGroupsCompleted is null, the completion is dropped here, errors included.
+            // When getAssociatedTmGroupsCompleted is null, the completion is dropped here, errors
+            // included.
             if ((this.getAssociatedTmGroupsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.getAssociatedTmGroupsCompleted(this, new getAssociatedTmGroupsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));

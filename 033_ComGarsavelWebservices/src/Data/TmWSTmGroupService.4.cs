@@ -8,8 +8,8 @@ namespace Com.Garsavel.Webservices.Data {
     public partial class TmWSTmGroupService : Microsoft.Web.Services2.WebServicesClientProtocol {
         
         /// <summary>
-        /// Nothing is raised when insert_Completed is null, so a completed insert with no subscriber drops its
-        /// result and any error without trace.
+        /// Nothing is raised when insert_Completed is null, so a completed insert with no
+        /// subscriber drops its result and any error without trace.
         /// </summary>
         private void Oninsert_OperationCompleted(object arg) {
             if ((this.insert_Completed != null)) {

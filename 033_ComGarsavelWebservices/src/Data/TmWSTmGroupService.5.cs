@@ -49,7 +49,8 @@ namespace Com.Garsavel.Webservices.Data {
         
         /// <summary>
         /// InvokeAsync always hands its callback an InvokeCompletedEventArgs, so the cast below
-        /// holds. When lookupSubstring_Completed is null, the completed call's outcome is dropped without any error.
+        /// holds. When lookupSubstring_Completed is null, the completed call's outcome is dropped
+        /// without any error.
         /// </summary>
         private void OnlookupSubstring_OperationCompleted(object arg) {
             if ((this.lookupSubstring_Completed != null)) {
@@ -124,8 +125,8 @@ namespace Com.Garsavel.Webservices.Data {
         }
         
         /// <summary>
-        /// This is only reached through lookup_OperationCompleted. Nothing is raised when lookup_Completed is
-        /// null.
+        /// This is only reached through lookup_OperationCompleted. Nothing is raised when
+        /// lookup_Completed is null.
         /// </summary>
         private void Onlookup_OperationCompleted(object arg) {
             if ((this.lookup_Completed != null)) {
@@ -254,7 +255,8 @@ namespace Com.Garsavel.Webservices.Data {
         }
         
         /// <summary>
-        /// preTranslate_Completed is invoked only when it is not null. Otherwise completion passes silently.
+        /// preTranslate_Completed is invoked only when it is not null. Otherwise completion passes
+        /// silently.
         /// </summary>
         private void OnpreTranslate_OperationCompleted(object arg) {
             if ((this.preTranslate_Completed != null)) {
@@ -308,7 +310,8 @@ namespace Com.Garsavel.Webservices.Data {
         }
         
         /// <summary>
-        /// When removeCompleted is null, the outcome of removeAsync, including any error, is dropped.
+        /// When removeCompleted is null, the outcome of removeAsync, including any error, is
+        /// dropped.
         /// </summary>
         private void OnremoveOperationCompleted(object arg) {
             if ((this.removeCompleted != null)) {

@@ -41,8 +41,8 @@ namespace Com.Garsavel.Webservices.Data {
         }
         
         private void OnsetTMs_OperationCompleted(object arg) {
-            // When setTMs_Completed is null, the completed call's result and any error or cancellation are
-            // dropped without being reported.
+            // When setTMs_Completed is null, the completed call's result and any error or
+            // cancellation are dropped without being reported.
             if ((this.setTMs_Completed != null)) {
                 // InvokeAsync always hands its completion callback an InvokeCompletedEventArgs, so
                 // this cast matches what the base class posts.
