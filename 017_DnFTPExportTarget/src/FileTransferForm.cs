@@ -443,7 +443,7 @@ namespace DnFTPExportTarget {
         /// when the user has no startup script or the user's connection is not found.
         /// </summary>
         private void SendStartupScript(string filename, FTPUser user) {
-            if (user.StartupScriptMode == StartupScriptMode.eNoStartupScript)
+            if (user.StartupScriptMode == StartupScriptMode.None)
                 return;
 
             string basedir = Path.GetTempPath();

@@ -232,7 +232,7 @@ namespace DnFTPExportTarget
         else
           m_asyncFtpClient.Proxy = null;
 
-        m_asyncFtpClient.Connect(sAddress);
+        m_asyncFtpClient.Connect(sAddress, connection.Login.Port);
         m_asyncFtpClient.Login(connection.Login.User, connection.Login.Password);
         m_currentConnection = connection;
         return true;

@@ -29,6 +29,7 @@ namespace Pass.AddIn.Core
             _properties[ATProperties.ProxyUserName] = "";
             _properties[ATProperties.ProxyPassword] = "";
             _properties[ATProperties.SP_APPUSER] = Environment.UserName;
+            _properties[ATProperties.ATP_EXPORT_MAX] = 1000;
         }
 
         /// <summary>Host side: the host's settings the add-ins read with GetProperty.</summary>
@@ -205,6 +206,13 @@ namespace Pass.AddIn.Core
         public uint SendProjectTerminology(int cookie, int projectid, string tmid, string source, int from, int len, string definition)
         {
             return Send(cookie, new TranslationResult { Kind = TranslationType.Terminology, Source = source, From = from, Length = len, Info = definition, Origin = CPAITranslations.ProjectOrigin(projectid, tmid) });
+        }
+    
+        /// <summary>Draws the flag of a language into a device context; the stand-in host has no
+        /// flags and draws nothing. True for a language the host knows.</summary>
+        public bool DrawLanguageFlag(IntPtr hdc, System.Drawing.Rectangle bounds, int langId, bool frame)
+        {
+            return Array.IndexOf(HostLanguages, langId) >= 0;
         }
     }
 }

@@ -147,15 +147,44 @@ namespace Pass.AddIn.Core
             get { return _errors; }
         }
     }
-    public class CPAIToolInfo : CPAIWrapperBase { }
+    /// <summary>What an add-in's tool is (GetToolInfo).</summary>
+    public class CPAIToolInfo : CPAIWrapperBase
+    {
+        public ToolTypes Type { get; set; }
+    }
 
     public class CPAITagging : CPAIWrapperBase { }
 
     public class CPAIOptimizeLayout : CPAIWrapperBase { }
 
-    public class CPAIExportTargetData : CPAIWrapperBase { }
+    /// <summary>What an export target tells the host about the exports it takes
+    /// (ToolGetExportTargetData).</summary>
+    public class CPAIExportTargetData : CPAIWrapperBase
+    {
+        public ExpImpFlags Flags { get; set; }
+        public enmMultiFileMode MultiFileMode { get; set; }
+        /// <summary>The export format the target takes.</summary>
+        public string TargetInfo { get; set; }
+        /// <summary>The name the host shows for the target.</summary>
+        public string TargetName { get; set; }
+    }
 
-    public class CPAIExportTargetFile : CPAIWrapperBase { }
+    /// <summary>One file of an export or bundle synchronization the host hands an export target.</summary>
+    public class CPAIExportTargetFile : CPAIWrapperBase
+    {
+        /// <summary>Which way the file goes and with whom.</summary>
+        public SyncBundleMode Mode { get; set; }
+        /// <summary>The local file: written by the host for an upload, written by the target for a
+        /// download.</summary>
+        public string Path { get; set; }
+        public int LangID { get; set; }
+        /// <summary>The export the file belongs to; the files of one export share it.</summary>
+        public int ExportID { get; set; }
+        /// <summary>The part of a split bundle.</summary>
+        public string SplitID { get; set; }
+        /// <summary>What the target noted on the file the last time (kept by the host).</summary>
+        public string ExportInfo { get; set; }
+    }
 
     public class CExpImpData : CPAIWrapperBase { }
 

@@ -270,6 +270,8 @@ namespace Pass.AddIn.Core
         /// <summary>005 reads it as the code a locale is made of ("pt-BR").</summary>
         LanguageName = LCCT_RFC3066,
         LCT_Code2 = LCCT_RFC3066,
+        /// <summary>017: the code a language list shows and sorts by, one per language id.</summary>
+        LCT_LANGUAGE = LCCT_RFC3066,
     }
 
     public enum AddinType
@@ -378,6 +380,8 @@ namespace Pass.AddIn.Core
         ProxyPassword = 5,
         /// <summary>The name of the user of the host.</summary>
         SP_APPUSER = 6,
+        /// <summary>How many files an export may hold; 0: the host allows no export.</summary>
+        ATP_EXPORT_MAX = 1700,
     }
 
     [System.Flags]
@@ -644,5 +648,62 @@ namespace Pass.AddIn.Core
     {
         NeedPaintEvent = 0x100000,
         NeedSelChangeEvent = 0x200000,
+    }
+
+    /// <summary>What an add-in's tool is (CPAIToolInfo.Type).</summary>
+    public enum ToolTypes
+    {
+        /// <summary>A target of the host's exports (ToolGetExportTargetData, ToolHandleExport,
+        /// ToolSynchronizeBundle).</summary>
+        TOOL_EXPORTTARGET = 1700,
+    }
+
+    /// <summary>How the host runs an export for a target (CPAIExportTargetData.Flags); bits.</summary>
+    [System.Flags]
+    public enum ExpImpFlags
+    {
+        /// <summary>The host writes translation bundles, one per language, and hands them over.</summary>
+        EIF_BUNDLE = 1,
+        /// <summary>The host keeps the files it handed over; else it deletes them afterwards.</summary>
+        EIF_SUPPRESS_CLEANUP = 2,
+    }
+
+    /// <summary>Which files of an export the host hands a target (CPAIExportTargetData.MultiFileMode).</summary>
+    public enum enmMultiFileMode
+    {
+        /// <summary>The bundles only.</summary>
+        EMF_BUNDLE_ONLY = 1700,
+    }
+
+    /// <summary>How a bundle file goes between the host and an export target's server
+    /// (CPAIExportTargetFile.Mode): up or down, and on the project manager's side, where a file
+    /// goes with a user the bundle is for, or on the translator's side, where it goes with the
+    /// translator's project by a connection.</summary>
+    public enum SyncBundleMode
+    {
+        /// <summary>No one mode (the files of a call mix modes).</summary>
+        eSyncUnknown = 1700,
+        /// <summary>A bundle sent to its translator: up, with a user.</summary>
+        eSyncExport = 1701,
+        /// <summary>A bundle a translator takes in: down into a folder, by a connection.</summary>
+        eSyncImport = 1702,
+        /// <summary>A translated file read back from its translator: down, with a user.</summary>
+        eSyncReadTransFile = 1703,
+        /// <summary>A translated file a translator sends back: up, by a connection.</summary>
+        eSyncWriteTransFile = 1704,
+        /// <summary>An update a translator reads: down into the project, by a connection.</summary>
+        eSyncReadUpdate = 1705,
+        /// <summary>An update sent to a translator: up, with a user.</summary>
+        eSyncWriteUpdate = 1706,
+
+        // 017's file list spells them by direction and side: with a user (the bundle) Export and
+        // MirError go up, Import down; with the project ProjectToFtp goes up, FtpToProject and
+        // PrjError down.
+        Export = eSyncExport,
+        MirError = eSyncWriteUpdate,
+        Import = eSyncReadTransFile,
+        ProjectToFtp = eSyncWriteTransFile,
+        FtpToProject = eSyncReadUpdate,
+        PrjError = eSyncImport,
     }
 }
