@@ -113,11 +113,13 @@ namespace DnFTPExportTarget
 
       // The background is filled first so the flag draws over a cleared, selection-coloured row.
       e.Graphics.FillRectangle(new SolidBrush(bgr_color), e.Bounds);
+      IntPtr hdc = e.Graphics.GetHdc();
       _AppTools.DrawLanguageFlag(
-          e.Graphics.GetHdc(),
+          hdc,
           e.Bounds,
           lang.LangID,
           true);
+      e.Graphics.ReleaseHdc(hdc);
     }
   }
 }

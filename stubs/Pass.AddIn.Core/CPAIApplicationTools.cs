@@ -209,10 +209,18 @@ namespace Pass.AddIn.Core
         }
     
         /// <summary>Draws the flag of a language into a device context; the stand-in host has no
-        /// flags and draws nothing. True for a language the host knows.</summary>
-        public bool DrawLanguageFlag(IntPtr hdc, System.Drawing.Rectangle bounds, int langId, bool frame)
+        /// flags and writes the language's code, with its name if withName. True for a language
+        /// the host knows.</summary>
+        public bool DrawLanguageFlag(IntPtr hdc, System.Drawing.Rectangle bounds, int langId, bool withName)
         {
-            return Array.IndexOf(HostLanguages, langId) >= 0;
+            if (Array.IndexOf(HostLanguages, langId) < 0)
+                return false;
+            string text = GetLangCode(langId, LanguageCodeTypes.LCCT_RFC3066);
+            if (withName)
+                text += "  " + GetLangCode(langId, LanguageCodeTypes.EnglishName);
+            using (System.Drawing.Graphics graphics = System.Drawing.Graphics.FromHdc(hdc))
+                graphics.DrawString(text, System.Drawing.SystemFonts.DefaultFont, System.Drawing.Brushes.Black, bounds.X + 2, bounds.Y + 1);
+            return true;
         }
     }
 }

@@ -45,6 +45,7 @@ namespace PassHost
             "  tag TEXT [--reason REASON] [--mode MODE]\n" +
             "  untag TEXT [--reason REASON] [--mode MODE]\n" +
             "  resource TYPE FILE [TARGET --translations TSV]\n" +
+            "  tool info | execute INDEX | export FILE | sync MODE [FILE] [--addin A] [--languages L,L] [--folder DIR] [--silent]\n" +
             "";
 
         private readonly string _addInFolder;
@@ -115,6 +116,7 @@ namespace PassHost
                     case "license": return License(int.Parse(Arg(rest, 0, "MODULE")), int.Parse(Arg(rest, 1, "EDITION")));
                     case "glossary": return Glossary(Arg(rest, 0, "ACTION"), rest.GetRange(1, rest.Count - 1));
                     case "check": return Check(Arg(rest, 0, "FILE"), rest);
+                    case "tool": return Tool(Arg(rest, 0, "ACTION"), rest.GetRange(1, rest.Count - 1));
                 }
                 throw new UsageException("unknown command: " + command);
             }
