@@ -100,6 +100,7 @@ namespace Backend.Tests
                     FTPUser user = new FTPUser();
                     user.Name = fields[0];
                     user.Connection = "server";
+                    user.EMail = fields[0] + "@example.com";
                     user.Languages.Add(int.Parse(fields[1]));
                     user.StartupScriptMode = (StartupScriptMode)int.Parse(fields[2]);
                     user.WriteData(writer);
@@ -107,6 +108,52 @@ namespace Backend.Tests
                 writer.WriteEndElement();
             }
             return data;
+        }
+
+        /// <summary>A mail server on 127.0.0.1 at a free port that takes one mail and keeps its text.</summary>
+        private sealed class SmtpServer : IDisposable
+        {
+            private readonly TcpListener _listener = new TcpListener(IPAddress.Loopback, 0);
+            private readonly System.Threading.Thread _thread;
+            public readonly StringBuilder Mail = new StringBuilder();
+
+            public SmtpServer()
+            {
+                _listener.Start();
+                _thread = new System.Threading.Thread(() =>
+                {
+                    using (TcpClient client = _listener.AcceptTcpClient())
+                    using (StreamReader reader = new StreamReader(client.GetStream()))
+                    using (StreamWriter writer = new StreamWriter(client.GetStream()) { AutoFlush = true, NewLine = "\r\n" })
+                    {
+                        writer.WriteLine("220 localhost");
+                        for (string line; (line = reader.ReadLine()) != null; )
+                        {
+                            if (line.StartsWith("DATA"))
+                            {
+                                writer.WriteLine("354 go on");
+                                while ((line = reader.ReadLine()) != ".")
+                                    Mail.AppendLine(line);
+                            }
+                            writer.WriteLine(line.StartsWith("QUIT") ? "221 bye" : "250 ok");
+                            if (line.StartsWith("QUIT"))
+                                break;
+                        }
+                    }
+                });
+                _thread.Start();
+            }
+
+            public int Port
+            {
+                get { return ((IPEndPoint)_listener.LocalEndpoint).Port; }
+            }
+
+            public void Dispose()
+            {
+                _listener.Stop();
+                _thread.Join(10000);
+            }
         }
 
         private static T Find<T>(Control parent, string name) where T : Control
@@ -239,6 +286,22 @@ namespace Backend.Tests
         }
 
         [Fact]
+        public void TranslatorSendsTheTranslatedFileOverAConnection()
+        {
+            using (FtpServer server = new FtpServer("anna", "secret"))
+            {
+                string data = Setup(server, "anna", "secret");
+                string file = JsonParserTests.Write(HostRun.NewFolder(), "app.json", Json);
+
+                HostRun run = HostRun.RunIn(data, "tool", "sync", "writetrans", file, "--languages", "de-DE", "--silent");
+
+                Assert.Equal(0, run.ExitCode);
+                Assert.Contains("eSyncWriteTransFile de-DE " + Bundle(data, "de-DE") + " export 1: server", run.Output);
+                Assert.Equal(File.ReadAllText(Bundle(data, "de-DE")), File.ReadAllText(server.File("Project_de-DE.tbulic")));
+            }
+        }
+
+        [Fact]
         public void ExportWritesTheStartupScriptOfAUserWhoWantsOne()
         {
             using (FtpServer server = new FtpServer("pm", "secret"))
@@ -252,6 +315,28 @@ namespace Backend.Tests
                 string script = File.ReadAllText(Path.Combine(project, "Project_de-DE_anna.pslscript"), Encoding.Unicode);
                 Assert.Contains("/addinmsg \"FTPExportTarget\" \"Download\" \"server:Project_de-DE.tbulic\"", script);
                 Assert.Contains("<login.address>127.0.0.1</login.address><login.port>" + server.Port + "</login.port>", script);
+            }
+        }
+
+        [Fact]
+        public void ExportMailsTheStartupScriptOverSmtp()
+        {
+            using (FtpServer server = new FtpServer("pm", "secret"))
+            using (SmtpServer smtp = new SmtpServer())
+            {
+                string data = Setup(server, "pm", "secret", "anna:1031:" + (int)StartupScriptMode.SendEMail);
+                FTPOptions options = new FTPOptions { EMailFrom = "pm@example.com", SMTPHost = "127.0.0.1", SMTPPort = smtp.Port };
+                using (Stream stream = File.Create(Path.Combine(data, "DnFTPExportTarget", "options.xml")))
+                    new System.Xml.Serialization.XmlSerializer(typeof(FTPOptions)).Serialize(stream, options);
+
+                HostRun run = Export(data, "de-DE");
+                smtp.Dispose();
+
+                Assert.Equal(0, run.ExitCode);
+                string mail = smtp.Mail.ToString();
+                Assert.Contains("To: anna@example.com", mail);
+                Assert.Contains("Subject: Translation bundle Project_de-DE.tbulic", mail);
+                Assert.Contains("name=Project_de-DE_anna.pslscript", mail);
             }
         }
 
