@@ -30,7 +30,7 @@ namespace PassHost
             switch (action)
             {
                 case "info": return ToolInfo(args);
-                case "execute": return ExecuteTool(int.Parse(Arg(args, 0, "INDEX")), args);
+                case "execute": return ToolExecute(int.Parse(Arg(args, 0, "INDEX")), args);
                 case "export": return ToolExport(Arg(args, 0, "FILE"), args);
                 case "sync":
                     string mode = Arg(args, 0, "MODE");
@@ -67,7 +67,7 @@ namespace PassHost
             return 0;
         }
 
-        private int ExecuteTool(int index, List<string> args)
+        private int ToolExecute(int index, List<string> args)
         {
             int failed = 0;
             foreach (KeyValuePair<LoadedAddIn, Tools> entry in ToolComponents(args))
