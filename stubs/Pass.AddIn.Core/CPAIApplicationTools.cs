@@ -207,7 +207,7 @@ namespace Pass.AddIn.Core
         {
             return Send(cookie, new TranslationResult { Kind = TranslationType.Terminology, Source = source, From = from, Length = len, Info = definition, Origin = CPAITranslations.ProjectOrigin(projectid, tmid) });
         }
-    
+
         /// <summary>Draws the flag of a language into a device context; the stand-in host has no
         /// flags and writes the language's code, with its name if withName. True for a language
         /// the host knows.</summary>
