@@ -57,6 +57,12 @@ namespace Backend.Tests
             return File.ReadAllText(Path.Combine(data, "DrameLio", "DrarovexStudioConfig.xfg"));
         }
 
+        /// <summary>A host run of a translation command, asked of this add-in alone.</summary>
+        private static HostRun Run(string data, params string[] args)
+        {
+            return HostRun.RunIn(data, args.Concat(new[] { "--addin", "DrameLio" }).ToArray());
+        }
+
         // ---- driving the dialogs from a thread of their own ----
 
         /// <summary>Runs script on a thread of its own while the host shows its dialogs; Done
@@ -277,11 +283,11 @@ namespace Backend.Tests
             string memory = NewMemory(data, "Demo");
             SetupWithFileMemory(data, memory, null, "Update");
 
-            HostRun run = HostRun.RunIn(data, "store", "Open the file", "Datei öffnen");
+            HostRun run = Run(data, "store", "Open the file", "Datei öffnen");
 
             Assert.Equal(0, run.ExitCode);
             Assert.Equal(2, Units(memory));
-            Assert.Contains("100% \"Open the file\" -> \"Datei öffnen\"", HostRun.RunIn(data, "translate", "Open the file", "--sync").Output);
+            Assert.Contains("100% \"Open the file\" -> \"Datei öffnen\"", Run(data, "translate", "Open the file", "--sync").Output);
         }
 
         [Fact]
@@ -291,9 +297,9 @@ namespace Backend.Tests
             SetupWithFileMemory(data, NewMemory(data, "Demo"));
             string variant = "Click the red button to start";
 
-            string sync = HostRun.RunIn(data, "translate", variant, "--sync").Output;
-            string later = HostRun.RunIn(data, "translate", variant).Output;
-            string strict = HostRun.RunIn(data, "translate", variant, "--sync", "--min", "90").Output;
+            string sync = Run(data, "translate", variant, "--sync").Output;
+            string later = Run(data, "translate", variant).Output;
+            string strict = Run(data, "translate", variant, "--sync", "--min", "90").Output;
 
             Assert.Contains("83% \"" + Source + "\" -> \"" + Target + "\" (Drarovex Studio: Demo)", sync);
             Assert.Contains("83% \"" + Source + "\"", later);
@@ -308,10 +314,10 @@ namespace Backend.Tests
             SetupWithFileMemory(data, memory);
             string id = memory + "?" + Pair;
 
-            string before = HostRun.RunIn(data, "connections").Output;
-            HostRun.RunIn(data, "connections", "--activate", id, "Concordance", "on");
-            string after = HostRun.RunIn(data, "connections").Output;
-            string found = HostRun.RunIn(data, "concordance", "blue buton", "--wait", "3").Output;
+            string before = Run(data, "connections").Output;
+            Run(data, "connections", "--activate", id, "Concordance", "on");
+            string after = Run(data, "connections").Output;
+            string found = Run(data, "concordance", "blue buton", "--wait", "3").Output;
 
             Assert.Contains("  " + id + "\tDemo (en-US->de-DE)\ttypes 0x7\tactive 0x3", before);
             Assert.Contains("  " + id + "\tDemo (en-US->de-DE)\ttypes 0x7\tactive 0x7", after);
@@ -325,12 +331,12 @@ namespace Backend.Tests
             string memory = NewMemory(data, "Demo");
             SetupWithFileMemory(data, memory, null, "Update");
 
-            HostRun.RunIn(data, "store", Source, "Zum Starten die blaue Taste klicken", "--update", "1");
+            Run(data, "store", Source, "Zum Starten die blaue Taste klicken", "--update", "1");
             Assert.Equal(1, Units(memory));
-            HostRun.RunIn(data, "store", Source, "Blaue Taste klicken");
+            Run(data, "store", Source, "Blaue Taste klicken");
             Assert.Equal(2, Units(memory));
 
-            string output = HostRun.RunIn(data, "translate", Source, "--sync").Output;
+            string output = Run(data, "translate", Source, "--sync").Output;
             Assert.Contains("\"Zum Starten die blaue Taste klicken\"", output);
             Assert.DoesNotContain(Target, output);
         }
@@ -361,7 +367,7 @@ namespace Backend.Tests
 
             Assert.Contains("The translation memory  could not be opened: The password is not valid", refused);
             Assert.Contains("<AccessMode>ReadWrite</AccessMode>", Config(data));
-            Assert.Contains("100% \"" + Source + "\"", HostRun.RunIn(data, "translate", Source, "--sync").Output);
+            Assert.Contains("100% \"" + Source + "\"", Run(data, "translate", Source, "--sync").Output);
         }
 
         [Fact]
@@ -375,7 +381,7 @@ namespace Backend.Tests
                 Click(form, "buttonOk");
             }, "Update");
 
-            HostRun run = HostRun.RunIn(data, "store", "Open the file", "Datei öffnen");
+            HostRun run = Run(data, "store", "Open the file", "Datei öffnen");
 
             Assert.Equal(1, Units(memory));
             Assert.Contains("Error: The translation could not be stored in the translation memory Locked: TMReadOnly", run.Host.AppTools.Messages);
@@ -418,7 +424,7 @@ namespace Backend.Tests
             HostRun.RunIn(data, "setup", "DrameLio");
             ui.Done();
 
-            Assert.Contains("90% \"" + Source + "\"", HostRun.RunIn(data, "translate", Source, "--sync").Output);
+            Assert.Contains("90% \"" + Source + "\"", Run(data, "translate", Source, "--sync").Output);
         }
 
         [Fact]

@@ -1,6 +1,8 @@
 // Stand-in for the Xceed FTP component (namespace Xceed.Ftp): the members 017's XceedFtpClient
 // calls, handing on to FluentFTP. The Begin* calls run on a thread of their own; their callbacks and
-// the transfer status go through the SynchronizingObject, as a form's handlers need.
+// the transfer status go through the SynchronizingObject, as a form's handlers need. The component
+// is licensed by a key; the stand-in knows no valid key and refuses every connection, as the
+// component does without one.
 using System;
 using System.ComponentModel;
 using System.IO;
@@ -14,8 +16,16 @@ namespace Xceed.Ftp
 {
     public static class Licenser
     {
-        /// <summary>The key the caller hands in; the stand-in keeps it (FluentFTP takes none).</summary>
+        /// <summary>The key the caller hands in.</summary>
         public static string LicenseKey { get; set; }
+
+        /// <summary>The component's licence check: the stand-in can't validate a key, so it refuses
+        /// whatever key it was given.</summary>
+        internal static void Verify()
+        {
+            throw new LicenseException(typeof(AsyncFtpClient), null,
+                "The licence key of the FTP component is not valid: the component refuses to connect.");
+        }
     }
 
     public class HttpProxyClient
@@ -112,6 +122,7 @@ namespace Xceed.Ftp
         {
             if (_session != null)
                 throw new InvalidOperationException("The client is already connected.");
+            Licenser.Verify();
             FtpClient session;
             if (Proxy == null)
             {
