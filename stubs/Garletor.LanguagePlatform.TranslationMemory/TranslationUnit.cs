@@ -177,6 +177,19 @@ namespace Garletor.LanguagePlatform.TranslationMemory
         public FieldValues ProjectSettings { get; set; }
         /// <summary>A unit with the same source gets the new translation instead of a second unit.</summary>
         public bool OverwriteExistingTUs { get; set; }
+
+        /// <summary>What an imported unit does to a unit with the same source and another
+        /// translation: added beside it, written over it, left out, or written over it when it is
+        /// newer (its change date).</summary>
+        public TUUpdateMode ExistingTUsUpdateMode { get; set; }
+
+        public enum TUUpdateMode
+        {
+            AddNew = 0,
+            Overwrite = 1,
+            LeaveUnchanged = 2,
+            KeepMostRecent = 3,
+        }
     }
 
     /// <summary>What an import did with a unit.</summary>
@@ -186,6 +199,8 @@ namespace Garletor.LanguagePlatform.TranslationMemory
         Merge = 1,
         Overwrite = 2,
         Error = 3,
+        /// <summary>The unit was left out: the memory keeps its own translation.</summary>
+        Discard = 1500,
     }
 
     public enum ErrorCode

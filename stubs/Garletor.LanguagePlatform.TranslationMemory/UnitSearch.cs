@@ -157,7 +157,11 @@ namespace Garletor.LanguagePlatform.TranslationMemory
                     same.SystemFields.UseCount++;
                 return new ImportResult(Action.Merge, ErrorCode.OK);
             }
-            TranslationUnit existing = settings.OverwriteExistingTUs ? units.FirstOrDefault(u => u.SourceSegment.ToString() == source) : null;
+            ImportSettings.TUUpdateMode mode = settings.OverwriteExistingTUs ? ImportSettings.TUUpdateMode.Overwrite : settings.ExistingTUsUpdateMode;
+            TranslationUnit existing = mode != ImportSettings.TUUpdateMode.AddNew ? units.FirstOrDefault(u => u.SourceSegment.ToString() == source) : null;
+            if (existing != null && (mode == ImportSettings.TUUpdateMode.LeaveUnchanged
+                || mode == ImportSettings.TUUpdateMode.KeepMostRecent && existing.SystemFields.ChangeDate >= unit.SystemFields.ChangeDate))
+                return new ImportResult(Action.Discard, ErrorCode.OK);
             if (existing != null)
             {
                 Overwrite(existing, unit, values);

@@ -22,6 +22,42 @@ namespace Garletor.LanguagePlatform.TranslationMemoryApi
         public FieldValueType ValueType { get; private set; }
         /// <summary>The items of a picklist field.</summary>
         public List<string> PicklistItemNames { get; private set; }
+
+        public bool IsPicklist
+        {
+            get { return ValueType == FieldValueType.SinglePicklist || ValueType == FieldValueType.MultiplePicklist; }
+        }
+
+        /// <summary>The items of a picklist field as items; adding one adds its name.</summary>
+        public PicklistItemCollection PicklistItems
+        {
+            get { return new PicklistItemCollection(PicklistItemNames); }
+        }
+    }
+
+    public class PicklistItemCollection : IEnumerable<PicklistItem>
+    {
+        private readonly List<string> _names;
+
+        internal PicklistItemCollection(List<string> names)
+        {
+            _names = names;
+        }
+
+        public void Add(PicklistItem item)
+        {
+            _names.Add(item.Name);
+        }
+
+        public IEnumerator<PicklistItem> GetEnumerator()
+        {
+            return _names.Select(n => new PicklistItem(n)).GetEnumerator();
+        }
+
+        IEnumerator IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
     }
 
     public class FieldDefinitionCollection : IEnumerable<FieldDefinition>
@@ -46,6 +82,11 @@ namespace Garletor.LanguagePlatform.TranslationMemoryApi
         public void Add(FieldDefinition definition)
         {
             _definitions.Add(definition);
+        }
+
+        public void RemoveAt(int index)
+        {
+            _definitions.RemoveAt(index);
         }
 
         public IEnumerator<FieldDefinition> GetEnumerator()

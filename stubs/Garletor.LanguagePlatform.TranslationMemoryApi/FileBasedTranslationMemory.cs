@@ -2,7 +2,9 @@
 // a memory in a file of its own, for one language direction (file format: MemoryFile.cs). A
 // memory with passwords must be unlocked before it is searched; storing needs read-write access.
 using System;
+using System.Collections.Generic;
 using System.Globalization;
+using System.Linq;
 using Garletor.LanguagePlatform.Core;
 using Garletor.LanguagePlatform.Core.Tokenization;
 using Garletor.LanguagePlatform.TranslationMemory;
@@ -73,6 +75,31 @@ namespace Garletor.LanguagePlatform.TranslationMemoryApi
             return Change(() => UnitSearch.Update(Data.Units, unit, _memory.Fields.Defines));
         }
 
+        /// <summary>Copies of the units, for an export.</summary>
+        public List<TranslationUnit> GetUnits()
+        {
+            lock (_memory)
+            {
+                _memory.Demand(Access.ReadOnly);
+                _memory.Refresh();
+                return Data.Units.Select(u => u.Copy()).ToList();
+            }
+        }
+
+        /// <summary>Defines a single-string field the memory doesn't have yet (an import's unit
+        /// values).</summary>
+        public void DefineField(string name)
+        {
+            lock (_memory)
+            {
+                if (_memory.Fields[name] == null)
+                {
+                    _memory.Fields.Add(new FieldDefinition(name, FieldValueType.SingleString));
+                    _memory.Save();
+                }
+            }
+        }
+
         private ImportResult Change(Func<ImportResult> change)
         {
             lock (_memory)
@@ -89,7 +116,7 @@ namespace Garletor.LanguagePlatform.TranslationMemoryApi
         }
     }
 
-    public class FileBasedTranslationMemory
+    public class FileBasedTranslationMemory : ITranslationMemory
     {
         private readonly MemoryFile _memory;
 
@@ -100,6 +127,32 @@ namespace Garletor.LanguagePlatform.TranslationMemoryApi
             if (_memory.Directions.Count != 1)
                 throw new InvalidOperationException("A file-based translation memory holds one language direction: " + path);
             LanguageDirection = new FileBasedTranslationMemoryLanguageDirection(new DirectionStore(_memory, 0));
+            LanguageDirection.TranslationProvider = this;
+        }
+
+        /// <summary>Opens the memory whose address is uri (a file address).</summary>
+        public FileBasedTranslationMemory(Uri uri) : this(GetFileBasedTranslationMemoryFilePath(uri))
+        {
+        }
+
+        /// <summary>The file of the memory at uri.</summary>
+        public static string GetFileBasedTranslationMemoryFilePath(Uri uri)
+        {
+            if (!uri.IsFile)
+                throw new ArgumentException("Not the address of a file-based translation memory: " + uri);
+            return uri.LocalPath;
+        }
+
+        /// <summary>The provider's state for a project's cascade: a file memory has none of its
+        /// own beyond its address.</summary>
+        public string SerializeState()
+        {
+            return string.Empty;
+        }
+
+        public ProviderStatusInfo StatusInfo
+        {
+            get { return new ProviderStatusInfo(System.IO.File.Exists(_memory.Path), _memory.Path); }
         }
 
         public string Name { get { return _memory.Name; } }
@@ -129,7 +182,7 @@ namespace Garletor.LanguagePlatform.TranslationMemoryApi
         public FileBasedTranslationMemoryLanguageDirection LanguageDirection { get; private set; }
     }
 
-    public class FileBasedTranslationMemoryLanguageDirection
+    public class FileBasedTranslationMemoryLanguageDirection : ITranslationMemoryLanguageDirection
     {
         private readonly DirectionStore _store;
 
@@ -137,6 +190,10 @@ namespace Garletor.LanguagePlatform.TranslationMemoryApi
         {
             _store = store;
         }
+
+        public ITranslationMemory TranslationProvider { get; internal set; }
+        internal List<TranslationUnit> GetUnits() { return _store.GetUnits(); }
+        internal void DefineField(string name) { _store.DefineField(name); }
 
         public CultureInfo SourceLanguage { get { return _store.SourceLanguage; } }
         public CultureInfo TargetLanguage { get { return _store.TargetLanguage; } }
