@@ -19,6 +19,7 @@ namespace Garletor.Desktop.IntegrationApi.Interfaces
         void WarnFormat(string format, params object[] args);
         void Error(object message, Exception exception);
         void ErrorFormat(string format, params object[] args);
+        void Warn(object message);
     }
 }
 
@@ -67,6 +68,7 @@ namespace Garletor.Desktop.IntegrationApi
             public void WarnFormat(string format, params object[] args) { Write("WARN", string.Format(format, args)); }
             public void Error(object message, Exception exception) { Write("ERROR", message, exception); }
             public void ErrorFormat(string format, params object[] args) { Write("ERROR", string.Format(format, args)); }
+            public void Warn(object message) { Write("WARN", message); }
         }
     }
 }

@@ -42,7 +42,7 @@ namespace RestServer
         public string Target;
     }
 
-    public class TmServer : IDisposable
+    public partial class TmServer : IDisposable
     {
         public const string ApiRoot = "/ws-api/v1/";
 
@@ -210,6 +210,9 @@ namespace RestServer
                     if (query["implicit"] != null)
                         tms = tms.Where(t => t.Implicit == bool.Parse(query["implicit"]));
                     return Page(tms.OrderBy(t => query["sortBy"] == "name" ? (object)t.Name : t.Id), query, TmJson);
+                case "POST returnPackages":
+                case "GET returnPackages":
+                    return ReturnPackage(method, segments, json);
                 case "POST tms":
                     if (segments.Length == 3 && segments[1] == "search" && (segments[2] == "concordance" || segments[2] == "normal"))
                         return Search(JObject.Parse(json), segments[2] == "concordance");
