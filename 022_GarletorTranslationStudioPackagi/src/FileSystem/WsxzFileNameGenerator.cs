@@ -32,7 +32,7 @@ namespace Garletor.TranslationStudio.Packaging.WorldServer.FileSystem
             filepath = filepath.Substring(0, Math.Min(filepath.Length, 50 - fileNameSuffix.Length));
 
             // Maximum allowed path length.
-            string basePath = tmFolder + "\\";
+            string basePath = tmFolder + Path.DirectorySeparatorChar;
             // If tmFolder plus the suffix already comes close to this limit, the name may not have
             // enough room and truncation can throw.
             var maxLength = 240;

@@ -6,6 +6,7 @@ namespace Garletor.TranslationStudio.Packaging.WorldServer.ReturnPackageCreation
     public enum ReturnPackageExportType
 	{
 		FileBased,
-		ServerBased
+		ServerBased,
+		None
 	}
 }

@@ -1,5 +1,6 @@
 using Garletor.Desktop.IntegrationApi.Interfaces;
 using Garletor.TranslationStudio.Plugins.WorldServerTranslationProvider.Api;
+using Garletor.TranslationStudio.Plugins.WorldServerTranslationProvider.Api.WorldServerTranslationProvider;
 using System;
 using System.Configuration;
 using Garletor.TranslationStudio.Plugins.WorldServerTranslationProvider.RestApi.Kernel;
