@@ -109,6 +109,11 @@ namespace Backend.Tests
             Assert.StartsWith("worldservertranslationprovider://127.0.0.1:", project.CascadeItem.CascadeEntryItems[1].MainTranslationProviderItem.Uri.ToString());
             var attributes = project.Settings.GetSettingsGroup("ProjectCustomAttributeSettings").GetSetting<Garletor.ProjectApi.Settings.CustomAttributeList>("CustomAttributes").Value;
             Assert.Equal("(de-DE) Domain", attributes.Single().Name);
+            string termbase = Garletor.MultiTerm.Core.Settings.TermbaseSettings.FromXml(project.TermbaseConfiguration.Termbases.Default.SettingsXml).Path;
+            List<XElement> concepts = XDocument.Load(termbase).Root.Element("Entries").Elements("conceptGrp").ToList();
+            Assert.Equal(new[] { "file", "Datei", "window", "Fenster" }, concepts.Descendants("term").Select(t => t.Value).ToArray());
+            Assert.Equal(new[] { "Part of speech=noun", "Status=Active (Preferred)" }, concepts[0].Descendants("termGrp").First().Descendants("descrip")
+                .Select(d => (string)d.Attribute("type") + "=" + d.Value).ToArray());
             IManualTask task = Assert.Single(project.PackageManualTasks);
             Assert.Equal(new object[] { "manager", 2 }, new object[] { task.AssignedTo.UserId, task.Files.Length });
         }

@@ -1,7 +1,7 @@
 // Example: 022's jobs, with the other desktop host's stand-in (stubs/Garletor.Desktop) doing the
 // host's part and the server's REST stand-in (stubs/RestServer) started here on 127.0.0.1 at a free
 // port. It makes a server package (.wsxz: XLIFF tasks, ws.settings, fuzzy bands, a TMX, a
-// reference file), opens it through the command line (openWSPackage: the plug-in's settings page,
+// reference file, a TBX with its XCS), opens it through the command line (openWSPackage: the plug-in's settings page,
 // then its convertor) and prints what the converted package holds; translates the project's
 // segments as a translator would; runs the action that makes a return package, once saved to a
 // file (the .wsxz written is listed) and once uploaded to the server and monitored there.
@@ -15,7 +15,9 @@ using System.Xml.Linq;
 using Garletor.Desktop.Host;
 using Garletor.Desktop.IntegrationApi.Wizard;
 using Garletor.LanguagePlatform.TranslationMemoryApi;
+using Garletor.MultiTerm.Core.Settings;
 using Garletor.ProjectApi;
+using Garletor.ProjectApi.TermbaseApi;
 using Garletor.ProjectAutomation.FileBased;
 using Garletor.TranslationStudio.Packaging.WorldServer.Packaging;
 using RestServer;
@@ -123,8 +125,8 @@ namespace PackageConverterExample
         }
 
         /// <summary>A server package in folder, zipped to path: XLIFF tasks with the project's
-        /// metadata, ws.settings (server, TM, attributes, mismatch mapping), fuzzy bands, a TMX
-        /// and a reference file.</summary>
+        /// metadata, ws.settings (server, TM, attributes, mismatch mapping), fuzzy bands, a TMX,
+        /// a reference file and a TBX with its XCS.</summary>
         public static string MakePackage(string folder, string serverUrl, string path)
         {
             Directory.CreateDirectory(Path.Combine(folder, "tm"));
@@ -164,6 +166,24 @@ namespace PackageConverterExample
                     new XElement("prop", new XAttribute("type", "x-TMPenalty"), "0.02"), new XElement("prop", new XAttribute("type", "x-TMIsUpdate"), "true")),
                 new XElement("body", Tu("Open the file.", "Öffnen Sie die Datei.", "ACME"), Tu("Close the window.", "Schließen Sie das Fenster.", "Other")))).Save(Path.Combine(folder, "tm", "Software.tmx"));
             System.IO.File.WriteAllText(Path.Combine(folder, "referencefiles", "style_guide.txt"), "Use the formal address (Sie).\n");
+            new XDocument(new XElement("TBXXCS", new XAttribute("name", "UI Strings"),
+                new XElement("languages", new[] { "en-US", "de-DE" }.Select(l => new XElement("langInfo", new XElement("langCode", l), new XElement("langName", l)))),
+                new XElement("datCatSet",
+                    new XElement("descripSpec", new XAttribute("name", "Definition"), new XElement("contents", new XAttribute("datatype", "noteText")), new XElement("comment", "Text;")),
+                    new XElement("termNoteSpec", new XAttribute("name", "partOfSpeech"), new XAttribute("dataCatId", "Part of speech"),
+                        new XElement("contents", new XAttribute("datatype", "picklist"), "noun verb"), new XElement("comment", "Selector;")),
+                    new XElement("termNoteSpec", new XAttribute("name", "processingStatus"), new XElement("contents", new XAttribute("datatype", "picklist"), "finalized"))))).Save(Path.Combine(folder, "xcs.xml"));
+            XElement Term(string lang, string term, params XElement[] notes)
+            {
+                return new XElement("langSet", new XAttribute(XNamespace.Xml + "lang", lang), new XElement("tig", new XElement("term", term), notes));
+            }
+            new XDocument(new XElement("martif", new XAttribute("type", "TBX"), new XElement("martifHeader"), new XElement("text", new XElement("body",
+                new XElement("termEntry", new XAttribute("id", "c1"), new XElement("descrip", new XAttribute("type", "Definition"), "A named collection of data."),
+                    Term("en-US", "file", new XElement("termNote", new XAttribute("type", "partOfSpeech"), "noun"),
+                        new XElement("termNote", new XAttribute("type", "processingStatus"), "finalized"), new XElement("termNote", new XAttribute("type", "administrativeStatus"), "preferredTerm-admn-sts")),
+                    Term("de-DE", "Datei", new XElement("termNote", new XAttribute("type", "partOfSpeech"), "noun"))),
+                new XElement("termEntry", new XAttribute("id", "c2"),
+                    Term("en-US", "window"), Term("de-DE", "Fenster")))))).Save(Path.Combine(folder, "glossary.tbx"));
             if (System.IO.File.Exists(path))
                 System.IO.File.Delete(path);
             ZipFile.CreateFromDirectory(folder, path);
@@ -201,6 +221,13 @@ namespace PackageConverterExample
             var attributes = project.Settings.GetSettingsGroup("ProjectCustomAttributeSettings").GetSetting<Garletor.ProjectApi.Settings.CustomAttributeList>("CustomAttributes").Value;
             foreach (var attribute in attributes ?? new Garletor.ProjectApi.Settings.CustomAttributeList())
                 Console.WriteLine("  attribute " + attribute.Name + " = " + string.Join(", ", attribute.Values));
+            foreach (IProjectTermbase termbase in project.TermbaseConfiguration.Termbases)
+            {
+                string path = TermbaseSettings.FromXml(termbase.SettingsXml).Path;
+                Console.WriteLine("  termbase " + termbase.Name + (termbase == project.TermbaseConfiguration.Termbases.Default ? " (default)" : "") + ": "
+                    + XDocument.Load(path).Root.Element("Entries").Elements("conceptGrp").Count() + " entries, indexes "
+                    + string.Join(", ", project.TermbaseConfiguration.LanguageIndexes.Select(i => i.Language + " " + i.TermbaseIndex.Name)));
+            }
             Console.WriteLine("  server: " + project.Settings.GetSettingsGroup("TranslationManagementSystemInfoSettings").GetSetting<string>("Uri").Value);
         }
 

@@ -648,6 +648,21 @@ namespace Garletor.ProjectApi
             return Uri.IsWellFormedUriString(uri, UriKind.Absolute) ? new Uri(uri) : new Uri(Path.Combine(LocalDataFolder, uri));
         }
 
+        /// <summary>A local termbase in the project's folder by its path there (relative), or
+        /// where the project is now (absolute).</summary>
+        private string TermbaseSettingsXml(string xml, bool relative)
+        {
+            Garletor.MultiTerm.Core.Settings.TermbaseSettings settings = Garletor.MultiTerm.Core.Settings.TermbaseSettings.FromXml(xml);
+            if (!settings.Local || string.IsNullOrEmpty(settings.Path))
+                return xml;
+            string folder = Path.GetFullPath(LocalDataFolder).TrimEnd(Path.DirectorySeparatorChar) + Path.DirectorySeparatorChar;
+            if (relative && Path.GetFullPath(settings.Path).StartsWith(folder, StringComparison.Ordinal))
+                settings.Path = Path.GetFullPath(settings.Path).Substring(folder.Length);
+            else if (!relative && !Path.IsPathRooted(settings.Path))
+                settings.Path = Path.Combine(LocalDataFolder, settings.Path);
+            return settings.ToXml();
+        }
+
         private static string Date(DateTime date)
         {
             return date.ToString("o", CultureInfo.InvariantCulture);
@@ -674,7 +689,7 @@ namespace Garletor.ProjectApi
                     CascadeItem.CascadeEntryItems.Select(e => new XElement("Entry", new XAttribute("Uri", Relative(e.MainTranslationProviderItem.Uri)),
                         new XAttribute("State", e.MainTranslationProviderItem.State ?? ""), new XAttribute("Enabled", e.MainTranslationProviderItem.Enabled),
                         new XAttribute("Update", e.PerformUpdate), new XAttribute("Penalty", e.Penalty)))),
-                TermbaseConfiguration.Termbases.Select(t => new XElement("Termbase", new XAttribute("Name", t.Name), new XAttribute("Settings", t.SettingsXml),
+                TermbaseConfiguration.Termbases.Select(t => new XElement("Termbase", new XAttribute("Name", t.Name), new XAttribute("Settings", TermbaseSettingsXml(t.SettingsXml, true)),
                     new XAttribute("Default", t == TermbaseConfiguration.Termbases.Default))),
                 TermbaseConfiguration.LanguageIndexes.Select(i => new XElement("LanguageIndex", new XAttribute("Language", i.Language.IsoAbbreviation), new XAttribute("Index", i.TermbaseIndex.Name))),
                 ((SettingsBundle)Settings).ToXml());
@@ -745,7 +760,7 @@ namespace Garletor.ProjectApi
             }
             foreach (XElement t in root.Elements("Termbase"))
             {
-                IProjectTermbase termbase = project.TermbaseConfiguration.Factory.CreateTermbase((string)t.Attribute("Name"), (string)t.Attribute("Settings"), null, true);
+                IProjectTermbase termbase = project.TermbaseConfiguration.Factory.CreateTermbase((string)t.Attribute("Name"), project.TermbaseSettingsXml((string)t.Attribute("Settings"), false), null, true);
                 project.TermbaseConfiguration.Termbases.Add(termbase);
                 if ((bool)t.Attribute("Default"))
                     project.TermbaseConfiguration.Termbases.SetDefaultTermbase(termbase);
