@@ -30,6 +30,9 @@ namespace Backend.Tests
 
         static PackageConverterTests()
         {
+            // The REST client's kernel is one for the process, set up by whoever comes first: the
+            // REST tests' (which check it) before the actions' here.
+            RuntimeHelpers.RunClassConstructor(typeof(RestApiTests).TypeHandle);
             // The host finds its engine in its Engine folder, not beside the tests.
             AppDomain.CurrentDomain.AssemblyResolve += (sender, e) =>
             {

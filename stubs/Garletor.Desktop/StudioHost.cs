@@ -121,7 +121,17 @@ namespace Garletor.Desktop.Host
             Type type = PluginTypes.FirstOrDefault(t => t.GetCustomAttribute<ActionAttribute>()?.Id == id);
             if (type == null)
                 throw new ArgumentException("No plug-in has the action " + id + ".");
+            Log.WriteLine("action: " + Text(type, type.GetCustomAttribute<ActionAttribute>().Name));
             ExecuteAction(type);
+        }
+
+        /// <summary>The text of key in the plug-in's resources (PluginResources), else key.</summary>
+        public static string Text(Type pluginType, string key)
+        {
+            string resources = pluginType.Assembly.GetManifestResourceNames().FirstOrDefault(n => n.EndsWith(".PluginResources.resources", StringComparison.Ordinal));
+            if (resources == null || key == null)
+                return key;
+            return new System.Resources.ResourceManager(resources.Substring(0, resources.Length - ".resources".Length), pluginType.Assembly).GetString(key) ?? key;
         }
 
         internal static void ExecuteAction(Type type)
@@ -203,7 +213,7 @@ namespace Garletor.Desktop.Host
             if (convertor.Value != null)
             {
                 string converted = Path.Combine(DataFolder, "Converted", Path.GetFileNameWithoutExtension(package) + CommonFileExtensions.ProjectPackageFileExtension);
-                Log.WriteLine("open package: converting " + Path.GetFileName(package) + " with " + convertor.Key.Id);
+                Log.WriteLine("open package: converting " + Path.GetFileName(package) + " with " + Text(convertor.Value.GetType(), convertor.Key.Name));
                 convertor.Value.ConvertPackage(new ConversionContext("OpenPackageWizard"), new ExternalPackageConversionInfo { FromPackagePath = package, ToPackagePath = converted, CustomData = data });
                 package = converted;
             }
