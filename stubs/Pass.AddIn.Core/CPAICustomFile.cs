@@ -76,10 +76,7 @@ namespace Pass.AddIn.Core
         /// target is asked for; else the source side's.</summary>
         public object GetProperty(string name, PropSelectionType selection)
         {
-            object value;
-            if (selection == PropSelectionType.Target && Project.GetFileOptions(SourceFile, true).TryGetValue(name, out value))
-                return value;
-            return Project.GetFileOptions(SourceFile, false).TryGetValue(name, out value) ? value : null;
+            return Project.GetFileOption(SourceFile, name, selection == PropSelectionType.Target);
         }
 
         public void SuggestTargetPathRule(int rule)

@@ -26,12 +26,7 @@ namespace Pass.AddIn.Core
 
         public object GetProperty(string name)
         {
-            object value;
-            if (_project.GetFileOptions(_sourceFile, _target).TryGetValue(name, out value))
-                return value;
-            if (_target && _project.GetFileOptions(_sourceFile, false).TryGetValue(name, out value))
-                return value;
-            return null;
+            return _project.GetFileOption(_sourceFile, name, _target);
         }
 
         public object GetProperty(CustFileProperty property)

@@ -49,6 +49,18 @@ namespace Pass.AddIn.Core
             return options;
         }
 
+        /// <summary>Host side: a file option by name; on the target side a missing option reads as
+        /// the source side's.</summary>
+        public object GetFileOption(string sourceFile, string name, bool target)
+        {
+            object value;
+            if (GetFileOptions(sourceFile, target).TryGetValue(name, out value))
+                return value;
+            if (target && GetFileOptions(sourceFile, false).TryGetValue(name, out value))
+                return value;
+            return null;
+        }
+
         /// <summary>Host side: every file's options, by "source|file" or "target|file".</summary>
         public Dictionary<string, Dictionary<string, object>> FileOptions
         {

@@ -17,7 +17,6 @@ namespace Pass.AddIn.Core
 
         private readonly Dictionary<enmTokenProperties, object> _properties = new Dictionary<enmTokenProperties, object>();
         private readonly Dictionary<string, object> _custom = new Dictionary<string, object>();
-        private readonly Dictionary<string, PropertyFlags> _customFlags = new Dictionary<string, PropertyFlags>();
         private string _translation;
 
         public CPAIToken()
@@ -73,7 +72,7 @@ namespace Pass.AddIn.Core
             get { return _translation; }
         }
 
-        /// <summary>Host side: the custom properties the parser defined, with their flags.</summary>
+        /// <summary>Host side: the custom properties the parser defined.</summary>
         public Dictionary<string, object> CustomProperties
         {
             get { return _custom; }
@@ -121,14 +120,6 @@ namespace Pass.AddIn.Core
         public void DefineProperty(string name, object value, PropertyFlags flags)
         {
             _custom[name] = value;
-            _customFlags[name] = flags;
-        }
-
-        /// <summary>Host side: the flags a custom property was defined with.</summary>
-        public PropertyFlags GetCustomPropertyFlags(string name)
-        {
-            PropertyFlags flags;
-            return _customFlags.TryGetValue(name, out flags) ? flags : PropertyFlags.None;
         }
 
         /// <summary>A property by its host id: the id of an enmTokenProperties member, or a

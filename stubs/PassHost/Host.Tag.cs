@@ -17,12 +17,8 @@ namespace PassHost
         public int Tag(List<string> args, bool tagging)
         {
             string text = UnescapeTagged(Arg(args, 0, "TEXT"));
-            int i = args.IndexOf("--reason");
-            enmTagReasons reason = i >= 0 && i + 1 < args.Count
-                ? (enmTagReasons)Enum.Parse(typeof(enmTagReasons), args[i + 1]) : enmTagReasons.frTranslation;
-            i = args.IndexOf("--mode");
-            enmTagMode mode = i >= 0 && i + 1 < args.Count
-                ? (enmTagMode)Enum.Parse(typeof(enmTagMode), args[i + 1]) : enmTagMode.PAIA_TAGMODE_NONE;
+            enmTagReasons reason = (enmTagReasons)Enum.Parse(typeof(enmTagReasons), OptionOr(args, "--reason", "frTranslation"));
+            enmTagMode mode = (enmTagMode)Enum.Parse(typeof(enmTagMode), OptionOr(args, "--mode", "PAIA_TAGMODE_NONE"));
 
             int failures = 0;
             foreach (KeyValuePair<LoadedAddIn, Tagging> entry in Components<Tagging>())

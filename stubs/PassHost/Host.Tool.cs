@@ -44,12 +44,7 @@ namespace PassHost
 
         private IEnumerable<KeyValuePair<LoadedAddIn, Tools>> ToolComponents(List<string> args)
         {
-            string addIn = args.Contains("--addin") ? Option(args, "--addin") : null;
-            foreach (KeyValuePair<LoadedAddIn, Tools> entry in Components<Tools>())
-            {
-                if (addIn == null || entry.Key == FindAddIn(addIn))
-                    yield return entry;
-            }
+            return Components<Tools>(args.Contains("--addin") ? Option(args, "--addin") : null);
         }
 
         private int ToolInfo(List<string> args)

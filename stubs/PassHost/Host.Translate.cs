@@ -25,12 +25,7 @@ namespace PassHost
         private List<KeyValuePair<LoadedAddIn, Translations>> TranslationComponents(List<string> args)
         {
             string name = OptionOr(args, "--addin", null);
-            List<KeyValuePair<LoadedAddIn, Translations>> result = new List<KeyValuePair<LoadedAddIn, Translations>>();
-            foreach (KeyValuePair<LoadedAddIn, Translations> entry in Components<Translations>())
-            {
-                if (name == null || entry.Key == FindAddIn(name))
-                    result.Add(entry);
-            }
+            List<KeyValuePair<LoadedAddIn, Translations>> result = new List<KeyValuePair<LoadedAddIn, Translations>>(Components<Translations>(name));
             if (result.Count == 0)
                 throw new UsageException("no translation add-in" + (name == null ? "" : " named " + name));
             return result;

@@ -179,12 +179,8 @@ namespace PassHost
             }
 
             StartGlossaryTranslators();
-            foreach (LoadedAddIn loaded in _addIns)
-            {
-                Events events = AddInManager.RequestAddInComponent<Events>(loaded.Index);
-                if (events != null)
-                    events.OnProjectEvent(ElnemexEvent.PE_STARTED_PROGRAM, CurrentProject());
-            }
+            foreach (KeyValuePair<LoadedAddIn, Events> entry in Components<Events>())
+                entry.Value.OnProjectEvent(ElnemexEvent.PE_STARTED_PROGRAM, CurrentProject());
         }
 
         /// <summary>Tells the Events components the program exits, then exits every add-in.</summary>
@@ -193,19 +189,11 @@ namespace PassHost
             if (!_started)
                 return;
             _started = false;
-            foreach (LoadedAddIn loaded in _addIns)
-            {
-                Events events = AddInManager.RequestAddInComponent<Events>(loaded.Index);
-                if (events != null)
-                    events.OnProjectEvent(ElnemexEvent.PE_EXIT_PROGRAM, CurrentProject());
-            }
+            foreach (KeyValuePair<LoadedAddIn, Events> entry in Components<Events>())
+                entry.Value.OnProjectEvent(ElnemexEvent.PE_EXIT_PROGRAM, CurrentProject());
             StopGlossaryTranslators();
-            foreach (LoadedAddIn loaded in _addIns)
-            {
-                AddIn addIn = AddInManager.RequestAddInComponent<AddIn>(loaded.Index);
-                if (addIn != null)
-                    addIn.Exit();
-            }
+            foreach (KeyValuePair<LoadedAddIn, AddIn> entry in Components<AddIn>())
+                entry.Value.Exit();
             _addIns.Clear();
         }
 
@@ -230,13 +218,14 @@ namespace PassHost
             return Project;
         }
 
-        /// <summary>The component of type T of every add-in that offers one.</summary>
-        public IEnumerable<KeyValuePair<LoadedAddIn, T>> Components<T>() where T : AddInComponent
+        /// <summary>The component of type T of every add-in that offers one (of the add-in named
+        /// addIn only, when given).</summary>
+        public IEnumerable<KeyValuePair<LoadedAddIn, T>> Components<T>(string addIn = null) where T : AddInComponent
         {
             foreach (LoadedAddIn loaded in _addIns)
             {
                 T component = AddInManager.RequestAddInComponent<T>(loaded.Index);
-                if (component != null)
+                if (component != null && (addIn == null || loaded == FindAddIn(addIn)))
                     yield return new KeyValuePair<LoadedAddIn, T>(loaded, component);
             }
         }
