@@ -755,6 +755,7 @@ namespace Pass.BamlParser
                 typeDecl = new TypeDeclaration(fullname, string.Empty, assemblyName);
             }
 
+            typeDecl.IsCustomType = !IsFrameworkAssembly(assemblyName);
             _typeTable.Add(typeId, typeDecl);
         }
 

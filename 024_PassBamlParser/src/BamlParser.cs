@@ -20,7 +20,6 @@ namespace Pass.BamlParser
         private readonly LookupTable _positionLookupTable;
         private BamlKey _currentKey;
         List<BamlRecord> _records;
-        private int _keyPointer;
 
         private const string BamlFeatureId = "MSBAML";
         private readonly Stack _elementStack = new Stack();
@@ -236,7 +235,6 @@ namespace Pass.BamlParser
             if (_keySection == null && _keysByValuePosition.TryGetValue(_currentPosition, out valueKey))
             {
                 _currentKey = valueKey;
-                _keyPointer = _deferedKeys.IndexOf(valueKey);
                 _keyForNextElement = valueKey;
             }
         }
@@ -312,6 +310,9 @@ namespace Pass.BamlParser
                     break;
                 case BamlRecordType.PropertyListStart:
                     ReadPropertyListStart((BamlRecordPropertyIListStart)record);
+                    break;
+                case BamlRecordType.PropertyListEnd:
+                    ReadPropertyListEnd();
                     break;
                 case BamlRecordType.PropertyDictionaryStart:
                     ReadPropertyDictionaryStart((BamlRecordPropertyIDictionaryStart)record);
@@ -751,8 +752,7 @@ namespace Pass.BamlParser
         }
 
         /// <summary>
-        /// A known type for a negative id, else the type of the TypeInfo record with that id; a
-        /// type from an assembly other than the framework's is a custom type.
+        /// A known type for a negative id, else the type of the TypeInfo record with that id.
         /// </summary>
         private TypeDeclaration GetTypeDeclaration(short typeId)
         {
@@ -760,14 +760,10 @@ namespace Pass.BamlParser
             {
                 return KnownTypeTable[-typeId];
             }
-            TypeDeclaration declaration = (TypeDeclaration)_typeTable[typeId];
-            if (declaration != null && !IsFrameworkAssembly(declaration.Assembly))
-            {
-                declaration.IsCustomType = true;
-            }
-            return declaration;
+            return (TypeDeclaration)_typeTable[typeId];
         }
 
+        /// <summary>A type from an assembly other than the framework's is a custom type.</summary>
         private static bool IsFrameworkAssembly(string assembly)
         {
             if (string.IsNullOrEmpty(assembly))
