@@ -449,13 +449,8 @@ namespace Garletor.ProjectApi
         /// [band, next band - 1] of the project's, or New.</summary>
         private static string Analyse(Project project, LocalProjectFile file)
         {
-            List<FileBasedTranslationMemoryLanguageDirection> memories = new List<FileBasedTranslationMemoryLanguageDirection>();
-            foreach (ProjectCascadeEntryItem entry in project.CascadeItem.CascadeEntryItems.Where(e => e.MainTranslationProviderItem.Uri.IsFile))
-            {
-                FileBasedTranslationMemory memory = new FileBasedTranslationMemory(entry.MainTranslationProviderItem.Uri);
-                if (string.Equals(memory.LanguageDirection.TargetLanguage.Name, file.Language.IsoAbbreviation, StringComparison.OrdinalIgnoreCase))
-                    memories.Add(memory.LanguageDirection);
-            }
+            List<FileBasedTranslationMemoryLanguageDirection> memories = project.CascadeItem.CascadeEntryItems
+                .Select(e => Helpers.LanguageDirectionHelper.OpenFileMemory(e, file.Language)).Where(m => m != null).ToList();
             int[] bands = project.AnalysisBands.OrderByDescending(b => b).ToArray();
             SortedDictionary<int, int> counts = new SortedDictionary<int, int>();
             int fresh = 0;

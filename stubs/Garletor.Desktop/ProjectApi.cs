@@ -371,16 +371,19 @@ namespace Garletor.ProjectApi.Helpers
                 ProjectCascadeEntryData data = new ProjectCascadeEntryData(item);
                 if (filter != null && filter(data))
                     continue;
-                object direction = null;
-                if (item.MainTranslationProviderItem.Uri.IsFile)
-                {
-                    FileBasedTranslationMemory memory = new FileBasedTranslationMemory(item.MainTranslationProviderItem.Uri);
-                    if (string.Equals(memory.LanguageDirection.TargetLanguage.Name, languageDirection.TargetLanguage.IsoAbbreviation, StringComparison.OrdinalIgnoreCase))
-                        direction = memory.LanguageDirection;
-                }
-                cascade.CascadeEntries.Add(new ProjectCascadeEntry(direction, data));
+                cascade.CascadeEntries.Add(new ProjectCascadeEntry(OpenFileMemory(item, languageDirection.TargetLanguage), data));
             }
             return cascade;
+        }
+
+        /// <summary>The entry's file-based memory, opened, when it translates into target; else null.</summary>
+        internal static FileBasedTranslationMemoryLanguageDirection OpenFileMemory(ProjectCascadeEntryItem item, Language target)
+        {
+            if (!item.MainTranslationProviderItem.Uri.IsFile)
+                return null;
+            FileBasedTranslationMemory memory = new FileBasedTranslationMemory(item.MainTranslationProviderItem.Uri);
+            return string.Equals(memory.LanguageDirection.TargetLanguage.Name, target.IsoAbbreviation, StringComparison.OrdinalIgnoreCase)
+                ? memory.LanguageDirection : null;
         }
     }
 }

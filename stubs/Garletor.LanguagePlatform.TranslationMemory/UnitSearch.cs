@@ -28,6 +28,9 @@ namespace Garletor.LanguagePlatform.TranslationMemory
             List<string> words = Words(plain);
             if (words.Count == 0)
                 return results;
+            // the sources that more than one unit holds
+            HashSet<string> repeated = concordance ? null : new HashSet<string>(units
+                .GroupBy(u => u.SourceSegment.ToString()).Where(g => g.Count() > 1).Select(g => g.Key));
 
             foreach (TranslationUnit unit in units)
             {
@@ -41,7 +44,7 @@ namespace Garletor.LanguagePlatform.TranslationMemory
                 if (!concordance)
                 {
                     malus += FormattingPenalty(segment, unit.SourceSegment, settings);
-                    if (units.Count(u => u != unit && u.SourceSegment.ToString() == unit.SourceSegment.ToString()) > 0)
+                    if (repeated.Contains(unit.SourceSegment.ToString()))
                         malus += settings.Penalty(PenaltyType.MultipleTranslation);
                 }
                 foreach (Filter filter in settings.Filters)

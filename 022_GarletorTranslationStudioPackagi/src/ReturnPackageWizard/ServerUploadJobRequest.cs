@@ -6,8 +6,6 @@ using Garletor.Desktop.IntegrationApi.Jobs;
 using Garletor.TranslationStudio.Packaging.WorldServer.Helpers;
 using Garletor.TranslationStudio.Packaging.WorldServer.ReturnPackageCreation;
 using Garletor.TranslationStudio.Plugins.WorldServerTranslationProvider.Api;
-using ReturnPackageCredentials = Garletor.TranslationStudio.Packaging.WorldServer.Helpers.ReturnPackageCredentials;
-using ReturnPackageExportServerType = Garletor.TranslationStudio.Packaging.WorldServer.Helpers.ReturnPackageExportServerType;
 
 namespace Garletor.TranslationStudio.Packaging.WorldServer.ReturnPackageWizard
 {

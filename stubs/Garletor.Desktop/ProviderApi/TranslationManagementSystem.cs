@@ -126,6 +126,8 @@ namespace Garletor.TranslationStudio.Plugins.WorldServerTranslationProvider.Api
     {
         private readonly string _userName;
         private readonly string _password;
+        /// <summary>The session the calls share, from the first call's sign-in.</summary>
+        private IWSRestContext _context;
         private readonly IPluginLoggerFactory _loggerFactory;
 
         public WorldServerTranslationManagementSystem(Uri uri, string userName, string password, IPluginLoggerFactory loggerFactory)
@@ -174,7 +176,7 @@ namespace Garletor.TranslationStudio.Plugins.WorldServerTranslationProvider.Api
         {
             try
             {
-                IWSRestContext context = Login();
+                IWSRestContext context = _context ?? (_context = Login());
                 IRestClient client = IocKernel.Instance.Resolve<IRestClient>();
                 IRestRequest request = IocKernel.Instance.Resolve<IRestRequest>();
                 client.ServerEndPoint = context.SessionManager.GetWSDomainUri();

@@ -19,8 +19,6 @@ using Garletor.TranslationStudio.Packaging.WorldServer.Helpers;
 using Garletor.TranslationStudio.Packaging.WorldServer.ReturnPackageCreation;
 using Garletor.TranslationStudio.Packaging.WorldServer.ReturnPackageWizard.CustomWizardPages.Helpers;
 using Garletor.TranslationStudio.Plugins.WorldServerTranslationProvider.Api;
-using ReturnPackageCredentials = Garletor.TranslationStudio.Packaging.WorldServer.Helpers.ReturnPackageCredentials;
-using ReturnPackageExportServerType = Garletor.TranslationStudio.Packaging.WorldServer.Helpers.ReturnPackageExportServerType;
 
 namespace Garletor.TranslationStudio.Packaging.WorldServer.ReturnPackageWizard.CustomWizardPages
 {
