@@ -205,7 +205,7 @@ namespace RestServer
                     return Page(Locales.OrderBy(l => query["sortBy"] == "name" ? (object)l.Name : l.Id), query, LocaleJson);
                 case "GET tms":
                     if (segments.Length > 1)
-                        return TmJson(Tms.FirstOrDefault(t => t.Id == ParseId(segments[1])) ?? throw new HttpError(404, "No TM " + segments[1]));
+                        return TmJson(FindTm(ParseId(segments[1])));
                     IEnumerable<TmEntry> tms = Tms;
                     if (query["implicit"] != null)
                         tms = tms.Where(t => t.Implicit == bool.Parse(query["implicit"]));
@@ -254,6 +254,11 @@ namespace RestServer
         private LocaleEntry FindLocale(int id)
         {
             return Locales.FirstOrDefault(l => l.Id == id) ?? throw new HttpError(404, "No locale " + id);
+        }
+
+        private TmEntry FindTm(int id)
+        {
+            return Tms.FirstOrDefault(t => t.Id == id) ?? throw new HttpError(404, "No TM " + id);
         }
 
         /// <summary>offset, limit and sortDirection of a list; total counts all before paging.</summary>
@@ -312,7 +317,7 @@ namespace RestServer
         private object Search(JObject body, bool concordance)
         {
             int tmId = (int)body["tmId"];
-            TmEntry tm = Tms.FirstOrDefault(t => t.Id == tmId) ?? throw new HttpError(404, "No TM " + tmId);
+            TmEntry tm = FindTm(tmId);
             string text = (string)body["searchedText"] ?? "";
             bool searchSource = (bool?)body["searchSource"] ?? true;
             int minScore = (int?)body["minScore"] ?? 0;

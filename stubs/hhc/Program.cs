@@ -41,9 +41,9 @@ namespace HelpCompiler
             {
                 using (Process process = Process.Start(start))
                 {
-                    string error = process.StandardError.ReadToEndAsync().Result;
+                    var error = process.StandardError.ReadToEndAsync();
                     Console.Write(process.StandardOutput.ReadToEnd());
-                    Console.Write(error);
+                    Console.Write(error.Result);
                     process.WaitForExit();
                     return process.ExitCode;
                 }
