@@ -112,7 +112,9 @@ namespace DrameLio.Forms
 
         private static string ConditionText(ISetupFilterPenalty filter)
         {
+            // A condition's AndOr joins it to the next one.
             string text = string.Empty;
+            ISetupFilterCondition previous = null;
             for (int i = 0; i < filter.Conditions.Count; i++)
             {
                 ISetupFilterCondition condition = filter.Conditions[i];
@@ -120,11 +122,12 @@ namespace DrameLio.Forms
                 {
                     continue;
                 }
-                if (text.Length > 0)
+                if (previous != null)
                 {
-                    text += condition.AndOr == PELOperator.And ? " AND " : " OR ";
+                    text += previous.AndOr == PELOperator.And ? " AND " : " OR ";
                 }
                 text += (condition.NotValue ? "NOT " : string.Empty) + condition.PrepareFilterCondition();
+                previous = condition;
             }
             return text;
         }
