@@ -32,7 +32,7 @@ namespace Backend.Tests
         [Fact]
         public void ParseGivesStringsArrayItemsAndPluralFormsWithCommentsAsApprovedTokens()
         {
-            HostRun run = HostRun.Run("parse", JsonParserTests.Write(HostRun.NewFolder(), "strings.xml", StringsXml));
+            HostRun run = HostRun.Run("parse", HostRun.Write(HostRun.NewFolder(), "strings.xml", StringsXml));
 
             Assert.Equal(0, run.ExitCode);
             string output = run.Output.Replace("\r", "");
@@ -55,8 +55,8 @@ namespace Backend.Tests
         public void GenerateWritesTranslationsInTheSourceFormatsAndThePluralFormsOfTheTargetLanguage()
         {
             string folder = HostRun.NewFolder();
-            string file = JsonParserTests.Write(folder, "strings.xml", StringsXml);
-            string tsv = JsonParserTests.Write(folder, "ru.tsv",
+            string file = HostRun.Write(folder, "strings.xml", StringsXml);
+            string tsv = HostRun.Write(folder, "ru.tsv",
                 "app_name\tMoyo\nquoted\tPrivet mir\nescaped\tNe ' & stoi\ncdata\t<i>Zhirny</i>\nlines\tOdin\\nDva\n" +
                 "songs.one\t%d pesnya\nsongs.few\t%d pesni\nsongs.many\t%d pesen\nsongs.other\t%d pesni*\n");
             string target = Path.Combine(folder, "values-ru", "strings.xml");
@@ -81,7 +81,7 @@ namespace Backend.Tests
         [Fact]
         public void IllFormedFileFailsWithTheAbortTextAndLogsTheXmlError()
         {
-            string file = JsonParserTests.Write(HostRun.NewFolder(), "strings.xml", "<resources>\n  <string name=\"a\">A</strin>\n</resources>\n");
+            string file = HostRun.Write(HostRun.NewFolder(), "strings.xml", "<resources>\n  <string name=\"a\">A</strin>\n</resources>\n");
             HostRun run = HostRun.Run("parse", file);
 
             Assert.Equal(1, run.ExitCode);
@@ -93,8 +93,8 @@ namespace Backend.Tests
         public void OtherRootsFailAndValuesWithUnescapedApostrophesAreSkipped()
         {
             string folder = HostRun.NewFolder();
-            HostRun other = HostRun.Run("parse", JsonParserTests.Write(folder, "layout.xml", "<LinearLayout><string name=\"a\">A</string></LinearLayout>"));
-            HostRun apostrophe = HostRun.Run("parse", JsonParserTests.Write(folder, "strings.xml",
+            HostRun other = HostRun.Run("parse", HostRun.Write(folder, "layout.xml", "<LinearLayout><string name=\"a\">A</string></LinearLayout>"));
+            HostRun apostrophe = HostRun.Run("parse", HostRun.Write(folder, "strings.xml",
                 "<resources>\n  <string name=\"bad\">Don't</string>\n  <string name=\"good\">Do</string>\n</resources>"));
 
             Assert.Equal(1, other.ExitCode);
@@ -111,8 +111,8 @@ namespace Backend.Tests
             string folder = HostRun.NewFolder();
             Host host = HostRun.Start();
             Parser parser = HostRun.Component<Parser>(host, "DnAndroidParser.dll");
-            string xml = JsonParserTests.Write(folder, "a.xml", "not xml");
-            string txt = JsonParserTests.Write(folder, "a.txt", StringsXml);
+            string xml = HostRun.Write(folder, "a.xml", "not xml");
+            string txt = HostRun.Write(folder, "a.txt", StringsXml);
 
             Assert.Equal((long)0x800400AA, parser.ParseFile(xml, enmParsingTypes.Check, new CPAICustomFile(host.CurrentProject(), xml, enmParsingTypes.Check)));
             Assert.Equal((long)0x800400AC, parser.ParseFile(txt, enmParsingTypes.Check, new CPAICustomFile(host.CurrentProject(), txt, enmParsingTypes.Check)));

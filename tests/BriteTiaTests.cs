@@ -6,6 +6,7 @@ using System.Text;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
+using static Backend.Tests.HostRun;
 
 namespace Backend.Tests
 {
@@ -28,14 +29,6 @@ namespace Backend.Tests
             "<p>This is <b>bold</b> and &copy; 2024&nbsp;Corp.</p>\n" +
             "</body>\n" +
             "</html>\n";
-
-        private static string Write(string folder, string name, string text)
-        {
-            string path = Path.Combine(folder, name.Replace('\\', Path.DirectorySeparatorChar));
-            Directory.CreateDirectory(Path.GetDirectoryName(path));
-            File.WriteAllText(path, text, new UTF8Encoding(false));
-            return path;
-        }
 
         /// <summary>A project folder that keeps one option of file on side (source or target):
         /// the host keeps file options in options.tsv, i for a number, s for text.</summary>
@@ -92,11 +85,6 @@ namespace Backend.Tests
             string chm = Path.Combine(folder, "help.chm");
             File.Move(Path.Combine(folder, "project", "help.chm"), chm);
             return chm;
-        }
-
-        private static string Lines(HostRun run)
-        {
-            return run.Output.Replace("\r", "");
         }
 
         [Fact]
@@ -330,10 +318,6 @@ namespace Backend.Tests
 
         // The options dialogs: each step acts on the next dialog that opens, in order.
 
-        private static T Find<T>(Form form, string name) where T : Control
-        {
-            return (T)form.Controls.Find(name, true)[0];
-        }
 
         private static void ClickOK(Form form)
         {

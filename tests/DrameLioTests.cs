@@ -8,6 +8,7 @@ using System.Text;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
+using static Backend.Tests.HostRun;
 
 namespace Backend.Tests
 {
@@ -141,10 +142,6 @@ namespace Backend.Tests
             throw new TimeoutException("the dialog did not get there");
         }
 
-        private static T Find<T>(Form form, string name) where T : Control
-        {
-            return (T)form.Controls.Find(name, true)[0];
-        }
 
         private static void On(Control control, Action action)
         {

@@ -10,6 +10,7 @@ using DnFTPExportTarget;
 using Pass.AddIn.Core;
 using Pass.AddIn.Framework;
 using Xunit;
+using static Backend.Tests.HostRun;
 
 namespace Backend.Tests
 {
@@ -57,10 +58,6 @@ namespace Backend.Tests
             return data;
         }
 
-        private static T Find<T>(Control parent, string name) where T : Control
-        {
-            return (T)parent.Controls.Find(name, true)[0];
-        }
 
         private static string Bundle(string data, string lang)
         {
@@ -147,7 +144,7 @@ namespace Backend.Tests
             try
             {
                 string data = Setup(((IPEndPoint)server.LocalEndpoint).Port, "pm", "secret", "anna:1031:" + (int)StartupScriptMode.WriteToProjectFolder);
-                string file = JsonParserTests.Write(HostRun.NewFolder(), "app.json", Json);
+                string file = HostRun.Write(HostRun.NewFolder(), "app.json", Json);
                 string message = null;
                 int ticks = 0;
                 HostRun export = RunWithDialog<FileTransferForm>(data, form =>

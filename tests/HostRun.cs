@@ -1,5 +1,7 @@
 using System;
 using System.IO;
+using System.Text;
+using System.Windows.Forms;
 using PassHost;
 using Xunit;
 
@@ -46,6 +48,28 @@ namespace Backend.Tests
         {
             LoadedAddIn addIn = host.AddIns.Find(a => a.Init.ReferFile == referFile);
             return Pass.AddIn.Framework.AddInManager.RequestAddInComponent<T>(addIn.Index);
+        }
+
+        /// <summary>Writes text (UTF-8) as the file name in folder; a "\" in name separates
+        /// folders.</summary>
+        public static string Write(string folder, string name, string text)
+        {
+            string path = Path.Combine(folder, name.Replace('\\', Path.DirectorySeparatorChar));
+            Directory.CreateDirectory(Path.GetDirectoryName(path));
+            File.WriteAllText(path, text, new UTF8Encoding(false));
+            return path;
+        }
+
+        /// <summary>The output of run with "\n" line ends.</summary>
+        public static string Lines(HostRun run)
+        {
+            return run.Output.Replace("\r", "");
+        }
+
+        /// <summary>The control named name below parent.</summary>
+        public static T Find<T>(Control parent, string name) where T : Control
+        {
+            return (T)parent.Controls.Find(name, true)[0];
         }
 
         /// <summary>A new empty folder under the system's temporary folder.</summary>

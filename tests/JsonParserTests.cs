@@ -6,6 +6,7 @@ using Pass.AddIn.Core;
 using Pass.AddIn.Framework;
 using PassHost;
 using Xunit;
+using static Backend.Tests.HostRun;
 
 namespace Backend.Tests
 {
@@ -42,25 +43,12 @@ namespace Backend.Tests
             "  }\n" +
             "}\n";
 
-        /// <summary>Writes text as the file name in folder.</summary>
-        internal static string Write(string folder, string name, string text)
-        {
-            string path = Path.Combine(folder, name);
-            File.WriteAllText(path, text);
-            return path;
-        }
-
         /// <summary>Parses text as a file named name, which must succeed.</summary>
         private static HostRun Parse(string name, string text)
         {
             HostRun run = HostRun.Run("parse", Write(HostRun.NewFolder(), name, text));
             Assert.Equal(0, run.ExitCode);
             return run;
-        }
-
-        private static string Lines(HostRun run)
-        {
-            return run.Output.Replace("\r", "");
         }
 
         /// <summary>Generates file into folder/out with the translations, in the host's data folder data.</summary>
