@@ -358,6 +358,8 @@ namespace Backend.Tests
                 refused = string.Join(" ", message.GetType().GetFields(BindingFlags.NonPublic | BindingFlags.Instance)
                     .Where(f => f.FieldType == typeof(string)).Select(f => f.GetValue(message)));
                 On(message, message.Close);
+                // The refusal empties the box once its message is closed.
+                WaitUntil(form, () => Find<TextBox>(form, "textBoxPassword").Text.Length == 0);
                 On(form, () => Find<TextBox>(form, "textBoxPassword").Text = "secret");
                 Click(form, "buttonOk");
             });

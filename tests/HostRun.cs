@@ -1,5 +1,7 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using PassHost;
@@ -30,9 +32,28 @@ namespace Backend.Tests
             StringWriter output = new StringWriter();
             HostRun run = new HostRun();
             run.Host = new Host(AddInFolder, dataFolder, output);
-            run.ExitCode = run.Host.Run(args);
+            // A dialog its test left open would keep the run waiting for ever: after three minutes
+            // the open forms are closed, and the test fails on what the run did not do.
+            using (new System.Threading.Timer(state => CloseForms(), null, TimeSpan.FromMinutes(3), TimeSpan.FromSeconds(5)))
+                run.ExitCode = run.Host.Run(args);
             run.Output = output.ToString();
             return run;
+        }
+
+        private static void CloseForms()
+        {
+            try
+            {
+                foreach (Form form in new List<Form>(Application.OpenForms.Cast<Form>()))
+                {
+                    if (form.IsHandleCreated)
+                        form.BeginInvoke(new Action(form.Close));
+                }
+            }
+            catch (InvalidOperationException)
+            {
+                // The list changed meanwhile, or a form went: the next round closes the rest.
+            }
         }
 
         /// <summary>A started host (add-ins found and initialized), for calls the commands don't make.</summary>
