@@ -3,6 +3,7 @@
 // start / exit events, and offers one command per kind of host call.
 using System;
 using System.IO;
+using System.Runtime.InteropServices;
 
 namespace PassHost
 {
@@ -27,9 +28,18 @@ namespace PassHost
                 Console.Error.WriteLine(Host.Usage);
                 code = 2;
             }
-            // The host's process ends with it, and so do threads the add-ins left running.
+            // The host's process ends with it, and so do threads the add-ins left running. Mono's
+            // Environment.Exit stops those threads first and can deadlock doing so: there the
+            // process ends at once, its output written out.
+            Console.Out.Flush();
+            Console.Error.Flush();
+            if (Type.GetType("Mono.Runtime") != null)
+                _exit(code);
             Environment.Exit(code);
             return code;
         }
+
+        [DllImport("libc")]
+        private static extern void _exit(int status);
     }
 }
