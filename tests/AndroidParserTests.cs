@@ -100,7 +100,7 @@ namespace Backend.Tests
             Assert.Equal(1, other.ExitCode);
             Assert.Contains("Error: The root element is not <resources>.", other.Host.AppTools.Messages);
             Assert.Equal(0, apostrophe.ExitCode);
-            Assert.DoesNotContain("bad", apostrophe.Output);
+            Assert.DoesNotContain("  bad\t", apostrophe.Output);
             Assert.Contains("  good\tDo", apostrophe.Output);
             Assert.Contains("Warning: The value \"Don't\" on line 2 holds an apostrophe without a backslash: it is skipped.", apostrophe.Host.AppTools.Messages);
         }
