@@ -87,8 +87,7 @@ namespace Backend.Tests
                         // A dialog may still open after the script gave up: close what shows for a while.
                         for (int i = 0; i < 60; i++)
                         {
-                            foreach (Form form in Forms())
-                                form.BeginInvoke(new Action(form.Close));
+                            HostRun.CloseForms();
                             Thread.Sleep(500);
                         }
                     }

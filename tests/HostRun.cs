@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Text;
@@ -40,11 +39,12 @@ namespace Backend.Tests
             return run;
         }
 
-        private static void CloseForms()
+        /// <summary>Closes every open form (from any thread: each closes on its own).</summary>
+        public static void CloseForms()
         {
             try
             {
-                foreach (Form form in new List<Form>(Application.OpenForms.Cast<Form>()))
+                foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
                 {
                     if (form.IsHandleCreated)
                         form.BeginInvoke(new Action(form.Close));

@@ -312,8 +312,7 @@ namespace Backend.Tests
             catch (Exception ex)
             {
                 _failure = ex;
-                foreach (Form form in Application.OpenForms.Cast<Form>().ToArray())
-                    form.BeginInvoke((Action)form.Close);
+                HostRun.CloseForms();
             }
         }
 
