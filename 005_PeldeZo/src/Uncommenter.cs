@@ -125,7 +125,7 @@ namespace PeldeZo {
                 if (status == Status.SingleLineComment || status == Status.MultiLineComment) {
                     bool add = true;
                     if (status == Status.SingleLineComment) {
-                        if (c == '/' && prevChar == '/') {
+                        if (c == '/' && prevChar == '/' && comm.Length == 0) {
                             add = false;
                         }
                         if (c == '\r' || c == '\n') {
@@ -203,7 +203,11 @@ namespace PeldeZo {
                                 status = Status.InsideString;
                             }
                             else if (status == Status.InsideString) {
-                                if (prevChar != '\\') {           // if the character was not escaped
+                                int backslashes = 0;
+                                while (backslashes < i && input[i - 1 - backslashes] == '\\') {
+                                    backslashes++;
+                                }
+                                if (backslashes % 2 == 0) {           // if the character was not escaped
                                     status = Status.Normal;
                                 }
                             }
