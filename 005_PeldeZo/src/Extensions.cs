@@ -275,8 +275,7 @@ namespace PeldeZo
             if (jdom == null)
                 return;
 
-            // pl.Key is used as a JSON path, so keys holding path characters may not resolve.
-            JToken obj = jdom.SelectToken(pl.Key);
+            JToken obj = jdom[pl.Key];
             if (obj == null)
                 return;
 
@@ -286,10 +285,10 @@ namespace PeldeZo
             if (!info.HasLineInfo())
                 return;
 
-            // Json.NET lines are 1-based and the position follows the token, so -1 and -2 convert
-            // to the host's 0-based coordinates before adding the offset.
+            // Json.NET lines are 1-based and the position is the closing quote's, counted from 1, so
+            // -1 converts both to the host's 0-based coordinates before adding the offset.
             pl.SetEndLine(info.LineNumber - 1 + offsetLine);
-            pl.SetEndColumn(info.LinePosition - 2 + offsetColumn);
+            pl.SetEndColumn(info.LinePosition - 1 + offsetColumn);
         }
 
         /// <summary>

@@ -536,7 +536,7 @@ namespace PeldeZo.Parsers
                 tok.SetProperty(enmTokenProperties.SourceText, bareSrcText);
 
                 PrimitiveLocator tmpPl = new PrimitiveLocator(pluralForm, srcText);
-                tmpPl.SetLineInfo(tmpJdom, pl.StartLine, pl.StartColumn + 1 - totalEscapesUsed);
+                tmpPl.SetLineInfo(tmpJdom, pl.StartLine, pl.StartColumn - totalEscapesUsed);
                 //< Compensate for escaping
                 string escape;
                 // Example: a source of a"b escapes to a\"b, which is one character longer, so the

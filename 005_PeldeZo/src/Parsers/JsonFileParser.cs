@@ -406,7 +406,7 @@ namespace PeldeZo.Parsers
                 // end of the string token. Without line info the locator falls back to -1, meaning
                 // unknown.
                 Locator = line.HasLineInfo() 
-                    ? new PrimitiveLocator(Name, Value, line.LineNumber - 1, line.LinePosition - 2) 
+                    ? new PrimitiveLocator(Name, Value, line.LineNumber - 1, line.LinePosition - 1) 
                     : new PrimitiveLocator(Name, Value);
             }
         }

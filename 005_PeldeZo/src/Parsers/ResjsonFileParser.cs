@@ -445,10 +445,10 @@ namespace PeldeZo.Parsers
                 pluralOrTextToken.SetProperty(enmTokenProperties.enmTokPropValue, pluralValue);
 
                 var p2 = new PrimitiveLocator(pluralForm, pluralText);
-                // The start column is the parent's plus one, less the escape characters counted in
+                // The start column is the parent's, less the escape characters counted in
                 // earlier forms. If one earlier form gained a backslash when escaped, extraChars
                 // is 1 and this form's column is passed one lower.
-                Extensions.SetLineInfo(p2, valueJdom, pl.StartLine, pl.StartColumn + 1 - extraChars);
+                Extensions.SetLineInfo(p2, valueJdom, pl.StartLine, pl.StartColumn - extraChars);
 
                 if (_commentsDictionary.ContainsKey(pl.Key))
                     pluralOrTextToken.SetProperty(enmTokenProperties.enmTokPropNotes, _commentsDictionary[pl.Key]);
