@@ -29,7 +29,7 @@ namespace PeldeZo.Setup
         
         /// <summary>
         /// The project's own ProjectSettings.xml takes precedence. Without it, DefaultSettings.xml
-        /// beside the add-in assembly is checked, and if that is missing too, one is written with
+        /// beside the add-in assembly is read, and if that is missing too, one is written with
         /// the defaults.
         /// </summary>
         internal void LoadFromProject (CPAIAddIn addin, CPAIProject project)
@@ -48,8 +48,9 @@ namespace PeldeZo.Setup
             {
                 projectSettingsFilePath = Path.Combine(projectSettingsFilePath, @"DefaultSettings.xml");
             }
-            if (File.Exists(projectSettingsFilePath)) // File exists
+            if (File.Exists(projectSettingsFilePath)) // File exists, load it
             {
+                LoadFromFile(projectSettingsFilePath);
                 return;
             }
             // if resource file not exists -> Create "DefaultSettings.xml" in plugins\JsonParser
