@@ -880,7 +880,7 @@ namespace PeldeZo.Parsers
                 Extensions.BrackettedToUnescapedApostrophe(ref b);
                 Extensions.NormalizeApostrophes(ref b);
                 loc = new PrimitiveLocator(pair.Key, pair.Value);
-                if (!JsonOperations.TryParse(b, out plurals))
+                if (!JsonOperations.TryParse(b, out plurals) || plurals == null)
                 {
                     //-- simple resource
                     HandleSimpleResource(o, loc);
