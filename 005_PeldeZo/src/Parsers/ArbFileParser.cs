@@ -202,7 +202,10 @@ namespace PeldeZo.Parsers
             {
                 if (p.Value.Type == JTokenType.String)
                 {
-                    SetProperty(resource, p.Name, p.Value.Value<string>());
+                    string value = p.Value.Value<string>();
+                    Extensions.BrackettedToUnescapedSolidus(ref value);
+                    Extensions.BrackettedToUnescapedApostrophe(ref value);
+                    SetProperty(resource, p.Name, value);
                 }
 
                 if (p.Value.Type == JTokenType.Object)
@@ -917,6 +920,8 @@ namespace PeldeZo.Parsers
                     _dict.Remove(item);
                 }
                 targetText = _dict.GetSerializedString();
+                Extensions.BrackettedToUnescapedSolidus(ref targetText);
+                Extensions.BrackettedToUnescapedApostrophe(ref targetText);
                 Tools.WriteMessageLog(Strings.msgMetadataDiscardedArb);
             }
             else

@@ -211,6 +211,8 @@ namespace PeldeZo.Parsers
                 }
 
                 targetFileText = JsonOperations.GetSerializedString(_dict);
+                Extensions.BrackettedToUnescapedSolidus(ref targetFileText);
+                Extensions.BrackettedToUnescapedApostrophe(ref targetFileText);
 
                 Tools.WriteMessageLog(Strings.msgMetadataDiscardedResjson);
             }
@@ -292,6 +294,8 @@ namespace PeldeZo.Parsers
                 switch (pairType)
                 {
                     case ResjsonPairType.Comment:
+                        Extensions.BrackettedToUnescapedSolidus(ref value);
+                        Extensions.BrackettedToUnescapedApostrophe(ref value);
                         _commentsDictionary.Add(key, value);
                         break;
                     case ResjsonPairType.Source:
@@ -510,8 +514,9 @@ namespace PeldeZo.Parsers
             string targetText = OriginalText;
 
             // The blanked copy is re-parsed for every entry because earlier splices change line
-            // lengths and so the positions reported for later values.
-            foreach (var pair in _dict)
+            // lengths and so the positions reported for later values. Comments and sources are left
+            // as the source has them.
+            foreach (var pair in _dict.Where(pair => _stringsDictionary.ContainsKey(pair.Key)))
             {
                 // Get the JDOM child with the same key as the _dict key
                 var jdom = JObject.Parse(sb);
