@@ -28,7 +28,7 @@ namespace Backend.Tests
             "{\n" +
             "  // App strings\n" +
             "  \"greeting\": \"Hello\",\n" +
-            "  \"_greeting.comment\": \"Shown first\",\n" +
+            "  \"_greeting.comment\": \"Shown first, don't cut/shorten\",\n" +
             "  \"_greeting.source\": \"Hello!\",\n" +
             "  \"files\": \"{'one': '{0} file', 'other': '{0} files'}\"\n" +
             "}\n";
@@ -38,9 +38,10 @@ namespace Backend.Tests
             "  \"@@locale\": \"en\",\n" +
             "  \"title\": \"My app\",\n" +
             "  \"@title\": {\n" +
-            "    \"description\": \"The title\",\n" +
+            "    \"description\": \"The app's title\",\n" +
             "    \"type\": \"text\"\n" +
-            "  }\n" +
+            "  },\n" +
+            "  \"empty\": \"\"\n" +
             "}\n";
 
         /// <summary>Parses text as a file named name, which must succeed.</summary>
@@ -99,7 +100,7 @@ namespace Backend.Tests
             HostRun run = Parse("app.json", Json);
             string output = Lines(run);
             Assert.Contains("resource Json.Root \"strings\"\n  SearchRuleEnabled = 1\n  Icon = JSON Parser:JsonIcon\n" +
-                "  greeting\tHello\n    comment:  The greeting\n    Length = 5\n    Line = 2\n    Column = 14\n", output);
+                "  greeting\tHello\n    comment:  The greeting\n    Length = 5\n    Line = 2\n    Column = 15\n", output);
             Assert.Contains("resource Json.Root \"menu\\strings\"", output);
             Assert.Contains("resource Json.Root \"menu\\items\\strings\"", output);
             Assert.Contains("  items.2\tSave\n", output);
@@ -107,7 +108,7 @@ namespace Backend.Tests
             // Position properties are hidden from the user; the display reads them.
             Assert.Contains("property Line: prompt \"Line\", type 100, flags 0x1000", output);
             Assert.Contains("display 1 Source \"Source\" of \"strings\": type 0x3000, flags 0x3000", output);
-            Assert.Contains("  greeting at 2:14, length 5", output);
+            Assert.Contains("  greeting at 2:15, length 5", output);
             string data = output.Split(new[] { "  data " }, StringSplitOptions.None)[1].Split(' ')[0];
             Assert.Equal(Json, File.ReadAllText(data));
         }
@@ -117,7 +118,7 @@ namespace Backend.Tests
         {
             HostRun run = Parse("app.resjson", Resjson);
             string output = Lines(run);
-            Assert.Contains("  greeting\tHello\n    comment: Shown first\n    Source = Hello!\n", output);
+            Assert.Contains("  greeting\tHello\n    comment: Shown first, don't cut/shorten\n    Source = Hello!\n", output);
             Assert.Contains("  files.one\t{0} file\n", output);
             Assert.Contains("  files.other\t{0} files\n", output);
             Assert.Contains("  files.few\t\n", output);
@@ -131,11 +132,21 @@ namespace Backend.Tests
             HostRun run = Parse("app.arb", Arb);
             string output = Lines(run);
             Assert.Contains("resource Arb.Document \"doc\"\n  Icon = JSON Parser:ArbIcon\n  @@locale\ten\n    Locked: 1\n    ReadOnly: 1\n  title\tMy app\n" +
-                "    comment: The title\n    description = The title\n    type = text\n    Length = 6\n    Line = 2\n", output);
+                "    comment: The app's title\n    description = The app's title\n    type = text\n    Length = 6\n    Line = 2\n", output);
+            Assert.Contains("  empty\t\n", output);
             Assert.Contains("property type: prompt \"type\", type 100, flags 0x2", output);
             CPAIToken locale = run.Host.Project.Files[0].Resources[0].Tokens[0];
             Assert.Equal(1, locale.GetProperty(enmTokenProperties.IdfLocked));
             Assert.Equal(1, locale.GetProperty(enmTokenProperties.ReadOnly));
+        }
+
+        [Fact]
+        public void ParseKeepsSlashesInCommentsEndsStringsAfterEscapedBackslashesAndPlacesDottedKeys()
+        {
+            string json = Lines(Parse("paths.json", "{\n  // See https://x.org/a\n  \"path\": \"C:\\\\Temp\\\\\",\n  \"url\": \"http://x.org/a\"\n}\n"));
+            Assert.Contains("    comment:  See https://x.org/a\n", json);
+            Assert.Contains("  url\thttp://x.org/a\n", json);
+            Assert.Contains("  Greeting.Text at 1:20, length 5", Lines(Parse("dots.resjson", "{\n  \"Greeting.Text\": \"Hello\"\n}\n")));
         }
 
         [Fact]
@@ -184,7 +195,7 @@ namespace Backend.Tests
         {
             string folder = HostRun.NewFolder();
             string data = HostRun.NewFolder();
-            string file = Write(folder, "app.arb", Arb);
+            string file = Write(folder, "app.arb", Arb.Replace("\"empty\"", "\"it's/empty\""));
 
             HostRun options = RunWithDialog("SourceFileOptionsForm", form => Check(form, "cbDiscardMetadata"), data, "options", file);
             Assert.Equal(0, options.ExitCode);
@@ -195,6 +206,7 @@ namespace Backend.Tests
             string target = File.ReadAllText(Path.Combine(folder, "out", "de-DE", "app.arb"));
             Assert.Contains("\"title\": \"Titel\"", target);
             Assert.DoesNotContain("@title", target);
+            Assert.Contains("\"it's/empty\": \"\"", target);
             Assert.Contains("Info: Metadata and comments are not written to the target ARB file.", run.Host.AppTools.Messages);
         }
 
@@ -215,6 +227,28 @@ namespace Backend.Tests
             string target = File.ReadAllText(Path.Combine(folder, "out", "de-DE", "app.resjson"));
             Assert.Contains("\"greeting\": \"Hallo\"", target);
             Assert.DoesNotContain("App strings", target);
+        }
+
+        [Fact]
+        public void DefaultSettingsBesideTheAddInServeProjectsWithoutSettings()
+        {
+            string defaults = Path.Combine(HostRun.AddInFolder, "DefaultSettings.xml");
+            string kept = File.Exists(defaults) ? File.ReadAllText(defaults) : null;
+            string folder = HostRun.NewFolder();
+            string file = Write(folder, "app.resjson", Resjson);
+            try
+            {
+                File.WriteAllText(defaults, "<Settings><DiscardComments>true</DiscardComments></Settings>");
+                Assert.Equal(0, Generate(HostRun.NewFolder(), file, "greeting\tHallo\n").ExitCode);
+            }
+            finally
+            {
+                if (kept == null)
+                    File.Delete(defaults);
+                else
+                    File.WriteAllText(defaults, kept);
+            }
+            Assert.DoesNotContain("App strings", File.ReadAllText(Path.Combine(folder, "out", "de-DE", "app.resjson")));
         }
 
         [Fact]
