@@ -79,6 +79,31 @@ namespace Backend.Tests
         }
 
         [Fact]
+        public void CommentsStayWithTheirElementQuotedApostrophesAreTakenAndGenerateEscapesOnceWithoutLackingPluralForms()
+        {
+            string folder = HostRun.NewFolder();
+            string file = HostRun.Write(folder, "strings.xml", "<resources>\n" +
+                "  <!-- Planet names -->\n  <string-array name=\"planets\"><item>Mercury</item></string-array>\n" +
+                "  <string name=\"hello\">Hello</string>\n  <string name=\"quoted\">\"This'll work\"</string>\n" +
+                "  <string name=\"lines\">First\\nSecond</string>\n  <string name=\"entity\">a &lt; b</string>\n" +
+                "  <plurals name=\"songs\"><item quantity=\"one\">One song</item><item quantity=\"other\">%d songs</item></plurals>\n</resources>");
+            string tsv = HostRun.Write(folder, "ja.tsv", "quoted\tC'est ça\nlines\tDe l'app & fin\\nSeconde\n");
+            string target = Path.Combine(folder, "values-ja", "strings.xml");
+
+            HostRun parse = HostRun.Run("parse", file);
+            HostRun run = HostRun.Run("--target", "ja-JP", "generate", file, target, "--translations", tsv);
+
+            Assert.Contains("  hello\tHello\n    Line", HostRun.Lines(parse));
+            Assert.Contains("  quoted\tThis'll work\n", HostRun.Lines(parse));
+            Assert.Equal(0, run.ExitCode);
+            string xml = File.ReadAllText(target);
+            Assert.Contains("<string name=\"quoted\">\"C'est ça\"</string>", xml);
+            Assert.Contains("<string name=\"lines\">De l\\'app &amp; fin\\nSeconde</string>", xml);
+            Assert.Contains("<string name=\"entity\">a &lt; b</string>", xml);
+            Assert.DoesNotContain("One song", xml);
+        }
+
+        [Fact]
         public void IllFormedFileFailsWithTheAbortTextAndLogsTheXmlError()
         {
             string file = HostRun.Write(HostRun.NewFolder(), "strings.xml", "<resources>\n  <string name=\"a\">A</strin>\n</resources>\n");

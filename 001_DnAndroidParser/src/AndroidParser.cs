@@ -86,6 +86,8 @@ namespace DnAndroidParser
 		/// </summary>
 		private static Regex cdataPatter = new Regex(@"<!\s*\[CDATA\s*\[(?<text>(?>[^]]+|](?!]>))*)]]>");
 		private static Regex matchEscUniChars = new Regex(@"\\[uU]([0-9A-Fa-f]{4})");
+		/// <summary>An ampersand that does not start an entity or character reference.</summary>
+		private static Regex unescapedAmpersand = new Regex(@"&(?!#?\w+;)");
 
 		private string _sourceFile;
 		private enmParsingTypes _action;
@@ -260,15 +262,16 @@ namespace DnAndroidParser
 								this.HandlePluralsTag(resource, childTag);
 								break;
 						}
+
+						tokenComment = null;
 					}
 				}
 
 				var commentTag = item as XmlComment;
 				if (commentTag != null)
 				{
-					// The most recent comment is kept until the next string tag uses it. String
-					// arrays and plurals do not use it, so a comment above one of them moves on to
-					// the next string tag.
+					// The most recent comment is kept for the element right after it. Only string
+					// tags use it; any other element drops it.
 					tokenComment = commentTag.Value;
 				}
 			}
@@ -480,6 +483,7 @@ namespace DnAndroidParser
 					if (intPluralEntry != null)
 					{
 						Tools.WriteWarningLog(string.Format(Strings.wrnIgnoredUnsupportedPluralForm, pluralForm, 0));
+						xElement.RemoveChild(intPluralEntry);
 					}
 					continue;
 				}
@@ -650,7 +654,7 @@ namespace DnAndroidParser
 				else
 				{
 					text = text.Replace(@"'", @"\'");
-					text = text.Replace(@"&", @"&amp;");
+					text = unescapedAmpersand.Replace(text, @"&amp;");
 				}
 			}
 
@@ -665,13 +669,14 @@ namespace DnAndroidParser
 				}
 			}
 
-			if (xmlTagValueFormat == XmlTagValueFormat.Normal)
+			if ((xmlTagValueFormat & ~(XmlTagValueFormat.OnlyRealNewLines | XmlTagValueFormat.MixedNewLines | XmlTagValueFormat.OnlyEscapedNewLines)) == XmlTagValueFormat.Normal)
 			{
-				// Only a value whose format is exactly Normal gets this full escaping, because any
-				// other flag clears the Normal bit. Quoted values keep raw apostrophes and double
-				// quotes, since the surrounding quotes already protect them in Android.
+				// Only a value whose format is Normal, apart from the newline flags, gets this full
+				// escaping, because any other flag clears the Normal bit. Quoted values keep raw
+				// apostrophes and double quotes, since the surrounding quotes already protect them
+				// in Android.
 				text = text.Replace(@"'", @"\'");
-				text = text.Replace(@"&", @"&amp;");
+				text = unescapedAmpersand.Replace(text, @"&amp;");
 				text = text.Replace(@"""", @"\""");
 			}
 
@@ -732,8 +737,8 @@ namespace DnAndroidParser
 				xmlTagValueFormat = XmlTagValueFormat.InsideQuotes;
 			}
 
-			/* If the text contains an unescaped ' then the format is Bad */
-			if (text.ContainsUnescapedApostrophe())
+			/* If the text outside quotes contains an unescaped ' then the format is Bad */
+			if (xmlTagValueFormat != XmlTagValueFormat.InsideQuotes && text.ContainsUnescapedApostrophe())
 			{
 				xmlTagValueFormat = XmlTagValueFormat.Bad;
 			}
