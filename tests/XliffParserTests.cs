@@ -1,4 +1,5 @@
 using System.IO;
+using System.Linq;
 using System.Xml;
 using Pass.AddIn.Core;
 using Pass.AddIn.Framework;
@@ -23,6 +24,10 @@ namespace Backend.Tests
             "  </file>\n" +
             "</xliff>\n";
 
+        /// <summary>A unit whose only target is a machine translation suggestion.</summary>
+        private const string SuggestedUnit = "<trans-unit id=\"Later\"><source>Later</source>" +
+            "<alt-trans origin=\"MT\"><target state=\"needs-review-translation\">Spaeter</target></alt-trans></trans-unit>";
+
         private static string WriteXliff(string folder, string name, string extraUnit = "")
         {
             string path = Path.Combine(folder, name);
@@ -33,10 +38,11 @@ namespace Backend.Tests
         [Fact]
         public void ParseListsOneResourcePerUnitWithTheReadOnlyState()
         {
-            string file = WriteXliff(HostRun.NewFolder(), "app_en.xlf");
+            string file = WriteXliff(HostRun.NewFolder(), "app_en.xlf", SuggestedUnit);
             HostRun run = HostRun.Run("parse", file);
 
             Assert.Equal(0, run.ExitCode);
+            Assert.Contains("  Later\tLater\nproperty state", run.Output.Replace("\r", ""));
             Assert.Contains("resource Metro Resources \"Greeting\"\n  Greeting\tHello\n    state = new", run.Output.Replace("\r", ""));
             Assert.Contains("resource Metro Resources \"Farewell\"\n  Farewell\tGood bye", run.Output.Replace("\r", ""));
             Assert.Contains("property state: prompt \"state\", type 1, flags 0x2", run.Output);
@@ -46,9 +52,9 @@ namespace Backend.Tests
         public void GenerateWritesTranslationsAndTargetLanguageUnderTheSwappedName()
         {
             string folder = HostRun.NewFolder();
-            string file = WriteXliff(folder, "app_en.xlf");
+            string file = WriteXliff(folder, "app_en.xlf", SuggestedUnit);
             string tsv = Path.Combine(folder, "de.tsv");
-            File.WriteAllText(tsv, "Greeting\tHallo\nFarewell\tAuf Wiedersehen\n");
+            File.WriteAllText(tsv, "Greeting\tHallo\nFarewell\tAuf Wiedersehen\nLater\tBis später\n");
             string output = Path.Combine(folder, "out");
             Directory.CreateDirectory(output);
 
@@ -63,7 +69,17 @@ namespace Backend.Tests
             XmlElement greeting = (XmlElement)target.SelectSingleNode("//x:trans-unit[@id='Greeting']/x:target", ns);
             Assert.Equal("Hallo", greeting.InnerText);
             Assert.Equal("translated", greeting.GetAttribute("state"));
-            Assert.Equal("Auf Wiedersehen", target.SelectSingleNode("//x:trans-unit[@id='Farewell']/x:target", ns).InnerText);
+            Assert.Equal("Auf Wiedersehen", target.SelectSingleNode("//x:trans-unit[@id='Farewell']/x:target[@state='translated']", ns).InnerText);
+            Assert.Equal("Bis später", target.SelectSingleNode("//x:trans-unit[@id='Later']/x:target[@state='translated']", ns).InnerText);
+            Assert.Equal("Spaeter", target.SelectSingleNode("//x:alt-trans/x:target[@state='needs-review-translation']", ns).InnerText);
+
+            // Read back as a translated file, each unit gives its own target.
+            Host host = HostRun.Start();
+            string translated = Path.Combine(output, "app_de.xlf");
+            CPAICustomFile customFile = new CPAICustomFile(host.CurrentProject(), translated, enmParsingTypes.enmParsingTypeGenerate);
+            Assert.Equal(0L, HostRun.Component<Parser>(host, "DnWin8XLIFFParser.dll").ParseFile(translated, enmParsingTypes.enmParsingTypeGenerate, customFile));
+            Assert.Equal(new object[] { "Hallo", "Auf Wiedersehen", "Bis später" }, customFile.Resources.Select(r => r.Tokens[0].GetProperty(enmTokenProperties.Text)));
+            host.Stop();
         }
 
         [Fact]

@@ -251,7 +251,7 @@ namespace DnMetroXliffParser
         /// or the state attribute is missing.</returns>
         public string GetTargetState(XmlElement tuElement)
         {
-            XmlNodeList targetNodeList = tuElement.GetElementsByTagName("target");
+            XmlNodeList targetNodeList = tuElement.SelectNodes("*[name()='target']");
 
             if (targetNodeList == null || targetNodeList.Count == 0)
             {
@@ -319,14 +319,14 @@ namespace DnMetroXliffParser
         private void HandleTransUnitTarget(XmlElement tuElement, string text)
         {
             XmlElement targetElem;
-            XmlNodeList targetElemList = tuElement.GetElementsByTagName("target");
+            XmlNodeList targetElemList = tuElement.SelectNodes("*[name()='target']");
 
-            // A newly created target gets no state attribute, unlike an existing one, which is
-            // marked translated.
+            // A newly created target is marked translated, as an existing one is.
             if (targetElemList.Count == 0)
             {
                 targetElem = _document.CreateElement("target", _nsDef);
                 targetElem.InnerText = text;
+                targetElem.SetAttribute("state", "translated");
                 tuElement.AppendChild(targetElem);
                 return;
             }
@@ -369,7 +369,7 @@ namespace DnMetroXliffParser
         public bool IsTUTranslated(XmlElement tuElement, out XmlElement targetElement)
         {
             // Target Element
-            XmlNodeList targetElemList = tuElement.GetElementsByTagName("target");
+            XmlNodeList targetElemList = tuElement.SelectNodes("*[name()='target']");
             if (targetElemList == null || targetElemList.Count == 0)
             {
                 targetElement = null;
