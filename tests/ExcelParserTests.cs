@@ -215,9 +215,13 @@ namespace Backend.Tests
             Assert.Equal("=Datei öffnen", Cell(target, "F2").StringCellValue);
             Assert.Equal(@"Datei\nschließen", Cell(target, "F3").StringCellValue);
             Assert.Equal("n1", Cell(target, "G3").StringCellValue);
-            // Untranslated, the text equals the source, which DoWriteEmpty leaves out.
+            // Untranslated, the text equals the source, which DoWriteEmpty leaves out, with line breaks too.
             Assert.Equal(CellType.Blank, Cell(target, "F4").CellType);
             Assert.Null(Cell(file, "F2"));
+            File.WriteAllText(tsv, "Open\tÖffnen\n");
+            output = HostRun.NewFolder();
+            Assert.Equal(0, HostRun.RunIn(data, "generate", file, output, "--translations", tsv).ExitCode);
+            Assert.Equal(CellType.Blank, Cell(Path.Combine(output, "texts.xlsx"), "F3").CellType);
         }
 
         [Fact]

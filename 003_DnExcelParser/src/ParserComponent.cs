@@ -560,7 +560,7 @@ namespace DnExcelParser
                                 exceptionSeg = row.ToString() + ": " + trg;
 
                                 // handle writing empty
-                                if (DoWriteEmpty && trg.Equals(transUnit))
+                                if (DoWriteEmpty && test.Equals(transUnit))
                                 {
                                     trg = "";
                                 }
