@@ -135,7 +135,10 @@ namespace Backend.Tests
 
             Run german = Host("translate", "Print the settings", "--sync");
             Run french = Host("--target", "fr-FR", "translate", "Thank you", "--sync");
+            Settings(Google(Key));
+            Run google = Host("translate", "Thank you", "--sync");
 
+            Assert.Equal("Auto Translation: 200% \"Thank you\" -> \"Danke\" ({{Google}})\n", google.Output);
             Assert.Equal(0, german.ExitCode);
             Assert.Equal(0, french.ExitCode);
             Assert.Equal(3, german.Output.Split('\n').Count(l => l.Contains("\"Print the settings\" -> \"Drucken die Einstellungen\" (")));

@@ -224,9 +224,9 @@ namespace WelroVex
             t.SrcLang = lcid1;
             t.TrnLang = lcid2;
             t.SyncTranslation = trans;
-            // Success also requires AuthenticatedInCloud, which only a provider sets, so the
-            // result is false unless one does.
+            // A failed cloud login sets AuthenticatedInCloud to false, which fails the result.
             t.TranslationSuccesful = true;
+            t.AuthenticatedInCloud = true;
             foreach ( ATProvider provider in _Providers )
             {
                 // The host can cancel between providers; a provider already running is not
