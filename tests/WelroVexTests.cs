@@ -293,7 +293,12 @@ namespace Backend.Tests
                 {
                     DataGridViewRow row = ((DataGridView)Find(configure, "gridLanguages")).Rows.Cast<DataGridViewRow>()
                         .First(r => (string)r.Cells[0].Value == "English > German");
-                    row.Cells[1].Value = "it";
+                    // The engine is chosen from the cell's list, as a user does.
+                    row.DataGridView.CurrentCell = row.Cells[1];
+                    row.DataGridView.BeginEdit(true);
+                    ComboBox engines = (ComboBox)row.DataGridView.EditingControl;
+                    engines.SelectedIndex = engines.FindStringExact("Information technology");
+                    row.DataGridView.EndEdit();
                     row.Cells[2].Value = true;
                     ((Button)Find(configure, "btnNext")).PerformClick();
                     ((DataGridView)Find(configure, "gridDictionaries")).Rows[0].Cells[2].Value = true;

@@ -294,7 +294,7 @@ namespace WelroVex
 					var selectedEngine = row.Cells[1].Value.ToString();
 
 					// Set the selected vertical
-					pair.SelectedVertical = pair.AvailableVerticals.FirstOrDefault((x) => x.DomainCode == selectedEngine);
+					pair.SelectedVertical = pair.AvailableVerticals.FirstOrDefault((x) => x.DomainCode == selectedEngine || x.DomainDescription == selectedEngine);
 
 					if (pair.Selected && pair.SelectedVertical != null)
 					{
