@@ -219,6 +219,91 @@ namespace Backend.Tests
             Assert.Contains("Error: Language pair is not supported by Language-Cloud.", japanese.Log);
         }
 
+        [Fact]
+        public void SettingsLongerThanTheFirstBufferAreReadBackWhole()
+        {
+            string pairs = string.Join(",", new[] { "ger", "fra", "ita", "spa", "jpn", "chi", "dut", "por", "swe", "pol", "dan", "fin", "nor", "cze" }.Select(l => "\"eng-" + l + "\":\"it\""));
+            Settings(CloudAccount(Password).Replace("{\"eng-ger\":\"it\"}", "{" + pairs + "}"));
+
+            Run run = Host("translate", "Save and close the file", "--sync");
+
+            Assert.Equal("Auto Translation: 200% \"Save and close the file\" -> \"Sichern and beenden die Datei\" ({{GARLETOR_LC_PNG}})\n", run.Output);
+        }
+
+        [Fact]
+        public void ANewMonthStartsTheCharacterCountAgain()
+        {
+            foreach (string provider in new[] { Google(Key), Microsoft(Key) })
+            {
+                Settings(provider + "UseLimit=Yes\nLimitChars=20\nCountCharacter=15\nCountMonth=202001\n");
+
+                Run refused = Host("translate", "Save and close the file", "--wait", "3");
+                Run hello = Host("translate", "Hello", "--max", "1");
+
+                Assert.Equal("Auto Translation: no results\n", refused.Output);
+                Assert.Contains("\"Hello\" -> \"Hallo\"", hello.Output);
+            }
+        }
+
+        [Fact]
+        public void MicrosoftWithoutAKeyAsksForItAndStaysOn()
+        {
+            Settings(Microsoft(""));
+
+            Run run = Host("translate", "Hello world", "--wait", "3");
+
+            Assert.Contains("Error: API key for Bing not yet validated.", run.Log);
+            Assert.Contains("[Microsoft Translator]\nActivated=Yes\n", File.ReadAllText(SettingsFile).Replace("\r", ""));
+        }
+
+        [Fact]
+        public void MicrosoftSwitchedOnAgainAfterAFailedFirstCallAsksTheServiceAgain()
+        {
+            Settings(Microsoft(Key) + "NoThirdPartyPrompt=Yes\n");
+            _server.Stop();
+            AppDomain domain = AppDomain.CreateDomain("WelroVex retry", null, AppDomain.CurrentDomain.SetupInformation);
+            domain.SetData("data", _data);
+            domain.DoCallBack(TranslateOnce);
+            Server back = new Server(_server.Port, WordList.Load(Path.Combine(HostRun.AddInFolder, "TranslationServices.words.tsv")), Key, User, Password);
+            back.Start();
+            string output;
+            try
+            {
+                domain.DoCallBack(TranslateOnce);
+                output = (string)domain.GetData("output");
+            }
+            finally
+            {
+                back.Stop();
+                AppDomain.Unload(domain);
+            }
+
+            Assert.StartsWith("Auto Translation: no results\n", output);
+            Assert.Contains("  Microsoft Translator\tMicrosoft Translator\ttypes 0x1\tactive 0x1\n", output);
+            Assert.EndsWith("Auto Translation: 200% \"Hello world\" -> \"Hallo Welt\" (Microsoft Translator (via Bing))\n", output);
+        }
+
+        private static PassHost.Host _host;
+        private static readonly StringWriter _output = new StringWriter();
+
+        /// <summary>In a domain of its own: the first time starts the host and translates, later
+        /// switches Microsoft on again and translates.</summary>
+        private static void TranslateOnce()
+        {
+            AppDomain domain = AppDomain.CurrentDomain;
+            if (_host == null)
+            {
+                _host = new PassHost.Host(HostRun.AddInFolder, (string)domain.GetData("data"), _output);
+                _host.Start();
+            }
+            else
+            {
+                _host.Connections(new System.Collections.Generic.List<string> { "--activate", "Microsoft Translator", "TT_CUSTOMAPI", "on", "--addin", "WelroVex" });
+            }
+            _host.Translate("Hello world", new System.Collections.Generic.List<string> { "--sync", "--addin", "WelroVex" });
+            domain.SetData("output", _output.ToString());
+        }
+
         /// <summary>Runs the host with args in an application domain of its own, where the
         /// driver's user works the dialogs.</summary>
         private string InOwnDomain(string user, params string[] args)

@@ -243,17 +243,17 @@ namespace WelroVex
         protected string GetProfileString( string key )
         {
             string g = Path.Combine( AddIn.GetDataFolder(), "settings.ini" );
-            // Values longer than 199 characters are cut off, because the buffer holds 200
-            // characters including the terminator.
+            // A value that fills the buffer up to the terminator may be cut: the buffer grows.
             StringBuilder builder = new StringBuilder( 200 );
-            GetPrivateProfileString(
+            while ( GetPrivateProfileString(
                                      ProviderName, // points to section name
                                      key,        // points to key name
                                      "",        // points to default string
                                      builder,   // points to destination buffer
-                                     200,        // size of destination buffer
+                                     (uint)builder.Capacity,        // size of destination buffer
                                      g       // points to initialization filename
-                                     );
+                                     ) == builder.Capacity - 1 )
+                builder.Capacity *= 2;
             return builder.ToString();
         }
 

@@ -83,8 +83,7 @@ namespace WelroVex
             if (this_month != month)
             {
                 count = 0;
-                // Only the month is written here; the zeroed count is persisted later by
-                // CheckLimit, so a rejected request leaves the old stored count until then.
+                WriteProfileInt("CountCharacter", count);
                 WriteProfileInt("CountMonth", this_month);
             }
 

@@ -56,6 +56,7 @@ namespace WelroVex
             catch ( Exception exc )
             {
                 // A failure here deactivates the provider and saves that to the settings.
+                _TranslatorContainer = null;
                 ReportFatalError( exc.Message );
                 return false;
             }
@@ -164,11 +165,11 @@ namespace WelroVex
             int month = GetProfileInt( "CountMonth", 0 );
             // Month key as year*100+month, for example March 2024 gives 202403.
             int curmonth = DateTime.Now.Year * 100 + DateTime.Now.Month;
-            // A new month resets the count to 0; only the month is written here, and the count is
-            // written by CheckLimit.
+            // A new month resets the count to 0.
             if ( curmonth != month )
             {
                 count = 0;
+                WriteProfileInt( "CountCharacter", count );
                 WriteProfileInt( "CountMonth", curmonth );
             }
             return count;
@@ -198,10 +199,10 @@ namespace WelroVex
         {
             try
             {
-                if ( !CreateLanguageServiceClient() )
-                    return;
                 if ( String.IsNullOrEmpty( APIKey ) )
                     throw new Exception( Strings.errBingAPIKey );
+                if ( !CreateLanguageServiceClient() )
+                    return;
 
                 // Characters are counted before the language check, so skipped tasks still use up
                 // quota.
