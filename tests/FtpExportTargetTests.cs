@@ -110,6 +110,9 @@ namespace Backend.Tests
                         break;
                     case 2:
                         Find<TextBox>(form, "txtFrom").Text = "pm@example.com";
+                        // a renamed connection is renamed in its users too
+                        Find<TabControl>(form, "tabControl").SelectedIndex = 0;
+                        Find<TextBox>(form, "txtConnectionName").Text = "main";
                         Find<Button>(form, "btnOK").PerformClick();
                         break;
                 }
@@ -118,7 +121,7 @@ namespace Backend.Tests
             Assert.Equal(0, run.ExitCode);
             string folder = Path.Combine(data, "DnFTPExportTarget");
             XElement conn = XDocument.Load(Path.Combine(folder, "connections.dat")).Root.Element("connection");
-            Assert.Equal("server", (string)conn.Element("name"));
+            Assert.Equal("main", (string)conn.Element("name"));
             Assert.Equal("127.0.0.1", (string)conn.Element("login.address"));
             Assert.Equal("2121", (string)conn.Element("login.port"));
             Assert.Equal("anna", (string)conn.Element("login.user"));
@@ -128,14 +131,16 @@ namespace Backend.Tests
             Assert.Equal("secret", Encryption.DecryptString(password, "psl"));
             XElement user = XDocument.Load(Path.Combine(folder, "users.dat")).Root.Element("user");
             Assert.Equal("anna", (string)user.Element("name"));
-            Assert.Equal("server", (string)user.Element("connection"));
+            Assert.Equal("main", (string)user.Element("connection"));
             Assert.Equal("1031", (string)user.Element("language"));
             Assert.Equal(((int)StartupScriptMode.WriteToProjectFolder).ToString(), (string)user.Element("startupscript"));
         }
 
         /// <summary>The FTP component is licensed by a key the code doesn't hold: an export (the
         /// transfer dialog, started by the user) and a silent synchronization stop at its licence
-        /// check, before a connection is made, and no start-up script is written.</summary>
+        /// check, before a connection is made, and no start-up script is written. The refused
+        /// transfer ends the queue, so the dialog can start again; each language's files go to the
+        /// first of its translators.</summary>
         [Fact]
         public void ExportAndSyncStopAtTheFtpComponentsLicence()
         {
@@ -143,9 +148,10 @@ namespace Backend.Tests
             server.Start();
             try
             {
-                string data = Setup(((IPEndPoint)server.LocalEndpoint).Port, "pm", "secret", "anna:1031:" + (int)StartupScriptMode.WriteToProjectFolder);
+                string data = Setup(((IPEndPoint)server.LocalEndpoint).Port, "pm", "secret", "anna:1031:" + (int)StartupScriptMode.WriteToProjectFolder, "ben:1036:0", "carl:1036:0");
                 string file = HostRun.Write(HostRun.NewFolder(), "app.json", Json);
                 string message = null;
+                bool restartable = false;
                 int ticks = 0;
                 HostRun export = RunWithDialog<FileTransferForm>(data, form =>
                 {
@@ -156,15 +162,20 @@ namespace Backend.Tests
                     }
                     else if (message == null && (start.Enabled || ticks > 100))
                     {
-                        Find<ListView>(form, "lvConnections").Items[0].Selected = true;
+                        ListView list = Find<ListView>(form, "lvConnections");
+                        list.Items[0].Selected = true;
                         message = Find<TextBox>(form, "txtMessage").Text;
+                        restartable = start.Enabled && Find<Button>(form, "btnCancel").Text == "Close";
                         Find<Button>(form, "btnCancel").PerformClick();
                     }
-                }, "tool", "export", file, "--languages", "de-DE");
+                }, "tool", "export", file, "--languages", "de-DE,fr-FR");
                 HostRun sync = HostRun.RunIn(data, "tool", "sync", "readtrans", "--languages", "de-DE", "--silent");
 
                 Assert.Contains("greeting\tHello", File.ReadAllText(Bundle(data, "de-DE")));
                 Assert.Equal("The licence key of the FTP component is not valid: the component refuses to connect.", message);
+                Assert.True(restartable);
+                Assert.Matches(@"de-DE \S+ export \d+: anna\n", export.Output);
+                Assert.Matches(@"fr-FR \S+ export \d+: ben\n", export.Output);
                 Assert.Empty(Directory.GetFiles(Path.Combine(data, "Project"), "*.pslscript"));
                 Assert.Equal(1, sync.ExitCode);
                 Assert.Contains("ToolSynchronizeBundle: 0x80040064", sync.Output);

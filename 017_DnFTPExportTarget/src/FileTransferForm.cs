@@ -377,10 +377,6 @@ namespace DnFTPExportTarget {
                 UploadListViewItem lvUserConnection = args.Task.Tag as UploadListViewItem;
                 if (lvUserConnection != null)
                     lvUserConnection.UpdateProgress(task);
-                // In silent mode, the first task error ends the run.
-                if (!string.IsNullOrEmpty(task.ErrorMessage) && _Silent)
-                    OnFinished();
-
                 // A startup script is written only for successful exports.
                 if (task.Status == FTPStatus.OK && lvUserConnection.File.Mode == SyncBundleMode.eSyncExport) {
                     SendStartupScript(Path.GetFileName(lvUserConnection.File.Path), lvUserConnection.User);

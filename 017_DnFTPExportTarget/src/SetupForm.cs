@@ -68,11 +68,14 @@ namespace DnFTPExportTarget
       string oldName = conn.Name;
       if (!_dxConnection.GetData())
         return false;
+      // the shown user's fields first, then shown again with the new name
+      GetUser();
       foreach (FTPUser user in _Users)
       {
         if (user.Connection == oldName)
           user.Connection = conn.Name;
       }
+      ShowUser(_User);
       // the list shows the new name
       _bSwitching = true;
       lstConnections.Items[lstConnections.Items.IndexOf(conn)] = conn;

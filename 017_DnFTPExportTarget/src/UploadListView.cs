@@ -30,10 +30,10 @@ namespace DnFTPExportTarget
 		{
 			this._Users = users;
 			this._Connections = connections;
-			// Counts how many items with the same ExportID have already been given a best-match
+			// Counts how many items with the same ExportID and language have already been given a best-match
 			// user. The first item gets index 0, and each later one gets the running count before
 			// it is bumped (0, 1, 2, ...).
-			Dictionary<int, int> dupDictionary = new Dictionary<int, int>();
+			Dictionary<Tuple<int, int>, int> dupDictionary = new Dictionary<Tuple<int, int>, int>();
 
 			foreach(ListViewItem item in this.Items)
 			{
@@ -57,10 +57,11 @@ namespace DnFTPExportTarget
 						if(uploadItem.User == null)
 						{
 							int dupIndex = 0;
-							if(dupDictionary.ContainsKey(uploadItem.File.ExportID))
-								dupIndex = dupDictionary[uploadItem.File.ExportID]++;
+							var dupKey = Tuple.Create(uploadItem.File.ExportID, uploadItem.File.LangID);
+							if(dupDictionary.ContainsKey(dupKey))
+								dupIndex = dupDictionary[dupKey]++;
 							else
-								dupDictionary[uploadItem.File.ExportID] = 1;
+								dupDictionary[dupKey] = 1;
 							// Only items still without a user come here, either because they never
 							// had one or because the lookup by name failed.
 							uploadItem.User = this._Users.FindBestMatch(uploadItem.File.LangID, uploadItem.File.ExportInfo, dupIndex);

@@ -126,6 +126,9 @@ namespace DnFTPExportTarget
         m_CurrentTask.ErrorMessage = message;
       }
       RaiseProgressEvent();
+      // a failed task ends the queue
+      RaiseProgressFinishedEvent();
+      DoDisconnect();
     }
 
     public List<FtpClientTask> Tasks { get; private set; }
@@ -284,7 +287,7 @@ namespace DnFTPExportTarget
       //connect if necessary
       m_CurrentTask.Status = FTPStatus.Connecting;
       RaiseProgressEvent();
-      // On failure DoConnect has already marked the task as Error, and the queue stops here.
+      // On failure DoConnect has already marked the task as Error and ended the queue.
       if (!DoConnect(m_CurrentTask.Connection))
         return false;
 
@@ -383,13 +386,14 @@ namespace DnFTPExportTarget
       }
       catch (Xceed.Ftp.FtpReplyException error)
       {
-        // Reply 450 is reported as FileNotFound rather than Error. In both cases no further task
-        // is started.
+        // Reply 450 is reported as FileNotFound rather than Error. In both cases the queue ends.
         if (error.Reply.ReplyCode == 450)
         {
           m_CurrentTask.Status = FTPStatus.FileNotFound;
           m_CurrentTask.ErrorMessage = error.Message;
           RaiseProgressEvent();
+          RaiseProgressFinishedEvent();
+          DoDisconnect();
         }
         else
           RaiseErrorEvent(error.Message);
