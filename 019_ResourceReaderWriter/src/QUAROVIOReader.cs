@@ -227,7 +227,7 @@ namespace ResourceReaderWriter
         case ResourceTypeCode.Single: value = reader.ReadSingle();  break;
         case ResourceTypeCode.Double: value = reader.ReadDouble();  break;
         case ResourceTypeCode.Decimal: value = reader.ReadDecimal(); break;
-        case ResourceTypeCode.DateTime: value = new DateTime(reader.ReadInt64()); break;
+        case ResourceTypeCode.DateTime: value = DateTime.FromBinary(reader.ReadInt64()); break;
         case ResourceTypeCode.TimeSpan: value = new TimeSpan(reader.ReadInt64()); break;
         case ResourceTypeCode.ByteArray: value = reader.ReadBytes(reader.ReadInt32()); break;
         case ResourceTypeCode.Stream: value = new MemoryStream(reader.ReadBytes(reader.ReadInt32())); break;

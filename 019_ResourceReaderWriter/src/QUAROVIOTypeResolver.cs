@@ -15,7 +15,7 @@ namespace ResourceReaderWriter
 	//
 	internal class QUAROVIOTypeResolver : ITypeResolutionService
   {
-    string _ReadingIssue;
+    internal string _ReadingIssue;
 
     public QUAROVIOTypeResolver(ref string issue)
     {
@@ -46,8 +46,9 @@ namespace ResourceReaderWriter
     //
     public Type GetType(string name)
     {
-      _ReadingIssue = null;
-			return GlobalAssemblyManager.Singleton().GetType(name);
+			Type type = GlobalAssemblyManager.Singleton().GetType(name);
+      _ReadingIssue = type == null ? name : null;
+			return type;
     }
     //
     public Type GetType(string name, bool throwOnError)

@@ -309,6 +309,7 @@ namespace ResourceReaderWriter
                     catch
                     {
                     }
+                    desiredTypeName = resolver._ReadingIssue;
                     if ((o == null) && (desiredTypeName != null))
                     {
                         AddReadingIssue((string)de.Key, new ReadingIssue(ReadingIssueType.MissingType, desiredTypeName));

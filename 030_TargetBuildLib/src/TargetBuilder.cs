@@ -205,8 +205,8 @@ namespace TargetBuildLib
 		/// Replaces an embedded resource in the Cecil definition that has the same name, comparing
 		/// without case. The name is first cut down by removing two extension segments while
 		/// keeping the last one. For example, "App.de.Strings.resources" becomes
-		/// "app.strings.resources". A name with no match, or one that matches a linked resource, is
-		/// left as it is. The method does nothing unless in source mode.
+		/// "app.strings.resources". The replacement keeps the resource's own name. A name with no
+		/// match, or one that matches a linked resource, is left as it is. The method does nothing unless in source mode.
 		/// </summary>
 		public void AddResourceToAssemblyDefinition(string resname, Stream stream)
 		{
@@ -230,7 +230,7 @@ namespace TargetBuildLib
 						//Cecil doesn't have the option to alter an existing 
 						//EmbeddedResource so we have to replace it
 						mdef.Resources[ii] = 
-							new Mono.Cecil.EmbeddedResource(resname, 
+							new Mono.Cecil.EmbeddedResource(mdef.Resources[ii].Name, 
 																	 Mono.Cecil.ManifestResourceAttributes.Public, bfr);
 
 					}
