@@ -405,10 +405,10 @@ namespace Pass.Silverlight
                 return resname;
             }
             // LastIndexOf assumes the IETF tag matches the segment text exactly. If it differs, i
-            // is -1 and Substring throws.
-            int i = resname.LastIndexOf(cult.IetfLanguageTag);
+            // is -1 and only "resources" is left.
+            int i = resname.LastIndexOf("." + cult.IetfLanguageTag + ".");
 
-            return string.Format("{0}resources", resname.Substring(0, i));
+            return string.Format("{0}resources", resname.Substring(0, i + 1));
         }
 
         private bool ProcessStringTable(string resourceName,

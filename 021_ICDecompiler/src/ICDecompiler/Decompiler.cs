@@ -260,11 +260,12 @@ namespace ICDecompiler
 						continue;
 					case Code.Pop:
 						// When the tops differ in node type, the value being discarded is not the
-						// latest output entry, so a PopStatement is recorded and only the
-						// evaluation stack drops it; otherwise both stacks drop their top.
+						// latest output entry, and a call's result is discarded with the call kept:
+						// a PopStatement is recorded and only the evaluation stack drops it;
+						// otherwise both stacks drop their top.
 						if (_methodObjectsStack.Count > 0)
 						{
-							if (_methodObjectsStack.Peek().NodeType != _decompilerStack.Peek().NodeType)
+							if (_methodObjectsStack.Peek().NodeType != _decompilerStack.Peek().NodeType || _methodObjectsStack.Peek() is MethodCallExpression)
 							{
 								_methodObjectsStack.Push(new PopStatement());
 								_decompilerStack.Pop();
@@ -451,13 +452,14 @@ namespace ICDecompiler
 		/// <param name="instr">Instruction to be evaluated should be a binary instruction</param>
 		private void BinaryOperation(Instruction instr)
 		{
-			// The first Pop yields the top of the stack, i.e. the right-hand IL operand, and it is
-			// passed as the first operand.
+			// The first Pop yields the top of the stack, i.e. the right-hand IL operand.
+			Expression right = _methodObjectsStack.Pop() as Expression;
 			INode INode = new BinaryOperationExpression(instr.OpCode.Code, instr.OpCode.Name,
-				_methodObjectsStack.Pop() as Expression, _methodObjectsStack.Pop() as Expression);
+				_methodObjectsStack.Pop() as Expression, right);
 			_methodObjectsStack.Push(INode);
+			right = _decompilerStack.Pop() as Expression;
 			INode = new BinaryOperationExpression(instr.OpCode.Code, instr.OpCode.Name, 
-				_decompilerStack.Pop() as Expression, _decompilerStack.Pop() as Expression);
+				_decompilerStack.Pop() as Expression, right);
 			_decompilerStack.Push(INode);
 
 		}

@@ -840,6 +840,11 @@ namespace TelneRo.WFControlModel
                 if (_stack.Count > 1)
                 {
                     object value = PopInnerObject();
+                    // Boolean values arrive as integer literals, as in HandleRunCode.
+                    if (value is int && GetParameterTypes(mcm.Parameters)[0] == typeof(bool))
+                    {
+                        value = (int)value == 1;
+                    }
                     if (value != null)
                     {
                         if (control == null)
@@ -1018,7 +1023,9 @@ namespace TelneRo.WFControlModel
             {
                 _calledFromAddRange = true;
                 MemberFieldDescriptor fieldtarget = target as MemberFieldDescriptor;
-                if (fieldtarget == null)
+                // this.Controls comes as the form's FieldDescriptor, a member's Controls as a
+                // MemberFieldDescriptor; both name the parent.
+                if (fieldtarget == null && !(target is FieldDescriptor))
                 {
                     return;
                 }

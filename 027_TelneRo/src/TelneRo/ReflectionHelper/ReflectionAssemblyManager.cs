@@ -131,7 +131,7 @@ namespace TelneRo.ReflectionHelper
         string candidate = args.Name.Substring (0, commaIndex) + ".exe";
         string candidateDLL = args.Name.Substring(0, commaIndex) + ".dll";
 
-        this.isFileLoadError = false;
+        _FileLoadError = false;
 
         int idx;
         // Every folder is searched for an .exe before any folder is searched for a .dll.
@@ -164,8 +164,7 @@ namespace TelneRo.ReflectionHelper
           if (a != null)
             return a;
         }
-        // Records whether the failure was a load error. The stored value is never cleared, so a
-        // load error on one assembly also marks every later failure.
+        // Records whether the failure was a load error.
         if (_checkFailedAssembly)
           _FailedAssemblyList.Add (args.Name, _FileLoadError);
         return null;
@@ -200,6 +199,10 @@ namespace TelneRo.ReflectionHelper
       ex = null;
       LocalizableAttribute loc;
       ex = null;
+      if (tp == null) {
+        ex = new UnresolvedTypeException ("Could not load type");
+        return false;
+      }
       string tpfn = tp.FullName;
       if (_PropertyLocalizableInfo.ContainsKey (tpfn))
         return _PropertyLocalizableInfo[tpfn];
