@@ -36,15 +36,17 @@ namespace Backend.Tests
 
             WFControlList model = Program.BuildModel(DemoInput.Forms, block, decompiler.MetadataTokenContainer, DemoInput.Resources);
 
-            Assert.Equal(new[] { "$this", "colorBox", "greetingLabel", "okButton" }, model.Select(c => c.ID).OrderBy(id => id).ToArray());
+            Assert.Equal(new[] { "$this", "colorBox", "greetingLabel", "itemList", "okButton" }, model.Select(c => c.ID).OrderBy(id => id).ToArray());
             Assert.Equal("Greeting", model["$this"].Text);
             Assert.Equal("Hello", model["greetingLabel"].Text);
             Assert.Equal(new Point(12, 12), model["greetingLabel"].GetSimpleProperty("Location").Obj);
             Assert.Equal("OK", model["okButton"].Text);
             Assert.Equal(new Size(75, 23), model["okButton"].GetSimpleProperty("Size").Obj);
+            Assert.Equal(true, model["okButton"].GetSimpleProperty("AutoSize").Obj);
             Assert.Equal("Green", model["colorBox"].GetStringProperty("Items1").Obj);
             Assert.StartsWith("System.Windows.Forms.Button, System.Windows.Forms, ", model["okButton"].Type);
             Assert.Equal("$this", model["okButton"].Parent);
+            Assert.Equal("$this", model["colorBox"].Parent);
             Assert.Equal(ModifiableFlags.PrivateDeclaration, model["okButton"].ModifiableFlags);
         }
 
@@ -60,7 +62,9 @@ namespace Backend.Tests
             Assert.Contains("this.colorBox.get_Items().AddRange(new Object[2] { \"Red\", \"Green\" } );\n", listing);
             Assert.Contains("V_0.ApplyResources(this.greetingLabel, \"greetingLabel\");\n", listing);
             Assert.Contains("this.okButton.Size = new Size(75, 23);\n", listing);
-            Assert.Equal(21, block.Expressions.Count);
+            Assert.Contains("this.itemList.get_Items().Add(\"first\");\n", listing);
+            Assert.Contains("this.itemList.Width = V_1.get_Width() sub 20;\n", listing);
+            Assert.Equal(28, block.Expressions.Count);
             Assert.Throws<NotSupportedException>(() => new Decompiler(AssemblyDefinition.ReadAssembly(typeof(ICDecompilerTests).Assembly.Location)
                 .MainModule.GetType(typeof(ICDecompilerTests).FullName).Methods.First(m => m.Name == "Throws")).Decompile());
         }
@@ -87,11 +91,12 @@ namespace Backend.Tests
             Button ok = Program.ApplyToLiveControls(block, decompiler.MetadataTokenContainer, model);
 
             Form live = (Form)ok.Parent;
-            Assert.Equal(3, live.Controls.Count);
+            Assert.Equal(4, live.Controls.Count);
             Assert.Equal("Greeting", live.Text);
             Assert.Equal(new Size(240, 80), live.ClientSize);
             Assert.Equal("Hello", live.Controls["greetingLabel"].Text);
             Assert.Equal(new[] { "Red", "Green" }, ((ComboBox)live.Controls["colorBox"]).Items.Cast<string>().ToArray());
+            Assert.Equal(new[] { "first" }, ((ListBox)live.Controls["itemList"]).Items.Cast<string>().ToArray());
             Assert.Equal("Los", ok.Text);
             Assert.Equal(new Point(12, 40), ok.Location);
         }

@@ -86,7 +86,7 @@ namespace Backend.Tests
             Assert.All(prepared.Resources, r => Assert.Empty(r.Tokens));
 
             string folder = HostRun.NewFolder();
-            string table = Path.Combine(folder, "Other.Strings.de-DE.resources");
+            string table = Path.Combine(folder, "Other.Strings.es.resources");
             using (ResourceWriter writer = new ResourceWriter(table))
                 writer.AddResource("StartButton", "Starten");
             string localized = Program.Compile(folder, "Other.dll", Program.PageSource, table);
@@ -94,7 +94,7 @@ namespace Backend.Tests
             CPAICustomFile read = Parse(localized, CPAIMessage.GET_NO_ENG_FILES, new CPAIProject("p", folder, 1033, 1031));
 
             Assert.Equal("Other.Strings.resources", read.Resources.Single().Name);
-            Assert.Equal(1031, read.Resources.Single().Lang);
+            Assert.Equal(10, read.Resources.Single().Lang);
             Assert.Equal("StartButton=Starten", Tokens(read.Resources.Single()));
         }
 

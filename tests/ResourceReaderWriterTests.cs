@@ -70,12 +70,14 @@ namespace Backend.Tests
             using (ResourceWriter writer = new ResourceWriter(file))
             {
                 writer.AddResource("text", "plain");
+                writer.AddResource("when", new DateTime(2024, 5, 6, 14, 30, 0, DateTimeKind.Local));
                 writer.AddResourceData("widget", "Vendor.Widget, Vendor.Controls, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null", blob);
             }
 
             ResourcesReader reader = new ResourcesReader(file);
 
             Assert.Equal("plain", Entries(reader)["text"]);
+            Assert.Equal(new DateTime(2024, 5, 6, 14, 30, 0, DateTimeKind.Local), Entries(reader)["when"]);
             ReadingIssue issue = (ReadingIssue)reader.GetReadingIssues()["widget"];
             Assert.Equal(ReadingIssueType.MissingType, issue.IssueType);
             ResBlobContainer container = (ResBlobContainer)reader.GetBlobData()["widget"];
@@ -83,6 +85,15 @@ namespace Backend.Tests
             Assert.StartsWith("Vendor.Widget, Vendor.Controls", container.TypeName);
 
             Assert.Throws<InvalidOperationException>(() => new ResourcesReader(new MemoryStream(new byte[64])));
+
+            // the same entry in a .resx file
+            string resx = Path.ChangeExtension(file, ".resx");
+            using (ResXResourceWriter writer = new ResXResourceWriter(resx))
+                writer.AddResource("text", "plain");
+            File.WriteAllText(resx, File.ReadAllText(resx).Replace("</root>", "<data name=\"widget\" type=\"" + container.TypeName + "\"><value>AAECAw==</value></data></root>"));
+            ResXReader resxReader = new ResXReader(resx, null, false);
+            Assert.Equal("plain", Entries(resxReader)["text"]);
+            Assert.Equal(ReadingIssueType.MissingType, ((ReadingIssue)resxReader.GetReadingIssues()["widget"]).IssueType);
         }
     }
 }

@@ -17,7 +17,8 @@ namespace Backend.Tests
         [Fact]
         public void SatelliteHoldsTheTranslatedResourcesUnderItsCulture()
         {
-            string satellite = Program.BuildSatellite(HostRun.NewFolder(), DemoInput.Forms, DemoInput.Resources);
+            string work = HostRun.NewFolder();
+            string satellite = Program.BuildSatellite(work, DemoInput.Forms, DemoInput.Resources);
 
             AssemblyDefinition assembly = AssemblyDefinition.ReadAssembly(satellite);
             Assert.Equal("DemoForms.resources", assembly.Name.Name);
@@ -27,6 +28,18 @@ namespace Backend.Tests
             Hashtable entries = ResourceReaderWriterTests.Entries(new ResourcesReader(new MemoryStream(resource.GetResourceData())));
             Assert.Equal("Hallo", entries["greetingLabel.Text"]);
             Assert.Equal(true, entries["greetingLabel.AutoSize"]);
+
+            // source mode: a copy of the source assembly, its resource replaced under its own name
+            BuildData data = new BuildData();
+            data.SourceFileName = DemoInput.Forms;
+            data.TargetFileName = Path.Combine(work, "de-DE", "DemoForms.dll");
+            data.ResourceDataPath = Path.Combine(work, "translated");
+            data.TargetLanguage = 1031;
+            data.Resources.Add(new ResourceData { FileName = "Demo.MainForm.de-DE.resources", ResourceName = "Demo.MainForm.de-DE.resources" });
+            Assert.Null(new TargetBuilder().BuildTargetAssembly(data, Frameworks.Framework40));
+            resource = AssemblyDefinition.ReadAssembly(data.TargetFileName).MainModule.Resources.OfType<EmbeddedResource>().Single();
+            Assert.Equal("Demo.MainForm.resources", resource.Name);
+            Assert.Equal("Hallo", ResourceReaderWriterTests.Entries(new ResourcesReader(new MemoryStream(resource.GetResourceData())))["greetingLabel.Text"]);
         }
 
         [Fact]

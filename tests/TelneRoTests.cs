@@ -117,6 +117,10 @@ namespace Backend.Tests
             Assert.Equal("DemoForms.dll", Path.GetFileName(form.Assembly.Location));
             Assert.NotNull(manager.FindAndLoadAssembly("DemoForms, Version=0.0.0.0, Culture=neutral, PublicKeyToken=null").MainModule.GetType("Demo.MainForm"));
             Assert.Null(manager.GetType("Demo.Missing, NotThere, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null"));
+            // a type that doesn't load is reported, so the decompiler assumes a control
+            UnresolvedTypeException unresolved;
+            Assert.False(manager.HasLocalizableProperties(null, out unresolved));
+            Assert.NotNull(unresolved);
             Assert.Equal(typeof(TabControl.TabPageCollection), manager.GetType(typeof(TabControl).Assembly.FullName, "System.Windows.Forms.TabControl/TabPageCollection"));
             Assert.Equal(ControlType.TabPage, manager.InheritedFrom(typeof(TabPage)));
             Assert.Equal(ControlType.Normal, manager.InheritedFrom(typeof(Button)));

@@ -46,6 +46,7 @@ namespace Demo
         private ComboBox colorBox;
         private Label greetingLabel;
         private Button okButton;
+        private ListBox itemList;
         public MainForm() { InitializeComponent(); }
         private void InitializeComponent()
         {
@@ -53,6 +54,7 @@ namespace Demo
             this.colorBox = new ComboBox();
             this.greetingLabel = new Label();
             this.okButton = new Button();
+            this.itemList = new ListBox();
             this.SuspendLayout();
             this.colorBox.Items.AddRange(new object[] { ""Red"", ""Green"" });
             this.colorBox.Location = new Point(100, 40);
@@ -63,10 +65,13 @@ namespace Demo
             this.okButton.Name = ""okButton"";
             this.okButton.Size = new Size(75, 23);
             this.okButton.Text = ""OK"";
+            this.okButton.AutoSize = true;
+            this.itemList.Items.Add(""first"");
+            this.itemList.Name = ""itemList"";
             this.ClientSize = new Size(240, 80);
+            this.itemList.Width = this.ClientSize.Width - 20;
             this.Controls.Add(this.colorBox);
-            this.Controls.Add(this.greetingLabel);
-            this.Controls.Add(this.okButton);
+            this.Controls.AddRange(new Control[] { this.greetingLabel, this.okButton, this.itemList });
             resources.ApplyResources(this, ""$this"");
             this.Name = ""MainForm"";
             this.ResumeLayout(false);
