@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using System.Collections.Generic;
 using System.IO;
 using System.Windows;
@@ -34,8 +35,8 @@ namespace Pass.BamlParser
         }
 
         /// <summary>
-        /// Writes only the opening tag and plain values. Nested properties are collected but not
-        /// written.
+        /// Writes the element: plain values, declarations and namespaces as attributes, the
+        /// content as it is, the other properties as property elements.
         /// </summary>
         private static void WriteElement(Element element, TextWriter writer)
         {
@@ -48,7 +49,13 @@ namespace Pass.BamlParser
                 switch (property.PropertyType)
                 {
                     case PropertyType.Value:
+                    case PropertyType.Declaration:
+                    case PropertyType.Namespace:
+                        writer.Write(Space);
+                        WritePropertyName(property.PropertyDeclaration, writer);
+                        writer.Write("=\"");
                         WritePropertyValue(property.Value, writer);
+                        writer.Write("\"");
                         break;
                     case PropertyType.Content:
                     case PropertyType.List:
@@ -58,6 +65,30 @@ namespace Pass.BamlParser
                         break;
                 }
             }
+            if (subProperties.Count == 0)
+            {
+                writer.Write("/>");
+                return;
+            }
+            writer.Write(">");
+            foreach (Property property in subProperties)
+            {
+                // A property element is named by the type declaring the property, as in Grid.RowDefinitions.
+                string tag = null;
+                if (property.PropertyType != PropertyType.Content)
+                {
+                    tag = property.PropertyDeclaration.DeclaringType.Name + "." + property.PropertyDeclaration.Name;
+                    writer.Write("<" + tag + ">");
+                }
+                IList items = property.Value as IList;
+                foreach (object item in items ?? new object[] { property.Value })
+                    WritePropertyValue(item, writer);
+                if (tag != null)
+                    writer.Write("</" + tag + ">");
+            }
+            writer.Write("</");
+            WriteTypeName(element.TypeDeclaration, writer);
+            writer.Write(">");
         }
 
         private static void WriteTypeName(TypeDeclaration decl, TextWriter writer)
@@ -92,7 +123,7 @@ namespace Pass.BamlParser
             }
             else
             {
-                writer.Write(value.ToString());
+                writer.Write(System.Security.SecurityElement.Escape(value.ToString()));
             }
         }
     }

@@ -425,7 +425,8 @@ namespace DemoWpf
                 IWpfParser parser = ParserFactory.GetParser(baml.Stream, SupportedFormats.Baml);
                 Console.WriteLine("referenced assemblies: {0}", string.Join("; ", parser.ReferencedAssemblies));
                 PrintElement(parser.RootElement, "  ");
-                Console.WriteLine("XAML text: {0}", parser.RootElement.ToXaml());
+                // ToXaml asks WPF whether an attribute names an attached property: without WPF (Mono) it writes nothing.
+                Console.WriteLine("XAML text: {0}", parser.RootElement.ToXaml() ?? "not written (attribute names need WPF)");
                 cache.AddResource(baml.Stream, SupportedFormats.Baml, parser.RootElement, baml.Name, false);
             }
             byte[] bytes = cache.ToBinary();
