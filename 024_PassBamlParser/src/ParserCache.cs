@@ -91,6 +91,7 @@ namespace Pass.BamlParser
 
         public IWpfParser GetParserForKey(int key)
         {
+            _resourceCoreData[key].Position = 0;
             return ParserFactory.GetParser(_resourceCoreData[key], _formats[key]);
         }
 
@@ -136,8 +137,9 @@ namespace Pass.BamlParser
                 writer.Write((byte)_formats[i]);
                 Stream stream = _resourceCoreData[i];
                 // The length is written as a long; FromBinary reads it with ReadInt64. The stream
-                // is read from its current position, so it must be at the start.
+                // is read from its start.
                 writer.Write(stream.Length);
+                stream.Position = 0;
                 byte[] buf = new byte[stream.Length];
                 stream.Read(buf, 0, buf.Length);
                 writer.Write(buf);
