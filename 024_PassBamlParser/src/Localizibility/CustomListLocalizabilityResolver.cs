@@ -20,7 +20,7 @@ namespace Pass.BamlParser.Localizibility
         }
         public void InitializeRequest(Element parent, Property property)
         {
-            // On an early return HasEntry keeps its value from the previous request.
+            _hasEntry = false;
             if (property.PropertyDeclaration == null)
             {
                 return;
