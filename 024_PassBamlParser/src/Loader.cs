@@ -174,7 +174,7 @@ namespace Pass.BamlParser
                 Type type = RuntimeHelper.GetElementRootTypeClrType(_rootType);
                 if (type == null)
                 {
-                    Type   t = GetRootType(_tree);
+                    type = GetRootType(_tree);
                 }
 
                 container.Children.Add(outerGrid);
