@@ -208,13 +208,9 @@ namespace Pass.BamlParser
                 case 752:
                     _valueObject = this.DeserializeXamlVector3DCollection(reader);
                     break;
-                case 195:
-                    // Not sure what this is for... seems to be of length 4 (bytes?!). If the previous value is not empty... use it. May hurt!
-                    if (_valueObject != null) {
-                        uint i = (uint) _valueObject;
-                    } else {
-                        reader.ReadUInt32();
-                    }
+                case 195:   // EnumConverter
+                    // The enum's value as 4 bytes, kept as its number's text.
+                    _valueObject = reader.ReadUInt32().ToString(CultureInfo.InvariantCulture);
                     break;
                 case 46:
                     // Only 0x01 reads as true. Any other byte, including 0x02, reads as false.
@@ -314,6 +310,10 @@ namespace Pass.BamlParser
                     }
                     if (_serializerTypeId == 746 /*XamlPathDataSerializer.TypeId*/) {
                         converted = ConvertToCustomBinary("XamlPathDataSerializer", writer, strValue);
+                        return;
+                    }
+                    if (_serializerTypeId == 195 /*EnumConverter*/) {
+                        writer.Write(uint.Parse(strValue, providerName));
                         return;
                     }
                 }
