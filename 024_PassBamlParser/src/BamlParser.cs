@@ -437,6 +437,13 @@ namespace Pass.BamlParser
             property.PropertyDeclaration = GetPropertyDeclaration(record.AttributeId);
             property.PropertyId = record.AttributeId;
             property.Value = record.Value;
+            // DependencyPropertyConverter (Setter.Property, Trigger.Property): the property with
+            // the value id, or the named property of the type with that id.
+            if (record.SerializerTypeId == 137)
+            {
+                property.Value = record.ValueMemberName == null ? GetPropertyDeclaration(record.ValueId)
+                    : new PropertyDeclaration(record.ValueMemberName, GetTypeDeclaration(record.ValueId));
+            }
             ((Element)_elementStack.Peek()).Properties.Add(property);
         }
 
