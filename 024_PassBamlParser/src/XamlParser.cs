@@ -269,18 +269,14 @@ namespace Pass.BamlParser
                 _stack.Peek(out parentElement, out parentType);
 
 
-                // ComplexMode is set by the opening tag of a property element, so the first child
-                // element after it becomes that property's value instead of parent content. The
-                // flag is cleared right away, so later siblings go to the parent's content
-                // property.
+                // ComplexMode is set by the opening tag of a property element, so the child
+                // elements inside it become that property's value instead of parent content.
                 if (_stack.ComplexMode)
                 {
                     // Relies on ComplexTagStart having just appended that property to the parent,
                     // making it the last entry in Properties.
                     Property lastProperty = parentElement.Properties[parentElement.Properties.Count - 1];
                     this.SetPropertyValue(lastProperty, element);
-
-                    _stack.ComplexMode = false;
                 }
                 else
                 {
@@ -449,8 +445,8 @@ namespace Pass.BamlParser
             {
                 value = value.Trim();
                 // After the braces are stripped, the text up to the first whitespace is the
-                // extension name and the rest is its argument, so "{StaticResource Brush1}" gives
-                // name StaticResource and argument " Brush1" with its leading space kept.
+                // extension name and the rest, trimmed, is its argument, so "{StaticResource Brush1}"
+                // gives name StaticResource and argument "Brush1".
                 value = value.Trim(new char[] { '{', '}' });
 
                 Type resourceType = null;
@@ -462,7 +458,7 @@ namespace Pass.BamlParser
                 for (; position < value.Length && !char.IsWhiteSpace(value[position]); position++)
                     resourceName += value[position];
 
-                arg = value.Substring(position, value.Length - position);
+                arg = value.Substring(position, value.Length - position).Trim();
                 switch (resourceName)
                 {
                     case "StaticResource":
@@ -504,15 +500,15 @@ namespace Pass.BamlParser
             private Stack<Type> _elementTypeStack = new Stack<Type>();
 
             /// <summary>
-            /// True between a property-element start tag and the first child element or that tag's
-            /// end.
+            /// The depth of each element whose property-element tag is open: ComplexMode is true
+            /// while that element is at the top, so not for the children of its children.
             /// </summary>
-            private bool _complexMode;
+            private Stack<int> _complexDepths = new Stack<int>();
 
             public bool ComplexMode
             {
-                get { return _complexMode; }
-                set { _complexMode = value; }
+                get { return _complexDepths.Count > 0 && _complexDepths.Peek() == Count; }
+                set { if (value) _complexDepths.Push(Count); else _complexDepths.Pop(); }
             }
             public void Pop(out Element element, out Type type)
             {
