@@ -318,7 +318,7 @@ namespace Pass.BamlParser
             /// <summary>
             /// For a satellite ".resources.dll" the culture folder is dropped, so the parent
             /// directory holding the main assembly is searched as well. For example,
-            /// "C:\app\de\x.resources.dll" adds "C:\app".
+            /// "C:\app\de\x.resources.dll" adds "C:\app\".
             /// </summary>
             private void CheckSatellitePath(string path)
             {
@@ -329,10 +329,7 @@ namespace Pass.BamlParser
                 {
                     assemblyDir = assemblyDir.Trim('\\');
                     int lastSlashPosition = assemblyDir.LastIndexOf("\\");
-                    string tre = assemblyDir.Substring(lastSlashPosition + 1, assemblyDir.Length - lastSlashPosition - 1);
-                    // Replace removes every occurrence of the folder name, not just the last
-                    // segment.
-                    assemblyDir = assemblyDir.Replace(tre, string.Empty);
+                    assemblyDir = assemblyDir.Substring(0, lastSlashPosition + 1);
 
                     if (Directory.Exists(assemblyDir))
                     {
