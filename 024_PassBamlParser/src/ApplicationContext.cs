@@ -32,13 +32,14 @@ namespace Pass.BamlParser
         }
 
         /// <summary>
-        /// Leaves AssemblyManager and NeedsGlobalUpdate untouched; only the resource location,
-        /// cache and resource dictionaries are reset.
+        /// Leaves AssemblyManager untouched; the resource location, cache and resource
+        /// dictionaries are reset, and the next program's application resources are loaded.
         /// </summary>
         public static void CleanUp()
         {
             _resourceLocation = null;
             _parserCache = null;
+            _needsUpdateGlobal = true;
 
             if (Application.Current != null)
             {
