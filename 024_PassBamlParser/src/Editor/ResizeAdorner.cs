@@ -316,7 +316,8 @@ namespace Pass.BamlParser.Editor
                 FrameworkElement p = f.Parent as FrameworkElement;
                 EnforceWidth(f);
 
-                double width = e.HorizontalChange+f.Width;
+                // The left edge flips its change's sign, as the top edge does.
+                double width = (sender == vrlLeft ? -e.HorizontalChange : e.HorizontalChange)+f.Width;
 
                 SetElementSize(f, width, f.Height);
         }
