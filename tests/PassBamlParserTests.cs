@@ -73,10 +73,23 @@ namespace Backend.Tests
             Assert.True(Content(label).Offset > Content(page).Offset);
         }
 
+        /// <summary>
+        /// Attribute names other than xmlns: ask WPF whether they name an attached property
+        /// (RuntimeHelper.GetDp), which Mono lacks: ToXaml then gives null, so the trees here keep
+        /// only xmlns: attributes.
+        /// </summary>
         [Fact]
-        public void ToXamlWritesTheRootTagWithItsValues()
+        public void ToXamlWritesAttributesContentPropertyElementsAndClosingTags()
         {
-            Assert.Equal("<PageWelcome", Parse(Program.BuildBaml()).ToXaml());
+            Element page = Parse(Program.BuildBaml());
+            Element dictionary = Parse(Dictionary());
+            Element[] labels = ((IList)Content(dictionary).Value).Cast<Element>().ToArray();
+            foreach (Element element in labels.Concat(new[] { page, (Element)((IList)Content(page).Value)[0] }))
+                element.Properties.RemoveAll(p => p.PropertyType != PropertyType.Content && p.PropertyType != PropertyType.Complex && p.PropertyDeclaration.ToString() != "xmlns:x");
+            Content(labels[0]).Value = "Hello & <bye>";
+
+            Assert.Equal("<Page xmlns:x=\"http://schemas.microsoft.com/winfx/2006/xaml\"><Label>Press start</Label></Page>", page.ToXaml());
+            Assert.Equal("<ResourceDictionary><Label>Hello &amp; &lt;bye&gt;</Label><Label><Label.Content><StaticResourceExtension/></Label.Content></Label></ResourceDictionary>", dictionary.ToXaml());
         }
 
         [Fact]
@@ -97,6 +110,38 @@ namespace Backend.Tests
             byte[] other = cache.ToBinary();
             other[0] = 0;
             Assert.Throws<Exception>(() => ParserCache.FromBinary(other));
+        }
+
+        [Fact]
+        public void ParserCacheReadsItsStreamsFromTheirStartEachTime()
+        {
+            ParserCache cache = new ParserCache();
+            cache.AddResource(new MemoryStream(Program.BuildBaml()), SupportedFormats.Baml, Parse(Program.BuildBaml()), "mainpage.baml", false);
+            byte[] bytes = cache.ToBinary();
+            Assert.Equal(bytes, cache.ToBinary());
+
+            ParserCache back = ParserCache.FromBinary(bytes);
+            back.GetParserForResourceName("mainpage.baml");
+            Assert.Equal("Welcome", Find(back.GetParserForResourceName("mainpage.baml").RootElement, "Title").Value);
+        }
+
+        /// <summary>
+        /// The custom include / exclude lists as ParseBamlTree asks them (that job needs WPF): an
+        /// excluded page title leaves the next request, the label's content, unanswered.
+        /// </summary>
+        [Fact]
+        public void ExcludeListAnswersEachRequestAfresh()
+        {
+            Element page = Parse(Program.BuildBaml());
+            Element label = (Element)((IList)Content(page).Value)[0];
+            object resolver = Activator.CreateInstance(typeof(Element).Assembly.GetType("Pass.BamlParser.Localizibility.CustomListLocalizabilityResolver"), BindingFlags.Public | BindingFlags.Instance, null, new object[] { new Hashtable(), new Hashtable { { "*.Title", true } } }, null);
+            MethodInfo request = resolver.GetType().GetMethod("InitializeRequest");
+            PropertyInfo hasEntry = resolver.GetType().GetProperty("HasEntry");
+
+            request.Invoke(resolver, new object[] { page, Find(page, "Title") });
+            Assert.True((bool)hasEntry.GetValue(resolver, null));
+            request.Invoke(resolver, new object[] { label, Content(label) });
+            Assert.False((bool)hasEntry.GetValue(resolver, null));
         }
 
         /// <summary>
