@@ -4,8 +4,8 @@ namespace Pass.HtmlEditor
     using System.Text.RegularExpressions;
 
     /// <summary>
-    /// The first start tag of a given name inside a piece of markup, with its attributes to read
-    /// and change; ToString gives the markup with the changed tag.
+    /// The first start tag of a given name (holding a given text) inside a piece of markup, with its
+    /// attributes to read and change; ToString gives the markup with the changed tag.
     /// </summary>
     public class AttributeString
     {
@@ -19,11 +19,13 @@ namespace Pass.HtmlEditor
         }
 
         /// <summary>
-        /// False when code has no start tag named tagName (in any case).
+        /// False when code has no start tag named tagName (in any case) that holds the text attribute.
         /// </summary>
-        public bool TryParse(string tagName, string code)
+        public bool TryParse(string tagName, string code, string attribute = "")
         {
             Match m = new Regex("<" + Regex.Escape(tagName) + "(?=[\\s/>])[^>]*>", RegexOptions.IgnoreCase).Match(code);
+            while (m.Success && !m.Value.Contains(attribute))
+                m = m.NextMatch();
             if (!m.Success)
                 return false;
             _code = code;

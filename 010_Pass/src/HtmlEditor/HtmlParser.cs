@@ -80,6 +80,7 @@ namespace Pass.HtmlEditor
 			"applet",
 			"area",
 			"asp:adrotator",
+			"asp:bulletedlist",
 			"asp:button",
 			"asp:calendar",
 			"asp:calendarday",
@@ -100,7 +101,6 @@ namespace Pass.HtmlEditor
 			"asp:placeholder",
 			"asp:radiobutton",
 			"asp:radiobuttonlist",
-			"asp:bulletedlist",
 			"asp:repeater",
 			"asp:style",
 			"asp:table",
@@ -317,7 +317,7 @@ namespace Pass.HtmlEditor
             foreach (var tag in tags)
             {
                 attString = new AttributeString();
-                if (attString.TryParse(tag, precCode))
+                if (attString.TryParse(tag, precCode, langAttribute))
                 {
                     if (attString.HasAttribute("lang", LangCodes.SourceLangCode))
                         attString.SetAttribute("lang", LangCodes.TargetLangCode);
@@ -342,10 +342,13 @@ namespace Pass.HtmlEditor
                     if (precCodes[i].ToLower().IndexOf("<meta") != -1)
                     {
                         precCodes[i] = ProcessMetaEncoding(precCodes[i], encoding, lang);
-                        precCodes[i] = ProcessMetaTranslations(precCodes[i]);
                     }
                 }
             }
+
+            for (int i = 0; i < precCodes.Count; i++)
+                if (precCodes[i].ToLower().IndexOf("<meta") != -1)
+                    precCodes[i] = ProcessMetaTranslations(precCodes[i]);
 
             //Handling RTL in the html tag
             for (int i = 0; i < precCodes.Count; i++)
