@@ -65,7 +65,7 @@ namespace BriteTia.Help
                 foreach (Match match in paramMatches)
                 {
                     string paramName = match.Groups[1].Value;
-                    string paramValue = match.Groups[2].Value;
+                    string paramValue = TagHelper.SimpleUntagString(match.Groups[2].Value);
                     if (paramName.ToLower() == "name")
                     {
                         CPAIToken token = resource.GetToken(tokennum++, true);

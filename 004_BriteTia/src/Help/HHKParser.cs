@@ -123,6 +123,10 @@ namespace BriteTia.Help
                         }
                         status = ParseStates.Local;
                     }
+                    else if (status == ParseStates.Local && parameterType == HHParameterType.Local)
+                    {
+                        lcRef = paramValue;
+                    }
                 }
 
                 // save the title of HTML File, as predecessor to the old code.
@@ -137,7 +141,7 @@ namespace BriteTia.Help
                         string target = token.GetProperty(enmTokenProperties.Text, PropSelectionType.SelectTargetText).ToString();
                         writer.Write(TagHelper.SimpleTagString(target)); // zB e307/c38c Russian
                         bufferPosition = title.Position + title.Length;
-                        // lcRef is never assigned in this method, so this block does not run.
+                        // The page's title is read from its target, when that is already written.
                         if (lcRef != null)
                         {
                             string htmldocumenttitle = GetTitleFromHtmlDocument(pathhelper.GetTargetFilePath(lcRef));

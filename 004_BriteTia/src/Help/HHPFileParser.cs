@@ -521,8 +521,7 @@ namespace BriteTia.Help
                 todo.Add(path);
             }
 
-            // Files queued during this pass are not visited, so one call covers only one level of
-            // references.
+            // Files queued during this pass are visited by the next one, until none is left.
             foreach (string path in todo)
             {
                 if (_Files[path] == 0)  // not parsed yet
@@ -530,6 +529,8 @@ namespace BriteTia.Help
                     ParseFile(path);
                 }
             }
+            if (_Files.ContainsValue(0))
+                ParseReferencedFiles();
         }
     }
 }
