@@ -230,7 +230,7 @@ namespace HtmlHelpProject
                     // (8 bytes), so a header of 24 gives 3 entries.
                     var nSize = ivbReader.ReadInt32() / (2 * 4);
 
-                    using (BinaryReader strReader = new BinaryReader(File.OpenRead(strFile)))
+                    using (BinaryReader strReader = new BinaryReader(File.OpenRead(strFile), Encoding.GetEncoding(1252)))
                     {
                         for (int i = 0; i < nSize; i++)
                         {

@@ -319,7 +319,7 @@ namespace HtmlHelpProject
             {
                 using (BinaryReader winReader = new BinaryReader(File.OpenRead(winFile)))
                 {
-                    using (BinaryReader strReader = new BinaryReader(File.OpenRead(strFile)))
+                    using (BinaryReader strReader = new BinaryReader(File.OpenRead(strFile), Encoding.GetEncoding(1252)))
                     {
                         int count = winReader.ReadInt32();
                         int winEntrySize = winReader.ReadInt32();
