@@ -167,10 +167,12 @@ namespace Pass.HtmlTagging
                                 {
                                     quotation = AttributeQuotation.Single;
                                 }
-                                // The length takes in the closing quote, which the Trim below
-                                // removes. For "'x'" at 5..7 the length is 3.
+                                // The length takes in the closing quote or space, which the Trims
+                                // below remove. For "'x'" at 5..7 the length is 3.
                                 attValue = str.Substring(blockbegin, i - (blockbegin - 1));
                                 attValue = attValue.Trim(new char[]{'"','\x27'});
+                                if (attQuote == " ")
+                                    attValue = attValue.TrimEnd();
                                 bool editable = TagHelper.IsEditable(tag.TagName, attName);
                                 tag.AddHtmlAttribute(attName, attValue, editable, quotation);
                                 blockType = 1;
@@ -181,6 +183,10 @@ namespace Pass.HtmlTagging
                         }
                     }
                 }
+                // A last attribute without a value, as in "<input checked>", ends with the text.
+                attName = blockType == 1 && blockbegin != 0 ? str.Substring(blockbegin).TrimEnd('/').Trim() : "";
+                if (attName != "")
+                    tag.AddHtmlAttribute(attName, null, false, AttributeQuotation.None);
             }
             else
             {

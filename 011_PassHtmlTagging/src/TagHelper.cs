@@ -168,10 +168,8 @@ namespace Pass.HtmlTagging
             {
                 if (blockType == 0)
                 {
-                    // A stray '>' outside a tag does not match the blockType == 1 test below, so
-                    // it is copied as-is.
+                    // A stray '>' outside a tag is copied as-is.
                     if (!((str[i] == '<') ||
-                          (str[i] == '>') ||
                           (str[i] == '&')))
                     {
                         blockType = 0;
