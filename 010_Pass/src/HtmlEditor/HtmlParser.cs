@@ -818,8 +818,7 @@ namespace Pass.HtmlEditor
 
         /// <summary>
         /// Appends everything up to and including "&lt;/script&gt;", or the rest of the stream, to
-        /// FullTag. The range starts after the opening tag and runs to the end of FullTag, closing
-        /// tag included.
+        /// FullTag. The range starts after the opening tag and stops before the closing tag.
         /// </summary>
         void SkipScript(StreamReader reader)
         {
@@ -828,7 +827,7 @@ namespace Pass.HtmlEditor
             while (reader.Peek() != -1 && !sbScript.ToString().ToLower().EndsWith("</script>"))
                 sbScript.Append((char)reader.Read());
             _currentTag.FullTag += sbScript.ToString();
-            int textEnd = _currentTag.FullTag.Length;
+            int textEnd = _currentTag.FullTag.Length - (sbScript.ToString().ToLower().EndsWith("</script>") ? 9 : 0);
 
             _currentTag.Type = Tag.Types.Empty;
             _currentTag.IsTranslateable = true;
