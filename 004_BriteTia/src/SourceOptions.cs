@@ -414,14 +414,14 @@ namespace BriteTia
 
         /// <summary>
         /// Specs are wildcard patterns turned into anchored expressions, for example "*.png"
-        /// becomes "^.*\.png$"; matching is case-sensitive.
+        /// becomes "^.*\.png$"; matching ignores case, as file names do.
         /// </summary>
         public bool MatchesSpecs(string filename)
         {
             foreach (string spec in FileSpecs)
             {
                 var pattern = "^" + Regex.Escape(spec).Replace(@"\*", ".*").Replace(@"\?", ".") + "$";
-                Regex r = new Regex(pattern);
+                Regex r = new Regex(pattern, RegexOptions.IgnoreCase);
                 if (r.IsMatch(filename))
                 {
                     return true;

@@ -214,7 +214,7 @@ namespace BriteTia {
 					&& str[i] != (char) 9) {
 						if(! Char.IsWhiteSpace(last))
 							res.Append(' ');
-						res.Append(str[i]);
+						res.Append(last = str[i]);
 						state = 0;
 					}
 				}
