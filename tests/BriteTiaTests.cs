@@ -69,10 +69,28 @@ namespace Backend.Tests
                 "[FILES]\nhtml\\intro.htm\n");
         }
 
-        /// <summary>The help project compiled with chmcmd (Debian's fp-utils).</summary>
-        private static string WriteCompiledHelp(string folder)
+        /// <summary>A help project (in code page 1252) whose contents entry holds an entity, whose
+        /// index entry names its page's title, and whose page links a page that links another.</summary>
+        private static string WriteLinkedHelpProject(string folder)
         {
-            string project = WriteHelpProject(Path.Combine(folder, "project"));
+            Write(folder, "toc.hhc", "<UL><LI> <OBJECT type=\"text/sitemap\">\n<param name=\"Name\" value=\"Q&amp;A\">\n</OBJECT></UL>\n");
+            Write(folder, "index.hhk", "<UL><LI> <OBJECT type=\"text/sitemap\">\n<param name=\"Name\" value=\"start\">\n" +
+                "<param name=\"Name\" value=\"Page A\">\n<param name=\"Local\" value=\"a.htm\">\n</OBJECT></UL>\n");
+            Write(folder, "a.htm", "<html><head><title>Page A</title></head>\n<body><p>See <a href=\"c.htm\">c</a>.</p><img src=\"LOGO.GIF\"></body></html>\n");
+            Write(folder, "c.htm", "<html><body><p>See <a href=\"d.htm\">d</a>.</p></body></html>\n");
+            Write(folder, "d.htm", "<html><body><p>Deep.</p></body></html>\n");
+            Write(folder, "LOGO.GIF", "GIF89a");
+            string project = Path.Combine(folder, "help.hhp");
+            File.WriteAllText(project, "[OPTIONS]\nCompiled file=help.chm\nContents file=toc.hhc\nIndex file=index.hhk\nTitle=Hilfe\n\n" +
+                "[WINDOWS]\nmain=\"Hilfe für Benutzer\",\"toc.hhc\",\"index.hhk\",\"a.htm\",\"a.htm\",,,,,0x23520,,0x387e,,,,,,,,0\n\n" +
+                "[FILES]\na.htm\n", Encoding.GetEncoding(1252));
+            return project;
+        }
+
+        /// <summary>The help project (or the given one) compiled with chmcmd (Debian's fp-utils).</summary>
+        private static string WriteCompiledHelp(string folder, string project = null)
+        {
+            project = project ?? WriteHelpProject(Path.Combine(folder, "project"));
             ProcessStartInfo start = new ProcessStartInfo("chmcmd", "help.hhp");
             start.WorkingDirectory = Path.GetDirectoryName(project);
             start.UseShellExecute = false;
@@ -122,6 +140,31 @@ namespace Backend.Tests
             Assert.Contains("<h1>مرحبا</h1>", page);
             Assert.Contains("<title>Sample page</title>", page);
             Assert.Contains("<!-- a comment -->", page);
+        }
+
+        [Fact]
+        public void Utf8PageKeepsSegmentsScriptsAndWritesMetaDataAndEveryLang()
+        {
+            string folder = HostRun.NewFolder();
+            string file = Write(folder, "page.htm",
+                "<html><head><meta charset=\"utf-8\"><meta name=\"description\" content=\"A help page\">" +
+                "<script>var msg = \"Hello\";</script><script src=\"lib.js\"></script></head>\n" +
+                "<body><div lang=\"en-US\"><div lang=\"en-US\"><p>Choose <asp:RadioButton id=\"a\"/> or <asp:CheckBox id=\"b\"/> now.</p></div></div>\n" +
+                "<p>Press \nX\nto close the window.</p></body></html>\n");
+            string target = Path.Combine(folder, "out", "page.htm");
+
+            string output = Lines(HostRun.RunIn(DataWithMetaData(file), "parse", file));
+            HostRun run = HostRun.RunIn(DataWithMetaData(file), "generate", file, target, "--translations",
+                Write(folder, "de.tsv", "MetaData#1\tEine Hilfeseite\n"));
+
+            Assert.Contains("\tChoose <asp:RadioButton id=\"a\"/> or <asp:CheckBox id=\"b\"/> now.\n", output);
+            Assert.Contains("\tPress X to close the window.\n", output);
+            Assert.Contains("resource JavaScript \"Script.1\"", output);
+            Assert.DoesNotContain("Script.2", output);
+            Assert.Equal(0, run.ExitCode);
+            string page = File.ReadAllText(target);
+            Assert.Contains("<meta name=\"description\" content=\"Eine Hilfeseite\">", page);
+            Assert.Contains("<div lang=\"de-DE\"><div lang=\"de-DE\">", page);
         }
 
         [Fact]
@@ -207,6 +250,28 @@ namespace Backend.Tests
         }
 
         [Fact]
+        public void HelpProjectFollowsLinksToEveryDepthAndWritesContentsAndIndexEntries()
+        {
+            string folder = HostRun.NewFolder();
+            string project = WriteLinkedHelpProject(Path.Combine(folder, "src"));
+            string target = Path.Combine(folder, "de", "help.hhp");
+            string tsv = Write(folder, "de.tsv", "a.htm#1\tSeite A\n");
+
+            string output = Lines(HostRun.Run("parse", project));
+            HostRun.Run("generate", project, target, "--translations", tsv);
+            HostRun run = HostRun.Run("generate", project, target, "--translations", tsv);
+
+            Assert.Contains("resource Data \"toc.hhc\"\n  toc.hhc#1\tQ&A\n", output);
+            Assert.Contains("resource 234 \"LOGO.GIF\"", output);
+            Assert.Contains("  d.htm#1\tDeep.\n", output);
+            Assert.Equal(0, run.ExitCode);
+            Assert.Contains("value=\"Q&amp;A\"", File.ReadAllText(Path.Combine(folder, "de", "toc.hhc")));
+            // the index entry takes its page's title from the target page an earlier generate wrote
+            Assert.Contains("value=\"Seite A\"", File.ReadAllText(Path.Combine(folder, "de", "index.hhk")));
+            Assert.True(File.Exists(Path.Combine(folder, "de", "d.htm")));
+        }
+
+        [Fact]
         public void ParseCompiledHelpUnpacksItAndListsItsProject()
         {
             string chm = WriteCompiledHelp(HostRun.NewFolder());
@@ -220,6 +285,15 @@ namespace Backend.Tests
             Assert.Contains("  html\\intro.htm#2\tWelcome\n", output);
             Assert.Contains("  html\\usage.htm#2\tUse it well.\n", output);
             Assert.Contains("resource 234 \"html\\pic.png\"", output);
+        }
+
+        [Fact]
+        public void CompiledHelpReadsWindowCaptionsInTheCodePageOfItsTitle()
+        {
+            string folder = HostRun.NewFolder();
+            string chm = WriteCompiledHelp(folder, WriteLinkedHelpProject(Path.Combine(folder, "project")));
+
+            Assert.Contains("  Window.main.Caption\tHilfe für Benutzer\n", Lines(HostRun.Run("parse", chm)));
         }
 
         [Fact]
@@ -270,6 +344,16 @@ namespace Backend.Tests
 
             HostRun untagged = HostRun.Run("untag", tags, "--mode", "1");
             Assert.Equal("HTML Parser: " + text, untagged.Output.Trim());
+        }
+
+        [Theory]
+        [InlineData("A <input type=\"checkbox\" checked> B", "A <input type=\"checkbox\" checked> B")]
+        [InlineData("<font size=2 color=red>x</font>", "<font size=\"2\" color=\"red\">x</font>")]
+        [InlineData("Choose File > Open", "Choose File &gt; Open")]
+        public void TagAndUntagKeepAttributesAndTextAsTheyAre(string text, string back)
+        {
+            string tags = HostRun.Run("tag", text, "--mode", "1").Output.Trim().Substring("HTML Parser: ".Length);
+            Assert.Equal("HTML Parser: " + back, HostRun.Run("untag", tags, "--mode", "1").Output.Trim());
         }
 
         [Fact]
