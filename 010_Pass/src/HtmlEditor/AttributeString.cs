@@ -19,7 +19,8 @@ namespace Pass.HtmlEditor
         }
 
         /// <summary>
-        /// False when code has no start tag named tagName (in any case) that holds the text attribute.
+        /// False when code has no start tag named tagName (in any case) that holds the text
+        /// attribute.
         /// </summary>
         public bool TryParse(string tagName, string code, string attribute = "")
         {
