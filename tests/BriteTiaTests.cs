@@ -372,11 +372,12 @@ namespace Backend.Tests
         public void HtmlResourceOfAnotherFileIsScannedAndGenerated()
         {
             string folder = HostRun.NewFolder();
-            string file = Write(folder, "res.htm", "<html><body><p>Press <i>OK</i>.</p><script>go();</script></body></html>");
+            string file = Write(folder, "res.htm", "<html lang=\"en-US\"><body><p>Press <i>OK</i>.</p><script>go();</script></body></html>");
             string tsv = Write(folder, "de.tsv", "res.htm#1\tDrücken Sie <i>OK</i>.\n");
             string target = Path.Combine(folder, "res.de.htm");
 
-            HostRun run = HostRun.Run("resource", "HTML", file, target, "--translations", tsv);
+            // the target language of the resource list (one no file job of this process has)
+            HostRun run = HostRun.Run("--target", "it-IT", "resource", "HTML", file, target, "--translations", tsv);
 
             Assert.Equal(0, run.ExitCode);
             string output = Lines(run);
@@ -387,7 +388,7 @@ namespace Backend.Tests
             Assert.Contains("display 1 Source \"Source\" of \"res.htm\": type 0x100000, flags 0x700000\n  data ", output);
             Assert.Contains("common tag bold: \"\\u0002p0000cb>\\u0004x:<b>\\u0003\" \"\\u0002p0000c<b\\u0004x:</b>\\u0003\"\n", output);
             Assert.Contains("common tag non-breaking space: \"\\u0002p0000cnbsp\\u0004x:&nbsp;\\u0003\" \"\"\n", output);
-            Assert.Equal("<html><body><p>Drücken Sie <i>OK</i>.</p><script>go();</script></body></html>",
+            Assert.Equal("<html lang=\"it-IT\"><body><p>Drücken Sie <i>OK</i>.</p><script>go();</script></body></html>",
                 File.ReadAllText(target, Encoding.UTF8));
         }
 

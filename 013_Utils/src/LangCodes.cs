@@ -29,6 +29,21 @@ namespace Utils
             SetTargetLanguageCode(customFile);
         }
 
+        /// <summary>
+        /// The codes of a resource list's languages: Lang1 the source, Lang2 the target.
+        /// </summary>
+        public static void SetLanguageCodes(CPAIListInfo listinfo)
+        {
+            SourceLangCode = CodeOf(listinfo.Lang1);
+            TargetLangCode = CodeOf(listinfo.Lang2);
+        }
+
+        // An id absent from the table yields an empty string rather than keeping the old code.
+        private static string CodeOf(int languageId)
+        {
+            return AllLanguageLocales.ContainsKey(languageId) ? NormalizeCultureName(AllLanguageLocales[languageId]) : string.Empty;
+        }
+
         private static void SetSourceLanguageCode(CPAICustomFile customFile)
         {
             if (customFile == null)
@@ -39,8 +54,7 @@ namespace Utils
             if (!sourceLanguageId.HasValue)
                 return;
 
-            // An id absent from the table yields an empty string rather than keeping the old code.
-            SourceLangCode = AllLanguageLocales.ContainsKey(sourceLanguageId.Value) ? NormalizeCultureName(AllLanguageLocales[sourceLanguageId.Value]) : string.Empty;
+            SourceLangCode = CodeOf(sourceLanguageId.Value);
         }
 
         private static void SetTargetLanguageCode(CPAICustomFile customFile)
@@ -52,7 +66,7 @@ namespace Utils
             if (!targetLanguageId.HasValue)
                 return;
 
-            TargetLangCode = AllLanguageLocales.ContainsKey(targetLanguageId.Value) ? NormalizeCultureName(AllLanguageLocales[targetLanguageId.Value]) : string.Empty;
+            TargetLangCode = CodeOf(targetLanguageId.Value);
         }
 
         /// <summary>

@@ -51,6 +51,7 @@ namespace BriteTia.Components
             Boolean tagged = false;
 
             resource.GetListInfo(ref tagged, ref listinfo);
+            Utils.LangCodes.SetLanguageCodes(listinfo);
 
             // WriteToFile fills resfile with a path; the parser reads that file and it is deleted
             // after handling.
