@@ -434,5 +434,18 @@ namespace Backend.Tests
             Assert.Equal(0, run.ExitCode);
             Assert.Contains("CHMOptions = TargetFileMode=2\\nTargetFileFolder=chm\\nCompileCHM=1\\n\n", Lines(run));
         }
+
+        [Fact]
+        public void HelpProjectWithAMissingContentsFileFailsWithTheBridgesCode()
+        {
+            string folder = HostRun.NewFolder();
+            string project = WriteHelpProject(folder);
+            File.Delete(Path.Combine(folder, "toc.hhc"));
+            HostRun run = HostRun.Run("parse", project);
+
+            Assert.Equal(1, run.ExitCode);
+            Assert.Contains("error 0x80040068", run.Output);
+            Assert.Contains(run.Host.AppTools.Messages, m => m.Contains("Method='ParseFile'") && m.Contains("toc.hhc"));
+        }
     }
 }

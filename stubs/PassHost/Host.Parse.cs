@@ -60,7 +60,7 @@ namespace PassHost
                 if (!Implements(entry.Key, "ParseFile"))
                     continue;
                 CPAICustomFile check = new CPAICustomFile(CurrentProject(), file, enmParsingTypes.Check);
-                if ((uint)entry.Value.ParseFile(file, enmParsingTypes.Check, check) == ParserTakesFile)
+                if (Call(entry.Key, "ParseFile", () => (uint)entry.Value.ParseFile(file, enmParsingTypes.Check, check)) == ParserTakesFile)
                     return entry;
             }
             throw new UsageException("no add-in parses " + file);
@@ -71,7 +71,8 @@ namespace PassHost
         {
             CPAICustomFile customFile = new CPAICustomFile(CurrentProject(), file, enmParsingTypes.Scan);
             customFile.Owner = "AddIn:" + parser.Key.Init.Ident;
-            long result = parser.Value.ParseFile(file, enmParsingTypes.Scan, customFile);
+            // the bridge hands the host the result as an int, an exception as its failure code
+            long result = (int)Call(parser.Key, "ParseFile", () => (uint)parser.Value.ParseFile(file, enmParsingTypes.Scan, customFile));
             if (result != 0)
             {
                 ReportFailure(parser.Key, result);
@@ -108,7 +109,7 @@ namespace PassHost
             customFile.TargetFile = Path.GetFullPath(target);
             customFile.Owner = scanned.Owner;
             Directory.CreateDirectory(Path.GetDirectoryName(customFile.TargetFile));
-            long result = parser.Value.ParseFile(file, enmParsingTypes.Generate, customFile);
+            long result = (int)Call(parser.Key, "ParseFile", () => (uint)parser.Value.ParseFile(file, enmParsingTypes.Generate, customFile));
             if (result != 0)
             {
                 ReportFailure(parser.Key, result);
