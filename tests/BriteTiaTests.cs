@@ -422,7 +422,8 @@ namespace Backend.Tests
         public void CompiledHelpTargetOptionsStoreTheirOwnChoices()
         {
             string chm = Write(HostRun.NewFolder(), "help.chm", "");
-            HostRun run = RunWithDialogs(HostRun.NewFolder(), new[] { "options", chm, "target" }, form =>
+            // the source's options, in their own format, are not the target's
+            HostRun run = RunWithDialogs(DataWithOption("source", chm, "CHMOptions", "s", "PrjMode=0\\nTargetFileMode=1\\n"), new[] { "options", chm, "target" }, form =>
             {
                 Assert.True(Find<CheckBox>(form, "chkSourceOptions").Checked);
                 Find<CheckBox>(form, "chkSourceOptions").Checked = false;

@@ -72,10 +72,12 @@ namespace Pass.AddIn.Core
             return null;
         }
 
-        /// <summary>A file option by name: the target side's value, else the source side's, when the
-        /// target is asked for; else the source side's.</summary>
+        /// <summary>A file option by name: the target side's value when the target is asked for; the
+        /// target side's, else the source side's, when the first is; else the source side's.</summary>
         public object GetProperty(string name, PropSelectionType selection)
         {
+            if (selection == PropSelectionType.First)
+                return Project.GetFileOption(SourceFile, name, true) ?? Project.GetFileOption(SourceFile, name, false);
             return Project.GetFileOption(SourceFile, name, selection == PropSelectionType.Target);
         }
 

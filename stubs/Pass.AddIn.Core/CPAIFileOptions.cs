@@ -1,6 +1,6 @@
 // Stand-in for the host's managed API: the options of one source file of a project, on the
 // source or the target side, which a parser's options dialogs edit. The host keeps them in the
-// project; on the target side a missing option reads as the source side's.
+// project; each side reads only its own.
 using System.Collections.Generic;
 
 namespace Pass.AddIn.Core

@@ -49,16 +49,11 @@ namespace Pass.AddIn.Core
             return options;
         }
 
-        /// <summary>Host side: a file option by name; on the target side a missing option reads as
-        /// the source side's.</summary>
+        /// <summary>Host side: a file option by name, of the side asked for.</summary>
         public object GetFileOption(string sourceFile, string name, bool target)
         {
             object value;
-            if (GetFileOptions(sourceFile, target).TryGetValue(name, out value))
-                return value;
-            if (target && GetFileOptions(sourceFile, false).TryGetValue(name, out value))
-                return value;
-            return null;
+            return GetFileOptions(sourceFile, target).TryGetValue(name, out value) ? value : null;
         }
 
         /// <summary>Host side: every file's options, by "source|file" or "target|file".</summary>

@@ -64,12 +64,14 @@ namespace Pass.AddIn.Core
         InsertTemplates = Generate,
     }
 
-    /// <summary>Which side of a property is read: the current value, the source or the target.</summary>
+    /// <summary>Which side of a property is read: the current value, the source, the target, or
+    /// the first side that has it (the target's, else the source's).</summary>
     public enum PropSelectionType
     {
         Default = 0,
         Source = 1,
         Target = 2,
+        First = 3,
 
         enmPropSelTypeProject = Default,
         enmPropSelTypeTransList = Target,
@@ -84,7 +86,7 @@ namespace Pass.AddIn.Core
         ExportSelection = Source,
         ActiveSelection = Default,
         pstmSelected = Default,
-        pstmFirst = Target,
+        pstmFirst = First,
         DEFAULT = Default,
         /// <summary>025: reads the text back after HandleToken, the translation on Generate.</summary>
         PROP_R2C = Target,
