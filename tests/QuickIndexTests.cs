@@ -187,5 +187,13 @@ namespace Backend.Tests
                 Assert.Equal(expected[i], loaded.GetSourceString(i));
             Assert.Equal(1033, loaded.SourceLanguage);
         }
+
+        [Fact]
+        public void AMissingExportFailsTheProjectIndex()
+        {
+            HostRun index = HostRun.Run("glossary", "index", "--project", Path.Combine(HostRun.NewFolder(), "missing.csv"));
+            Assert.Equal(1, index.ExitCode);
+            Assert.Contains("error 0x00000001", index.Output);
+        }
     }
 }

@@ -113,7 +113,7 @@ namespace PassHost
                     case "store": return Store(Arg(rest, 0, "SOURCE"), Arg(rest, 1, "TRANSLATION"), rest);
                     case "terminology": return Terminology(Arg(rest, 0, "TEXT"), rest);
                     case "connections": return Connections(rest);
-                    case "license": return License(int.Parse(Arg(rest, 0, "MODULE")), int.Parse(Arg(rest, 1, "EDITION")));
+                    case "license": return License(Number(rest, 0, "MODULE"), Number(rest, 1, "EDITION"));
                     case "glossary": return Glossary(Arg(rest, 0, "ACTION"), rest.GetRange(1, rest.Count - 1));
                     case "check": return Check(Arg(rest, 0, "FILE"), rest);
                     case "tool": return Tool(Arg(rest, 0, "ACTION"), rest.GetRange(1, rest.Count - 1));
@@ -131,6 +131,14 @@ namespace PassHost
             if (index >= args.Count || args[index].StartsWith("--"))
                 throw new UsageException("missing " + name);
             return args[index];
+        }
+
+        private static int Number(List<string> args, int index, string name)
+        {
+            int number;
+            if (!int.TryParse(Arg(args, index, name), out number))
+                throw new UsageException(name + " is a number");
+            return number;
         }
 
         private static string Option(List<string> args, string name)
