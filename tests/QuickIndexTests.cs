@@ -1,6 +1,8 @@
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Text;
+using System.Windows.Forms;
 using Pass.AddIn.Core;
 using PassHost;
 using VelnoBex.TMInternals;
@@ -194,6 +196,29 @@ namespace Backend.Tests
             HostRun index = HostRun.Run("glossary", "index", "--project", Path.Combine(HostRun.NewFolder(), "missing.csv"));
             Assert.Equal(1, index.ExitCode);
             Assert.Contains("error 0x00000001", index.Output);
+        }
+
+        [Fact]
+        public void IndexingAgainAfterYesToItsQuestionRebuildsTheIndex()
+        {
+            string glossary = Glossary(HostRun.NewFolder(), "terms.txt", "file\tDatei");
+            string data = Indexed(glossary);
+            HostRun index;
+            using (new System.Threading.Timer(state =>
+            {
+                try
+                {
+                    foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
+                        box.BeginInvoke(new System.Action(() => box.DialogResult = DialogResult.Yes));
+                }
+                catch (System.InvalidOperationException)
+                {
+                    // The list changed meanwhile: the next round answers.
+                }
+            }, null, 500, 500))
+                index = HostRun.RunIn(data, "glossary", "index", glossary, "--wait", "20");
+            Assert.Equal(0, index.ExitCode);
+            Assert.Contains(glossary + ": indexed", index.Output);
         }
     }
 }

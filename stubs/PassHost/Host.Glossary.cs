@@ -171,6 +171,11 @@ namespace PassHost
             SynchronizationContext previous = SynchronizationContext.Current;
             MessageLoop loop = new MessageLoop();
             SynchronizationContext.SetSynchronizationContext(loop);
+            // Under Mono a dialog's controls put Windows Forms' context in place of the host's (.NET
+            // keeps one the host set): here they leave it. Without a display no dialog shows.
+            bool forms = Environment.GetEnvironmentVariable("DISPLAY") != null;
+            if (forms)
+                System.Windows.Forms.WindowsFormsSynchronizationContext.AutoInstall = false;
             try
             {
                 int wait = int.Parse(OptionOr(args, "--wait", "60"));
@@ -190,6 +195,8 @@ namespace PassHost
             }
             finally
             {
+                if (forms)
+                    System.Windows.Forms.WindowsFormsSynchronizationContext.AutoInstall = true;
                 SynchronizationContext.SetSynchronizationContext(previous);
             }
         }
