@@ -507,7 +507,8 @@ namespace Backend.Tests
         public void CompiledHelpTargetOptionsStoreTheirOwnChoices()
         {
             string chm = Write(HostRun.NewFolder(), "help.chm", "");
-            HostRun run = RunWithDialogs(HostRun.NewFolder(), new[] { "options", chm, "target" }, form =>
+            // the source's options, in their own format, are not the target's
+            HostRun run = RunWithDialogs(DataWithOption("source", chm, "CHMOptions", "s", "PrjMode=0\\nTargetFileMode=1\\n"), new[] { "options", chm, "target" }, form =>
             {
                 Assert.True(Find<CheckBox>(form, "chkSourceOptions").Checked);
                 Find<CheckBox>(form, "chkSourceOptions").Checked = false;
@@ -518,6 +519,19 @@ namespace Backend.Tests
 
             Assert.Equal(0, run.ExitCode);
             Assert.Contains("CHMOptions = TargetFileMode=2\\nTargetFileFolder=chm\\nCompileCHM=1\\n\n", Lines(run));
+        }
+
+        [Fact]
+        public void HelpProjectWithAMissingContentsFileFailsWithTheBridgesCode()
+        {
+            string folder = HostRun.NewFolder();
+            string project = WriteHelpProject(folder);
+            File.Delete(Path.Combine(folder, "toc.hhc"));
+            HostRun run = HostRun.Run("parse", project);
+
+            Assert.Equal(1, run.ExitCode);
+            Assert.Contains("error 0x80040068", run.Output);
+            Assert.Contains(run.Host.AppTools.Messages, m => m.Contains("Method='ParseFile'") && m.Contains("toc.hhc"));
         }
     }
 }
