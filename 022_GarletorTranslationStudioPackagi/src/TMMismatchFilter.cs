@@ -41,9 +41,7 @@ namespace Garletor.TranslationStudio.Packaging.WorldServer
 
                 foreach (var fieldValue in filterFieldValues.Skip(1))
                 {
-                    // OrNot wrapped around a NotEqual clause also matches units where that field
-                    // equals the mapped value.
-                    filterExpression = new ComposedExpression(filterExpression, ComposedExpression.Operator.OrNot, new AtomicExpression(fieldValue, AtomicExpression.Operator.NotEqual));
+                    filterExpression = new ComposedExpression(filterExpression, ComposedExpression.Operator.Or, new AtomicExpression(fieldValue, AtomicExpression.Operator.NotEqual));
                 }
 
                 var filters = new List<Filter>();

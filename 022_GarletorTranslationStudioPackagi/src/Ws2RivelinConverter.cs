@@ -525,9 +525,9 @@ namespace Garletor.TranslationStudio.Packaging.WorldServer
             //this has to be changed to "XML v 1.2.0.0" 
             if (defaultFileTypeDefId.StartsWith("Custom XML"))
             {
-                if (defaultFileTypeDefId.EndsWith("1.2.0.0"))
+                if (fileTypeDefId.EndsWith("1.2.0.0"))
                     defaultFileTypeDefId = "XML v 1.2.0.0";
-                else if (defaultFileTypeDefId.EndsWith("1.3.0.0"))
+                else if (fileTypeDefId.EndsWith("1.3.0.0"))
                     defaultFileTypeDefId = "XML v 1.3.0.0";
                 else
                     throw new Exception(StringResources.W2RivelinConverter_InvalidXMLFilterVersion);

@@ -831,7 +831,7 @@ namespace Garletor.TranslationStudio.Packaging.WorldServer
         {
             try
             {
-                int newValue = (int)(Convert.ToDouble(value, CultureInfo.InvariantCulture) * 100);
+                int newValue = (int)Math.Round(Convert.ToDouble(value, CultureInfo.InvariantCulture) * 100);
                 if (newValue < 0 || newValue > 100)
                 {
                     newValue = 0;

@@ -31,8 +31,6 @@ namespace Garletor.LanguagePlatform.TranslationMemory
             And = 0,
             Or = 1,
             Not = 2,
-            /// <summary>Left, or not Right.</summary>
-            OrNot = 1500,
         }
 
         public ComposedExpression(FilterExpression left, Operator op, FilterExpression right)
@@ -54,8 +52,6 @@ namespace Garletor.LanguagePlatform.TranslationMemory
                     return !Evaluate(Right, unit);
                 case Operator.Or:
                     return Evaluate(Left, unit) || Evaluate(Right, unit);
-                case Operator.OrNot:
-                    return Evaluate(Left, unit) || !Evaluate(Right, unit);
                 default:
                     return Evaluate(Left, unit) && Evaluate(Right, unit);
             }

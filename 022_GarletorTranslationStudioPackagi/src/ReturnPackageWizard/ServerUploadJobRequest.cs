@@ -10,8 +10,8 @@ using Garletor.TranslationStudio.Plugins.WorldServerTranslationProvider.Api;
 namespace Garletor.TranslationStudio.Packaging.WorldServer.ReturnPackageWizard
 {
 	/// <summary>
-	/// Runs as the wizard's external job. It skips the upload when the export type is None and
-	/// otherwise hands off to the upload-only or upload-and-monitor job.
+	/// Runs as the wizard's external job. It skips the upload unless the export type is ServerBased
+	/// and otherwise hands off to the upload-only or upload-and-monitor job.
 	/// </summary>
 	public class ServerUploadJobRequest : IExternalJobWithProgress
 	{
@@ -28,7 +28,7 @@ namespace Garletor.TranslationStudio.Packaging.WorldServer.ReturnPackageWizard
 
 		public void Execute(IExternalJobExecutionContext externalExecutionContext)
 		{
-			if (GetExportType() == ReturnPackageExportType.None)
+			if (GetExportType() != ReturnPackageExportType.ServerBased)
 			{
 				ReportProgress(100, StringResources.CreateReturnPackageWizard_Processing_UploadedPackage_Import_Skipped);
 
@@ -60,8 +60,8 @@ namespace Garletor.TranslationStudio.Packaging.WorldServer.ReturnPackageWizard
 		{
 			try
 			{
-				// A missing key or a value of another type falls back to FileBased, so an upload
-				// is still tried.
+				// A missing key or a value of another type falls back to FileBased, so no upload
+				// is tried.
 				return (ReturnPackageExportType) JobData["ReturnPackageExportType"];
 			}
 			catch

@@ -178,10 +178,8 @@ namespace Garletor.TranslationStudio.Packaging.WorldServer.WsTerminology
 								attr.Type = mtdataType;
 								if (mtdataType.Equals("Picklist"))
 								{
-									// Splits only on spaces; tab-separated values stay joined in
-									// one entry. "a  b" gives "a", "", "b" before the empty
-									// entries are removed.
-									List<string> possibleValues = new List<string>(pickvalues.Split(new char[] { ' ' }));
+									// "a  b" gives "a", "", "b" before the empty entries are removed.
+									List<string> possibleValues = new List<string>(pickvalues.Split(new char[] { ' ', '\t' }));
 
 									//Gets rid of any empty strings. This handles where there are multiple spaces in the picklist data.
 									//Most likely the spaces were placed there as a separator, although the spec says that they are tabs. 

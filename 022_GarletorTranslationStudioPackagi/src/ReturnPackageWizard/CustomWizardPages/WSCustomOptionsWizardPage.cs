@@ -99,7 +99,7 @@ namespace Garletor.TranslationStudio.Packaging.WorldServer.ReturnPackageWizard.C
             // never block the wizard here; the first candidate is used.
             try
             {
-                return File.Exists(packagePath + CommonFileExtensions.ReturnPackageFileExtension);
+                return File.Exists(packagePath + WorldServerConstants.ReturnPackageFileExtension);
             }
             catch
             {
@@ -123,7 +123,7 @@ namespace Garletor.TranslationStudio.Packaging.WorldServer.ReturnPackageWizard.C
 
             // When the view model already holds a path it is returned unchanged, so the uniqueness
             // check below only runs for a freshly derived default path.
-            return GetUniqueReturnPackageName(Path.Combine(targetFolder, _project.GetProjectInfo().Name)) + CommonFileExtensions.ReturnPackageFileExtension;
+            return GetUniqueReturnPackageName(Path.Combine(targetFolder, _project.GetProjectInfo().Name)) + WorldServerConstants.ReturnPackageFileExtension;
         }
 
         private void UpdateViewModel(ReturnPackageCredentials wsserverCredentials, string url)

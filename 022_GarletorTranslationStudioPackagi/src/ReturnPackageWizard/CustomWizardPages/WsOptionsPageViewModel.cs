@@ -36,7 +36,7 @@ namespace Garletor.TranslationStudio.Packaging.WorldServer.ReturnPackageWizard.C
                 {
                     if (IsFileChecked)
                     {
-                        var validateResult = ValidationHelper.ValidateServerSettings(new ValidationModel()
+                        var validateResult = ValidationHelper.ValidateFilePath(new ValidationModel()
                         {
                             IsServerChecked = IsServerChecked,
                             FilePath = FilePath
