@@ -148,10 +148,56 @@ namespace Backend.Tests
             ReturnToServer(true);
 
             ReturnPackageJob job = Assert.Single(_server.ReturnPackages);
-            Assert.Equal("UI Strings.sdlrpx.wsxz", job.FileName);
+            Assert.Equal("UI Strings.wsxz", job.FileName);
             Assert.Equal("Pending", job.Status);
             Assert.Equal(new[] { "Close the window.", "Open the file.", "Save the file." }, ZipEntriesTranslated(job).OrderBy(s => s, StringComparer.Ordinal));
-            Assert.False(File.Exists(Path.Combine(StudioHost.ProjectsFolder, "UI Strings.sdlrpx.wsxz")));
+            Assert.False(File.Exists(Path.Combine(StudioHost.ProjectsFolder, "UI Strings.wsxz")));
+        }
+
+        [Fact]
+        public void APackageWithTwoMappedAttributesARoundedPenaltyTabbedPickValuesAndACustomXmlFilterOpens()
+        {
+            _answers["RunAnalysis"] = true;
+            string package = PackageConverterExample.Program.MakePackage(Path.Combine(_work, "made"), _server.Endpoint + "ws", Path.Combine(_work, "UI_Strings.wsxz"),
+                "0.29", "Widget", "noun\tverb\tadjective", "Custom XML Filter (Controls_and_Events) 1.2.0.0");
+            Assert.True(StudioHost.RunCommandLine(new[] { "-openWSPackage", package }), _log.ToString());
+
+            Project project = StudioHost.Projects.Single();
+            // ACME's Widget unit takes no mismatch penalty, ACME's Gadget unit (dialog) takes 5.
+            Assert.Equal(new[] { "controls.xml.sdlxliff New: 0", "dialog.txt_1002.xlf 95%+: 1, 50%+: 1, New: 0", "menu.txt_1001.xlf 100%: 1, 75%+: 1, New: 0" },
+                project.ProjectFiles.Where(f => f.Analysis != null).Select(f => f.Filename + " " + f.Analysis).OrderBy(a => a, StringComparer.Ordinal));
+            Assert.Equal(29, project.CascadeItem.CascadeEntryItems[0].Penalty);
+            string termbase = Garletor.MultiTerm.Core.Settings.TermbaseSettings.FromXml(project.TermbaseConfiguration.Termbases.Default.SettingsXml).Path;
+            Assert.Equal("noun|verb|adjective", (string)XDocument.Load(termbase).Descendants("Descrip").First(d => (string)d.Attribute("name") == "Part of speech").Attribute("values"));
+            Assert.Contains(project.ProjectFiles, f => f.FileTypeDefinitionId == "Custom XML Filter (Controls_and_Events) 1.2.0.0");
+        }
+
+        [Fact]
+        public void TheOptionsPageChecksTheFilePathNamesAFreeWsxzAndAFileReturnIsNotUploaded()
+        {
+            OpenTranslated();
+            StudioHost.CredentialStore.AddCredential(new Uri(_server.Endpoint + "ws/services"), new TranslationProviderCredential("translator:secret", true));
+            File.WriteAllText(Path.Combine(StudioHost.ProjectsFolder, "UI Strings.wsxz"), "an earlier return package");
+            string target = Path.Combine(_work, "UI_Strings_return.wsxz");
+            List<string> seen = new List<string>();
+            StudioHost.PageShown = page =>
+            {
+                // The default path; Next with the server chosen; Back, a file without a folder, then one with it.
+                var options = (Garletor.TranslationStudio.Packaging.WorldServer.ReturnPackageWizard.CustomWizardPages.WsOptionsPageViewModel)page.ViewModel;
+                seen.Add(options.FilePath);
+                seen.Add(page.Submit().ToString());
+                options.IsServerChecked = false;
+                options.IsFileChecked = true;
+                options.FilePath = "UI_Strings_return.wsxz";
+                seen.Add(options["FilePath"]);
+                options.FilePath = target;
+            };
+
+            StudioHost.ExecuteAction("CreateWorldServerReturnPackageFromProject");
+
+            Assert.Equal(new[] { Path.Combine(StudioHost.ProjectsFolder, "UI Strings_1.wsxz"), "True", "Enter the folder of the return package, not only its file name." }, seen);
+            Assert.True(File.Exists(target), _log.ToString());
+            Assert.Empty(_server.ReturnPackages);
         }
 
         private static string[] ZipEntriesTranslated(ReturnPackageJob job)

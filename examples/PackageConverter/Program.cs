@@ -126,8 +126,9 @@ namespace PackageConverterExample
 
         /// <summary>A server package in folder, zipped to path: XLIFF tasks with the project's
         /// metadata, ws.settings (server, TM, attributes, mismatch mapping), fuzzy bands, a TMX,
-        /// a reference file and a TBX with its XCS.</summary>
-        public static string MakePackage(string folder, string serverUrl, string path)
+        /// a reference file and a TBX with its XCS. With product, Product is mapped too and both
+        /// units of the TMX are ACME's; with fileType, a bilingual file of that file type.</summary>
+        public static string MakePackage(string folder, string serverUrl, string path, string tmPenalty = "0.02", string product = null, string pickValues = "noun verb", string fileType = null)
         {
             Directory.CreateDirectory(Path.Combine(folder, "tm"));
             Directory.CreateDirectory(Path.Combine(folder, "referencefiles"));
@@ -153,7 +154,8 @@ namespace PackageConverterExample
                 new XElement("project",
                     new XElement("tm_score_metadata_mismatch_penalty", "0.05"),
                     new XElement("ais_tm_mapped_properties", new XElement("mapping",
-                        new XElement("tm_attribute_ui_name", "Client"), new XElement("ais_property_name", "client"), new XElement("ais_property_value", "ACME"))),
+                        new XElement("tm_attribute_ui_name", "Client"), new XElement("ais_property_name", "client"), new XElement("ais_property_value", "ACME")), product == null ? null : new XElement("mapping",
+                        new XElement("tm_attribute_ui_name", "Product"), new XElement("ais_property_name", "product"), new XElement("ais_property_value", product))),
                     new XElement("attributes", new XElement("attribute", new XAttribute("name", "Domain"), new XAttribute("uiName", "Domain"),
                         new XAttribute("type", "list"), new XAttribute("display_order", "1"), new XElement("values", new XElement("value", "IT")))),
                     new XElement("tasks", new XElement("task", new XAttribute("id", "77"), new XElement("attributes",
@@ -163,15 +165,15 @@ namespace PackageConverterExample
             new XDocument(new XElement("tmx", new XAttribute("version", "1.4"),
                 new XElement("header", new XAttribute("srclang", "en-US"), new XAttribute("datatype", "plaintext"), new XAttribute("segtype", "sentence"),
                     new XElement("prop", new XAttribute("type", "x-TMName"), "Software"), new XElement("prop", new XAttribute("type", "x-TMPriority"), "1"),
-                    new XElement("prop", new XAttribute("type", "x-TMPenalty"), "0.02"), new XElement("prop", new XAttribute("type", "x-TMIsUpdate"), "true")),
-                new XElement("body", Tu("Open the file.", "Öffnen Sie die Datei.", "ACME"), Tu("Close the window.", "Schließen Sie das Fenster.", "Other")))).Save(Path.Combine(folder, "tm", "Software.tmx"));
+                    new XElement("prop", new XAttribute("type", "x-TMPenalty"), tmPenalty), new XElement("prop", new XAttribute("type", "x-TMIsUpdate"), "true")),
+                new XElement("body", Tu("Open the file.", "Öffnen Sie die Datei.", "ACME", "Widget"), Tu("Close the window.", "Schließen Sie das Fenster.", product == null ? "Other" : "ACME", "Gadget")))).Save(Path.Combine(folder, "tm", "Software.tmx"));
             System.IO.File.WriteAllText(Path.Combine(folder, "referencefiles", "style_guide.txt"), "Use the formal address (Sie).\n");
             new XDocument(new XElement("TBXXCS", new XAttribute("name", "UI Strings"),
                 new XElement("languages", new[] { "en-US", "de-DE" }.Select(l => new XElement("langInfo", new XElement("langCode", l), new XElement("langName", l)))),
                 new XElement("datCatSet",
                     new XElement("descripSpec", new XAttribute("name", "Definition"), new XElement("contents", new XAttribute("datatype", "noteText")), new XElement("comment", "Text;")),
                     new XElement("termNoteSpec", new XAttribute("name", "partOfSpeech"), new XAttribute("dataCatId", "Part of speech"),
-                        new XElement("contents", new XAttribute("datatype", "picklist"), "noun verb"), new XElement("comment", "Selector;")),
+                        new XElement("contents", new XAttribute("datatype", "picklist"), pickValues), new XElement("comment", "Selector;")),
                     new XElement("termNoteSpec", new XAttribute("name", "processingStatus"), new XElement("contents", new XAttribute("datatype", "picklist"), "finalized"))))).Save(Path.Combine(folder, "xcs.xml"));
             XElement Term(string lang, string term, params XElement[] notes)
             {
@@ -184,16 +186,23 @@ namespace PackageConverterExample
                     Term("de-DE", "Datei", new XElement("termNote", new XAttribute("type", "partOfSpeech"), "noun"))),
                 new XElement("termEntry", new XAttribute("id", "c2"),
                     Term("en-US", "window"), Term("de-DE", "Fenster")))))).Save(Path.Combine(folder, "glossary.tbx"));
+            if (fileType != null)
+            {
+                Directory.CreateDirectory(Path.Combine(folder, "file-types", "xml"));
+                new XDocument(new XElement("fileTypeInfo", new XElement("fileTypeConfigurationId", fileType))).Save(Path.Combine(folder, "file-types", "xml", "fileTypeInfo.xml"));
+                new XDocument(new XElement(Xliff + "xliff", new XAttribute(XNamespace.Xmlns + "garletor", "urn:garletor:bilingual"), new XElement(Xliff + "file", new XAttribute("source-language", "en-US"),
+                    new XAttribute("target-language", "de-DE"), new XElement(Xliff + "header", new XElement(XName.Get("filetype-id", "urn:garletor:bilingual"), fileType))))).Save(Path.Combine(folder, "controls.xml.sdlxliff"));
+            }
             if (System.IO.File.Exists(path))
                 System.IO.File.Delete(path);
             ZipFile.CreateFromDirectory(folder, path);
             return path;
         }
 
-        private static XElement Tu(string source, string target, string client)
+        private static XElement Tu(string source, string target, string client, string product)
         {
             return new XElement("tu", new XAttribute("creationdate", "20240401T120000Z"), new XAttribute("creationid", "manager"),
-                new XElement("prop", new XAttribute("type", "x-Client"), client),
+                new XElement("prop", new XAttribute("type", "x-Client"), client), new XElement("prop", new XAttribute("type", "x-Product"), product),
                 new XElement("tuv", new XAttribute(XNamespace.Xml + "lang", "en-US"), new XElement("seg", source)),
                 new XElement("tuv", new XAttribute(XNamespace.Xml + "lang", "de-DE"), new XElement("seg", target)));
         }

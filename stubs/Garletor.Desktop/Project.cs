@@ -12,7 +12,8 @@
 // Conversion makes a file's bilingual document (for XLIFF files, file types "WsXliff 1.0.0.0" and
 // "GarletorXliff 1.0.0.0": the document as it is, marked with its file type, NAME.sdlxliff beside
 // it); WordCount and TranslationCount count the words of the sources and the translated
-// trans-units; Analysis gives each trans-unit's best match in the file memories of the cascade;
+// trans-units; Analysis gives each trans-unit's best match in the file memories of the cascade,
+// less the penalties of the project's memory filters;
 // GenerateTargetTranslation writes the file's translations (the bilingual document's targets) into
 // the native file.
 using System;
@@ -455,6 +456,7 @@ namespace Garletor.ProjectApi
             SortedDictionary<int, int> counts = new SortedDictionary<int, int>();
             int fresh = 0;
             SearchSettings settings = new SearchSettings { MinScore = bands.Length > 0 ? bands.Min() : 50, MaxResults = 1 };
+            project.Settings.GetSettingsGroup<Settings.TranslationMemorySettings>().Filters.Value.ForEach(settings.AddFilter);
             foreach (XElement unit in Units(Bilingual(file)))
             {
                 int best = memories.Select(m => m.SearchText(settings, Text(unit, "source"))).Where(r => r.Count > 0)
