@@ -273,6 +273,8 @@ namespace DrameLio
                     }
                 }
             }
+            // Converted once: later fills find the current version.
+            _LocalAddinSetup.ReadFileVersion = PConstants.SettingsFileVersion;
 
             // Select the first TM node
             if (this.treeViewLangPair.Nodes.Count > 0)
@@ -824,6 +826,7 @@ namespace DrameLio
                     setupLanguagePair.Penalties = (ISetupPenalties)garletorLanguagePair.Penalties.Clone();
                     setupLanguagePair.Filters = (ISetupFilters)garletorLanguagePair.Filters.Clone();
                     setupLanguagePair.Update = (ISetupUpdate)garletorLanguagePair.Update.Clone();
+                    setupLanguagePair.Active = garletorLanguagePair.Active;
 
                     addinSetup.AddLangaugePair(setupLanguagePair);
                 }
@@ -912,8 +915,18 @@ namespace DrameLio
             ISetupLanguagePair garletorLanguagePair = this.treeViewLangPair.SelectedNode.Tag as ISetupLanguagePair;
             if (garletorLanguagePair != null)
             {
-                // The pair is removed by its direction text, and the tree is rebuilt so that tree
-                // index and setup index stay aligned.
+                // Its memories lose this direction as the memory list's Remove does; the pair is
+                // removed by its direction text, and the tree is rebuilt so that tree index and
+                // setup index stay aligned.
+                for (int k = 0; k < garletorLanguagePair.GetTranslationMemoryCount(); k++)
+                {
+                    ISetupTranslationMemory translationMemory = _LocalAddinSetup.GetTranslationMemoryFromAllLanguagePair(garletorLanguagePair.GetTranslationMemory(k).Id);
+                    if (translationMemory == null)
+                        continue;
+                    translationMemory.LanguagePairs.RemoveLanguagePair(this.treeViewLangPair.SelectedNode.Text);
+                    if (translationMemory.LanguagePairs.Count == 0)
+                        _LocalAddinSetup.RemoveTranslationMemoryFromAllLanguagePair(translationMemory.Id);
+                }
                 _LocalAddinSetup.RemoveLanguagePair(this.treeViewLangPair.SelectedNode.Text);
                 FillLanguagePairs();
             }

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Xml;
 using DrameLio.Contracts;
 using Garletor.LanguagePlatform.TranslationMemoryApi;
@@ -86,8 +87,8 @@ namespace DrameLio.Data
 
         #region Equals and Comparison
         /// <summary>
-        /// Language pairs, field definitions and users take no part in equality. Two setups that
-        /// differ only in those compare equal.
+        /// Language pairs and field definitions take no part in equality. Two setups that differ
+        /// only in those compare equal.
         /// </summary>
         public static bool operator == (SetupTranslationMemory a, SetupTranslationMemory b)
         {   
@@ -109,7 +110,18 @@ namespace DrameLio.Data
                    (a.SearchOption == b.SearchOption) &&
                    (a.Penalty == b.Penalty) &&
                    (a.Update == b.Update) &&
-                   (a.SentFields == b.SentFields);
+                   (a.SentFields == b.SentFields) &&
+                   SameUsers(a.Users, b.Users);
+        }
+
+        /// <summary>
+        /// Users match when they hold the same access modes, passwords and remember flags in the
+        /// same order.
+        /// </summary>
+        private static bool SameUsers(FileTMUsers a, FileTMUsers b)
+        {
+            Func<FileTMUser, string> key = user => user.AccessMode + "\0" + user.Password + "\0" + user.RememberPassword;
+            return a.Select(key).SequenceEqual(b.Select(key));
         }
 
         public static bool operator != (SetupTranslationMemory a, SetupTranslationMemory b)
@@ -148,7 +160,8 @@ namespace DrameLio.Data
                    (SearchOption == a.SearchOption) &&
                    (Penalty == a.Penalty) &&
                    (Update == a.Update) &&
-                   (this.SentFields == a.SentFields);
+                   (this.SentFields == a.SentFields) &&
+                   SameUsers(Users, a.Users);
         }
 
         #endregion

@@ -203,7 +203,7 @@ namespace DrameLio.Forms
                     andOrBounds.X = andOrBounds.X + listViewFilterCondition.Left;
                     andOrBounds.Y = andOrBounds.Y + listViewFilterCondition.Top;
                     comboBoxANDOR.Bounds = andOrBounds;
-                    comboBoxANDOR.Text = AndOrViewItem.Text;
+                    comboBoxANDOR.Text = AndOrViewItem.SubItems[AndOrColumnNumber].Text;
                     // Shrinks the font so the combo box fits the row height.
                     comboBoxANDOR.Font = PTools.GetFontForControlHeight(andOrBounds.Height, comboBoxANDOR.Font);
                     comboBoxANDOR.Visible = true;
@@ -273,8 +273,8 @@ namespace DrameLio.Forms
                 ListViewItem.ListViewSubItem lvItemTextAndOr = new ListViewItem.ListViewSubItem();
                 lvItemTextAndOr.Text = GetAndOrString(condition.AndOr);
                 newItem.SubItems.Add(lvItemTextAndOr);
-                // The new row is unchecked, so an inserted condition starts without NOT regardless
-                // of its NotValue.
+                // The row checkbox stands for NOT.
+                newItem.Checked = condition.NotValue;
                 listViewFilterCondition.Items.Insert(index, newItem);
                 RefreshAndOrColumn();
                 SetConditionLabel();
@@ -301,6 +301,7 @@ namespace DrameLio.Forms
                 selectedItem.SubItems[1].Text = condition.PrepareFilterCondition();
                 selectedItem.SubItems[1].Tag = condition.PrepareFilterFieldText();
                 selectedItem.SubItems[2].Text = GetAndOrString(condition.AndOr);
+                selectedItem.Checked = condition.NotValue;
                 RefreshAndOrColumn();
                 SetConditionLabel();
             }

@@ -35,11 +35,8 @@ namespace DrameLio.Forms
 
 		public override bool GetData()
 		{
-			// GetData writes back only once per SetData; a second call returns false until SetData
-			// runs again.
 			if (_SetupPenalties == null || !_Symetric)
 				return false;
-			_Symetric = false;
 
 			// The cast truncates any fractional part of the control value.
 			_SetupPenalties.MissingFormatting = (int) MissingFormattingPenalty.Value;

@@ -43,11 +43,8 @@ namespace DrameLio.Forms
 
 		public override bool GetData()
 		{
-			// As in the penalties page, values are written back once per SetData; later calls
-			// return false.
 			if (_SetupSearch == null || !_Symetric)
 				return false;
-			_Symetric = false;
 
 			_SetupSearch.TranslationMinimumMatch = (int) TranslationMinMatch.Value;
 			_SetupSearch.TranslationMaximumHits = (int) TranslationMaxHits.Value;

@@ -79,8 +79,8 @@ namespace DrameLio.Forms
         }
 
         /// <summary>
-        /// Copies each row's edits back into the memory at the same index; this writes only once
-        /// after each SetData and returns false after that.
+        /// Copies each row's edits back into the memory at the same index; returns false before
+        /// the first SetData.
         /// </summary>
         public override bool GetData()
         {
@@ -88,7 +88,6 @@ namespace DrameLio.Forms
             {
                 return false;
             }
-            _Symetric = false;
             // Relies on the list rows and the memories sharing the same order, which the move and
             // remove handlers keep.
             for (int i = 0; i < listViewTMList.Items.Count; i++)

@@ -22,8 +22,7 @@ namespace DrameLio.Forms
     ISetupUpdate _SetupUpdate = null;
     ListViewItem _SelectedItem = null;
     /// <summary>
-    /// Set by a successful SetData and cleared by GetData, so each SetData allows exactly one
-    /// write-back.
+    /// Set by a successful SetData, which GetData needs before it writes back.
     /// </summary>
     bool _Symetric = false;
     /// <summary>
@@ -51,8 +50,8 @@ namespace DrameLio.Forms
       InitializeComponent();
       dateTimePickerValue.Format = DateTimePickerFormat.Custom;
       // The picker's Text is stored as the field value, so stored dates follow this pattern, e.g.
-      // "05.03.2014  02:30" with two spaces.
-      dateTimePickerValue.CustomFormat = "dd.MM.yyyy  hh:mm";
+      // "05.03.2014  14:30" with two spaces.
+      dateTimePickerValue.CustomFormat = "dd.MM.yyyy  HH:mm";
       dateTimePickerValue.Value = DateTime.Now;
       // Item order must match PEUserType, because SetData casts the enum to an index and GetData
       // casts the index back.
@@ -140,11 +139,10 @@ namespace DrameLio.Forms
 
     public override bool GetData()
     {
-      // Returns false when SetData has not succeeded since the last write-back.
+      // Returns false when SetData has not succeeded yet.
       if (_SetupUpdate == null || _Symetric == false)
         return false;
 
-      _Symetric = false;
       for (int i = 0; i < listViewUpdate.Items.Count; i++)
       {
         ISetupUpdateFieldValue value = _SetupUpdate.GetFieldValue(i);

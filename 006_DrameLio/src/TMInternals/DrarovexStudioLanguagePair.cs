@@ -226,7 +226,6 @@ namespace DrameLio.TMInternals
         /// <param name="reqData">translation request data from elnemex</param>
         public void Translate(ITranslationReqData reqData)
         {
-            // Assigned from the fuzzy setting but not read afterwards.
             bool lookupNeeded;
 
             // nothing can be done
@@ -239,6 +238,8 @@ namespace DrameLio.TMInternals
 
             // first fill all search options with general data
             lookupNeeded = _SetupLanguagePair.Search.SearchFuzzyMatches;
+            if (!lookupNeeded)
+                return;
             _SearchSettings.ApplySearchOptions(PESearchType.FuzzyMatch, reqData);
 
             // variables for translation

@@ -104,7 +104,7 @@ namespace DrameLio.TMInternals
                         IObraTraBaseTM drarovexStudioTM = GetObraTraStudioTM(setupTransMemory);
                         if (drarovexStudioTM != null)
                         {
-                            transMems.Add(new DrarovexStudioTM(drarovexStudioTM, _TransCallback));
+                            transMems.Add(new DrarovexStudioTM(drarovexStudioTM, setupTransMemory, _TransCallback));
                         }
                     }
 

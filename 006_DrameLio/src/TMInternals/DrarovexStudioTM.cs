@@ -25,9 +25,9 @@ namespace DrameLio.TMInternals
         //Origin
         private string _Origin;
 
-        public DrarovexStudioTM(IObraTraBaseTM obraTraBaseTM, ITranslationsCallback transCallback)
+        public DrarovexStudioTM(IObraTraBaseTM obraTraBaseTM, ISetupTranslationMemory setupTransMemory, ITranslationsCallback transCallback)
         {
-            _SetupTranslationMemory = obraTraBaseTM.SetupTM;
+            _SetupTranslationMemory = setupTransMemory;
             _TransCallback = transCallback;
             _TMAccess = new ObraTraTMAccess(obraTraBaseTM);
 

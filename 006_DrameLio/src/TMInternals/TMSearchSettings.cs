@@ -128,6 +128,7 @@ namespace DrameLio.TMInternals
             // Conditions are turned into expressions and then chained from right to left with the
             // AndOr of each condition.
             List<FilterExpression> conditions = new List<FilterExpression>(filterPenalty.Conditions.Count);
+            List<PELOperator> andOrs = new List<PELOperator>(filterPenalty.Conditions.Count);
 
             // get all conditions and create an expression
             //
@@ -194,7 +195,10 @@ namespace DrameLio.TMInternals
                 // Types with no case here leave the expression null, and the condition is left
                 // out.
                 if(filterExpression != null)
+                {
                     conditions.Add(filterExpression);
+                    andOrs.Add(condition.AndOr);
+                }
             } // end of for-loop
 
             // if no conditions exist return null
@@ -205,14 +209,11 @@ namespace DrameLio.TMInternals
             // build the filter expression
             //
             FilterExpression expression = conditions[conditions.Count-1];            
-            // The AndOr is read from Conditions[i], but the index i counts only accepted
-            // conditions. After a skipped condition the operators come from the wrong entries.
-            // Example: with A and B, A.AndOr=Or gives Or(A, B).
             for (int i = conditions.Count - 2; i >= 0; i--)
             {
                 // Values other than And or Or leave the expression unchanged, so conditions[i] is
                 // dropped.
-                switch(filterPenalty.Conditions[i].AndOr)
+                switch(andOrs[i])
                 {
                     case PELOperator.And:
                         expression = new ComposedExpression(conditions[i], 

@@ -93,15 +93,14 @@ namespace DrameLio.Tagging
                 else if (pthTargetTags.Count > nTagCounter)
                 {
                     pthCurt = pthTargetTags[nTagCounter];
-                    // Dangling target tags are left out. The counter is not advanced for them, so
-                    // later tag elements stay paired with this same helper.
+                    // Dangling target tags are left out.
                     if (pthCurt.TagType != TagType.DanglingTag)
                     {
                         Garletor.LanguagePlatform.Core.TagType alignedTagType = AlignTagType(pthCurt.TagType);
                         string strTagContent = String.Format("x={0}", pthCurt.ITDTag);
                         _targetSegment.Add(new Garletor.LanguagePlatform.Core.Tag(alignedTagType, strTagContent, pthCurt.ITDTag));
-                        nTagCounter++;
                     }
+                    nTagCounter++;
                 }
             }
             return true;

@@ -24,8 +24,19 @@ namespace DrameLio.Tools
 			public const Int32 LVM_GETSUBITEMRECT = 0x1038;
 			public const Int32 LVIR_BOUNDS = 0;
 
-			[DllImport("User32.dll", SetLastError = true)]
-			public static extern int SendMessage(IntPtr hWnd, int messageID, int wParam, ref RECT lParam);
+			/// <summary>
+			/// Stands in for user32 SendMessage(LVM_GETSUBITEMRECT, LVIR_BOUNDS), which Mono does
+			/// not handle: the subitem's bounds come from the list itself; 0 when there is none.
+			/// </summary>
+			public static int SendMessage(IntPtr hWnd, int messageID, int wParam, ref RECT lParam)
+			{
+				ListViewItem item = ((ListView)Control.FromHandle(hWnd)).Items[wParam];
+				if (lParam.top >= item.SubItems.Count)
+					return 0;
+				Rectangle bounds = item.SubItems[lParam.top].Bounds;
+				lParam = new RECT { left = bounds.Left, top = bounds.Top, right = bounds.Right, bottom = bounds.Bottom };
+				return 1;
+			}
 		}
 		internal struct RECT
 		{
