@@ -221,6 +221,44 @@ namespace Backend.Tests
             return run;
         }
 
+        /// <summary>The filter dialog of a new penalty filter named name (penalty 10), opened on the
+        /// Filters page of the memory at path, added first.</summary>
+        private static Form NewFilter(Form setup, string path, string name)
+        {
+            ClickItem(setup, "ToolStripMenuItemFileTM");
+            ChooseFile(path);
+            WaitUntil(setup, () => TreeNodes(setup) == 1);
+            TreeView tree = Find<TreeView>(setup, "treeViewLangPair");
+            On(setup, () => tree.SelectedNode = tree.Nodes[0].Nodes[0].Nodes.Cast<TreeNode>().First(n => n.Text == "Filters"));
+            Click(setup, "buttonAdd");
+            Form filter = WaitFor("FilterAddForm");
+            On(filter, () =>
+            {
+                Find<TextBox>(filter, "textBoxFilterName").Text = name;
+                Find<NumericUpDown>(filter, "spinFilterPenalty").Value = 10;
+            });
+            return filter;
+        }
+
+        /// <summary>Adds, or inserts above the selected row, the condition "field contains text"
+        /// in the filter dialog.</summary>
+        private static void Condition(Form filter, string button, string field, string text, bool not = false)
+        {
+            ListView rows = Find<ListView>(filter, "listViewFilterCondition");
+            int count = (int)filter.Invoke(new Func<int>(() => rows.Items.Count));
+            Click(filter, button);
+            Form condition = WaitFor("FilterConditionForm");
+            On(condition, () =>
+            {
+                Find<ComboBox>(condition, "comboBoxField").SelectedItem = field;
+                Find<ComboBox>(condition, "comboBoxOperator").SelectedItem = "contains";
+                Find<TextBox>(condition, "textBoxValue").Text = text;
+                Find<CheckBox>(condition, "checkBoxNot").Checked = not;
+            });
+            Click(condition, "buttonOK");
+            WaitUntil(filter, () => rows.Items.Count == count + 1);
+        }
+
         // ---- the jobs ----
 
         [Fact]
@@ -284,6 +322,11 @@ namespace Backend.Tests
             Assert.Equal(0, run.ExitCode);
             Assert.Equal(2, Units(memory));
             Assert.Contains("100% \"Open the file\" -> \"Datei öffnen\"", Run(data, "translate", "Open the file", "--sync").Output);
+
+            // A target tag the source lacks is left out, and the tags after it are kept.
+            string b = "\u0002s0101c \u0004x:=<b\u0004x:=>\u0003", endB = "\u0002e0201c \u0004x:=</b\u0004x:=>\u0003";
+            Run(data, "store", "Press " + b + "here" + endB + " now", "\u0002s0302c \u0004x:=<i\u0004x:=>\u0003Jetzt " + b + "hier" + endB + " klicken");
+            Assert.Equal(2, System.Xml.Linq.XDocument.Load(memory).Descendants("Target").Last().Elements("tag").Count());
         }
 
         [Fact]
@@ -369,6 +412,37 @@ namespace Backend.Tests
         }
 
         [Fact]
+        public void APasswordGivenInThePropertiesOfAMemoryIsSaved()
+        {
+            string data = HostRun.NewFolder();
+            string memory = NewMemory(data, "Locked", "secret");
+            Action<Form> password = form =>
+            {
+                On(form, () => Find<TextBox>(form, "textBoxPassword").Text = "secret");
+                Click(form, "buttonOk");
+            };
+            SetupWithFileMemory(data, memory, password);
+            string config = Path.Combine(data, "DrameLio", "DrarovexStudioConfig.xfg"), text = File.ReadAllText(config);
+            // The memory is kept without its password.
+            File.WriteAllText(config, System.Text.RegularExpressions.Regex.Replace(text, "<TMUsers>.*?</TMUsers>", "", System.Text.RegularExpressions.RegexOptions.Singleline));
+            Ui ui = new Ui(() =>
+            {
+                Form setup = WaitFor("TMSetupForm");
+                WaitUntil(setup, () => TreeNodes(setup) == 1);
+                On(setup, () => Find<ListView>(setup, "listViewTMList").Items[0].Selected = true);
+                ClickItem(setup, setup.GetType().GetField("_TMSubForm", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(setup), "toolStripButtonProperties");
+                password(WaitFor("TMPasswordForm"));
+                Click(WaitFor("TMSettingsForm"), "buttonClose");
+                WaitUntil(setup, () => Forms().All(f => f.GetType().Name != "TMSettingsForm"));
+                Click(setup, "buttonSetupTMOK");
+            });
+            HostRun.RunIn(data, "setup", "DrameLio");
+            ui.Done();
+
+            Assert.Contains("<TMUsers>", Config(data));
+        }
+
+        [Fact]
         public void AMemoryOpenedForReadingOnlyKeepsItsUnitsWhenATranslationIsStored()
         {
             string data = HostRun.NewFolder();
@@ -393,28 +467,8 @@ namespace Backend.Tests
             Ui ui = new Ui(() =>
             {
                 Form setup = WaitFor("TMSetupForm");
-                ClickItem(setup, "ToolStripMenuItemFileTM");
-                ChooseFile(memory);
-                WaitUntil(setup, () => TreeNodes(setup) == 1);
-                TreeView tree = Find<TreeView>(setup, "treeViewLangPair");
-                On(setup, () => tree.SelectedNode = tree.Nodes[0].Nodes[0].Nodes.Cast<TreeNode>().First(n => n.Text == "Filters"));
-                Click(setup, "buttonAdd");
-                Form filter = WaitFor("FilterAddForm");
-                On(filter, () =>
-                {
-                    Find<TextBox>(filter, "textBoxFilterName").Text = "Blue";
-                    Find<NumericUpDown>(filter, "spinFilterPenalty").Value = 10;
-                });
-                Click(filter, "buttonAdd");
-                Form condition = WaitFor("FilterConditionForm");
-                On(condition, () =>
-                {
-                    Find<ComboBox>(condition, "comboBoxField").SelectedItem = "Source segment";
-                    Find<ComboBox>(condition, "comboBoxOperator").SelectedItem = "contains";
-                    Find<TextBox>(condition, "textBoxValue").Text = "BLUE";
-                });
-                Click(condition, "buttonOK");
-                WaitUntil(filter, () => Find<ListView>(filter, "listViewFilterCondition").Items.Count == 1);
+                Form filter = NewFilter(setup, memory, "Blue");
+                Condition(filter, "buttonAdd", "Source segment", "BLUE");
                 Click(filter, "buttonOK");
                 WaitUntil(setup, () => Find<ListView>(setup, "listViewFilters").Items.Count == 1);
                 Click(setup, "buttonSetupTMOK");
@@ -426,12 +480,51 @@ namespace Backend.Tests
         }
 
         [Fact]
+        public void TheFilterDialogKeepsTheNotOfAnInsertedConditionAndShowsTheOperatorOfTheRowClicked()
+        {
+            string data = HostRun.NewFolder();
+            string memory = NewMemory(data, "Demo");
+            string shown = null;
+            Ui ui = new Ui(() =>
+            {
+                Form setup = WaitFor("TMSetupForm");
+                Form filter = NewFilter(setup, memory, "Colour");
+                Condition(filter, "buttonAdd", "Source segment", "red");
+                Condition(filter, "buttonAdd", "Source segment", "blue");
+                ListView rows = Find<ListView>(filter, "listViewFilterCondition");
+                On(filter, () => rows.Items[0].Selected = true);
+                Condition(filter, "buttonInsert", "Target segment", "rot", true);
+                // NOT rot, red AND blue: the AND / OR box of the red row shows AND; OR is chosen.
+                On(filter, () =>
+                {
+                    rows.SelectedIndices.Clear();
+                    rows.Items[1].Selected = true;
+                    System.Drawing.Rectangle cell = rows.Items[1].SubItems[2].Bounds;
+                    filter.GetType().GetMethod("ListViewConditionMouseUP", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(filter,
+                        new object[] { rows, new MouseEventArgs(MouseButtons.Left, 1, cell.X + cell.Width / 2, cell.Y + cell.Height / 2, 0) });
+                    ComboBox andOr = Find<ComboBox>(filter, "comboBoxANDOR");
+                    shown = andOr.Text;
+                    andOr.SelectedIndex = 1;
+                });
+                Click(filter, "buttonOK");
+                WaitUntil(setup, () => Find<ListView>(setup, "listViewFilters").Items.Count == 1);
+                Click(setup, "buttonSetupTMOK");
+            });
+            HostRun.RunIn(data, "setup", "DrameLio");
+            ui.Done();
+
+            Assert.Equal("AND", shown);
+            // NOT rot AND (red OR blue) takes the unit.
+            Assert.Contains("90% \"" + Source + "\"", Run(data, "translate", Source, "--sync").Output);
+        }
+
+        [Fact]
         public void AServerMemoryIsChosenOnTheServerAndSearchedInEachOfItsDirections()
         {
             string store = HostRun.NewFolder();
             string server = Path.Combine(store, "localhost_8080", "Org");
             Directory.CreateDirectory(server);
-            NewMemory(server, "Shared", null, "en-US>de-DE", "en-US>fr-FR");
+            string memory = NewMemory(server, "Shared", null, "en-US>de-DE", "en-US>fr-FR");
             string data = HostRun.NewFolder();
             Environment.SetEnvironmentVariable("GARLETOR_TMSERVER_STORE", store);
             try
@@ -453,6 +546,8 @@ namespace Backend.Tests
                     On(add, () => memories.Items[0].Selected = true);
                     Click(add, "buttonOK");
                     WaitUntil(setup, () => TreeNodes(setup) == 2);
+                    Tick(setup, "Concordance");
+                    Tick(setup, "Update");
                     Click(setup, "buttonSetupTMOK");
                 });
                 HostRun.RunIn(data, "setup", "DrameLio");
@@ -461,11 +556,171 @@ namespace Backend.Tests
                 Assert.Contains("<Address>localhost</Address>", File.ReadAllText(Path.Combine(data, "DrameLio", "SDLTMServerConfig.xfg")));
                 Assert.Contains("100% \"" + Source + "\" -> \"" + Target + "\" (Drarovex Studio: Shared)",
                     HostRun.RunIn(data, "--target", "fr-FR", "translate", Source, "--sync").Output);
+                // Concordance and update stay ticked for en-US>de-DE only.
+                string config = Path.Combine(data, "DrameLio", "DrarovexStudioConfig.xfg"), text = File.ReadAllText(config);
+                int fr = text.IndexOf("TargetLanguage=\"fr-FR\" Allow");
+                File.WriteAllText(config, text.Substring(0, fr) + text.Substring(fr).Replace("<TMSearchOption>7", "<TMSearchOption>3").Replace("<TMUpdateOption>1", "<TMUpdateOption>0"));
+                Assert.Contains("90% \"" + Source + "\"", Run(data, "concordance", "blue buton", "--wait", "3").Output);
+                Assert.Contains("no results", Run(data, "--target", "fr-FR", "concordance", "blue buton", "--wait", "3").Output);
+                Run(data, "--target", "fr-FR", "store", "Open the file", "Ouvrir le fichier");
+                Assert.Equal(2, Units(memory));
             }
             finally
             {
                 Environment.SetEnvironmentVariable("GARLETOR_TMSERVER_STORE", null);
             }
+        }
+
+        [Fact]
+        public void TheFuzzySwitchAndTheOperatorsOfTheConditionsKeptDecideTheSearch()
+        {
+            string data = HostRun.NewFolder();
+            SetupWithFileMemory(data, NewMemory(data, "Demo"));
+            string config = Path.Combine(data, "DrameLio", "DrarovexStudioConfig.xfg");
+            string condition = "<FilterCondition><NotValue>0</NotValue><FieldValue name=\"{0}\" valuetype=\"{1}\" fieldtype=\"{2}\" />" +
+                "<Operator>{3}</Operator><Value>{4}</Value><AndOr>{5}</AndOr></FilterCondition>";
+            // The memory has no field Project: that condition is left out, red OR blue stays.
+            File.WriteAllText(config, File.ReadAllText(config).Replace("<FilterPenalties />", "<FilterPenalties><FilterPenalty name=\"Colour\">" +
+                "<Penalty>10</Penalty><UseParenthesis>0</UseParenthesis><FilterConditions>" +
+                string.Format(condition, "Project", "SinglePicklist", "User", "Equal", "ACME", "And") +
+                string.Format(condition, "src", "SingleString", "System", "Contains", "red", "Or") +
+                string.Format(condition, "src", "SingleString", "System", "Contains", "blue", "And") + "</FilterConditions></FilterPenalty></FilterPenalties>"));
+            Assert.Contains("90% \"" + Source + "\"", Run(data, "translate", Source, "--sync").Output);
+
+            File.WriteAllText(config, File.ReadAllText(config).Replace("<SearchFuzzyMatches>1", "<SearchFuzzyMatches>0"));
+            Assert.Contains("no results", Run(data, "translate", "Click the red button to start").Output);
+        }
+
+        [Fact]
+        public void TheMemoryListKeepsEditsMadeAfterApplyAndTakesAMemoryBackAfterItsPairWasDeleted()
+        {
+            string data = HostRun.NewFolder();
+            string memory = NewMemory(data, "Demo");
+            Ui ui = new Ui(() =>
+            {
+                Form setup = WaitFor("TMSetupForm");
+                ClickItem(setup, "ToolStripMenuItemFileTM");
+                ChooseFile(memory);
+                WaitUntil(setup, () => TreeNodes(setup) == 1);
+                TreeView tree = Find<TreeView>(setup, "treeViewLangPair");
+                On(setup, () => tree.SelectedNode = tree.Nodes[0]);
+                ClickItem(setup, "toolStripMenuItemDelete");
+                Form question = WaitFor("MessageBoxForm");
+                Button yes = question.Controls.OfType<Button>().First(button => button.Text.Replace("&", "") == "Yes");
+                question.BeginInvoke(new Action(yes.PerformClick));
+                WaitUntil(setup, () => TreeNodes(setup) == 0);
+                ClickItem(setup, "ToolStripMenuItemFileTM");
+                ChooseFile(memory);
+                WaitUntil(setup, () => TreeNodes(setup) == 1);
+                Tick(setup, "Update");
+                Click(setup, "buttonSetupTMSave");
+                Tick(setup, "Concordance");
+                // The penalty cell opens its editor on a click; leaving the editor keeps the value.
+                On(setup, () =>
+                {
+                    ListView list = Find<ListView>(setup, "listViewTMList");
+                    System.Drawing.Rectangle cell = list.Items[0].SubItems.Cast<ListViewItem.ListViewSubItem>().First(c => c.Name == "Penalty").Bounds;
+                    MouseEventArgs click = new MouseEventArgs(MouseButtons.Left, 1, cell.X + cell.Width / 2, cell.Y + cell.Height / 2, 0);
+                    foreach (string name in new[] { "OnMouseDown", "OnMouseUp" })
+                        list.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(MouseEventArgs) }, null).Invoke(list, new object[] { click });
+                    NumericUpDown penalty = list.Controls.OfType<NumericUpDown>().Single(c => c.Visible);
+                    penalty.Value = 15;
+                    list.GetType().GetMethod("OnLeaveUpdownPenalty", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(list, new object[] { penalty, EventArgs.Empty });
+                });
+                Click(setup, "buttonSetupTMOK");
+            });
+            HostRun.RunIn(data, "setup", "DrameLio");
+            ui.Done();
+
+            string config = Config(data);
+            Assert.Contains("<TMSearchOption>7</TMSearchOption>", config);
+            Assert.Contains("<TMPenaltyOption>15</TMPenaltyOption>", config);
+            Assert.Contains("<TMUpdateOption>1</TMUpdateOption>", config);
+        }
+
+        [Fact]
+        public void APairIsDeletedFromConvertedVersion113SettingsAndAnExportKeepsThePairsOff()
+        {
+            string data = HostRun.NewFolder();
+            string pairs = "";
+            foreach (string target in new[] { "de-DE", "fr-FR" })
+            {
+                string memory = NewMemory(data, target, null, "en-US>" + target);
+                pairs += "<LanguagePair SourceLanguage=\"en-US\" TargetLanguage=\"" + target + "\" AllowLanguageBaseChecking=\"False\"><Active>1</Active>" +
+                    "<TranslationMemories><TranslationMemory name=\"" + target + "\"><TMType>FileBased</TMType><TMId>" + memory + "</TMId><TMUri>" + memory +
+                    "</TMUri><TMEnableOption>1</TMEnableOption><TMSearchOption>3</TMSearchOption><TMPenaltyOption>0</TMPenaltyOption><TMUpdateOption>0</TMUpdateOption>" +
+                    "</TranslationMemory></TranslationMemories></LanguagePair>";
+            }
+            Directory.CreateDirectory(Path.Combine(data, "DrameLio"));
+            File.WriteAllText(Path.Combine(data, "DrameLio", "DrarovexStudioConfig.xfg"),
+                "<DrarovexStudioConfig version=\"113\"><LanguagePairs>" + pairs + "</LanguagePairs></DrarovexStudioConfig>");
+            bool exportedActive = true;
+            Ui ui = new Ui(() =>
+            {
+                Form setup = WaitFor("TMSetupForm");
+                WaitUntil(setup, () => TreeNodes(setup) == 2);
+                TreeView tree = Find<TreeView>(setup, "treeViewLangPair");
+                On(setup, () => tree.SelectedNode = tree.Nodes[0]);
+                ClickItem(setup, "toolStripMenuItemDelete");
+                Form question = WaitFor("MessageBoxForm");
+                Button yes = question.Controls.OfType<Button>().First(button => button.Text.Replace("&", "") == "Yes");
+                question.BeginInvoke(new Action(yes.PerformClick));
+                WaitUntil(setup, () => TreeNodes(setup) == 1);
+                // The total settings exported with the pair turned off.
+                On(setup, () =>
+                {
+                    tree.Nodes[0].Checked = false;
+                    setup.GetType().GetMethod("UpdateTreeViewActiveStatus", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(setup, null);
+                    MethodInfo method = setup.GetType().GetMethod("GetLanguagePairForExport", BindingFlags.NonPublic | BindingFlags.Instance);
+                    object export = method.Invoke(setup, new[] { Enum.Parse(method.GetParameters()[0].ParameterType, "TotalSettings") });
+                    object pair = export.GetType().GetMethod("GetLanguagePair", new[] { typeof(int) }).Invoke(export, new object[] { 0 });
+                    exportedActive = (bool)pair.GetType().GetProperty("Active").GetValue(pair);
+                    tree.Nodes[0].Checked = true;
+                });
+                Click(setup, "buttonSetupTMOK");
+            });
+            HostRun.RunIn(data, "setup", "DrameLio");
+            ui.Done();
+
+            Assert.False(exportedActive);
+            Assert.Contains("TargetLanguage=\"fr-FR\" Allow", Config(data));
+            Assert.DoesNotContain("TargetLanguage=\"de-DE\"", Config(data));
+            // The fr-FR memory, converted once, names its direction once, in the list of all pairs and in its pair.
+            Assert.Equal(2, Config(data).Split(new[] { "TargetLanguage=\"fr-FR\" />" }, StringSplitOptions.None).Length - 1);
+        }
+
+        [Fact]
+        public void AnUpdateFieldOfTypeDateTimeKeepsTheHourOfTheAfternoon()
+        {
+            string data = HostRun.NewFolder();
+            string memory = NewMemory(data, "Demo");
+            File.WriteAllText(memory, File.ReadAllText(memory).Replace("<Fields>", "<Fields><Field name=\"Due\" type=\"DateTime\" />"));
+            Ui ui = new Ui(() =>
+            {
+                Form setup = WaitFor("TMSetupForm");
+                ClickItem(setup, "ToolStripMenuItemFileTM");
+                ChooseFile(memory);
+                WaitUntil(setup, () => TreeNodes(setup) == 1);
+                Tick(setup, "Update");
+                TreeView tree = Find<TreeView>(setup, "treeViewLangPair");
+                On(setup, () =>
+                {
+                    tree.SelectedNode = tree.Nodes[0].Nodes[0].Nodes.Cast<TreeNode>().First(n => n.Text == "Update");
+                    object page = setup.GetType().GetField("_UpdateSubForm", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(setup);
+                    ListViewItem due = Find<ListView>(setup, "listViewUpdate").Items.Cast<ListViewItem>().First(item => item.Text == "Due");
+                    due.Selected = true;
+                    System.Drawing.Rectangle cell = due.SubItems[1].Bounds;
+                    page.GetType().GetMethod("listViewUpdate_MouseUp", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(page,
+                        new object[] { due.ListView, new MouseEventArgs(MouseButtons.Left, 1, cell.X + cell.Width / 2, cell.Y + cell.Height / 2, 0) });
+                    Find<DateTimePicker>(setup, "dateTimePickerValue").Value = new DateTime(2014, 3, 25, 14, 30, 0);
+                    page.GetType().GetMethod("dateTimePickerValue_Leave", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(page, new object[] { page, EventArgs.Empty });
+                });
+                Click(setup, "buttonSetupTMOK");
+            });
+            HostRun.RunIn(data, "setup", "DrameLio");
+            ui.Done();
+
+            Assert.Contains("25.03.2014  14:30", Config(data));
         }
 
         [Fact]
