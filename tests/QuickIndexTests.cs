@@ -121,6 +121,60 @@ namespace Backend.Tests
         }
 
         [Fact]
+        public void LookUpsAskOnlyTheGlossariesOfTheirUseAndLanguages()
+        {
+            string folder = HostRun.NewFolder();
+            string data = Indexed(Glossary(folder, "blocked.txt", "delete\tkillen"), "--use", "blocked");
+            string french = Path.Combine(folder, "fr.txt");
+            File.WriteAllText(french, "1036\t1031\nfichier\tDatei\n");
+            HostRun.RunIn(data, "glossary", "add", french);
+            HostRun.RunIn(data, "glossary", "index", french);
+
+            Assert.DoesNotContain("killen", HostRun.RunIn(data, "glossary", "translate", "delete").Output);
+            Assert.DoesNotContain("killen", HostRun.RunIn(data, "terminology", "Please delete it").Output);
+            Assert.DoesNotContain("Datei", HostRun.RunIn(data, "glossary", "translate", "fichier").Output);
+            Assert.Contains("100% \"fichier\" -> \"Datei\"", HostRun.RunIn(data, "--source", "fr-FR", "glossary", "translate", "fichier").Output);
+        }
+
+        [Fact]
+        public void ProjectGlossaryAddedAgainIsIndexedAndItsChangeMakesItOutOfDate()
+        {
+            string glossary = Glossary(HostRun.NewFolder(), "terms.txt", "file\tDatei");
+            string data = HostRun.NewFolder();
+            StringWriter output = new StringWriter();
+            Host host = new Host(HostRun.AddInFolder, data, output);
+            host.Start();
+            host.Glossary("add", new List<string> { glossary, "--context", "files" });
+            host.Glossary("remove", new List<string> { glossary });
+            host.Glossary("add", new List<string> { glossary, "--context", "files" });
+            host.Glossary("index", new List<string> { glossary });
+            host.Glossary("translate", new List<string> { "file" });
+            host.Translate("file", new List<string> { "--addin", "VelnoBex.dll" });
+            host.Stop();
+            Assert.Equal(3, output.ToString().Split(new[] { "100% \"file\" -> \"Datei\"" }, System.StringSplitOptions.None).Length);
+
+            File.AppendAllText(glossary, "save\tspeichern\n");
+            Assert.Contains(glossary + ": index out of date", HostRun.RunIn(data, "glossary", "state", glossary).Output);
+        }
+
+        [Fact]
+        public void SourceSideCheckNamesTheBlockedWordOfTheSource()
+        {
+            string data = Indexed(Glossary(HostRun.NewFolder(), "blocked.txt", "delete\tkillen"), "--use", "blocked");
+            Host host = new Host(HostRun.AddInFolder, data, new StringWriter());
+            host.Start();
+            CPAIResource resource = new CPAICustomFile(host.CurrentProject(), "app.xlf", enmParsingTypes.Scan).HandleResource("R", "R");
+            CPAIToken token = resource.GetToken(0, true);
+            token.SetProperty(enmTokenProperties.Text, "Delete the file");
+            CPAITokenCheck checker = new CPAITokenCheck();
+            foreach (KeyValuePair<LoadedAddIn, Pass.AddIn.Framework.TokenCheck> entry in host.Components<Pass.AddIn.Framework.TokenCheck>())
+                entry.Value.CheckToken(token, resource, checker);
+            host.Stop();
+
+            Assert.Equal("Blocked word delete in Source String", Assert.Single(checker.Errors).Value);
+        }
+
+        [Fact]
         public void ProjectIndexIsOpenedByTheStartEventAndClosedByTheExitEvent()
         {
             string data = HostRun.NewFolder();

@@ -582,7 +582,7 @@ namespace VelnoBex.TMInternals
 
                         if (termSrcStart.GetLength(0) > 0)
                             checkData.ErrMsgList.Add(
-                                String.Format("Blocked word {0} in Source String", candidate.TrgString));
+                                String.Format("Blocked word {0} in Source String", candidate.SrcString));
                     }
                     else
                     {

@@ -54,6 +54,7 @@ namespace VelnoBex.TMInternals
                 if (!tm.IsIndexedTM()) return -2147221224;
                 if (!tm.IsActiveTM()) return ErrorCodes.PA_OK;
                 if (!tm.IsValidTM()) return ErrorCodes.PA_OK;
+                if (!tm.ForTranslation() || !tm.IsLanguageMatch(reqData.SrcLang, reqData.TrgLang)) return ErrorCodes.PA_OK;
                 tm.AutoTranslate(reqData, trans);
             }
             return ErrorCodes.PA_OK;
@@ -67,7 +68,7 @@ namespace VelnoBex.TMInternals
             // GlossaryTM.
             foreach (GlossaryTM tm in m_TMList.Values)
             {
-                if (tm.IsActiveTM() && tm.IsValidTM())
+                if (tm.IsActiveTM() && tm.IsValidTM() && tm.ForTerminology() && tm.IsLanguageMatch(tmJob.ReqData.SrcLang, tmJob.ReqData.TrgLang))
                 {
                     // The providers and request data are cast on each pass, but they come from the
                     // same job every time.
@@ -85,7 +86,7 @@ namespace VelnoBex.TMInternals
         {
             foreach (GlossaryTM tm in m_TMList.Values)
             {
-                if (tm.IsActiveTM() && tm.IsValidTM() && tm.IsProviderExist(providers))
+                if (tm.IsActiveTM() && tm.IsValidTM() && tm.IsProviderExist(providers) && tm.ForTranslation() && tm.IsLanguageMatch(reqData.SrcLang, reqData.TrgLang))
                 {
                     tm.Translate(reqData);
                 }
@@ -96,7 +97,7 @@ namespace VelnoBex.TMInternals
         {
             foreach (GlossaryTM tm in m_TMList.Values)
             {
-                if (tm.IsActiveTM() && tm.IsValidTM() && tm.IsProviderExist(providers))
+                if (tm.IsActiveTM() && tm.IsValidTM() && tm.IsProviderExist(providers) && tm.ForConcordance() && tm.IsLanguageMatch(reqData.SrcLang, reqData.TrgLang))
                 {
                     tm.GetConcordances(reqData);
                 }
@@ -107,7 +108,7 @@ namespace VelnoBex.TMInternals
         {
             foreach (GlossaryTM tm in m_TMList.Values)
             {
-                if (tm.IsActiveTM() && tm.IsValidTM() && tm.IsProviderExist(providers))
+                if (tm.IsActiveTM() && tm.IsValidTM() && tm.IsProviderExist(providers) && tm.ForTerminology() && tm.IsLanguageMatch(reqData.SrcLang, reqData.TrgLang))
                 {
                     tm.GetTerminology(reqData);
                 }

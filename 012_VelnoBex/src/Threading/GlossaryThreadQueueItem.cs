@@ -181,12 +181,15 @@ namespace VelnoBex.Threading
         }
 
         /// <summary>
-        /// Stops the thread before freeing the list, so no queued job touches a freed memory.
+        /// Stops the thread before freeing the list, so no queued job touches a freed memory; the
+        /// item is Stopped again, so the group's next glossary starts a new thread.
         /// </summary>
         public void Stop()
         {
             this.Abort();
             this.FreeGlossaryTMList();
+            m_Stop = false;
+            Status = ThreadStatus.Stopped;
         }
     }
 }

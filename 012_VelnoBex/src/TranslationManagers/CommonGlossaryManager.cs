@@ -27,30 +27,6 @@ namespace VelnoBex.TranslationManagers
         }
         
         //Initializations
-        private void SetConnectionState(CPAIGlossary glossary, ITMConnection connection)
-        {
-            // Fills glossary.State from the index on disk, then copies it onto the connection. Any
-            // other GlossaryState leaves the connection state unchanged.
-            GetGlossaryIndexValidity(glossary);
-
-            //setup state
-            switch (glossary.State)
-            {
-                case GlossaryState.NoIndex:
-                    connection.State = TMState.NoIndex;
-                    break;
-                case GlossaryState.Indexed:
-                    connection.State = TMState.Indexed;
-                    break;
-                case GlossaryState.Invalid:
-                    connection.State = TMState.Invalid;
-                    break;
-                case GlossaryState.Error:
-                    connection.State = TMState.Error;
-                    break;
-            }
-        }
-
         private ITMConnection CreateConnectionInfo(CPAIGlossary glossary)
         {
             TMConnection connection = new TMConnection(glossary);

@@ -74,6 +74,30 @@ namespace VelnoBex.TranslationManagers
             }
         }
 
+        protected void SetConnectionState(CPAIGlossary glossary, ITMConnection connection)
+        {
+            // Fills glossary.State from the index on disk, then copies it onto the connection. Any
+            // other GlossaryState leaves the connection state unchanged.
+            GetIndexValidity(connection.TMPath, glossary);
+
+            //setup state
+            switch (glossary.State)
+            {
+                case GlossaryState.NoIndex:
+                    connection.State = TMState.NoIndex;
+                    break;
+                case GlossaryState.Indexed:
+                    connection.State = TMState.Indexed;
+                    break;
+                case GlossaryState.Invalid:
+                    connection.State = TMState.Invalid;
+                    break;
+                case GlossaryState.Error:
+                    connection.State = TMState.Error;
+                    break;
+            }
+        }
+
         public void CreateGlossaryIndex(ITMConnection connection)
         {
             if (connection != null)

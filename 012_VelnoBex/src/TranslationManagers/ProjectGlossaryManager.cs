@@ -43,12 +43,7 @@ namespace VelnoBex.TranslationManagers
             // A glossary whose language cannot be parsed gets no connection, and callers skip it.
             if (!tmConn.ParseLanguage()) return null;            
             tmConn.CreateProjectGlossaryIndexPath(prjPath, prjName);
-            // An existing index folder is taken as a built index; no other check of its contents
-            // is made here.
-            if (Directory.Exists(tmConn.TMPath))
-            {
-                tmConn.State = TMState.Indexed;
-            }
+            SetConnectionState(glossary, tmConn);
             return tmConn;
         }
 
@@ -218,6 +213,7 @@ namespace VelnoBex.TranslationManagers
                 if (m_PrjGloConnList.IsConnectionExists(glossary.Path))
                 {
                     m_PrjGloThread.RemoveTranslationMemory(glossary.Path);
+                    m_PrjGloConnList.RemoveConnection(glossary.Path);
                     // The thread is stopped once its group's list is empty, so an idle thread does
                     // not keep running with nothing to search.
                     if ((m_PrjGloConnList.GetCount() == 0) && (m_PrjGloThread.Status == ThreadStatus.Running))
@@ -231,6 +227,7 @@ namespace VelnoBex.TranslationManagers
                 if (m_EmbGloConnList.IsConnectionExists(glossary.Path))
                 {
                     m_EmbGloThread.RemoveTranslationMemory(glossary.Path);
+                    m_EmbGloConnList.RemoveConnection(glossary.Path);
                     if ((m_EmbGloConnList.GetCount() == 0) && (m_EmbGloThread.Status == ThreadStatus.Running))
                     {
                         m_EmbGloThread.Stop();
