@@ -73,6 +73,7 @@ namespace Backend.Tests
             HostRun run = HostRun.RunIn(data, "glossary", "store", "Close window", "Fenster schließen", "--wait", "10");
             Assert.Contains("stored \"Close window\" -> \"Fenster schließen\"", run.Output);
             Assert.Contains("100% \"Close window\" -> \"Fenster schließen\"", run.Output);
+            Assert.Contains("100% \"Close window\" -> \"Fenster schließen\"", HostRun.RunIn(data, "glossary", "translate", "Close window").Output);
         }
 
         [Fact]
@@ -194,10 +195,12 @@ namespace Backend.Tests
             Assert.Empty(closed.Results);
         }
 
-        [Fact]
-        public void EqualEntriesAnswerOncePerTranslation()
+        [Theory]
+        [InlineData("file\tDatei", "file\tDatei", "file\tAkte")]
+        [InlineData("file\tAkte", "file\tDatei", "file\tDatei")]
+        public void EqualEntriesAnswerOncePerTranslation(string first, string second, string third)
         {
-            string glossary = Glossary(HostRun.NewFolder(), "terms.txt", "file\tDatei", "file\tDatei", "file\tAkte");
+            string glossary = Glossary(HostRun.NewFolder(), "terms.txt", first, second, third);
             string data = Indexed(glossary);
 
             HostRun run = HostRun.RunIn(data, "glossary", "translate", "file");
@@ -222,6 +225,19 @@ namespace Backend.Tests
             Assert.Contains(bad + ": no index", index.Output);
             Assert.Contains(index.Host.AppTools.Messages, m => m.StartsWith("Error: ") && m.Contains("99999"));
             Assert.False(Directory.Exists(bad + ".GlossaryIndex"));
+        }
+
+        [Fact]
+        public void GlossaryColumnsFollowTheHeaderLanguages()
+        {
+            string glossary = Path.Combine(HostRun.NewFolder(), "terms.txt");
+            File.WriteAllText(glossary, "1033\tNote\t1031\t1036\nfile\tsome note\tDatei\nfile\t\tAkte\tfichier\n");
+            string data = Indexed(glossary);
+
+            HostRun run = HostRun.RunIn(data, "glossary", "translate", "file");
+            Assert.Contains("-> \"Datei\"", run.Output);
+            Assert.Contains("-> \"Akte\"", run.Output);
+            Assert.DoesNotContain("some note", run.Output);
         }
 
         [Fact]

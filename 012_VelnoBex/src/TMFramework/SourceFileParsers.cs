@@ -11,8 +11,9 @@ namespace TMFramework.Parser
     /// <summary>
     /// Reads a glossary file: a first line with the languages, tab-separated (a Windows language id
     /// or "primary sub" each; the source first, then the targets), then one entry a line with its
-    /// columns tab-separated and escaped (EscapeString). The entries keep their columns as written;
-    /// a line without source text is no entry.
+    /// columns tab-separated and escaped (EscapeString). An entry holds the source text, then one
+    /// column per target language of the header (empty where the line is shorter); a line without
+    /// source text is no entry.
     /// </summary>
     public class GLOSourceFileParser : ISourceFileParser
     {
@@ -39,7 +40,13 @@ namespace TMFramework.Parser
 
             using (StreamReader reader = new StreamReader(filePath, true))
             {
-                reader.ReadLine();
+                // The columns of the header's target languages (a language field starts with a
+                // number, as PLanguageParser reads it); other header columns hold no translation.
+                List<int> targetColumns = new List<int>();
+                string[] head = reader.ReadLine().Split('\t');
+                for (int i = 1, lcid; i < head.Length; i++)
+                    if (int.TryParse(head[i].Split(' ')[0], out lcid))
+                        targetColumns.Add(i);
                 for (string line = reader.ReadLine(); line != null; line = reader.ReadLine())
                 {
                     List<string> columns = new List<string>(line.Split('\t'));
@@ -47,9 +54,13 @@ namespace TMFramework.Parser
                         continue;
                     TranslationItem item = new TranslationItem();
                     item.AddString(columns[sourceColumn]);
+                    foreach (int column in targetColumns)
+                        item.AddString(column < columns.Count ? columns[column] : "");
+                    // A project export has no target language: its other column (the ID) follows.
                     columns.RemoveAt(sourceColumn);
-                    foreach (string column in columns)
-                        item.AddString(column);
+                    if (targetColumns.Count == 0)
+                        foreach (string column in columns)
+                            item.AddString(column);
                     m_Items.Add(item);
                 }
             }

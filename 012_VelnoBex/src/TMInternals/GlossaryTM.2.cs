@@ -21,11 +21,6 @@ namespace VelnoBex.TMInternals
         private ITranslationsCallback m_TransCallback = null;
         private GlossaryStorage m_GlossaryStorage = null;
 
-        /// <summary>
-        /// Cached from the connection at construction; StoreTranslation sets it to Invalid, which
-        /// is the only state that makes Translate and AutoTranslate also query the local storage.
-        /// </summary>
-        private TMState m_ConnectionState = TMState.NoIndex;
         private TMState m_StorageState = TMState.Closed;
         private string m_TMOriginText = null;
 
@@ -42,8 +37,6 @@ namespace VelnoBex.TMInternals
             m_TransCallback = callback;
 
             m_GlossaryStorage = new GlossaryStorage();
-
-            m_ConnectionState = m_Connection.State;
 
             // State changes are raised through SetTMState and this handler writes them back to the
             // connection, so OpenTM's early checks read the updated state.
@@ -226,13 +219,10 @@ namespace VelnoBex.TMInternals
                 LogErrorMessage("GlossaryTM.AutoTranslate", reqData.SrcStr, ex);
             }
 
-            // Storage is only consulted after a translation was stored in this session.
-            if (m_ConnectionState != TMState.Invalid)
-                return;
-
+            // The storage of stored pairs is consulted whenever it exists (opens).
             try
             {
-                if (OpenGlossaryStorage())
+                if (OpenGlossaryStorage() && m_StorageState == TMState.Opened)
                 {
                     List<ITMCandidate> candidates = m_GlossaryStorage.GetAutoTransCandidates(
                         reqData.SrcStr,
@@ -336,14 +326,9 @@ namespace VelnoBex.TMInternals
                 LogErrorMessage("GlossaryTM.Translate", reqData.SrcStr, ex);
             }
 
-            // Same gate as AutoTranslate: storage results are only added after StoreTranslation
-            // ran.
-            if (m_ConnectionState != TMState.Invalid)
-                return;
-
             try
             {
-                if (OpenGlossaryStorage())
+                if (OpenGlossaryStorage() && m_StorageState == TMState.Opened)
                 {
                     List<ITMCandidate> candidates = m_GlossaryStorage.GetMatchingCandidates(
                         reqData.SrcStr,
@@ -495,9 +480,6 @@ namespace VelnoBex.TMInternals
             try
             {
                 Int32 glossariTargetLanguage = GetGlossaryTargetLanguage(storeData.TrgLang);
-                // Set before the write, so even a failed store turns on the storage lookups in
-                // Translate and AutoTranslate.
-                m_ConnectionState = TMState.Invalid;
 
                 m_GlossaryStorage.StoreTranslation(
                     storeData.SrcStr,

@@ -162,15 +162,15 @@ namespace VelnoBex.TMInternals
                                     paramTranslation.Value = translation;
                                     cmd.ExecuteNonQuery();
                                     _translatedFlags[cultures[colIndex - 1].LCID, rowIndex] = true; //set translated flag
-                                    // A row is flagged as a duplicate only if some duplicate
-                                    // source row carries exactly the same translation in this
-                                    // column.
+                                    // A row is flagged as a duplicate only if some earlier
+                                    // duplicate source row carries exactly the same translation
+                                    // in this column.
                                     if (replication.GetDuplicateFlag(rowIndex))
                                     {
                                         List<int> dupIndexes = replication.GetDuplicateIndexes(rowIndex);
                                         for (int i = 0; i < dupIndexes.Count; i++)
                                         {
-                                            if (translation == items[dupIndexes[i]].Strings[colIndex])
+                                            if (dupIndexes[i] < rowIndex && translation == items[dupIndexes[i]].Strings[colIndex])
                                             {
                                                 _duplicateFlags[cultures[colIndex - 1].LCID, rowIndex] = true; //set duplicate flag
                                                 break;
