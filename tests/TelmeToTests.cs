@@ -195,6 +195,39 @@ namespace Backend.Tests
             Assert.Same(account, settings.TMs[0].Account);
             Assert.Equal(new[] { "Glossary" }, settings.TDs.Select(td => td.Name));
         }
+
+        [Theory]
+        [InlineData(DialogResult.Yes)]
+        [InlineData(DialogResult.Cancel)]
+        public void CancelThenYesSavesTheListsAndCancelAtThePromptKeepsTheSetupOpen(DialogResult answer)
+        {
+            Connect();
+            _server.Store.AddMemory("Docs", 1033, 1031);
+            HostRun run = RunWithDialogs((form, step) =>
+            {
+                switch (step)
+                {
+                    case 0: return When(form, "SetupForm", () => Click(form, "btnAddTM"));
+                    case 1:
+                        ListBox list = form.Name == "AddTMForm" ? Find<ListBox>(form, "listItems") : null;
+                        return list == null || list.Items.Count < 2 ? null : (Action)(() =>
+                        {
+                            list.SelectedItem = list.Items.Cast<TMSettings>().Single(tm => tm.Name == "Docs");
+                            Find<Button>(form, "btnOK").PerformClick();
+                        });
+                    case 2: return When(form, "SetupForm", () => Find<Button>(form, "btnCancel").PerformClick());
+                    case 3: return form.GetType().Name == "MessageBoxForm" ? () => form.DialogResult = answer : (Action)null;
+                    case 4: return answer == DialogResult.Cancel ? When(form, "SetupForm", () => Find<Button>(form, "btnOK").PerformClick()) : null;
+                }
+                return null;
+            }, "setup", "TelmeTo");
+
+            Assert.Equal(0, run.ExitCode);
+            WorldServerSettings settings = new WorldServerSettings();
+            settings.LoadSettings(Path.Combine(_data, "TelmeTo", "connections.xml"));
+            Assert.Equal(new[] { "Manuals", "Docs" }, settings.TMs.Select(tm => tm.Name));
+        }
+
         [Fact]
         public void FuzzyLookUpScoresCloseVariantOfStoredTranslations()
         {
@@ -237,6 +270,17 @@ namespace Backend.Tests
             HostRun run = Run("translate", "Click \u0002i7\u0003here\u0002/i7\u0003", "--sync");
 
             Assert.Equal(new[] { Name + "100% \"Click \u0002i7\u0003here\u0002/i7\u0003\" -> \"Klicken Sie \u0002i7\u0003hier\u0002/i7\u0003\" " + Origin("Manuals") }, Lines(run));
+        }
+
+        [Fact]
+        public void StoredTargetTagsTakeTheNumbersOfTheSourceTags()
+        {
+            Connect();
+            string source = "\u0002b1\u0003Bold\u0002/b1\u0003 \u0002i2\u0003italic\u0002/i2\u0003";
+            string target = "\u0002i2\u0003kursiv\u0002/i2\u0003 \u0002b1\u0003fett\u0002/b1\u0003";
+            Store(source, target);
+
+            Assert.Equal(new[] { Name + "100% \"" + source + "\" -> \"" + target + "\" " + Origin("Manuals") }, Lines(Run("translate", source, "--sync")));
         }
 
         [Fact]

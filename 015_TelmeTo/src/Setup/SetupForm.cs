@@ -25,6 +25,9 @@ namespace TelmeTo.Setup
 		public SetupForm( CPAIApplicationTools  apptools, WorldServerSettings settings )
 		{
 			InitializeComponent();
+			// btnCancel_Click decides whether Cancel closes the setup (the button's own Cancel
+			// closed it even when the save prompt was cancelled)
+			btnCancel.DialogResult = DialogResult.None;
 
 			_ApplicationTools = apptools;
 			_Settings = settings;
@@ -57,7 +60,7 @@ namespace TelmeTo.Setup
 
 				if( result == DialogResult.Yes )
 				{
-					DialogResult = DialogResult.OK;
+					btnOK_Click( sender, e );
 					return;
 				}
 				else if( result != DialogResult.No ) return;

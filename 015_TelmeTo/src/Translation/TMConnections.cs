@@ -328,7 +328,7 @@ namespace TelmeTo.Translation
 
                     // Find the corresponding source and target language
                     var source = new TagString(srcstr);
-                    var target = new TagString(trnstr);
+                    var target = new TagString(trnstr, source);
 
                     // Writes to the first matching TM only, then stops.
                     WSTm.insert(source.WSString, target.WSString, connection.SrcLang, connection.TrgLang);

@@ -18,8 +18,14 @@ namespace TelmeTo.Translation
 
         private readonly List<string> _tags = new List<string>();
 
-        public TagString(string ptxString)
+        /// <summary>
+        /// With source, a translation numbered by its source (as 006's store handler maps the
+        /// target's tags): a tag of the source's takes the source's number (each once), any other
+        /// tag a number after the source's.
+        /// </summary>
+        public TagString(string ptxString, TagString source = null)
         {
+            var free = source == null ? new List<string>() : new List<string>(source._tags);
             var ws = new StringBuilder();
             int i = 0;
             while (i < ptxString.Length)
@@ -33,7 +39,10 @@ namespace TelmeTo.Translation
                     continue;
                 }
                 _tags.Add(ptxString.Substring(i, end - i + 1));
-                ws.Append("<ph id=\"").Append(_tags.Count).Append("\"/>");
+                int n = free.IndexOf(_tags[_tags.Count - 1]);
+                if (n >= 0)
+                    free[n] = null;
+                ws.Append("<ph id=\"").Append(n >= 0 ? n + 1 : free.Count + _tags.Count).Append("\"/>");
                 i = end + 1;
             }
             WSString = ws.ToString();
