@@ -338,7 +338,7 @@ namespace Backend.Tests
                 timer.Interval = 50;
                 timer.Tick += (sender, e) =>
                 {
-                    Form form = Application.OpenForms.Count > 0 ? Application.OpenForms[Application.OpenForms.Count - 1] : null;
+                    Form form = System.Linq.Enumerable.LastOrDefault(OpenForms());
                     if (form == null || form == last || !form.Visible || next >= steps.Length)
                         return;
                     last = form;

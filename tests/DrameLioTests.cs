@@ -104,25 +104,11 @@ namespace Backend.Tests
             }
         }
 
-        private static List<Form> Forms()
-        {
-            for (int i = 0; ; i++)
-            {
-                try
-                {
-                    return Application.OpenForms.Cast<Form>().ToList();
-                }
-                catch (InvalidOperationException) when (i < 10)
-                {
-                }
-            }
-        }
-
         private static Form WaitFor(string typeName)
         {
             for (int i = 0; i < 300; i++)
             {
-                Form form = Forms().LastOrDefault(f => f.GetType().Name == typeName && f.Visible);
+                Form form = HostRun.OpenForms().LastOrDefault(f => f.GetType().Name == typeName && f.Visible);
                 if (form != null)
                     return form;
                 Thread.Sleep(100);

@@ -85,7 +85,7 @@ namespace Backend.Tests
             dialogs.Interval = messages.Interval = 100;
             dialogs.Tick += delegate
             {
-                Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f is ListOptionsDialog && f.Visible);
+                Form dialog = HostRun.OpenForms().FirstOrDefault(f => f is ListOptionsDialog && f.Visible);
                 if (dialog == null || filled)
                     return;
                 filled = true;
@@ -93,7 +93,7 @@ namespace Backend.Tests
             };
             messages.Tick += delegate
             {
-                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => !(f is ListOptionsDialog) && f.Visible).ToList())
+                foreach (Form box in HostRun.OpenForms().Where(f => !(f is ListOptionsDialog) && f.Visible))
                 {
                     captions.Add(box.Text);
                     box.Close();

@@ -71,7 +71,7 @@ namespace Backend.Tests
             {
                 timer.Tick += (s, e) =>
                 {
-                    T form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                    T form = HostRun.OpenForms().OfType<T>().FirstOrDefault(f => f.Visible);
                     if (form != null)
                         tick(form);
                 };

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Text;
@@ -44,7 +45,7 @@ namespace Backend.Tests
         {
             try
             {
-                foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+                foreach (Form form in OpenForms())
                 {
                     if (form.IsHandleCreated)
                         form.BeginInvoke(new Action(form.Close));
@@ -52,8 +53,16 @@ namespace Backend.Tests
             }
             catch (InvalidOperationException)
             {
-                // The list changed meanwhile, or a form went: the next round closes the rest.
+                // A form went meanwhile: the next round closes the rest.
             }
+        }
+
+        /// <summary>The open forms, from any thread: Mono adds and removes them under a lock on
+        /// the list, so they are copied under that lock.</summary>
+        public static List<Form> OpenForms()
+        {
+            lock (Application.OpenForms)
+                return Application.OpenForms.Cast<Form>().ToList();
         }
 
         /// <summary>A started host (add-ins found and initialized), for calls the commands don't make.</summary>

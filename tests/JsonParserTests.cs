@@ -70,7 +70,7 @@ namespace Backend.Tests
             {
                 timer.Tick += (sender, e) =>
                 {
-                    foreach (Form form in Application.OpenForms)
+                    foreach (Form form in OpenForms())
                     {
                         if (form.GetType().Name != formName || !form.Visible)
                             continue;

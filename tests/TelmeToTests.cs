@@ -95,7 +95,7 @@ namespace Backend.Tests
             {
                 timer.Tick += delegate
                 {
-                    Form top = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible);
+                    Form top = HostRun.OpenForms().LastOrDefault(f => f.Visible);
                     Action action = top == null ? null : script(top, step);
                     if (action == null)
                         return;

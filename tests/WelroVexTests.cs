@@ -321,8 +321,7 @@ namespace Backend.Tests
         {
             for (int i = 0; i < 200; i++)
             {
-                Form[] forms = Application.OpenForms.Cast<Form>().ToArray();
-                Form form = forms.LastOrDefault(f => f.Visible && f.IsHandleCreated);
+                Form form = HostRun.OpenForms().LastOrDefault(f => f.Visible && f.IsHandleCreated);
                 if (form != null && form.Name == name)
                     return form;
                 Thread.Sleep(50);
