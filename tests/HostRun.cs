@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
 using PassHost;
@@ -29,6 +30,17 @@ namespace Backend.Tests
 
         public static HostRun RunIn(string dataFolder, params string[] args)
         {
+            // Mono's WindowsFormsSynchronizationContext posts every callback (a BackgroundWorker's
+            // completion, ...) to one control, made on the thread of the process's first control:
+            // an earlier test's thread, ended or out of its loop. The host runs on one thread: the
+            // control is made anew on the thread that runs the command.
+            FieldInfo invoke = typeof(WindowsFormsSynchronizationContext).GetField("invoke_control", BindingFlags.NonPublic | BindingFlags.Static);
+            if (invoke != null && ((Control)invoke.GetValue(null)).InvokeRequired)
+            {
+                Control control = new Control();
+                control.CreateControl();
+                invoke.SetValue(null, control);
+            }
             StringWriter output = new StringWriter();
             HostRun run = new HostRun();
             run.Host = new Host(AddInFolder, dataFolder, output);
