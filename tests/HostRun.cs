@@ -1,6 +1,8 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
 using PassHost;
@@ -28,6 +30,17 @@ namespace Backend.Tests
 
         public static HostRun RunIn(string dataFolder, params string[] args)
         {
+            // Mono's WindowsFormsSynchronizationContext posts every callback (a BackgroundWorker's
+            // completion, ...) to one control, made on the thread of the process's first control:
+            // an earlier test's thread, ended or out of its loop. The host runs on one thread: the
+            // control is made anew on the thread that runs the command.
+            FieldInfo invoke = typeof(WindowsFormsSynchronizationContext).GetField("invoke_control", BindingFlags.NonPublic | BindingFlags.Static);
+            if (invoke != null && ((Control)invoke.GetValue(null)).InvokeRequired)
+            {
+                Control control = new Control();
+                control.CreateControl();
+                invoke.SetValue(null, control);
+            }
             StringWriter output = new StringWriter();
             HostRun run = new HostRun();
             run.Host = new Host(AddInFolder, dataFolder, output);
@@ -44,7 +57,7 @@ namespace Backend.Tests
         {
             try
             {
-                foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+                foreach (Form form in OpenForms())
                 {
                     if (form.IsHandleCreated)
                         form.BeginInvoke(new Action(form.Close));
@@ -52,8 +65,16 @@ namespace Backend.Tests
             }
             catch (InvalidOperationException)
             {
-                // The list changed meanwhile, or a form went: the next round closes the rest.
+                // A form went meanwhile: the next round closes the rest.
             }
+        }
+
+        /// <summary>The open forms, from any thread: Mono adds and removes them under a lock on
+        /// the list, so they are copied under that lock.</summary>
+        public static List<Form> OpenForms()
+        {
+            lock (Application.OpenForms)
+                return Application.OpenForms.Cast<Form>().ToList();
         }
 
         /// <summary>A started host (add-ins found and initialized), for calls the commands don't make.</summary>
