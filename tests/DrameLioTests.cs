@@ -419,7 +419,7 @@ namespace Backend.Tests
                 ClickItem(setup, setup.GetType().GetField("_TMSubForm", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(setup), "toolStripButtonProperties");
                 password(WaitFor("TMPasswordForm"));
                 Click(WaitFor("TMSettingsForm"), "buttonClose");
-                WaitUntil(setup, () => Forms().All(f => f.GetType().Name != "TMSettingsForm"));
+                WaitUntil(setup, () => HostRun.OpenForms().All(f => f.GetType().Name != "TMSettingsForm"));
                 Click(setup, "buttonSetupTMOK");
             });
             HostRun.RunIn(data, "setup", "DrameLio");

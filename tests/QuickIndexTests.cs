@@ -278,12 +278,12 @@ namespace Backend.Tests
             {
                 try
                 {
-                    foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
+                    foreach (Form box in HostRun.OpenForms().Where(f => f.GetType().Name == "MessageBoxForm"))
                         box.BeginInvoke(new System.Action(() => box.DialogResult = DialogResult.Yes));
                 }
                 catch (System.InvalidOperationException)
                 {
-                    // The list changed meanwhile: the next round answers.
+                    // The box closed meanwhile: the next round answers.
                 }
             }, null, 500, 500))
                 index = HostRun.RunIn(data, "glossary", "index", glossary, "--wait", "20");
