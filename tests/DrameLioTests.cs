@@ -418,7 +418,10 @@ namespace Backend.Tests
                 On(setup, () => Find<ListView>(setup, "listViewTMList").Items[0].Selected = true);
                 ClickItem(setup, setup.GetType().GetField("_TMSubForm", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(setup), "toolStripButtonProperties");
                 password(WaitFor("TMPasswordForm"));
-                Click(WaitFor("TMSettingsForm"), "buttonClose");
+                // the properties fill their tree once the password is taken
+                Form properties = WaitFor("TMSettingsForm");
+                WaitUntil(properties, () => Find<TreeView>(properties, "treeViewTMSetting").Nodes.Count > 0);
+                Click(properties, "buttonClose");
                 WaitUntil(setup, () => HostRun.OpenForms().All(f => f.GetType().Name != "TMSettingsForm"));
                 Click(setup, "buttonSetupTMOK");
             });
