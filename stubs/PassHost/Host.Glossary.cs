@@ -265,9 +265,12 @@ namespace PassHost
                 else
                 {
                     // a file that is not there is handed on as it is: the add-in checks it
-                    string export = File.Exists(csv) ? Path.Combine(CurrentProject().Path, "export.csv") : csv;
-                    if (export != csv)
+                    string export = csv;
+                    if (File.Exists(csv))
+                    {
+                        export = Path.Combine(CurrentProject().Path, "export.csv");
                         File.Copy(csv, export, true);
+                    }
                     result = entry.Value.CreateProjectIndex(export, CurrentProject());
                 }
                 if (result != 0)
