@@ -83,6 +83,20 @@ namespace Backend.Tests
         }
 
         [Fact]
+        public void GenerateInsertsANewTargetRightAfterTheSourceAndSegSource()
+        {
+            string folder = HostRun.NewFolder();
+            string file = WriteXliff(folder, "app_en.xlf", SuggestedUnit.Replace("</source>", "</source><seg-source>Later</seg-source><note>When</note>"));
+            string tsv = HostRun.Write(folder, "de.tsv", "Later\tBis später\n");
+
+            Assert.Equal(0, HostRun.Run("--target", "de-DE", "generate", file, folder, "--translations", tsv).ExitCode);
+            XmlDocument target = new XmlDocument();
+            target.Load(Path.Combine(folder, "app_de.xlf"));
+            XmlNode unit = target.SelectSingleNode("//*[@id='Later']");
+            Assert.Equal("source seg-source target note alt-trans", string.Join(" ", unit.ChildNodes.OfType<XmlElement>().Select(e => e.LocalName)));
+        }
+
+        [Fact]
         public void UnitWithoutSourceFailsWithItsErrorText()
         {
             string file = WriteXliff(HostRun.NewFolder(), "broken.xlf", "<trans-unit id=\"Lost\"><target>x</target></trans-unit>");

@@ -321,13 +321,14 @@ namespace DnMetroXliffParser
             XmlElement targetElem;
             XmlNodeList targetElemList = tuElement.SelectNodes("*[name()='target']");
 
-            // A newly created target is marked translated, as an existing one is.
+            // A newly created target is marked translated, as an existing one is, and goes right
+            // after the source (and seg-source), where XLIFF 1.2 puts it.
             if (targetElemList.Count == 0)
             {
                 targetElem = _document.CreateElement("target", _nsDef);
                 targetElem.InnerText = text;
                 targetElem.SetAttribute("state", "translated");
-                tuElement.AppendChild(targetElem);
+                tuElement.InsertAfter(targetElem, tuElement.SelectSingleNode("(*[name()='source' or name()='seg-source'])[last()]"));
                 return;
             }
 
