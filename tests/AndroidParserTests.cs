@@ -104,6 +104,21 @@ namespace Backend.Tests
         }
 
         [Fact]
+        public void GenerateEscapesAmpersandsInQuotedValuesAndLeavesEntitiesInCData()
+        {
+            string folder = HostRun.NewFolder();
+            string file = HostRun.Write(folder, "strings.xml", "<resources>\n  <string name=\"terms\">\"Terms\"</string>\n" +
+                "  <string name=\"cd\"><![CDATA[<b>Fish &amp; chips</b> &lt; 5]]></string>\n</resources>");
+            string tsv = HostRun.Write(folder, "fr.tsv", "terms\tTermes & conditions\n");
+            string target = Path.Combine(folder, "values-fr", "strings.xml");
+
+            Assert.Equal(0, HostRun.Run("--target", "fr-FR", "generate", file, target, "--translations", tsv).ExitCode);
+            string xml = File.ReadAllText(target);
+            Assert.Contains("<string name=\"terms\">\"Termes &amp; conditions\"</string>", xml);
+            Assert.Contains("<![CDATA[<b>Fish &amp; chips</b> &lt; 5]]>", xml);
+        }
+
+        [Fact]
         public void IllFormedFileFailsWithTheAbortTextAndLogsTheXmlError()
         {
             string file = HostRun.Write(HostRun.NewFolder(), "strings.xml", "<resources>\n  <string name=\"a\">A</strin>\n</resources>\n");

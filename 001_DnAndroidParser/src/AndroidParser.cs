@@ -644,18 +644,10 @@ namespace DnAndroidParser
 			/* Escape ' and 'escape' the &. */
 			if ((xmlTagValueFormat & XmlTagValueFormat.EscapedSigns) == XmlTagValueFormat.EscapedSigns)
 			{
-				if ((xmlTagValueFormat & XmlTagValueFormat.ContainsCData) == XmlTagValueFormat.ContainsCData)
-				{
-					// Inside CDATA the apostrophe gets a backslash, because CDATA only stops XML
-					// parsing and Android still needs the backslash.
-					text = text.Replace(@"'", @"\'");
-					text = text.Replace(@"&", @"&amp;");
-				}
-				else
-				{
-					text = text.Replace(@"'", @"\'");
-					text = unescapedAmpersand.Replace(text, @"&amp;");
-				}
+				// Inside CDATA too the apostrophe gets a backslash, because CDATA only stops XML
+				// parsing and Android still needs the backslash; entities are left as they are.
+				text = text.Replace(@"'", @"\'");
+				text = unescapedAmpersand.Replace(text, @"&amp;");
 			}
 
 			// Values that hold a closing tag, are longer than 10000 characters, or came from CDATA
@@ -682,7 +674,13 @@ namespace DnAndroidParser
 
 			if ((xmlTagValueFormat & XmlTagValueFormat.InsideQuotes) == XmlTagValueFormat.InsideQuotes)
 			{
-				// Quotes go on last, so they sit outside any CDATA wrapper added above.
+				// Quotes go on last, so they sit outside any CDATA wrapper added above. Outside
+				// CDATA the ampersand is still escaped for XML.
+				if (!isCDATATag(text))
+				{
+					text = unescapedAmpersand.Replace(text, @"&amp;");
+				}
+
 				text = "\"" + text + "\"";
 			}
 
