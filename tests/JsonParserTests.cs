@@ -149,6 +149,19 @@ namespace Backend.Tests
             Assert.Contains("  Greeting.Text at 1:20, length 5", Lines(Parse("dots.resjson", "{\n  \"Greeting.Text\": \"Hello\"\n}\n")));
         }
 
+        [Theory]
+        [InlineData("paths.resjson")]
+        [InlineData("paths.arb")]
+        public void GenerateWritesEachValueWithJsonEscapes(string name)
+        {
+            const string source = "{\n  \"path\": \"C:\\\\Temp\\\\\",\n  \"msg\": \"One\\nTwo\",\n  \"dir\": \"C:\\\\Temp\"\n}\n";
+            string folder = HostRun.NewFolder();
+            HostRun run = Generate(HostRun.NewFolder(), Write(folder, name, source), "dir\tC:\\\\Ordner\\\\neu\n");
+
+            Assert.Equal(0, run.ExitCode);
+            Assert.Equal(source.Replace("C:\\\\Temp\"", "C:\\\\Ordner\\\\neu\""), File.ReadAllText(Path.Combine(folder, "out", "de-DE", name)).Replace("\r", ""));
+        }
+
         [Fact]
         public void GenerateJsonWritesTheTranslationsIntoTheLanguageFolder()
         {

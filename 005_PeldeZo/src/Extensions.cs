@@ -191,6 +191,18 @@ namespace PeldeZo
         }
 
         /// <summary>
+        ///     Escapes a value as JSON writes it between its quotes (quotes, backslashes, control
+        ///     characters), unlike Escape, which also escapes apostrophes and solidi
+        /// </summary>
+        /// <param name="input">The value to write</param>
+        /// <returns>The value's JSON text without its quotes</returns>
+        internal static string JsonEscape(this string input)
+        {
+            string quoted = JsonConvert.ToString(input);
+            return quoted.Substring(1, quoted.Length - 2);
+        }
+
+        /// <summary>
         ///     Replaces apostrophe with quote if not escaped.
         /// </summary>
         /// <param name="text">Text to normalize</param>

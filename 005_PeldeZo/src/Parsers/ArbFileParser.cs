@@ -667,7 +667,7 @@ namespace PeldeZo.Parsers
                             }
                             // The same splice is applied to both copies, so the next key's
                             // positions, taken from sourceText, still fit finalResult.
-                            InjectStringInLine(ref str1, (pair.Value as string).Replace("\"", "\\\""), end, start);
+                            InjectStringInLine(ref str1, (pair.Value as string).JsonEscape(), end, start);
 
                             start = str2.LastIndexOf('"', substrLength);
                             if (start >= 0 && substrLength - 1 > start)
@@ -678,7 +678,7 @@ namespace PeldeZo.Parsers
                             {
                                 start = substrLength;
                             }
-                            InjectStringInLine(ref str2, (pair.Value as string).Replace("\"", "\\\""), end, start);
+                            InjectStringInLine(ref str2, (pair.Value as string).JsonEscape(), end, start);
 
                             result1.AppendLine(str1);
                             result2.AppendLine(str2);

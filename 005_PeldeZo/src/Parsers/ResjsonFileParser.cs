@@ -361,11 +361,6 @@ namespace PeldeZo.Parsers
             // Get the translated text
             string targetText = (string) token.GetProperty(enmTokenProperties.enmTokPropValue, PropSelectionType.enmSelectionTarget);
 
-            // If there is a newline in the text, replace it with the OS newline
-            // This is necessary because otherwise the ending of the resjson will not be newline at the end
-            if (targetText.Contains("\n"))
-                targetText = targetText.Replace("\n", Environment.NewLine);
-
             // Update _dict
             _dict.AddValueOrUpdateExisting(pl.Key, targetText);
             #endregion
@@ -483,11 +478,6 @@ namespace PeldeZo.Parsers
                 // Get the translated text
                 string targetText = (string) pluralOrTextToken.GetProperty(enmTokenProperties.enmTokPropValue, PropSelectionType.enmSelectionTarget);
 
-                // If there is a newline in the text, replace it with the OS newline
-                // This is necessary because otherwise the ending of the resjson will not be newline at the end
-                if (targetText.Contains("\n"))
-                    targetText = targetText.Replace("\n", Environment.NewLine);
-
                 // Save the plural result in everyPluralDict
                 // Only for the storedPluralForms
                 if (storedPluralForms != null && storedPluralForms.Contains(pluralForm))
@@ -567,7 +557,7 @@ namespace PeldeZo.Parsers
                                 else
                                     ixDoubleQuote = startAt;
 
-                                InjectStringInLine(ref line, pair.Value.Replace("\"","\\\""), col, ixDoubleQuote);
+                                InjectStringInLine(ref line, pair.Value.JsonEscape(), col, ixDoubleQuote);
 
                                 // Get same string from pristine line too
                                 int ixDoubleQuote1 = linePristine.LastIndexOf('"', startAt);
@@ -578,7 +568,7 @@ namespace PeldeZo.Parsers
 
                                 // The quote is searched for again on the pristine line, whose
                                 // characters can differ from sb where comments were blanked.
-                                InjectStringInLine(ref linePristine, pair.Value.Replace("\"", "\\\""), col, ixDoubleQuote1);
+                                InjectStringInLine(ref linePristine, pair.Value.JsonEscape(), col, ixDoubleQuote1);
                             }
 
                             sbsb.AppendLine(line);
