@@ -149,6 +149,15 @@ namespace Backend.Tests
             Assert.Contains("  Greeting.Text at 1:20, length 5", Lines(Parse("dots.resjson", "{\n  \"Greeting.Text\": \"Hello\"\n}\n")));
         }
 
+        [Fact]
+        public void ParsePutsApostrophesAndSolidiBackInSourcesAndPlaceholderExamplesAndPlacesValuesAfterKeysHoldingThem()
+        {
+            string resjson = Lines(Parse("keys.resjson", "{\n  \"a\": \"A\",\n  \"_a.source\": \"Don't/go\",\n  \"menu/open\": \"Open\"\n}\n"));
+            Assert.Contains("    Source = Don't/go\n", resjson);
+            Assert.Contains("  menu/open at 3:16, length 4", resjson);
+            Assert.Contains("example: Bob's/x", Lines(Parse("keys.arb", "{\n  \"a\": \"Hi {n}\",\n  \"@a\": {\"placeholders\": {\"n\": {\"example\": \"Bob's/x\"}}}\n}\n")));
+        }
+
         [Theory]
         [InlineData("paths.resjson")]
         [InlineData("paths.arb")]

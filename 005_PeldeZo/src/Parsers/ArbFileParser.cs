@@ -202,10 +202,7 @@ namespace PeldeZo.Parsers
             {
                 if (p.Value.Type == JTokenType.String)
                 {
-                    string value = p.Value.Value<string>();
-                    Extensions.BrackettedToUnescapedSolidus(ref value);
-                    Extensions.BrackettedToUnescapedApostrophe(ref value);
-                    SetProperty(resource, p.Name, value);
+                    SetProperty(resource, p.Name, p.Value.Value<string>());
                 }
 
                 if (p.Value.Type == JTokenType.Object)
@@ -231,6 +228,9 @@ namespace PeldeZo.Parsers
         /// <param name="value">Is the value of the property to write</param>
         private static void SetProperty(CPAIWrapperBase resource, string name, string value)
         {
+            // Metadata, placeholder examples included, is shown with its apostrophes and solidi.
+            Extensions.BrackettedToUnescapedSolidus(ref value);
+            Extensions.BrackettedToUnescapedApostrophe(ref value);
             CPAIToken token = resource as CPAIToken;
             // is it a token?
             if (token != null)

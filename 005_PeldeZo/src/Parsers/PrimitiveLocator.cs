@@ -85,10 +85,25 @@ namespace PeldeZo.Parsers
         internal int Length => EscapedLength - OffSet;
 
         /// <summary>
-        /// The start is found by counting the escaped length back from the end position; -1 is
-        /// carried through as unknown.
+        /// The bracketted apostrophes and solidi of the key, which stands before the value on its
+        /// line, count in the end position but not in the file.
         /// </summary>
-        internal int StartColumn => EndColumn < 0 ? -1 : EndColumn - EscapedLength;
+        private int KeyOffSet
+        {
+            get
+            {
+                string key = Key;
+                Extensions.BrackettedToUnescapedApostrophe(ref key);
+                Extensions.BrackettedToUnescapedSolidus(ref key);
+                return Key.Length - key.Length;
+            }
+        }
+
+        /// <summary>
+        /// The start is found by counting the escaped length back from the end position, less the
+        /// key's bracketted forms; -1 is carried through as unknown.
+        /// </summary>
+        internal int StartColumn => EndColumn < 0 ? -1 : EndColumn - EscapedLength - KeyOffSet;
 
         internal int StartLine => EndLine < 0 ? -1 : EndLine;
 

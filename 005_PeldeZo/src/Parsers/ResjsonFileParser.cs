@@ -291,11 +291,16 @@ namespace PeldeZo.Parsers
                 string value = pair.Value;
 
                 var pairType = GetPairType(ref key);
+                // Comments and sources are shown as they are; strings keep the bracketted forms
+                // until they are handed to the host.
+                if (pairType != ResjsonPairType.Normal)
+                {
+                    Extensions.BrackettedToUnescapedSolidus(ref value);
+                    Extensions.BrackettedToUnescapedApostrophe(ref value);
+                }
                 switch (pairType)
                 {
                     case ResjsonPairType.Comment:
-                        Extensions.BrackettedToUnescapedSolidus(ref value);
-                        Extensions.BrackettedToUnescapedApostrophe(ref value);
                         _commentsDictionary.Add(key, value);
                         break;
                     case ResjsonPairType.Source:
