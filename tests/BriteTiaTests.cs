@@ -350,6 +350,7 @@ namespace Backend.Tests
         [InlineData("A <input type=\"checkbox\" checked> B", "A <input type=\"checkbox\" checked> B")]
         [InlineData("<font size=2 color=red>x</font>", "<font size=\"2\" color=\"red\">x</font>")]
         [InlineData("Choose File > Open", "Choose File &gt; Open")]
+        [InlineData("A <hr size=1> <a href=x>y</a>", "A <hr size=\"1\"> <a href=\"x\">y</a>")]
         public void TagAndUntagKeepAttributesAndTextAsTheyAre(string text, string back)
         {
             string tags = HostRun.Run("tag", text, "--mode", "1").Output.Trim().Substring("HTML Parser: ".Length);

@@ -152,10 +152,10 @@ namespace Pass.HtmlTagging
                                     attQuote = " ";
                             }
                         }
-                        else
+                        if (blockbegin != 0 && (blockbegin < i || i == str.Length - 1))
                         {
-                            // A value also closes at the end of the text, so an unquoted last
-                            // value is not lost.
+                            // A value also closes at the end of the text, on its first character
+                            // too, so an unquoted last value (even "1") is not lost.
                             if (s == attQuote || (attQuote == " " && Char.IsWhiteSpace(s, 0)) || i == str.Length - 1)
                             {
                                 AttributeQuotation quotation = AttributeQuotation.None;
