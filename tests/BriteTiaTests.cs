@@ -149,7 +149,7 @@ namespace Backend.Tests
             string file = Write(folder, "page.htm",
                 "<html><head><meta charset=\"utf-8\"><meta name=\"description\" content=\"A help page\">" +
                 "<script>var msg = \"Hello\";</script><script src=\"lib.js\"></script></head>\n" +
-                "<body><div lang=\"en-US\"><div lang=\"en-US\"><p>Choose <asp:RadioButton id=\"a\"/> or <asp:CheckBox id=\"b\"/> now.</p></div></div>\n" +
+                "<body><div lang=\"en-US\"><div xml:lang=\"en-US\" lang=\"en-US\"><div xml:lang=\"en-US\" lang=\"en-US\"><p>Choose <asp:RadioButton id=\"a\"/> or <asp:CheckBox id=\"b\"/> now.</p></div></div></div>\n" +
                 "<p>Press \nX\nto close the window.</p></body></html>\n");
             string target = Path.Combine(folder, "out", "page.htm");
 
@@ -164,7 +164,7 @@ namespace Backend.Tests
             Assert.Equal(0, run.ExitCode);
             string page = File.ReadAllText(target);
             Assert.Contains("<meta name=\"description\" content=\"Eine Hilfeseite\">", page);
-            Assert.Contains("<div lang=\"de-DE\"><div lang=\"de-DE\">", page);
+            Assert.Contains("<div lang=\"de-DE\"><div xml:lang=\"de-DE\" lang=\"de-DE\"><div xml:lang=\"de-DE\" lang=\"de-DE\">", page);
         }
 
         [Fact]

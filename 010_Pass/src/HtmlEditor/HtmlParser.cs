@@ -321,6 +321,8 @@ namespace Pass.HtmlEditor
                 {
                     if (attString.HasAttribute("lang", LangCodes.SourceLangCode))
                         attString.SetAttribute("lang", LangCodes.TargetLangCode);
+                    if (attString.HasAttribute("xml:lang", LangCodes.SourceLangCode))
+                        attString.SetAttribute("xml:lang", LangCodes.TargetLangCode);
                     precCode = attString.ToString();
                 }
             }
@@ -362,7 +364,8 @@ namespace Pass.HtmlEditor
             //Handling LANG attribute
             for (int i = 0; i < precCodes.Count; i++)
             {
-                // Only the exact double-quoted form lang="<source code>" is recognised.
+                // Only the exact double-quoted form lang="<source code>" is recognised; it also
+                // finds xml:lang="<source code>", which takes the target code as lang does.
                 var langAttribute = string.Format("lang=\"{0}\"", LangCodes.SourceLangCode);
                 if (precCodes[i].Contains(langAttribute))
                     precCodes[i] = HandleLang(precCodes[i], langAttribute);
