@@ -258,7 +258,6 @@ namespace Backend.Tests
             string tsv = Write(folder, "de.tsv", "a.htm#1\tSeite A\n");
 
             string output = Lines(HostRun.Run("parse", project));
-            HostRun.Run("generate", project, target, "--translations", tsv);
             HostRun run = HostRun.Run("generate", project, target, "--translations", tsv);
 
             Assert.Contains("resource Data \"toc.hhc\"\n  toc.hhc#1\tQ&A\n", output);
@@ -266,7 +265,7 @@ namespace Backend.Tests
             Assert.Contains("  d.htm#1\tDeep.\n", output);
             Assert.Equal(0, run.ExitCode);
             Assert.Contains("value=\"Q&amp;A\"", File.ReadAllText(Path.Combine(folder, "de", "toc.hhc")));
-            // the index entry takes its page's title from the target page an earlier generate wrote
+            // the index entry takes the title its target page gets in the same run
             Assert.Contains("value=\"Seite A\"", File.ReadAllText(Path.Combine(folder, "de", "index.hhk")));
             Assert.True(File.Exists(Path.Combine(folder, "de", "d.htm")));
         }

@@ -141,7 +141,7 @@ namespace BriteTia.Help
                         string target = token.GetProperty(enmTokenProperties.Text, PropSelectionType.SelectTargetText).ToString();
                         writer.Write(TagHelper.SimpleTagString(target)); // zB e307/c38c Russian
                         bufferPosition = title.Position + title.Length;
-                        // The page's title is read from its target, when that is already written.
+                        // The page's title is read from its target, which this run has written.
                         if (lcRef != null)
                         {
                             string htmldocumenttitle = GetTitleFromHtmlDocument(pathhelper.GetTargetFilePath(lcRef));

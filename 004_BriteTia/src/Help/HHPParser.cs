@@ -74,13 +74,6 @@ namespace BriteTia.Help
 					helpParser.MarkAsParsed(hhcFile);
 				}
 
-				foreach(string hhkFile in project._HHKFileNames)
-				{
-					HHKParser hhkFileParser = new HHKParser();
-					hhkFileParser.Parse( helpParser, pathHelper, hhkFile, action, customFile);
-					helpParser.MarkAsParsed(hhkFile);
-				}
-
 				foreach(string fileName in project._FilesNames)
 				{
 					helpParser.ParseFile( fileName);
@@ -91,6 +84,15 @@ namespace BriteTia.Help
 				}
 
 				helpParser.ParseReferencedFiles();
+
+				// The index comes after the pages: an entry takes the title its target page has
+				// just been given.
+				foreach(string hhkFile in project._HHKFileNames)
+				{
+					HHKParser hhkFileParser = new HHKParser();
+					hhkFileParser.Parse( helpParser, pathHelper, hhkFile, action, customFile);
+					helpParser.MarkAsParsed(hhkFile);
+				}
 
 				helpParser.ParseAdditionalFiles();
 			}
