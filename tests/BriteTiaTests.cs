@@ -300,7 +300,7 @@ namespace Backend.Tests
         {
             string folder = HostRun.NewFolder();
             string chm = WriteCompiledHelp(folder);
-            string tsv = Write(folder, "de.tsv", "Options.Title\tBeispielhilfe\nhtml\\intro.htm#2\tWillkommen\n");
+            string tsv = Write(folder, "de.tsv", "Options.Title\tKatzenpflege für alle\nhtml\\intro.htm#2\tWillkommen\n");
             string target = Path.Combine(folder, "de", "help.chm");
             Directory.CreateDirectory(Path.GetDirectoryName(target));
 
@@ -308,7 +308,7 @@ namespace Backend.Tests
 
             Assert.Equal(0, run.ExitCode);
             HostRun again = HostRun.Run("parse", target);
-            Assert.Contains("  Options.Title\tBeispielhilfe\n", Lines(again));
+            Assert.Contains("  Options.Title\tKatzenpflege für alle\n", Lines(again));
             Assert.Contains("  html\\intro.htm#2\tWillkommen\n", Lines(again));
         }
 

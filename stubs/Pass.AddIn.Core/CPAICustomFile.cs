@@ -67,7 +67,12 @@ namespace Pass.AddIn.Core
                     return Project.TargetLang;
                 case CustFileProperty.SourceCodePage:
                 case CustFileProperty.TargetCodePage:
-                    return 65001;
+                    // The file's own code page (UTF-8); asked for a side (004's help project and
+                    // word lists), the ANSI code page of that side's language, as the host's
+                    // language setting gives it.
+                    if (selection == PropSelectionType.Default)
+                        return 65001;
+                    return new System.Globalization.CultureInfo(property == CustFileProperty.SourceCodePage ? Project.SourceLang : Project.TargetLang).TextInfo.ANSICodePage;
             }
             return null;
         }

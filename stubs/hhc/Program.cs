@@ -5,6 +5,7 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
+using System.Text;
 
 namespace HelpCompiler
 {
@@ -20,9 +21,10 @@ namespace HelpCompiler
             // Help projects come with Windows paths.
             string project = Path.GetFullPath(args[0].Replace('\\', Path.DirectorySeparatorChar));
             // Without a "Compiled file" option the help file is named after the project: chmcmd
-            // gets a copy of the project that names it.
+            // gets a copy of the project that names it, byte for byte (a project is in an ANSI
+            // code page).
             string compiled = project;
-            List<string> lines = new List<string>(File.ReadAllLines(project));
+            List<string> lines = new List<string>(File.ReadAllLines(project, Encoding.GetEncoding(28591)));
             if (!lines.Exists(line => line.TrimStart().StartsWith("Compiled file=", StringComparison.OrdinalIgnoreCase)))
             {
                 int options = lines.FindIndex(line => line.Trim().Equals("[OPTIONS]", StringComparison.OrdinalIgnoreCase));
@@ -30,7 +32,7 @@ namespace HelpCompiler
                 if (options < 0)
                     lines.Insert(0, "[OPTIONS]");
                 compiled = Path.Combine(Path.GetDirectoryName(project), "~hhc." + Path.GetFileName(project));
-                File.WriteAllLines(compiled, lines.ToArray());
+                File.WriteAllLines(compiled, lines.ToArray(), Encoding.GetEncoding(28591));
             }
             ProcessStartInfo start = new ProcessStartInfo("chmcmd", "\"" + Path.GetFileName(compiled) + "\"");
             start.WorkingDirectory = Path.GetDirectoryName(project);
