@@ -149,7 +149,7 @@ namespace Backend.Tests
             string file = Write(folder, "page.htm",
                 "<html><head><meta charset=\"utf-8\"><meta name=\"description\" content=\"A help page\">" +
                 "<script>var msg = \"Hello\";</script><script src=\"lib.js\"></script></head>\n" +
-                "<body><div lang=\"en-US\"><div lang=\"en-US\"><p>Choose <asp:RadioButton id=\"a\"/> or <asp:CheckBox id=\"b\"/> now.</p></div></div>\n" +
+                "<body><div lang=\"en-US\"><div xml:lang=\"en-US\" lang=\"en-US\"><div xml:lang=\"en-US\" lang=\"en-US\"><p>Choose <asp:RadioButton id=\"a\"/> or <asp:CheckBox id=\"b\"/> now.</p></div></div></div>\n" +
                 "<p>Press \nX\nto close the window.</p></body></html>\n");
             string target = Path.Combine(folder, "out", "page.htm");
 
@@ -164,7 +164,7 @@ namespace Backend.Tests
             Assert.Equal(0, run.ExitCode);
             string page = File.ReadAllText(target);
             Assert.Contains("<meta name=\"description\" content=\"Eine Hilfeseite\">", page);
-            Assert.Contains("<div lang=\"de-DE\"><div lang=\"de-DE\">", page);
+            Assert.Contains("<div lang=\"de-DE\"><div xml:lang=\"de-DE\" lang=\"de-DE\"><div xml:lang=\"de-DE\" lang=\"de-DE\">", page);
         }
 
         [Fact]
@@ -258,7 +258,6 @@ namespace Backend.Tests
             string tsv = Write(folder, "de.tsv", "a.htm#1\tSeite A\n");
 
             string output = Lines(HostRun.Run("parse", project));
-            HostRun.Run("generate", project, target, "--translations", tsv);
             HostRun run = HostRun.Run("generate", project, target, "--translations", tsv);
 
             Assert.Contains("resource Data \"toc.hhc\"\n  toc.hhc#1\tQ&A\n", output);
@@ -266,7 +265,7 @@ namespace Backend.Tests
             Assert.Contains("  d.htm#1\tDeep.\n", output);
             Assert.Equal(0, run.ExitCode);
             Assert.Contains("value=\"Q&amp;A\"", File.ReadAllText(Path.Combine(folder, "de", "toc.hhc")));
-            // the index entry takes its page's title from the target page an earlier generate wrote
+            // the index entry takes the title its target page gets in the same run
             Assert.Contains("value=\"Seite A\"", File.ReadAllText(Path.Combine(folder, "de", "index.hhk")));
             Assert.True(File.Exists(Path.Combine(folder, "de", "d.htm")));
         }
@@ -301,7 +300,7 @@ namespace Backend.Tests
         {
             string folder = HostRun.NewFolder();
             string chm = WriteCompiledHelp(folder);
-            string tsv = Write(folder, "de.tsv", "Options.Title\tBeispielhilfe\nhtml\\intro.htm#2\tWillkommen\n");
+            string tsv = Write(folder, "de.tsv", "Options.Title\tKatzenpflege für alle\nhtml\\intro.htm#2\tWillkommen\n");
             string target = Path.Combine(folder, "de", "help.chm");
             Directory.CreateDirectory(Path.GetDirectoryName(target));
 
@@ -309,7 +308,7 @@ namespace Backend.Tests
 
             Assert.Equal(0, run.ExitCode);
             HostRun again = HostRun.Run("parse", target);
-            Assert.Contains("  Options.Title\tBeispielhilfe\n", Lines(again));
+            Assert.Contains("  Options.Title\tKatzenpflege für alle\n", Lines(again));
             Assert.Contains("  html\\intro.htm#2\tWillkommen\n", Lines(again));
         }
 
@@ -350,6 +349,7 @@ namespace Backend.Tests
         [InlineData("A <input type=\"checkbox\" checked> B", "A <input type=\"checkbox\" checked> B")]
         [InlineData("<font size=2 color=red>x</font>", "<font size=\"2\" color=\"red\">x</font>")]
         [InlineData("Choose File > Open", "Choose File &gt; Open")]
+        [InlineData("A <hr size=1> <a href=x>y</a>", "A <hr size=\"1\"> <a href=\"x\">y</a>")]
         public void TagAndUntagKeepAttributesAndTextAsTheyAre(string text, string back)
         {
             string tags = HostRun.Run("tag", text, "--mode", "1").Output.Trim().Substring("HTML Parser: ".Length);
