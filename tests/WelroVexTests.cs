@@ -220,6 +220,19 @@ namespace Backend.Tests
         }
 
         [Fact]
+        public void PreTranslationFailsOnARefusedKey()
+        {
+            foreach (string provider in new[] { CloudByKey("wrong-key"), Google("wrong-key") })
+            {
+                Settings(provider);
+                Run run = Host("translate", "Hello", "--sync");
+
+                Assert.Equal(1, run.ExitCode);
+                Assert.Contains("Error: ", run.Log);
+            }
+        }
+
+        [Fact]
         public void SettingsLongerThanTheFirstBufferAreReadBackWhole()
         {
             string pairs = string.Join(",", new[] { "ger", "fra", "ita", "spa", "jpn", "chi", "dut", "por", "swe", "pol", "dan", "fin", "nor", "cze" }.Select(l => "\"eng-" + l + "\":\"it\""));

@@ -329,8 +329,10 @@ namespace WelroVex {
 
         private void TranslateViaApiKey(TranslationTask task) {
             try {
-                if (!_availableLanguagesFetched)
-                    if (!FetchAvailableLanguages()) return;                
+                if (!_availableLanguagesFetched && !FetchAvailableLanguages()) {
+                    task.AuthenticatedInCloud = false;
+                    return;
+                }
 
                 NameValueCollection headers = new NameValueCollection();
 

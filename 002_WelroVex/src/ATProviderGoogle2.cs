@@ -144,10 +144,8 @@ namespace WelroVex
             }
             catch (Exception e)
             {
-                // Errors are logged only when the task accepts fuzzy results; with MinMatch of 100
-                // failures are swallowed without a trace.
-                if (task.MinMatch < 100)
-                    ApplicationTools.WriteLog(e.Message, ATLogType.Error);
+                task.TranslationSuccesful = false;
+                ApplicationTools.WriteLog(e.Message, ATLogType.Error);
             }
         }
 

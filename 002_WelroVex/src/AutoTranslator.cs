@@ -224,7 +224,8 @@ namespace WelroVex
             t.SrcLang = lcid1;
             t.TrnLang = lcid2;
             t.SyncTranslation = trans;
-            // A failed cloud login sets AuthenticatedInCloud to false, which fails the result.
+            // A refused cloud login (account mode) or API key (key mode) sets AuthenticatedInCloud
+            // to false, which fails the result.
             t.TranslationSuccesful = true;
             t.AuthenticatedInCloud = true;
             foreach ( ATProvider provider in _Providers )
