@@ -508,6 +508,32 @@ namespace Backend.Tests
         }
 
         [Fact]
+        public void AnEditThatChangesNothingKeepsTheNotTickedOnTheRow()
+        {
+            string data = HostRun.NewFolder();
+            string memory = NewMemory(data, "Demo");
+            Ui ui = new Ui(() =>
+            {
+                Form setup = WaitFor("TMSetupForm");
+                Form filter = NewFilter(setup, memory, "NotRed");
+                Condition(filter, "buttonAdd", "Source segment", "red");
+                ListView rows = Find<ListView>(filter, "listViewFilterCondition");
+                On(filter, () => rows.Items[0].Checked = rows.Items[0].Selected = true);
+                Click(filter, "buttonEdit");
+                Click(WaitFor("FilterConditionForm"), "buttonOK");
+                WaitUntil(filter, () => HostRun.OpenForms().All(f => f.GetType().Name != "FilterConditionForm"));
+                Click(filter, "buttonOK");
+                WaitUntil(setup, () => Find<ListView>(setup, "listViewFilters").Items.Count == 1);
+                Click(setup, "buttonSetupTMOK");
+            });
+            HostRun.RunIn(data, "setup", "DrameLio");
+            ui.Done();
+
+            // NOT red takes the unit.
+            Assert.Contains("90% \"" + Source + "\"", Run(data, "translate", Source, "--sync").Output);
+        }
+
+        [Fact]
         public void AServerMemoryIsChosenOnTheServerAndSearchedInEachOfItsDirections()
         {
             string store = HostRun.NewFolder();

@@ -291,8 +291,10 @@ namespace DrameLio.Forms
             }
             int index = siCol[0];
             // Edits the cloned condition in place; the dialog changes it directly, so only the row
-            // texts need refreshing afterwards.
+            // texts need refreshing afterwards. It starts from the row's NOT, which a tick sets on
+            // the row only.
             ISetupFilterCondition condition = _setupFilterConditions[index];                  
+            condition.NotValue = listViewFilterCondition.Items[index].Checked;
             FilterConditionForm filterConditionForm = new FilterConditionForm(TSStringTable.STR_CONDITION_HEADER_EDIT, condition, _translationMemories);
             DialogResult result = filterConditionForm.ShowDialog();
             if (result == DialogResult.OK)
