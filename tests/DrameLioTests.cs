@@ -705,6 +705,30 @@ namespace Backend.Tests
         }
 
         [Fact]
+        public void AVersion113MemoryOfTwoPairsBecomesOneMemoryOfAllPairsNamingBoth()
+        {
+            string data = HostRun.NewFolder();
+            string pairs = "";
+            foreach (string target in new[] { "de-DE", "fr-FR" })
+                pairs += "<LanguagePair SourceLanguage=\"en-US\" TargetLanguage=\"" + target + "\" AllowLanguageBaseChecking=\"False\"><Active>1</Active>" +
+                    "<TranslationMemories><TranslationMemory name=\"Shared\"><TMType>ServerBased</TMType><TMId>6f1c0e7e-1111-2222-3333-444455556666</TMId>" +
+                    "<TMUri>sdltm.http://localhost:8080/Org/Shared</TMUri><TMEnableOption>1</TMEnableOption></TranslationMemory></TranslationMemories></LanguagePair>";
+            HostRun.Write(data, "DrameLio\\DrarovexStudioConfig.xfg", "<DrarovexStudioConfig version=\"113\"><LanguagePairs>" + pairs + "</LanguagePairs></DrarovexStudioConfig>");
+            Ui ui = new Ui(() =>
+            {
+                Form setup = WaitFor("TMSetupForm");
+                WaitUntil(setup, () => TreeNodes(setup) == 2);
+                Click(setup, "buttonSetupTMOK");
+            });
+            HostRun.RunIn(data, "setup", "DrameLio");
+            ui.Done();
+
+            string all = Config(data).Split(new[] { "</AllLanguagePair>" }, StringSplitOptions.None)[0];
+            Assert.Contains("TargetLanguage=\"de-DE\" />", all);
+            Assert.Contains("TargetLanguage=\"fr-FR\" />", all);
+        }
+
+        [Fact]
         public void AnUpdateFieldOfTypeDateTimeKeepsTheHourOfTheAfternoon()
         {
             string data = HostRun.NewFolder();

@@ -261,7 +261,8 @@ namespace DrameLio
                 ISetupLanguagePair languagePair = _LocalAddinSetup.GetLanguagePair(i);
                 AddLanguagePairTreeNode(languagePair, languagePair.GetLanguageDirection());
 
-                // Settings read from a version 1.1.3 file are converted to the new format
+                // Settings read from a version 1.1.3 file are converted to the new format: a
+                // memory of several pairs is one memory of all pairs, naming each direction
                 if (_LocalAddinSetup.ReadFileVersion == 113)
                 {
                     for (int k = 0; k < languagePair.GetTranslationMemoryCount(); k++)
@@ -269,7 +270,11 @@ namespace DrameLio
                         ISetupTranslationMemory setupTM = languagePair.GetTranslationMemory(k);
                         setupTM.LanguagePairs.Add(new PLanguagePair(languagePair.SourceLanguage,
                             languagePair.TargetLanguage));
-                        _LocalAddinSetup.AllLanguagePair.AddTranslationMemory(setupTM);
+                        ISetupTranslationMemory allTM = _LocalAddinSetup.GetTranslationMemoryFromAllLanguagePair(setupTM.Id);
+                        if (allTM == null)
+                            _LocalAddinSetup.AllLanguagePair.AddTranslationMemory(setupTM);
+                        else
+                            allTM.LanguagePairs.Add(new PLanguagePair(languagePair.SourceLanguage, languagePair.TargetLanguage));
                     }
                 }
             }
