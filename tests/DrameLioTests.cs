@@ -763,6 +763,26 @@ namespace Backend.Tests
         }
 
         [Fact]
+        public void TheDateOfAnUpdateFieldAndOfAFilterConditionAreReadInTheFormatTheUpdatePageWrites()
+        {
+            string data = HostRun.NewFolder();
+            string memory = NewMemory(data, "Demo");
+            File.WriteAllText(memory, File.ReadAllText(memory).Replace("<Fields>", "<Fields><Field name=\"Due\" type=\"DateTime\" />"));
+            SetupWithFileMemory(data, memory, null, "Update");
+            string config = Path.Combine(data, "DrameLio", "DrarovexStudioConfig.xfg"), date = "25.03.2014  14:30";
+            string text = System.Text.RegularExpressions.Regex.Replace(File.ReadAllText(config), "<UpdateOption name=\"\">\\s*<FieldValues />",
+                "<UpdateOption name=\"" + memory + "\"><FieldValues><FieldValue name=\"Due\" type=\"DateTime\"><Value>" + date + "</Value></FieldValue></FieldValues>");
+            File.WriteAllText(config, text.Replace("<FilterPenalties />", "<FilterPenalties><FilterPenalty name=\"Due\"><Penalty>10</Penalty><FilterConditions><FilterCondition>" +
+                "<NotValue>0</NotValue><FieldValue name=\"Due\" valuetype=\"DateTime\" fieldtype=\"User\" /><Operator>Equal</Operator><Value>" + date +
+                "</Value><AndOr>And</AndOr></FilterCondition></FilterConditions></FilterPenalty></FilterPenalties>"));
+
+            Run(data, "store", "Open the file", "Datei öffnen");
+
+            // The unit stored with the date is the one the filter takes.
+            Assert.Contains("90% \"Open the file\"", Run(data, "translate", "Open the file", "--sync").Output);
+        }
+
+        [Fact]
         public void AnEngineFolderThatIsMissingKeepsTheAddInFromStartingWithItsReason()
         {
             string settings = Path.Combine(HostRun.AddInFolder, "settings.xml");

@@ -140,6 +140,8 @@ namespace DrameLio
     public const string UpdateUser = "UpdateUser";
     public const string FieldValues = "FieldValues";
     public const string FieldValue   = "FieldValue";
+    // Dates of field values as the Update page writes them; they are read in this format alone.
+    public const string DateFormat = "dd.MM.yyyy  HH:mm";
 
     /// <summary>
     /// The stored strings read "SentFields…" while the members say "SentField…". Only the strings

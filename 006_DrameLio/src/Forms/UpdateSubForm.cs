@@ -51,7 +51,7 @@ namespace DrameLio.Forms
       dateTimePickerValue.Format = DateTimePickerFormat.Custom;
       // The picker's Text is stored as the field value, so stored dates follow this pattern, e.g.
       // "05.03.2014  14:30" with two spaces.
-      dateTimePickerValue.CustomFormat = "dd.MM.yyyy  HH:mm";
+      dateTimePickerValue.CustomFormat = PConstants.DateFormat;
       dateTimePickerValue.Value = DateTime.Now;
       // Item order must match PEUserType, because SetData casts the enum to an index and GetData
       // casts the index back.

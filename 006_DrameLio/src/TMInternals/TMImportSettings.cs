@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using Garletor.LanguagePlatform;
 using Garletor.LanguagePlatform.Core;
 using Garletor.LanguagePlatform.TranslationMemory;
@@ -79,9 +80,9 @@ namespace DrameLio.TMInternals
                         fieldValues.Add(new MultipleStringFieldValue(fieldItem.ID, fieldItem.Value.ToListFromString(',')));
                         break;
                     case PEFieldValueType.DateTime:
-                       // An unparsable date skips only this field. Here continue moves on to the
-                       // next loop item.
-                       if (!DateTime.TryParse(fieldItem.Value, out dateValue))
+                       // A date not in the Update page's format skips only this field. Here
+                       // continue moves on to the next loop item.
+                       if (!DateTime.TryParseExact(fieldItem.Value, PConstants.DateFormat, CultureInfo.InvariantCulture, DateTimeStyles.None, out dateValue))
                             continue;
 
                         fieldValues.Add(new DateTimeFieldValue(fieldItem.ID, dateValue));

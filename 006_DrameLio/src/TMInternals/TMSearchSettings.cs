@@ -2,6 +2,7 @@ using System;
 using System.Xml;
 using System.Xml.Serialization;
 using System.Collections.Generic;
+using System.Globalization;
 using Garletor.LanguagePlatform;
 using Garletor.LanguagePlatform.Core;
 using Garletor.LanguagePlatform.TranslationMemory;
@@ -147,7 +148,7 @@ namespace DrameLio.TMInternals
                 switch (condition.Field.ValueType)
                 {
                     case PEFieldValueType.DateTime:
-                        if (DateTime.TryParse(condition.Value, out dateValue))
+                        if (DateTime.TryParseExact(condition.Value, PConstants.DateFormat, CultureInfo.InvariantCulture, DateTimeStyles.None, out dateValue))
                         {
                             filterExpression = new AtomicExpression(new DateTimeFieldValue(fieldName, dateValue), expOperator);
                         }   
