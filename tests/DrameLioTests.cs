@@ -448,8 +448,12 @@ namespace Backend.Tests
             Assert.Contains("Error: The translation could not be stored in the translation memory Locked: TMReadOnly", run.Host.AppTools.Messages);
         }
 
-        [Fact]
-        public void APenaltyFilterOfTheSetupLowersTheScoreOfTheUnitsItTakes()
+        /// <summary>With edit, NOT is ticked on the row and then kept through an Edit that
+        /// changes nothing: NOT red takes the unit.</summary>
+        [Theory]
+        [InlineData("BLUE", false)]
+        [InlineData("red", true)]
+        public void APenaltyFilterOfTheSetupLowersTheScoreOfTheUnitsItTakes(string text, bool edit)
         {
             string data = HostRun.NewFolder();
             string memory = NewMemory(data, "Demo");
@@ -457,7 +461,15 @@ namespace Backend.Tests
             {
                 Form setup = WaitFor("TMSetupForm");
                 Form filter = NewFilter(setup, memory, "Blue");
-                Condition(filter, "buttonAdd", "Source segment", "BLUE");
+                Condition(filter, "buttonAdd", "Source segment", text);
+                if (edit)
+                {
+                    ListView rows = Find<ListView>(filter, "listViewFilterCondition");
+                    On(filter, () => rows.Items[0].Checked = rows.Items[0].Selected = true);
+                    Click(filter, "buttonEdit");
+                    Click(WaitFor("FilterConditionForm"), "buttonOK");
+                    WaitUntil(filter, () => HostRun.OpenForms().All(f => f.GetType().Name != "FilterConditionForm"));
+                }
                 Click(filter, "buttonOK");
                 WaitUntil(setup, () => Find<ListView>(setup, "listViewFilters").Items.Count == 1);
                 Click(setup, "buttonSetupTMOK");
@@ -504,32 +516,6 @@ namespace Backend.Tests
 
             Assert.Equal("AND", shown);
             // NOT rot AND (red OR blue) takes the unit.
-            Assert.Contains("90% \"" + Source + "\"", Run(data, "translate", Source, "--sync").Output);
-        }
-
-        [Fact]
-        public void AnEditThatChangesNothingKeepsTheNotTickedOnTheRow()
-        {
-            string data = HostRun.NewFolder();
-            string memory = NewMemory(data, "Demo");
-            Ui ui = new Ui(() =>
-            {
-                Form setup = WaitFor("TMSetupForm");
-                Form filter = NewFilter(setup, memory, "NotRed");
-                Condition(filter, "buttonAdd", "Source segment", "red");
-                ListView rows = Find<ListView>(filter, "listViewFilterCondition");
-                On(filter, () => rows.Items[0].Checked = rows.Items[0].Selected = true);
-                Click(filter, "buttonEdit");
-                Click(WaitFor("FilterConditionForm"), "buttonOK");
-                WaitUntil(filter, () => HostRun.OpenForms().All(f => f.GetType().Name != "FilterConditionForm"));
-                Click(filter, "buttonOK");
-                WaitUntil(setup, () => Find<ListView>(setup, "listViewFilters").Items.Count == 1);
-                Click(setup, "buttonSetupTMOK");
-            });
-            HostRun.RunIn(data, "setup", "DrameLio");
-            ui.Done();
-
-            // NOT red takes the unit.
             Assert.Contains("90% \"" + Source + "\"", Run(data, "translate", Source, "--sync").Output);
         }
 
