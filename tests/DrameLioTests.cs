@@ -448,8 +448,12 @@ namespace Backend.Tests
             Assert.Contains("Error: The translation could not be stored in the translation memory Locked: TMReadOnly", run.Host.AppTools.Messages);
         }
 
-        [Fact]
-        public void APenaltyFilterOfTheSetupLowersTheScoreOfTheUnitsItTakes()
+        /// <summary>With edit, NOT is ticked on the row and then kept through an Edit that
+        /// changes nothing: NOT red takes the unit.</summary>
+        [Theory]
+        [InlineData("BLUE", false)]
+        [InlineData("red", true)]
+        public void APenaltyFilterOfTheSetupLowersTheScoreOfTheUnitsItTakes(string text, bool edit)
         {
             string data = HostRun.NewFolder();
             string memory = NewMemory(data, "Demo");
@@ -457,7 +461,15 @@ namespace Backend.Tests
             {
                 Form setup = WaitFor("TMSetupForm");
                 Form filter = NewFilter(setup, memory, "Blue");
-                Condition(filter, "buttonAdd", "Source segment", "BLUE");
+                Condition(filter, "buttonAdd", "Source segment", text);
+                if (edit)
+                {
+                    ListView rows = Find<ListView>(filter, "listViewFilterCondition");
+                    On(filter, () => rows.Items[0].Checked = rows.Items[0].Selected = true);
+                    Click(filter, "buttonEdit");
+                    Click(WaitFor("FilterConditionForm"), "buttonOK");
+                    WaitUntil(filter, () => HostRun.OpenForms().All(f => f.GetType().Name != "FilterConditionForm"));
+                }
                 Click(filter, "buttonOK");
                 WaitUntil(setup, () => Find<ListView>(setup, "listViewFilters").Items.Count == 1);
                 Click(setup, "buttonSetupTMOK");
@@ -679,6 +691,30 @@ namespace Backend.Tests
         }
 
         [Fact]
+        public void AVersion113MemoryOfTwoPairsBecomesOneMemoryOfAllPairsNamingBoth()
+        {
+            string data = HostRun.NewFolder();
+            string pairs = "";
+            foreach (string target in new[] { "de-DE", "fr-FR" })
+                pairs += "<LanguagePair SourceLanguage=\"en-US\" TargetLanguage=\"" + target + "\" AllowLanguageBaseChecking=\"False\"><Active>1</Active>" +
+                    "<TranslationMemories><TranslationMemory name=\"Shared\"><TMType>ServerBased</TMType><TMId>6f1c0e7e-1111-2222-3333-444455556666</TMId>" +
+                    "<TMUri>sdltm.http://localhost:8080/Org/Shared</TMUri><TMEnableOption>1</TMEnableOption></TranslationMemory></TranslationMemories></LanguagePair>";
+            HostRun.Write(data, "DrameLio\\DrarovexStudioConfig.xfg", "<DrarovexStudioConfig version=\"113\"><LanguagePairs>" + pairs + "</LanguagePairs></DrarovexStudioConfig>");
+            Ui ui = new Ui(() =>
+            {
+                Form setup = WaitFor("TMSetupForm");
+                WaitUntil(setup, () => TreeNodes(setup) == 2);
+                Click(setup, "buttonSetupTMOK");
+            });
+            HostRun.RunIn(data, "setup", "DrameLio");
+            ui.Done();
+
+            string all = Config(data).Split(new[] { "</AllLanguagePair>" }, StringSplitOptions.None)[0];
+            Assert.Contains("TargetLanguage=\"de-DE\" />", all);
+            Assert.Contains("TargetLanguage=\"fr-FR\" />", all);
+        }
+
+        [Fact]
         public void AnUpdateFieldOfTypeDateTimeKeepsTheHourOfTheAfternoon()
         {
             string data = HostRun.NewFolder();
@@ -710,6 +746,26 @@ namespace Backend.Tests
             ui.Done();
 
             Assert.Contains("25.03.2014  14:30", Config(data));
+        }
+
+        [Fact]
+        public void TheDateOfAnUpdateFieldAndOfAFilterConditionAreReadInTheFormatTheUpdatePageWrites()
+        {
+            string data = HostRun.NewFolder();
+            string memory = NewMemory(data, "Demo");
+            File.WriteAllText(memory, File.ReadAllText(memory).Replace("<Fields>", "<Fields><Field name=\"Due\" type=\"DateTime\" />"));
+            SetupWithFileMemory(data, memory, null, "Update");
+            string config = Path.Combine(data, "DrameLio", "DrarovexStudioConfig.xfg"), date = "25.03.2014  14:30";
+            string text = System.Text.RegularExpressions.Regex.Replace(File.ReadAllText(config), "<UpdateOption name=\"\">\\s*<FieldValues />",
+                "<UpdateOption name=\"" + memory + "\"><FieldValues><FieldValue name=\"Due\" type=\"DateTime\"><Value>" + date + "</Value></FieldValue></FieldValues>");
+            File.WriteAllText(config, text.Replace("<FilterPenalties />", "<FilterPenalties><FilterPenalty name=\"Due\"><Penalty>10</Penalty><FilterConditions><FilterCondition>" +
+                "<NotValue>0</NotValue><FieldValue name=\"Due\" valuetype=\"DateTime\" fieldtype=\"User\" /><Operator>Equal</Operator><Value>" + date +
+                "</Value><AndOr>And</AndOr></FilterCondition></FilterConditions></FilterPenalty></FilterPenalties>"));
+
+            Run(data, "store", "Open the file", "Datei öffnen");
+
+            // The unit stored with the date is the one the filter takes.
+            Assert.Contains("90% \"Open the file\"", Run(data, "translate", "Open the file", "--sync").Output);
         }
 
         [Fact]
