@@ -90,10 +90,13 @@ namespace Backend.Tests
             string resx = Path.ChangeExtension(file, ".resx");
             using (ResXResourceWriter writer = new ResXResourceWriter(resx))
                 writer.AddResource("text", "plain");
-            File.WriteAllText(resx, File.ReadAllText(resx).Replace("</root>", "<data name=\"widget\" type=\"" + container.TypeName + "\"><value>AAECAw==</value></data></root>"));
+            File.WriteAllText(resx, File.ReadAllText(resx).Replace("</root>", "<data name=\"widget\" type=\"" + container.TypeName + "\"><value>AAECAw==</value></data>" +
+                "<data name=\"nothing\" type=\"System.Resources.ResXNullRef, System.Windows.Forms\"><value /></data></root>"));
             ResXReader resxReader = new ResXReader(resx, null, false);
             Assert.Equal("plain", Entries(resxReader)["text"]);
             Assert.Equal(ReadingIssueType.MissingType, ((ReadingIssue)resxReader.GetReadingIssues()["widget"]).IssueType);
+            // the null entry after it has no issue of its own
+            Assert.False(resxReader.GetReadingIssues().ContainsKey("nothing"));
         }
     }
 }

@@ -302,6 +302,7 @@ namespace ResourceReaderWriter
                     // Get the Name field and its associated value and save them. Also save the 
                     // file type in the node if appropriate.
                     object o = null;
+                    resolver._ReadingIssue = null;
                     try
                     {
                         o = node.GetValue(resolver);
