@@ -98,6 +98,18 @@ namespace Backend.Tests
             Assert.Equal("StartButton=Starten", Tokens(read.Resources.Single()));
         }
 
+        [Fact]
+        public void LocalizedTableGoesUnderItsNeutralNameWhateverTheCaseOfItsLanguage()
+        {
+            string folder = HostRun.NewFolder();
+            string table = Path.Combine(folder, "Garden.Strings.de-de.resources");
+            using (ResourceWriter writer = new ResourceWriter(table))
+                writer.AddResource("StartButton", "Starten");
+            string localized = Program.Compile(folder, "Garden.dll", Program.PageSource, table);
+
+            Assert.Equal("Garden.Strings.resources", Parse(localized, CPAIMessage.GET_NO_ENG_FILES, new CPAIProject("p", folder, 1033, 1031)).Resources.Single().Name);
+        }
+
         private static Hashtable Read(EmbeddedResource resource)
         {
             Hashtable entries = new Hashtable();

@@ -404,9 +404,9 @@ namespace Pass.Silverlight
                 GlobalParseData.Singleton().AppTools.WriteLog(ex.Message + "\n" + ex.StackTrace, ATLogType.LOGERROR);
                 return resname;
             }
-            // LastIndexOf assumes the IETF tag matches the segment text exactly. If it differs, i
-            // is -1 and only "resources" is left.
-            int i = resname.LastIndexOf("." + cult.IetfLanguageTag + ".");
+            // The IETF tag is found whatever its case. A tag spelled otherwise (zh-CHS for zh-Hans)
+            // gives -1, and only "resources" is left.
+            int i = resname.LastIndexOf("." + cult.IetfLanguageTag + ".", StringComparison.OrdinalIgnoreCase);
 
             return string.Format("{0}resources", resname.Substring(0, i + 1));
         }
