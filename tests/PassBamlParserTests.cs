@@ -89,7 +89,7 @@ namespace Backend.Tests
             Content(labels[0]).Value = "Hello & <bye>";
 
             Assert.Equal("<Page xmlns:x=\"http://schemas.microsoft.com/winfx/2006/xaml\"><Label>Press start</Label></Page>", page.ToXaml());
-            Assert.Equal("<ResourceDictionary><Label>Hello &amp; &lt;bye&gt;</Label><Label><Label.Content><StaticResourceExtension/></Label.Content></Label></ResourceDictionary>", dictionary.ToXaml());
+            Assert.Equal("<ResourceDictionary><Label>Hello &amp; &lt;bye&gt;</Label><Label><Label.Content><StaticResourceExtension><StaticResourceExtension>greeting</StaticResourceExtension></StaticResourceExtension></Label.Content></Label></ResourceDictionary>", dictionary.ToXaml());
         }
 
         [Fact]

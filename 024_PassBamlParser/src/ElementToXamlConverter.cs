@@ -35,8 +35,9 @@ namespace Pass.BamlParser
         }
 
         /// <summary>
-        /// Writes the element: plain values, declarations and namespaces as attributes, the
-        /// content as it is, the other properties as property elements.
+        /// Writes the element: plain values, declarations and namespaces as attributes, a markup
+        /// extension's arguments as its content (&lt;TypeExtension&gt;Window&lt;/TypeExtension&gt;),
+        /// the content as it is, the other properties as property elements.
         /// </summary>
         private static void WriteElement(Element element, TextWriter writer)
         {
@@ -65,12 +66,14 @@ namespace Pass.BamlParser
                         break;
                 }
             }
-            if (subProperties.Count == 0)
+            if (subProperties.Count == 0 && element.Arguments.Count == 0)
             {
                 writer.Write("/>");
                 return;
             }
             writer.Write(">");
+            foreach (object argument in element.Arguments)
+                WritePropertyValue(argument, writer);
             foreach (Property property in subProperties)
             {
                 // A property element is named by the type declaring the property, as in Grid.RowDefinitions.
