@@ -76,6 +76,15 @@ namespace Backend.Tests
             host.Stop();
         }
 
+        [Theory]
+        [InlineData("translate", "Hello", "--min", "x")]
+        [InlineData("glossary", "translate", "file", "--min", "abc")]
+        [InlineData("tool", "execute", "first")]
+        public void HostGivesTheUsageForAWordWhereItReadsANumber(params string[] args)
+        {
+            Assert.Throws<UsageException>(() => HostRun.Run(args));
+        }
+
         [Fact]
         public void LcidConversionMapsNeutralChineseAndFallsBackToTheHostCode()
         {

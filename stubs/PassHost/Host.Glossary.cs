@@ -178,7 +178,7 @@ namespace PassHost
                 System.Windows.Forms.WindowsFormsSynchronizationContext.AutoInstall = false;
             try
             {
-                int wait = int.Parse(OptionOr(args, "--wait", "60"));
+                int wait = NumberOr(args, "--wait", 60);
                 switch (action)
                 {
                     case "add": return AddGlossary(Path.GetFullPath(Arg(args, 0, "FILE")), args);
@@ -287,7 +287,7 @@ namespace PassHost
         /// with --project from the project's index.</summary>
         private int TranslateFromGlossaries(string text, List<string> args)
         {
-            int min = int.Parse(OptionOr(args, "--min", "70"));
+            int min = NumberOr(args, "--min", 70);
             int failures = 0;
             foreach (KeyValuePair<LoadedAddIn, IPAINetGlossaryTranslator> entry in _glossaryTranslators)
             {

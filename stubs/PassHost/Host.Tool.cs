@@ -30,7 +30,7 @@ namespace PassHost
             switch (action)
             {
                 case "info": return ToolInfo(args);
-                case "execute": return ToolExecute(int.Parse(Arg(args, 0, "INDEX")), args);
+                case "execute": return ToolExecute(Number(args, 0, "INDEX"), args);
                 case "export": return ToolExport(Arg(args, 0, "FILE"), args);
                 case "sync":
                     string mode = Arg(args, 0, "MODE");

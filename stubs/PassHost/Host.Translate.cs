@@ -33,7 +33,7 @@ namespace PassHost
 
         private CPAITranslations Request(List<string> args, TranslationType type, bool async)
         {
-            int max = int.Parse(OptionOr(args, "--max", "5"));
+            int max = NumberOr(args, "--max", 5);
             return async ? AppTools.BeginRequest(CurrentProject(), type, SourceLang, TargetLang, max)
                 : new CPAITranslations(CurrentProject(), type, SourceLang, TargetLang, max, 0);
         }
@@ -43,7 +43,7 @@ namespace PassHost
             int cookie = 0;
             request.GetAsyncCookie(ref cookie);
             if (cookie != 0)
-                request.WaitForResults(1000 * int.Parse(OptionOr(args, "--wait", "10")), 1000);
+                request.WaitForResults(1000 * NumberOr(args, "--wait", 10), 1000);
         }
 
         /// <summary>Calls an add-in as the bridge does (Module1.HandleException): an exception is
@@ -93,7 +93,7 @@ namespace PassHost
         public int Translate(string text, List<string> args)
         {
             bool sync = Flag(args, "--sync");
-            int min = int.Parse(OptionOr(args, "--min", "70"));
+            int min = NumberOr(args, "--min", 70);
             int failures = 0;
             foreach (KeyValuePair<LoadedAddIn, Translations> entry in TranslationComponents(args))
             {
@@ -109,7 +109,7 @@ namespace PassHost
 
         public int Concordance(string text, List<string> args)
         {
-            int min = int.Parse(OptionOr(args, "--min", "70"));
+            int min = NumberOr(args, "--min", 70);
             int failures = 0;
             foreach (KeyValuePair<LoadedAddIn, Translations> entry in TranslationComponents(args))
             {
@@ -135,7 +135,7 @@ namespace PassHost
                 if (!Implements(entry.Key, "StoreTranslation"))
                     continue;
                 if (update != null && Implements(entry.Key, "UpdateExistingTranslations"))
-                    entry.Value.UpdateExistingTranslations(int.Parse(update));
+                    entry.Value.UpdateExistingTranslations(NumberOr(args, "--update", 0));
                 CPAIToken token = new CPAIToken(null);
                 token.SetProperty(enmTokenProperties.Text, source);
                 token.Translate(translation);
@@ -144,7 +144,7 @@ namespace PassHost
                 if (code == 0)
                     _out.WriteLine("{0}: stored \"{1}\" -> \"{2}\"", entry.Key.Init.Name, Escape(source), Escape(translation));
             }
-            System.Threading.Thread.Sleep(1000 * int.Parse(OptionOr(args, "--wait", "1")));
+            System.Threading.Thread.Sleep(1000 * NumberOr(args, "--wait", 1));
             return failures == 0 ? 0 : 1;
         }
 

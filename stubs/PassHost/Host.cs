@@ -141,6 +141,13 @@ namespace PassHost
             return number;
         }
 
+        /// <summary>The number after the option name, else fallback.</summary>
+        private static int NumberOr(List<string> args, string name, int fallback)
+        {
+            int i = args.IndexOf(name);
+            return i >= 0 && i + 1 < args.Count ? Number(args, i + 1, name) : fallback;
+        }
+
         private static string Option(List<string> args, string name)
         {
             int i = args.IndexOf(name);
