@@ -28,8 +28,8 @@ namespace VelnoBex.Threading
         }
 
         /// <summary>
-        /// Start may run only once; a second call throws even after the thread has ended, because
-        /// the status is never reset to Init.
+        /// Start runs only from Init (Stopped is the same value): a second call throws until the
+        /// status is set back, as GlossaryThreadQueueItem.Stop does.
         /// </summary>
         public virtual ThreadQueueItem Start()
         {
