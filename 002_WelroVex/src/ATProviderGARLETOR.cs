@@ -432,9 +432,10 @@ namespace WelroVex {
             }
             catch (WebException e) {
                 task.TranslationSuccesful = false;
-                // A 401 is detected from the exception message text. Clearing LoggedIn makes the
+                // A 401 is detected from the HTTP status code of the response. Clearing LoggedIn makes the
                 // next Translate call log in again.
-                if (e.Message.Contains("(401)") && e.Message.Contains("Unauthorized")) {
+                var httpResponse = e.Response as HttpWebResponse;
+                if (httpResponse != null && httpResponse.StatusCode == HttpStatusCode.Unauthorized) {
                     LoggedIn = false;
                 }
                 ApplicationTools.WriteLog(Strings.errLCNetworkCommunication + e.Message, ATLogType.Error);
