@@ -348,11 +348,20 @@ namespace Backend.Tests
             Assert.Contains("  Google Translate v2\tGoogle Translate v2\ttypes 0x1\tactive 0x0\n", output);
             Assert.False(File.Exists(SettingsFile));
         }
+
+        [Fact]
+        public void ARefusalWithDoNotAskAgainTickedIsNotStored()
+        {
+            InOwnDomain("refuse, do not ask again", "connections", "--activate", "Google Translate v2", "TT_CUSTOMAPI", "on");
+
+            Assert.False(File.Exists(SettingsFile));
+        }
     }
 
     /// <summary>Runs the host stand-in while a user works the add-in's dialogs: "setup" logs
     /// in, picks the engine of English to German and the termbase, enters the other providers'
-    /// keys and presses OK; "refuse" answers the third-party prompt with No.</summary>
+    /// keys and presses OK; "refuse" answers the third-party prompt with No ("refuse, do not ask again"
+    /// with its box ticked).</summary>
     public class DialogDriver : MarshalByRefObject
     {
         private Exception _failure;
@@ -372,10 +381,14 @@ namespace Backend.Tests
         {
             try
             {
-                if (user == "refuse")
+                if (user.StartsWith("refuse"))
                 {
                     Form prompt = Wait("ThirdPartyPrompt");
-                    On(prompt, () => ((Button)Find(prompt, "btnNo")).PerformClick());
+                    On(prompt, () =>
+                    {
+                        ((CheckBox)Find(prompt, "chkNotAgain")).Checked = user.EndsWith("do not ask again");
+                        ((Button)Find(prompt, "btnNo")).PerformClick();
+                    });
                     return;
                 }
                 Form login = Wait("FormLoginLanguageCloud");

@@ -41,9 +41,9 @@ namespace WelroVex
 
                 DialogResult res = ad.ShowDialog();
 
-                // The "don't ask again" choice is saved even when the user declines, so a refusal
-                // with the box ticked suppresses later prompts and activates silently.
-                if (ad.chkNotAgain.Checked)
+                // The "don't ask again" choice is saved only when the user accepts, so a refusal
+                // never suppresses later prompts.
+                if (res == DialogResult.Yes && ad.chkNotAgain.Checked)
                 {
                     _NoThirdPartyPrompt = true;
                     SaveProviderSettings();
