@@ -58,7 +58,7 @@ namespace WelroVex
 
         public override void Translate( TranslationTask task )
         {
-            // The token is fetched once and reused for the lifetime of this object.
+            // The token is fetched when missing and reused until a request fails.
             if (string.IsNullOrEmpty(_requestToken))
             {
                 RefreshRequestToken();
@@ -102,7 +102,8 @@ namespace WelroVex
             catch (Exception exc)
             {
                 // Failures of the request or of parsing the result are logged only; the provider
-                // stays active.
+                // stays active. The token is cleared so the next task fetches a new one.
+                _requestToken = null;
                 ApplicationTools.WriteLog(exc.Message, ATLogType.Error);
             }
         }
