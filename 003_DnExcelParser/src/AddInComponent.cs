@@ -2,6 +2,7 @@ using System;
 using Pass.AddIn.Core;
 using Pass.AddIn.Framework;
 using System.Drawing;
+using System.Collections.Generic;
 
 namespace DnExcelParser
 {
@@ -9,6 +10,9 @@ namespace DnExcelParser
     {
         // static application tools variable -> its a backdoor in case original application tools are lost
         public static CPAIApplicationTools StaticApplicationTools { get; set; }
+
+        // icons handed out to the host stay referenced here so their handles remain valid
+        private static readonly Dictionary<string, Icon> iconCache = new Dictionary<string, Icon>();
 
         /// <summary>
         /// Keeps the host tools in a static property for access outside the add-in instance, then
@@ -45,7 +49,16 @@ namespace DnExcelParser
             }
             if (icon == null) return IntPtr.Zero;
             Size imageSize = bLarge ? new Size(32, 32) : new Size(16, 16);
-            Icon realIcon = new Icon(icon, imageSize);
+            string key = id + (bLarge ? ":32" : ":16");
+            Icon realIcon;
+            lock (iconCache)
+            {
+                if (!iconCache.TryGetValue(key, out realIcon))
+                {
+                    realIcon = new Icon(icon, imageSize);
+                    iconCache[key] = realIcon;
+                }
+            }
             return realIcon.Handle;
         }
     }
