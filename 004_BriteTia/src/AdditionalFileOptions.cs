@@ -37,10 +37,10 @@ namespace BriteTia {
 				if(i >= 0) {
 					string filename = line.Substring(0, i);
 					bool recursive = false;
-					// The options part after ':' is only scanned for "recursive"; the first ':'
-					// splits, so a drive letter like "C:" in the name is cut off here.
-					int j = filename.IndexOf(':');
-					if(j >= 0) {
+					// The options part after the last ':' is only scanned for "recursive"; a ':'
+					// followed by a path separator, such as a drive letter like "C:", stays in the name.
+					int j = filename.LastIndexOf(':');
+					if(j >= 0 && filename.IndexOfAny(new char[] { '\\', '/' }, j + 1) < 0) {
 						string options = filename.Substring(j + 1);
 						filename = filename.Substring(0, j);
 						if(options.IndexOf("recursive") >= 0)
