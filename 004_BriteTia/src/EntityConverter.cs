@@ -20,7 +20,8 @@ namespace BriteTia
 		{
 			for(int i=0; i< srcText.Length; i++)
 			{
-				string source = srcText[i].ToString();
+				string source = (char.IsHighSurrogate(srcText[i]) && i + 1 < srcText.Length && char.IsLowSurrogate(srcText[i + 1]))
+					? srcText.Substring(i, 2) : srcText[i].ToString();
 				string target = m_trn_enc.GetString( m_trn_enc.GetBytes(source) );
 				// A character is unrepresentable when it does not survive an encode/decode round
 				// trip; "?" itself is skipped because it is the usual replacement.
@@ -38,13 +39,15 @@ namespace BriteTia
 					if(tmpHTTarget == "")
 					{
 						char[] cs = source.ToCharArray();
-						tmpHTTarget = "&#" + ((int)cs[0]).ToString() + ";";
+						tmpHTTarget = "&#" + (source.Length == 2 ? char.ConvertToUtf32(source, 0) : (int)cs[0]).ToString() + ";";
 					}
 					// Replace changes every occurrence at once, and the index then jumps over the
 					// inserted entity so its characters are not rescanned.
 					srcText = srcText.Replace(source, tmpHTTarget);
 					i+=(tmpHTTarget.Length - 1);
 				}
+				else
+					i += source.Length - 1;
 			}
 		}
 	}
