@@ -68,7 +68,7 @@ namespace BriteTia.Help
                 // Standard output is read to the end before waiting, so a full output pipe cannot
                 // block the compiler while we wait.
                 string tmp = p.StandardOutput.ReadToEnd();
-                if (output != null)
+                if (tmp != null)
                 {
                     output = tmp;
                 }
