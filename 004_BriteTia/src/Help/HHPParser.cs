@@ -42,8 +42,8 @@ namespace BriteTia.Help
 				string targetFolder = Path.GetDirectoryName(Path.GetFullPath(targetfile));
 
 				// Building into the source project's own folder is refused, since it would
-				// overwrite the source files; the comparison is case sensitive.
-				if( string.Compare(sourceFolder, targetFolder) == 0)
+				// overwrite the source files; the comparison ignores case.
+				if( string.Compare(sourceFolder, targetFolder, StringComparison.OrdinalIgnoreCase) == 0)
 				{
 					return -2147221201;
 				}
