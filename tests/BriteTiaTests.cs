@@ -237,6 +237,21 @@ namespace Backend.Tests
         }
 
         [Fact]
+        public void GenerateHelpProjectTranslatesALanguageTableWithAComment()
+        {
+            string folder = HostRun.NewFolder();
+            string project = WriteHelpProject(Path.Combine(folder, "src"));
+            File.AppendAllText(project, "words.lng\n");
+            Write(folder, "src/words.lng", "<?xml version=\"1.0\"?>\n<configuration><section name=\"Menu\"><!-- file menu -->" +
+                "<entry name=\"Open\" value=\"Open\"/></section></configuration>");
+
+            HostRun run = HostRun.Run("generate", project, Path.Combine(folder, "de", "help.hhp"), "--translations", Write(folder, "de.tsv", "Menu.Open\tÖffnen\n"));
+
+            Assert.Equal(0, run.ExitCode);
+            Assert.Contains("value=\"Öffnen\"", File.ReadAllText(Path.Combine(folder, "de", "words.lng")));
+        }
+
+        [Fact]
         public void GenerateHelpProjectIntoItsOwnFolderIsRefused()
         {
             string folder = HostRun.NewFolder();

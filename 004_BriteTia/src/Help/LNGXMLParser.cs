@@ -52,6 +52,8 @@ namespace BriteTia.Help
 
 					foreach (XmlNode entry in xsect.ChildNodes)
 					{
+						if (entry.Attributes == null)
+							continue;
 						XmlAttribute xname = entry.Attributes["name"];
 						XmlAttribute xvalue = entry.Attributes["value"];
 
