@@ -32,7 +32,11 @@ namespace BriteTia.Help
 
 			_Resource = _Parser.CustomFile.HandleResource("Data", relpath, 0,0);
 			if (_Resource == null)
+			{
+				if (_Parser.Action == enmParsingTypes.Translate)
+					File.Copy(fnsrc, fndst, true);
 				return;
+			}
 
 			using (var infile = new StreamReader(fnsrc,_Parser.SourceEncoding))
 			{
