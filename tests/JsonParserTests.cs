@@ -150,6 +150,14 @@ namespace Backend.Tests
         }
 
         [Fact]
+        public void ParsePlacesValuesAndKeysWithLowercaseUnicodeEscapes()
+        {
+            string json = Lines(Parse("escapes.json", "{\n  \"k\\u00e9y\": \"Caf\\u00e9\"\n}\n"));
+            Assert.Contains("  k\u00e9y\tCaf\u00e9\n", json);
+            Assert.Contains("  k\u00e9y at 1:15, length 9", json);
+        }
+
+        [Fact]
         public void ParsePutsApostrophesAndSolidiBackInSourcesAndPlaceholderExamplesAndPlacesValuesAfterKeysHoldingThem()
         {
             string resjson = Lines(Parse("keys.resjson", "{\n  \"a\": \"A\",\n  \"_a.source\": \"Don't/go\",\n  \"menu/open\": \"Open\"\n}\n"));

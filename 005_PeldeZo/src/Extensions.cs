@@ -41,7 +41,7 @@ namespace PeldeZo
         internal static void UnicodeToBarred(ref string input, out HashSet<string> replacedForms)
         {
             replacedForms = new HashSet<string>();
-            const string patternProtection = @"(?<!\\)\\[uU][0-9A-F]{4}";
+            const string patternProtection = @"(?<!\\)\\[uU][0-9A-Fa-f]{4}";
             var rgx = new Regex(patternProtection);
             Match match = rgx.Match(input);
             while (match.Success)
@@ -55,7 +55,7 @@ namespace PeldeZo
             if (!replacedForms.Any())
                 return;
 
-            string pattern = @"(?<!\\)\\[uU](?<u_code>[0-9A-F]{4})";
+            string pattern = @"(?<!\\)\\[uU](?<u_code>[0-9A-Fa-f]{4})";
             string evaluator = @"|${u_code}|";
             input = Regex.Replace(input, pattern, evaluator);
         }
@@ -65,7 +65,7 @@ namespace PeldeZo
             if (safetyHashSet == null || safetyHashSet.Count == 0)
                 return;
 
-            const string pattern = @"\|[0-9A-F]{4}\|";
+            const string pattern = @"\|[0-9A-Fa-f]{4}\|";
             var replacedRgx = new Regex(pattern);
 
             Match ms = replacedRgx.Match(input);

@@ -389,6 +389,7 @@ namespace PeldeZo.Parsers
             Extensions.BrackettedToUnescapedSolidus(ref tmp);
             Extensions.BrackettedToUnescapedApostrophe(ref tmp);
             string tmpKey = pl.Key;
+            Extensions.BarredToUnicode(ref tmpKey, UnicodeCodesList);
             Extensions.BrackettedToUnescapedSolidus(ref tmpKey);
             Extensions.BrackettedToUnescapedApostrophe(ref tmpKey);
             tok.SetProperty(enmTokenProperties.Key, tmpKey);
@@ -483,6 +484,7 @@ namespace PeldeZo.Parsers
             // Find out what plurals the souce language has
             Dictionary<string, string> tmpPlurals = pluralsDictionary;
             string normalizedKey = pl.Key;
+            Extensions.BarredToUnicode(ref normalizedKey, UnicodeCodesList);
             Extensions.BrackettedToUnescapedApostrophe(ref normalizedKey);
             Extensions.BrackettedToUnescapedSolidus(ref normalizedKey);
 
@@ -606,6 +608,7 @@ namespace PeldeZo.Parsers
                 // Reparsed on each iteration because earlier injections change the columns.
                 JObject dummy = JObject.Parse(sourceText);
                 string tmpKey = pair.Key;
+                Extensions.BarredToUnicode(ref tmpKey, UnicodeCodesList);
                 Extensions.BrackettedToUnescapedSolidus(ref tmpKey);
                 Extensions.BrackettedToUnescapedApostrophe(ref tmpKey);
                 JToken targetKey = dummy[tmpKey];

@@ -300,6 +300,7 @@ namespace PeldeZo.Parsers
 
                     //Escape the keyname like the strings themselves
                     string key = jsonParserString.Name;
+                    Extensions.BarredToUnicode(ref key, UnicodeCodesList);
                     Extensions.BrackettedToUnescapedSolidus(ref key);
                     Extensions.BrackettedToUnescapedApostrophe(ref key);
 
@@ -354,6 +355,7 @@ namespace PeldeZo.Parsers
 
                 // Serializing writes the bracketted forms back out, so they are turned back here
                 // before the file is saved.
+                Extensions.BarredToUnicode(ref replacement, UnicodeCodesList);
                 Extensions.BrackettedToUnescapedSolidus(ref replacement);
                 Extensions.BrackettedToUnescapedApostrophe(ref replacement);
 

@@ -336,6 +336,7 @@ namespace PeldeZo.Parsers
             Extensions.BrackettedToUnescapedApostrophe(ref str);
 
             var name = pl.Key;
+            Extensions.BarredToUnicode(ref name, UnicodeCodesList);
             Extensions.BrackettedToUnescapedSolidus(ref name);
             Extensions.BrackettedToUnescapedApostrophe(ref name);
 
@@ -390,6 +391,7 @@ namespace PeldeZo.Parsers
             // ----------------------------------- //
             var dict = pluralsDictionary;
             string key = pl.Key;
+            Extensions.BarredToUnicode(ref key, UnicodeCodesList);
             Extensions.BrackettedToUnescapedApostrophe(ref key);
             Extensions.BrackettedToUnescapedSolidus(ref key);
             // Accepted alternative plural names are rewritten to the standard ones before any
@@ -516,6 +518,7 @@ namespace PeldeZo.Parsers
                 // Get the JDOM child with the same key as the _dict key
                 var jdom = JObject.Parse(sb);
                 var key = pair.Key;
+                Extensions.BarredToUnicode(ref key, UnicodeCodesList);
                 Extensions.BrackettedToUnescapedSolidus(ref key);
                 Extensions.BrackettedToUnescapedApostrophe(ref key);
                 var val = jdom[key];
