@@ -221,6 +221,18 @@ namespace Backend.Tests
         }
 
         [Fact]
+        public void GenerateArbKeepsTheTextBeforeAndAfterTheObject()
+        {
+            string source = "header line\n" + Arb + "footer line\n";
+            string folder = HostRun.NewFolder();
+            HostRun run = Generate(HostRun.NewFolder(), Write(folder, "app.arb", source), "title\tTitel\n");
+
+            Assert.Equal(0, run.ExitCode);
+            Assert.Equal(source.Replace("\"en\"", "\"de_DE\"").Replace("\"My app\"", "\"Titel\""),
+                File.ReadAllText(Path.Combine(folder, "out", "de-DE", "app.arb")).Replace("\r", ""));
+        }
+
+        [Fact]
         public void SourceOptionsDialogStoresDiscardMetadataAndTheArbTargetThenHasNoMetadata()
         {
             string folder = HostRun.NewFolder();

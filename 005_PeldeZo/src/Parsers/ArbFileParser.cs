@@ -594,10 +594,10 @@ namespace PeldeZo.Parsers
             {
                 // inject the source prefix and suffix 
                 // only if the source had those elements
-                string prefix = _arbRegisterCall.Prefix;
-                string suffix = _arbRegisterCall.Suffix;
-                // Adds the prefix and suffix back only when they are whitespace, so that line
-                // numbers in sourceText match the original file.
+                string prefix = new string(_arbRegisterCall.Prefix.Select(c => char.IsWhiteSpace(c) ? c : ' ').ToArray());
+                string suffix = new string(_arbRegisterCall.Suffix.Select(c => char.IsWhiteSpace(c) ? c : ' ').ToArray());
+                // Adds the prefix and suffix back with every non-whitespace character turned into a
+                // space, so that line numbers in sourceText match the original file.
                 AddWhiteSpaceText(prefix, ref sourceText, false);
                 AddWhiteSpaceText(suffix, ref sourceText);
             }
