@@ -59,9 +59,11 @@ namespace PeldeZo.Parsers
             {
                 if (!_offset.HasValue)
                 {
-                    // Assumes TextValue is non-null; with a null value EscapedTextValue is null
-                    // and Length cannot be computed.
+                    // With a null value EscapedTextValue is null
+                    // and there is no offset.
                     string escaped = EscapedTextValue;
+                    if (escaped == null)
+                        return 0;
                     int thisLen = escaped.Length;
                     Extensions.BrackettedToUnescapedApostrophe(ref escaped);
                     Extensions.BrackettedToUnescapedSolidus(ref escaped);
