@@ -106,7 +106,7 @@ namespace DrameLio.Data
             if ((object) setup == null)
                 return false;
 
-            if (AllLanguagePair != setup.AllLanguagePair)
+            if (AllLanguagePair as SetupAllLanguagePair != setup.AllLanguagePair as SetupAllLanguagePair)
                 return false;
 
             if (GetLanguagePairCount() != setup.GetLanguagePairCount())
@@ -578,6 +578,7 @@ namespace DrameLio.Data
                     }
                     catch (Exception)
                     {
+                        ret = false;
                     }
                 }
 
