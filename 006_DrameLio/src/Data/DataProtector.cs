@@ -21,6 +21,8 @@ namespace DrameLio.Data
             {
                 // Encrypt the data and store the result in a new byte array.
                 // Do not overwrite the original.
+                if (stringToEncrypt == null)
+                    return null;
                 byte[] encryptedValue = ProtectedData.Protect(Encoding.Unicode.GetBytes(stringToEncrypt),
                     Encoding.Unicode.GetBytes(EntropyValue),
                     DataProtectionScope.LocalMachine);
