@@ -148,7 +148,7 @@ namespace DrameLio.Data
             {
                 foreach (PField field in fields)
                 {
-                    _fields.Add(field.Name, new PField(field));
+                    _fields.Add(field.Name, field.Duplicate());
                 }
             }
         }
