@@ -195,8 +195,10 @@ namespace DrameLio.Data
         public bool Load(XmlTextReader xmlTextReader)
         {
             bool retval = true;
-            while (xmlTextReader.Read())
+            bool onNextNode = false;
+            while (onNextNode || xmlTextReader.Read())
             {
+                onNextNode = false;
                 XmlNodeType nType = xmlTextReader.NodeType;
 
                 if (nType == XmlNodeType.Element)
@@ -207,10 +209,12 @@ namespace DrameLio.Data
                             // ReadElementContentAsBoolean accepts the lowercase "true"/"false"
                             // that Save writes; a capitalised value would throw.
                             Sent = xmlTextReader.ReadElementContentAsBoolean();
+                            onNextNode = true;
                             break;
 
                         case "SentFieldHeader":
                             Header = xmlTextReader.ReadElementContentAsString();
+                            onNextNode = true;
                             break;
                     }
                 }
