@@ -29,9 +29,8 @@ namespace DrameLio.Data
 
             for (int i = 0; i < a.Count; i++)
             {
-                // Compares interface references, which uses reference equality rather than
-                // SetupFilterPenalty's value ==.
-                if (a[i] != b[i])
+                // Compares elements by value through their Equals.
+                if (!Equals(a[i], b[i]))
                 {
                     return false;
                 }
