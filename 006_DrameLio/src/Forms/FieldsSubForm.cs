@@ -43,6 +43,7 @@ namespace DrameLio.Forms
 
             if (tm == null || tm.Fields.Count == 0)
             {
+                _SentFields = tm == null ? null : tm.SentFields;
                 listViewFields.Items.Clear();
                 UpdateControls();
 
@@ -200,6 +201,7 @@ namespace DrameLio.Forms
             for (int i = 0; i < loadedSentFields.GetFieldCount(); i++)
             {
                 _SentFields.AddFieldValue(sentFields.GetFieldValue(loadedSentFields.GetFieldValue(i).ID));
+                listViewFields.Items[i].Tag = _SentFields.GetFieldValue(i);
                 listViewFields.Items[i].SubItems[0].Text = _SentFields.GetFieldValue(i).ID;
                 listViewFields.Items[i].SubItems[1].Text = _SentFields.GetFieldValue(i).Header;
             }
