@@ -163,6 +163,7 @@ namespace DrameLio.Forms
             Contracts.ISetupTranslationMemory translationMemory = _LocalAddinSetup.GetTranslationMemoryFromAllLanguagePair(localTranslationMemory.Id);
             if (translationMemory == null)
             {
+                listViewTMList.RemoveTMSetupItem(lvi.Index);
                 return;
             }
             // Drops only the current language direction; the memory is removed from the setup
