@@ -4,6 +4,7 @@ namespace DrameLio.Forms
   using System.Collections.Generic;
   using System.ComponentModel;
   using System.Drawing;
+  using System.Globalization;
   using System.Text;
   using System.Text.RegularExpressions;
   using System.Windows.Forms;
@@ -214,6 +215,9 @@ namespace DrameLio.Forms
             rect.X += listViewUpdate.Left + 2;
             rect.Y += listViewUpdate.Top + 1;
             dateTimePickerValue.Bounds = rect;
+            DateTime storedDate;
+            if (DateTime.TryParseExact(value.Value, dateTimePickerValue.CustomFormat, CultureInfo.CurrentCulture, DateTimeStyles.None, out storedDate))
+              dateTimePickerValue.Value = storedDate;
             dateTimePickerValue.Visible = true;
             dateTimePickerValue.BringToFront();
             dateTimePickerValue.Focus();
