@@ -404,12 +404,12 @@ namespace DrameLio.TMInternals
             if (AllowLanguageBaseChecking)
             {
                 // check for source language
-                if (SourceLanguage.Equals(CultureInfoLcidConversion.ConvertLcidToCultureInfo(AddInComponent.StaticAppTools, newStoreData.SourceLanguage, null)) &&
+                if (!SourceLanguage.Equals(CultureInfoLcidConversion.ConvertLcidToCultureInfo(AddInComponent.StaticAppTools, newStoreData.SourceLanguage, null)) &&
                     PTools.GetNeutralCulture(SourceLanguage).Equals(sourceBaseCulture))
                     newStoreData.SourceLanguage = SourceLanguage.LCID;
 
                 // check for target language
-                if (TargetLanguage.Equals(CultureInfoLcidConversion.ConvertLcidToCultureInfo(AddInComponent.StaticAppTools, newStoreData.TargetLanguage, null)) &&
+                if (!TargetLanguage.Equals(CultureInfoLcidConversion.ConvertLcidToCultureInfo(AddInComponent.StaticAppTools, newStoreData.TargetLanguage, null)) &&
                     PTools.GetNeutralCulture(TargetLanguage).Equals(targetBaseCulture))
                     newStoreData.TargetLanguage = TargetLanguage.LCID;
             }
