@@ -227,9 +227,9 @@ namespace DrameLio.TMInternals
                 return false;
             }
 
-            // A true result does not prove the memory was found, because the path lookup can still
-            // leave _serverTM null.
-            return true;
+            // A false result is also returned when neither lookup found the memory and _serverTM
+            // is still null.
+            return _serverTM != null;
         }
 
         /// <summary>
