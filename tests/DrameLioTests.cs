@@ -769,6 +769,22 @@ namespace Backend.Tests
         }
 
         [Fact]
+        public void AnIntegerUpdateFieldLeftEmptyLetsTheTranslationBeStored()
+        {
+            string data = HostRun.NewFolder();
+            string memory = NewMemory(data, "Demo");
+            File.WriteAllText(memory, File.ReadAllText(memory).Replace("<Fields>", "<Fields><Field name=\"Count\" type=\"Integer\" />"));
+            SetupWithFileMemory(data, memory, null, "Update");
+            string config = Path.Combine(data, "DrameLio", "DrarovexStudioConfig.xfg");
+            File.WriteAllText(config, System.Text.RegularExpressions.Regex.Replace(File.ReadAllText(config), "<UpdateOption name=\"\">\\s*<FieldValues />",
+                "<UpdateOption name=\"" + memory + "\"><FieldValues><FieldValue name=\"Count\" type=\"Integer\"><Value /></FieldValue></FieldValues>"));
+
+            Run(data, "store", "Open the file", "Datei öffnen");
+
+            Assert.Equal(2, Units(memory));
+        }
+
+        [Fact]
         public void AnEngineFolderThatIsMissingKeepsTheAddInFromStartingWithItsReason()
         {
             string settings = Path.Combine(HostRun.AddInFolder, "settings.xml");

@@ -68,9 +68,10 @@ namespace DrameLio.TMInternals
                 switch (fieldItem.Type)
                 {
                     case PEFieldValueType.Integer:
-                        // Convert.ToInt32 throws on text that is not a number, and that ends the
-                        // whole call. Null never gets here.
-                        int fieldValue = Convert.ToInt32(fieldItem.Value);
+                        // Text that is not a number skips only this field. Null never gets here.
+                        int fieldValue;
+                        if (!int.TryParse(fieldItem.Value, out fieldValue))
+                            continue;
                         fieldValues.Add(new IntFieldValue(fieldItem.ID, fieldValue));
                         break;
                     case PEFieldValueType.SingleString:
