@@ -777,8 +777,11 @@ namespace DrameLio
                                 {
                                     ISetupTranslationMemory setupTM = garletorLanguagePairRef.GetTranslationMemory(j);
 
-                                    _LocalAddinSetup.AllLanguagePair.AddTranslationMemory(
-                                        (ISetupTranslationMemory)setupTM.Clone());
+                                    if (!_LocalAddinSetup.AllLanguagePair.IsTranslationMemoryExist(setupTM.Id))
+                                    {
+                                        _LocalAddinSetup.AllLanguagePair.AddTranslationMemory(
+                                            (ISetupTranslationMemory)setupTM.Clone());
+                                    }
                                 }
                             }
                         }
@@ -905,6 +908,11 @@ namespace DrameLio
 
         private void toolStripMenuItemDelete_Click(object sender, EventArgs e)
         {
+            if (this.treeViewLangPair.SelectedNode == null)
+            {
+                return;
+            }
+
             DialogResult dr = MessageBox.Show(TSStringTable.MSG_REMOVE_LANG_PAIR,
                 TSStringTable.STR_REMOVE_LANG_PAIR,
                 MessageBoxButtons.YesNo, MessageBoxIcon.Question);
@@ -939,6 +947,11 @@ namespace DrameLio
 
         private void toolStripMenuItemExport_Click(object sender, EventArgs e)
         {
+            if (this.treeViewLangPair.SelectedNode == null)
+            {
+                return;
+            }
+
             SaveFileDialog saveFileDialog = new SaveFileDialog();
             saveFileDialog.Title = TSStringTable.STR_EXPORT_SETTINGS;
             saveFileDialog.Filter = TSStringTable.STR_EXPORT_DLG_FILTER;
