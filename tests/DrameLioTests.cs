@@ -316,6 +316,19 @@ namespace Backend.Tests
         }
 
         [Fact]
+        public void AStoredTagWithTwoTranslatedFragmentsStaysInTheTarget()
+        {
+            string data = HostRun.NewFolder();
+            string memory = NewMemory(data, "Demo");
+            SetupWithFileMemory(data, memory, null, "Update");
+            string img = "\u0002p0300c \u0004x:=<img alt=\"\u0004e:={0}\u0004x:=\" title=\"\u0004e:={1}\u0004x:=\">\u0003";
+
+            Run(data, "store", "See " + string.Format(img, "Picture", "Tip"), "Siehe " + string.Format(img, "Bild", "Tipp"));
+
+            Assert.Single(System.Xml.Linq.XDocument.Load(memory).Descendants("Target").Last().Elements("tag"));
+        }
+
+        [Fact]
         public void TranslateFindsACloseVariantWithItsScoreAtOnceOrLater()
         {
             string data = HostRun.NewFolder();

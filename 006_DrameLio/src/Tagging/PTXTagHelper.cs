@@ -26,9 +26,9 @@ namespace DrameLio.Tagging
             _ptxTag = ptxTag;
             SplitTag();
 
-            // The segmentation list repeats as static text, editable text, separator, so every
-            // third entry starting at 0 is markup that translators never change.
-            for (int i = 0; i < _segmentation.Count; i += 3)
+            // The segmentation list alternates static text and editable text, so every
+            // second entry starting at 0 is markup that translators never change.
+            for (int i = 0; i < _segmentation.Count; i += 2)
             {
                 _staticTagContent += _segmentation[i];
             }
@@ -53,7 +53,7 @@ namespace DrameLio.Tagging
             {
                 TagType = (_internalIndex != 0) ? TagType.StartTag : TagType.IsolatedStartTag;
             }
-            if (tag[1] == 'e')
+            if (tag[1] == 'e' || tag[2] == 'e')
             {
                 TagType = (_internalIndex != 0) ? TagType.EndTag : TagType.IsolatedEndTag;
             }
