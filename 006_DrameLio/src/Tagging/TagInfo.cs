@@ -71,6 +71,7 @@ namespace DrameLio.Tagging
             // prepare structure members to filling
             _tagCaption = String.Empty;
             _tagContent = String.Empty;
+            _fieldArray.Clear();
 
             string strIn = tagString.Substring(4, tagString.Length - 4);
 
@@ -105,7 +106,7 @@ namespace DrameLio.Tagging
                 }
             }
             // if end of tag caption isn't reached start to parse with other part of tag string
-            if (cCurChar != '\0')
+            if ((cCurChar != '\0') && (cCurChar != 0x3))
             {
                 // start to get value of tag
                 // skip separator symbol
@@ -129,11 +130,16 @@ namespace DrameLio.Tagging
                         nRecurs--;
                     }
                     if ((cCurChar == 0x4) && (nRecurs == 0))
+                    {
+                        _fieldArray.Add(strIn.Substring(nPPos, nFPos - nPPos));
                         nPPos = nFPos + 1;
+                    }
                 }
                 // empty stack?
                 if (nRecurs != 0)
                     return 0;
+                if (nPPos <= strIn.Length)
+                    _fieldArray.Add(strIn.Substring(nPPos, nFPos - nPPos));
             }
             // storing content
             if ((flags & StoreFlag.storeContent) != 0)
