@@ -77,7 +77,7 @@ namespace DrameLio.Tagging
                 int nFrom = strTemp.IndexOf('<');
                 if (nFrom < 0)
                     break;
-                int nTo = strTemp.IndexOf('>');
+                int nTo = strTemp.IndexOf('>', nFrom);
                 if (nTo < 0)
                     throw new System.ArgumentException();
 
@@ -117,7 +117,7 @@ namespace DrameLio.Tagging
                     sb.Append(strTemp);
                     break;
                 }
-                int nTo = strTemp.IndexOf('>');
+                int nTo = strTemp.IndexOf('>', nFrom);
                 if (nTo < 0)
                     throw new System.ArgumentException();
                 sb.Append(strTemp.Substring(0, nFrom));
