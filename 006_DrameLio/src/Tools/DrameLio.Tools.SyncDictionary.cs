@@ -34,9 +34,12 @@ namespace DrameLio.Tools
                     // Most of the keys as well as values are value types, so we may simply
                     // copy the items in the collection, instead of serializing everything.
                     newdict = new SyncDictionary<TKey, TValue>();
-                    foreach (KeyValuePair<TKey, TValue> entry in dict)
+                    lock (syncRoot)
                     {
-                        newdict[entry.Key] = entry.Value;
+                        foreach (KeyValuePair<TKey, TValue> entry in dict)
+                        {
+                            newdict[entry.Key] = entry.Value;
+                        }
                     }
                 }
                 else
@@ -49,7 +52,10 @@ namespace DrameLio.Tools
                     System.IO.MemoryStream ms = new System.IO.MemoryStream();
 
                     // serialize to the MemoryStream
-                    serializer.WriteObject(ms, dict);
+                    lock (syncRoot)
+                    {
+                        serializer.WriteObject(ms, dict);
+                    }
                     // Rewind so ReadObject reads from the first byte written.
                     ms.Position = 0;
 
@@ -160,7 +166,10 @@ namespace DrameLio.Tools
         {
             get
             {
-                return dict[key];
+                lock (syncRoot)
+                {
+                    return dict[key];
+                }
             }
             set
             {
@@ -197,7 +206,10 @@ namespace DrameLio.Tools
 
         public bool Contains(KeyValuePair<TKey, TValue> item)
         {
-            return ((IDictionary<TKey,TValue>)dict).Contains(item);
+            lock (syncRoot)
+            {
+                return ((IDictionary<TKey,TValue>)dict).Contains(item);
+            }
         }
 
         public void CopyTo(KeyValuePair<TKey, TValue>[] array, int arrayIndex)
@@ -225,7 +237,7 @@ namespace DrameLio.Tools
 
         public int Count
         {
-            get { return dict.Count; }
+            get { lock (syncRoot) { return dict.Count; } }
         }
 
         public bool IsReadOnly
@@ -239,7 +251,10 @@ namespace DrameLio.Tools
 
         public IEnumerator<KeyValuePair<TKey, TValue>> GetEnumerator()
         {
-            return ((IDictionary<TKey, TValue>)dict).GetEnumerator();
+            lock (syncRoot)
+            {
+                return new List<KeyValuePair<TKey, TValue>>(dict).GetEnumerator();
+            }
         }
 
         #endregion
@@ -248,7 +263,10 @@ namespace DrameLio.Tools
 
         System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
         {
-            return ((System.Collections.IEnumerable)dict).GetEnumerator();
+            lock (syncRoot)
+            {
+                return new List<KeyValuePair<TKey, TValue>>(dict).GetEnumerator();
+            }
         }
 
         #endregion
