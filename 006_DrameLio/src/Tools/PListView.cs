@@ -382,9 +382,8 @@ namespace DrameLio.Tools
 													itemClicked.Bounds.Height);
 					if (rect.Contains(pntMouse))
 					{
-						// The row comes from the current selection, not the hit test, so this
-						// depends on the click having already selected the row.
-						int index = this.SelectedItems[0].Index;
+						// The row comes from the hit test, so it is always the clicked row.
+						int index = this.HitTest(e.X, e.Y).Item.Index;
 						if (itemClicked.Name == "Enable")
 						{
 							_ChkListEnable[index] = !_ChkListEnable[index];
