@@ -111,8 +111,8 @@ namespace ELNEMEX.DotNetSupport.InteropMessages
 
     /// <summary>
     /// Copies every source assembly attribute from its CustomAttributeData, except
-    /// CommandClassAttribute. Returns the AssemblyKeyFileAttribute value found among named
-    /// arguments, or null. Exceptions reach the caller, which then falls back to copying by type.
+    /// CommandClassAttribute. Returns the AssemblyKeyFileAttribute value, or null. Exceptions reach
+    /// the caller, which then falls back to copying by type.
     /// </summary>
     private string CopyAssemblyAttributes(Assembly sourceAssembly, 
       System.Reflection.Emit.AssemblyBuilder target)
@@ -130,6 +130,8 @@ namespace ELNEMEX.DotNetSupport.InteropMessages
           continue;
         for (int i = 0; i < cad.ConstructorArguments.Count; i++)
           fps[i] = cad.ConstructorArguments[i].Value;
+        if (cad.Constructor.DeclaringType == typeof(AssemblyKeyFileAttribute))
+          s = fps[0].ToString();
         for (int i = 0; i < cad.NamedArguments.Count; i++)
         {
           CustomAttributeNamedArgument c = cad.NamedArguments[i];;
@@ -223,7 +225,7 @@ namespace ELNEMEX.DotNetSupport.InteropMessages
       {
         try
         {
-          CopyAssemblyAttributes(Ass, AssBuilder);
+          ss = CopyAssemblyAttributes(Ass, AssBuilder) ?? "";
         }
         catch
         {
