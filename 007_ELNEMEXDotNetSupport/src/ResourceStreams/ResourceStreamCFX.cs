@@ -52,12 +52,13 @@ namespace ELNEMEX.DotNetSupport.ResourceStreams
             _BytesWritten = 0;
             StreamData = File.Open(sourcefile,FileMode.Open,FileAccess.Read);
             CFResXResourceReader    reader   = new CFResXResourceReader(StreamData);
-            ResourceWriter          writer   = null ;
+            CFResXResourceWriter    writer   = null ;
             IDictionaryEnumerator   e        = reader.GetEnumerator();
 
             e.MoveNext();
             if (targetfile != null ) {
-                writer = new ResourceWriter(targetfile);
+                WriteStream = File.Create(targetfile);
+                writer = new CFResXResourceWriter(WriteStream);
             }
 
             ResReader = reader;
