@@ -240,6 +240,7 @@ namespace ELNEMEX.DotNetSupport.ResourceStreams
                     // then return the hashtable enumerator
                     Hashtable ht = new Hashtable();
 
+                    ENFirst.Reset();
                     while (ENFirst.MoveNext()) {
                         if (ENFirst.Value == null || ENFirst.Value.GetType() != typeof(QUAROVIOUnresolved)) {
                             if (ENFirst.Value != null && ENFirst.Value.GetType() == typeof(QUAROVIOFont)) {
@@ -418,12 +419,12 @@ namespace ELNEMEX.DotNetSupport.ResourceStreams
                 }
             }
 
-            if (missingfonts != null && EN != null) {
+            if (missingfonts != null && ENFirst != null) {
                 // missing images come thru as QUAROVIOFont
-                this.EN.Reset();
-                while (EN.MoveNext()) {
-                    if (EN.Value != null && EN.Value.GetType() == typeof(QUAROVIOFont)) {
-                        QUAROVIOFont F = (QUAROVIOFont) EN.Value;
+                this.ENFirst.Reset();
+                while (ENFirst.MoveNext()) {
+                    if (ENFirst.Value != null && ENFirst.Value.GetType() == typeof(QUAROVIOFont)) {
+                        QUAROVIOFont F = (QUAROVIOFont) ENFirst.Value;
                         if (F.IsMissingFont())
                             missingfonts[F.FontName] = null;      
                     }
