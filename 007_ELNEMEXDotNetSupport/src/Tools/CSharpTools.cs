@@ -305,7 +305,9 @@ namespace ELNEMEX.DotNetSupport.Tools
       foreach(CustomAttributeData cad in cds)
       {
         string s = cad.ToString();
-        s = s.Substring(1, s.Length - 6);
+        int p = s.IndexOf('(');
+        if (p >= 0)
+          s = s.Substring(1, p - 1);
         // The trailing comma makes this match a whole type name within the assembly-qualified
         // name.
         if (name.StartsWith(s + ","))
