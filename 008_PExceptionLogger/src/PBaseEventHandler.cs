@@ -83,7 +83,7 @@ namespace PExceptionLogger
                 {
                     Monitor.Enter(q);
 
-                    if (q.Count == 0)
+                    if (alive && q.Count == 0)
                     {
                         Monitor.Wait(q);
                     }
