@@ -161,11 +161,11 @@ namespace PExceptionLogger
         #region 私有函数
         /// <summary>
         /// Finds the token that ends the file path in a stack trace line; this depends on the
-        /// installed UI language and defaults to "Line:" for other languages.
+        /// installed UI language and defaults to ":line" for other languages.
         /// </summary>
         private static string GetDelimeter()
         {
-            string delimeter = "Line:";
+            string delimeter = ":line";
 
             switch (CultureInfo.InstalledUICulture.LCID)
             {
@@ -173,7 +173,7 @@ namespace PExceptionLogger
                     delimeter = ":Zeile";
                     break;
                 case 1033://English(United States)
-                    delimeter = ":Line";
+                    delimeter = ":line";
                     break;
             }
 
