@@ -1798,7 +1798,7 @@ internal unsafe partial class Module1
 			else
 			{
 				System.IntPtr ptr = ((CPAIWrapperBase)cPAITagging).GetPtr();
-				data = (PAISTRUCT_TAGGING*)ptr.ToPointer();
+				*data = *(PAISTRUCT_TAGGING*)ptr.ToPointer();
 				result2 = result3;
 			}
 		}
@@ -2700,9 +2700,12 @@ internal unsafe partial class Module1
 			ptr3 = (System.IntPtr)((void*)resource);
 			IPAINetStandardResourceInfo standardResourceInfo;
 			((CPAIWrapperBase)cPAIResource).Attach(ptr3);
-			// The add-in's result is stored without a null check, so a null object gets wrapped
-			// and handed to the host.
+			// A null object from the add-in is reported as 1, and no native object is created.
 			standardResourceInfo = resourceDisplays.GetStandardResourceInfo(cPAIResource, (int)idDisplay);
+			if (standardResourceInfo == null)
+			{
+				return 1;
+			}
 			ptr2 = (CInternalStandardResourceInfo*)@new(8u);
 			bool flag = false;
 			try
@@ -2942,12 +2945,12 @@ internal unsafe partial class Module1
 	}
 
 	/// <summary>
-	/// The ushort at offset 2 marks whether the buffer at offset 0 is owned. Only then is the
+	/// The flag at offset 4, after the 4-byte buffer pointer, marks whether the buffer at offset 0 is owned. Only then is the
 	/// buffer released with FreeHGlobal. An unowned or null buffer is left alone.
 	/// </summary>
 	internal static unsafe void FreeUnmanagedString(CUnmanagedString* str)
 	{
-		if (*(ushort*)((byte*)str + 2/sizeof(byte)) != 0)
+		if (*((byte*)str + 4/sizeof(byte)) != 0)
 		{
 			char* ptr = *(char**)str;
 			if (ptr != null)
