@@ -123,6 +123,17 @@ namespace Backend.Tests
         }
 
         [Fact]
+        public void ParsePageWithUnquotedCharsetBeforeTheClosingBracket()
+        {
+            string file = Write(HostRun.NewFolder(), "page.htm",
+                "<html><head>\n<meta http-equiv=Content-Type content=text/html;charset=windows-1252>\n</head><body><h1>Welcome</h1></body></html>\n");
+            HostRun run = HostRun.Run("parse", file);
+
+            Assert.Equal(0, run.ExitCode);
+            Assert.Contains("\tWelcome\n", Lines(run));
+        }
+
+        [Fact]
         public void GenerateWritesTranslationsMetaDataLanguageDirectionAndCodePage()
         {
             string folder = HostRun.NewFolder();

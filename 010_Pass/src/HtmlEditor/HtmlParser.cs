@@ -399,7 +399,7 @@ namespace Pass.HtmlEditor
             string tmp = precCode.ToLower();
 
             string pattern = "http-equiv=\"?content-type\"?";
-            if (Regex.IsMatch(tmp, pattern))
+            if (Regex.IsMatch(tmp, pattern) && tmp.IndexOf("charset=") != -1)
             {
                 string work = precCode.ToLower();
                 pos = work.IndexOf("charset=");
@@ -961,8 +961,8 @@ namespace Pass.HtmlEditor
                 int i = 0;
                 int j = 0;
 
-                // The charset name ends at a space, a quote, CR or LF.
-                while (tmp[i] != ' ' && tmp[i] != '\'' && tmp[i] != '\"' && tmp[i] != '\r' && tmp[i] != '\n')
+                // The charset name ends at a space, a quote, CR, LF or '>'.
+                while (tmp[i] != ' ' && tmp[i] != '\'' && tmp[i] != '\"' && tmp[i] != '\r' && tmp[i] != '\n' && tmp[i] != '>')
                 {
                     i++;
                     j++;
