@@ -167,26 +167,29 @@ namespace VelnoBex
         public static void GetSyncTerminology(ITranslationProviders providers, ITMSearchJob tmJob,
                                               CPAITranslations trans)
         {
-            // Unlike SetTMSearchJob, this runs without taking m_Lock.
-            tmJob.Providers = providers;
-            if (m_GlossaryTransMem != null)
+            // Like SetTMSearchJob, this runs while holding m_Lock.
+            lock (m_Lock)
             {
-                if (providers.IsProviderTypeExist(ProviderType.CommonGlossary))
+                tmJob.Providers = providers;
+                if (m_GlossaryTransMem != null)
                 {
-                    m_GlossaryTransMem.GetSyncTerminology(tmJob, trans);
-                }
-            }
-
-            if (m_ProjectTransMem != null)
-            {
-                if (providers.IsProviderTypeExist(ProviderType.ProjectGlossary))
-                {
-                    m_ProjectTransMem.GetGlossarySyncTerminology(tmJob, trans);
+                    if (providers.IsProviderTypeExist(ProviderType.CommonGlossary))
+                    {
+                        m_GlossaryTransMem.GetSyncTerminology(tmJob, trans);
+                    }
                 }
 
-                if (providers.IsProviderTypeExist(ProviderType.Project))
+                if (m_ProjectTransMem != null)
                 {
-                    m_ProjectTransMem.GetProjectSyncTerminology(tmJob, trans);
+                    if (providers.IsProviderTypeExist(ProviderType.ProjectGlossary))
+                    {
+                        m_ProjectTransMem.GetGlossarySyncTerminology(tmJob, trans);
+                    }
+
+                    if (providers.IsProviderTypeExist(ProviderType.Project))
+                    {
+                        m_ProjectTransMem.GetProjectSyncTerminology(tmJob, trans);
+                    }
                 }
             }
         }
@@ -476,6 +479,7 @@ namespace VelnoBex
             transData.SrcStr = srcstr;
             transData.MinMatch = minmatch;
             transData.MaxCount = 100;
+            GetLanguages(transData, trans);
             transData.ProjectId = projId;
 
             return m_ProjectTransMem.ProjectAutoTranslation(transData, trans);
