@@ -269,6 +269,16 @@ namespace Backend.Tests
         }
 
         [Fact]
+        public void AnExportOfAnUnknownLanguageFailsTheProjectIndex()
+        {
+            string csv = Path.Combine(HostRun.NewFolder(), "export.csv");
+            File.WriteAllText(csv, "99999\nGreeting\tHello world\n");
+            HostRun index = HostRun.Run("glossary", "index", "--project", csv);
+            Assert.Equal(1, index.ExitCode);
+            Assert.DoesNotContain("project index: indexed", index.Output);
+        }
+
+        [Fact]
         public void IndexingAgainAfterYesToItsQuestionRebuildsTheIndex()
         {
             string glossary = Glossary(HostRun.NewFolder(), "terms.txt", "file\tDatei");

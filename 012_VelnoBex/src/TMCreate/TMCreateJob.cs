@@ -123,14 +123,16 @@ namespace VelnoBex.TMCreate
                     if (!result)
                     {
                         ResetTM();
-                        // The thrown exception is caught right below, so a failure reaches the
-                        // caller only as the false return.
-                        throw new Exception();
                     }
                 }
                 catch (Exception)
                 {
                 }
+            }
+            // A failure is rethrown after cleanup so that it reaches the worker.
+            if (!result)
+            {
+                throw new Exception();
             }
             return result;
         }
