@@ -79,6 +79,16 @@ namespace Backend.Tests
         }
 
         [Fact]
+        public void AStoreAfterAFailedOneIsFoundInTheNextSession()
+        {
+            string data = Indexed(Glossary(HostRun.NewFolder(), "terms.txt", "file\tDatei"));
+            HostRun.RunIn(data, "--target", "fr-FR", "glossary", "store", "Close window", "Fermer", "--wait", "1");
+
+            HostRun run = HostRun.RunIn(data, "glossary", "store", "Open window", "Fenster öffnen", "--wait", "10");
+            Assert.Contains("100% \"Open window\" -> \"Fenster öffnen\"", run.Output);
+        }
+
+        [Fact]
         public void ConcordanceAndTerminologyFindTheGlossaryAndTheProject()
         {
             string folder = HostRun.NewFolder();

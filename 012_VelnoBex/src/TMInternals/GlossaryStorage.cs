@@ -163,16 +163,21 @@ namespace VelnoBex.TMInternals
          **************************************************/
         public void StoreTranslation(string srcStr, string trgStr, int srcLang, int trgLang)
         {
-            // store data strings
-            m_DataStorage.StoreTranslation(m_SrcHash.Count, srcStr, trgStr, srcLang, trgLang);
-
             // store unique id (hash value) of searched string
             string searchString = NormalizeString(srcStr);
             // The hash must be added in the same order as the database insert so the list index
             // stays equal to the record id.
             int hashCode = searchString.GetHashCode();
-            m_SrcHash.Add(hashCode);
-            m_HashStorage.AddSourceHash(hashCode);
+            try
+            {
+                // store data strings
+                m_DataStorage.StoreTranslation(m_SrcHash.Count, srcStr, trgStr, srcLang, trgLang);
+            }
+            finally
+            {
+                m_SrcHash.Add(hashCode);
+                m_HashStorage.AddSourceHash(hashCode);
+            }
         }
     }
 }
