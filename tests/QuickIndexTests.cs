@@ -79,6 +79,21 @@ namespace Backend.Tests
         }
 
         [Fact]
+        public void AStoreForALanguageTheGlossaryLacksLeavesItAnswering()
+        {
+            string glossary = Glossary(HostRun.NewFolder(), "terms.txt", "file\tDatei");
+            StringWriter output = new StringWriter();
+            Host host = new Host(HostRun.AddInFolder, Indexed(glossary), output);
+            host.Start();
+            host.TargetLang = 1036;
+            host.Glossary("store", new List<string> { "Close window", "Fermer", "--wait", "1" });
+            host.TargetLang = 1031;
+            host.Glossary("translate", new List<string> { "file" });
+            host.Stop();
+            Assert.Contains("100% \"file\" -> \"Datei\"", output.ToString());
+        }
+
+        [Fact]
         public void AStoreAfterAFailedOneIsFoundInTheNextSession()
         {
             string data = Indexed(Glossary(HostRun.NewFolder(), "terms.txt", "file\tDatei"));

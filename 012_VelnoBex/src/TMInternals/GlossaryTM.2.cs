@@ -163,7 +163,9 @@ namespace VelnoBex.TMInternals
                 {
                     if (m_GlossaryStorage.OpenGlossaryStorage(m_Connection.TMPath))                    
                         m_StorageState = TMState.Opened;                    
-                    // Returns true even when OpenGlossaryStorage reported false, leaving the state
+                    else
+                        retValue = false;
+                    // Returns false when OpenGlossaryStorage reported false, leaving the state
                     // unchanged so the next call tries again.
                     return retValue;
                 }
@@ -490,9 +492,9 @@ namespace VelnoBex.TMInternals
             }
             catch (Exception ex)
             {
-                // Marks the connection, not the storage, as Error, so later OpenTM calls fail
-                // until reset.
-                SetTMState(this, new TMStateEventArgs(TMState.Error));
+                // Marks the storage, not the connection, as Error, so lookups through the opened
+                // memory keep working.
+                m_StorageState = TMState.Error;
                 LogErrorMessage("GlossaryTM.StoreTranslation", storeData.SrcStr, ex);
             }
         }
