@@ -123,7 +123,7 @@ namespace VelnoBex.TMInternals
 						else if (termlen == trmatch._TermLength)
 						{
                             // An equal-length overlap keeps both matches.
-                            canAddNew = true;
+                            if (first == true) canAddNew = true;
 						}
 					}
 				}
@@ -281,7 +281,7 @@ namespace VelnoBex.TMInternals
 			{ // introduce result cutting last words from sentence
 				bool doesEndWithPunctuation = EndsWithPunctuation(_WordStarts[pos + words - 1] - 2);
 				string segment = _Segment.Substring(_WordStarts[pos], _WordStarts[pos + words - 1] - _WordStarts[pos] - 1 + (doesEndWithPunctuation ? -1 : 0));
-				if (Levenshtein.CalculateMatchRate(segment, cleantermstring) > minimumMatch)
+				if (Levenshtein.CalculateMatchRate(segment, termstring) > minimumMatch)
 				{
 					_Matches.Add(_WordStarts[insert], _WordStarts[insert + words - 1] - _WordStarts[insert] - 1 + (doesEndWithPunctuation ? -1 : 0),
 						GlossaryTranslationMemory.NormalizeString(cleantermstring), GlossaryTranslationMemory.NormalizeString(translation));
