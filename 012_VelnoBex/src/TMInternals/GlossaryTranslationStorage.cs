@@ -62,7 +62,7 @@ namespace VelnoBex.TMInternals
 
         /// <summary>
         /// Creates one table per target culture, named by its LCID. On any failure the storage is
-        /// disposed, so m_Connection is closed, and Create goes on with it.
+        /// disposed, so m_Connection is closed, and the error is passed on to the caller.
         /// </summary>
         private void CreateTables(SQLiteConnection connection, List<System.Globalization.CultureInfo> list)
         {
@@ -86,6 +86,7 @@ namespace VelnoBex.TMInternals
             catch (Exception)
             {
                 Dispose();
+                throw;
             }
         }
         #endregion private methods
