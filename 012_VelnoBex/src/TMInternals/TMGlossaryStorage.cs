@@ -196,12 +196,12 @@ namespace VelnoBex.TMInternals
 
         private void WriteTranslationItem(TranslationItem item)
         {
-            // Only target columns are escaped here, while the source column is written as is;
+            // Every column arrives already escaped from StoreTranslation and is written as is;
             // GetStringFromLine unescapes every column on read.
             string writeString = item.Strings[0];
             for (int i = 1; i < item.Strings.Count; i++)
             {
-                string convStr = EscapeString.ConvertToEscSeq(item.Strings[i]);
+                string convStr = item.Strings[i];
                 writeString += "\t" + convStr;
             }
 
@@ -212,13 +212,13 @@ namespace VelnoBex.TMInternals
         public void StoreTranslation(string srcStr, string trgStr, int srcLang, int trgLang)
         {
             var item = new TranslationItem();
-            item.AddString(srcStr);
+            item.AddString(EscapeString.ConvertToEscSeq(srcStr));
             // Builds one column per configured target language, with every column except the
             // requested one left empty; srcLang is not used.
             for (int i = 0; i < m_TrgLangs.Count; i++)
             {
                 if (trgLang == m_TrgLangs[i].LCID)
-                    item.AddString(trgStr);
+                    item.AddString(EscapeString.ConvertToEscSeq(trgStr));
                 else
                     item.AddString(String.Empty);
             }
