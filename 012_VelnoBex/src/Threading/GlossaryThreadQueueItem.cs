@@ -63,12 +63,15 @@ namespace VelnoBex.Threading
         }
 
         /// <summary>
-        /// Unlike the other calls this does not lock m_TMList, so it can run while glossaries are
+        /// Like the other calls this locks m_TMList, so it does not run while glossaries are
         /// being added or removed.
         /// </summary>
         public void CheckToken(ITerminologyCheckData checkData)
         {
-            m_TMList.CheckToken(checkData);
+            lock (m_TMList)
+            {
+                m_TMList.CheckToken(checkData);
+            }
         }
 
         public void GetSyncTerminology(ITMSearchJob tmJob, CPAITranslations trans)
@@ -112,17 +115,20 @@ namespace VelnoBex.Threading
                         job = null;
                         lock (m_Lock)
                         {
-                            // Dequeue throws if the queue is emptied between the Count check and
-                            // here, as Abort can do with Clear.
-                            job = m_TMJobs.Dequeue() as ITMSearchJob;
+                            // Abort clears the queue under the same lock, so the Count check here
+                            // stays valid for the Dequeue.
+                            if (m_TMJobs.Count > 0)
+                                job = m_TMJobs.Dequeue() as ITMSearchJob;
                         }
                         if (job != null)
                         {
                             try
                             {
+                                lock (m_TMList)
+                                {
                                 switch (job.Type)
                                 {
-                                    // Queued jobs run without locking m_TMList, unlike the
+                                    // Queued jobs run with m_TMList locked, like the
                                     // synchronous methods above.
                                     case TMJobType.FuzzyMatch:
                                         trJob = job as TMTranslationJob;
@@ -147,6 +153,7 @@ namespace VelnoBex.Threading
                                         m_TMList.StoreTranslation(stReqData);
                                         break;
                                 }
+                                }
                             }
                             catch (System.Exception ex)
                             {
@@ -163,7 +170,10 @@ namespace VelnoBex.Threading
         public override void Abort()
         {
             m_Stop = true;
-            m_TMJobs.Clear();
+            lock (m_Lock)
+            {
+                m_TMJobs.Clear();
+            }
             m_WaitHandler.Set();
             if (this.Status == ThreadStatus.Running)
             {
