@@ -75,7 +75,10 @@ namespace VelnoBex.Threading
                         job = null;
                         lock (m_Lock)
                         {
-                            job = m_TMJobs.Dequeue() as ITMSearchJob;
+                            if (m_TMJobs.Count != 0)
+                            {
+                                job = m_TMJobs.Dequeue() as ITMSearchJob;
+                            }
                         }
                         if (job != null)
                         {
@@ -123,7 +126,10 @@ namespace VelnoBex.Threading
         public override void Abort()
         {
             m_Stop = true;
-            m_TMJobs.Clear();
+            lock (m_Lock)
+            {
+                m_TMJobs.Clear();
+            }
             m_WaitHandler.Set();
             if (this.Status == ThreadStatus.Running)
             {
