@@ -33,6 +33,7 @@ namespace VelnoBex.Tools
         {
             SyncDictionary<TKey, TValue> newDict = null;
 
+            lock (this.syncRoot)
             if (this.dict != null)
             {
                 // Because && binds tighter than ||, a string TValue alone takes the direct-copy
@@ -148,8 +149,11 @@ namespace VelnoBex.Tools
         {
             get
             {
-                // Reads are not locked, so they can run alongside a writer holding the lock.
-                return this.dict[key];
+                // Reads take the same lock as writers.
+                lock (this.syncRoot)
+                {
+                    return this.dict[key];
+                }
             }
             set
             {
@@ -182,7 +186,10 @@ namespace VelnoBex.Tools
 
         public bool Contains(KeyValuePair<TKey, TValue> item)
         {
-            return ((ICollection<KeyValuePair<TKey, TValue>>)this.dict).Contains(item);
+            lock (this.syncRoot)
+            {
+                return ((ICollection<KeyValuePair<TKey, TValue>>)this.dict).Contains(item);
+            }
         }
 
         public void CopyTo(KeyValuePair<TKey, TValue>[] array, int arrayIndex)
