@@ -182,7 +182,7 @@ namespace VelnoBex.TranslationManagers
                 }
                 // When the thread was already running before this call, the new connection is
                 // handed to it directly.
-                if (m_PrjGloThread.Status == ThreadStatus.Running)
+                else if (m_PrjGloThread.Status == ThreadStatus.Running)
                 {
                     m_PrjGloThread.AddTranslationMemory(tmConn);
                 }
@@ -195,7 +195,7 @@ namespace VelnoBex.TranslationManagers
                     m_EmbGloThread.InitTranslationMemoryList(m_EmbGloConnList);
                     m_EmbGloThread.Start();
                 }
-                if (m_EmbGloThread.Status == ThreadStatus.Running)
+                else if (m_EmbGloThread.Status == ThreadStatus.Running)
                 {
                     m_EmbGloThread.AddTranslationMemory(tmConn);
                 }
