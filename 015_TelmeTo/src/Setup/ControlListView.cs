@@ -134,14 +134,17 @@ namespace TelmeTo.Setup
 
         public virtual void OnSetCellData(CellDataEventArgs e)
         {
-            // Without a handler, the value is stored as the sub-item's display text through
-            // ToString, not in its Tag.
+            // Without a handler, the value is stored in the sub-item's Tag and shown as its
+            // display text through ToString.
             if (SetCellData != null)
                 this.SetCellData(this, e);
             else if (
                 e.Item != null &&
                 e.ColumnIndex >= 0 && e.ColumnIndex < e.Item.SubItems.Count)
+            {
+                e.Item.SubItems[e.ColumnIndex].Tag = e.Data;
                 e.Item.SubItems[e.ColumnIndex].Text = e.Data.ToString();
+            }
         }
 
         public event SetCellDataHandler SetCellData;
@@ -347,6 +350,7 @@ namespace TelmeTo.Setup
                     DoSetCellData(_CurrentEditRow, _CurrentEditCol, (int)ctrl.Value);
                 }
 
+                _CurrentEditControl.Leave -= OnLeaveEditControl;
                 this.Controls.Remove(_CurrentEditControl);
                 _CurrentEditControl = null;
                 _CurrentEditRow = -1;
