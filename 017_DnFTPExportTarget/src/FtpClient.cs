@@ -188,10 +188,13 @@ namespace DnFTPExportTarget
         bytesRead = readStream.Read(readBuffer, 0, maxBuffer);
         while (bytesRead > 0)
         {
-          // An abort leaves the loop early, but the task still falls through to OK status with a
-          // partially written file.
+          // An abort cancels the request and ends the task in Error status; the catch block then
+          // deletes the partially written file.
           if (_bAbortThread)
-            break;
+          {
+            request.Abort();
+            throw new Exception("Transfer aborted.");
+          }
 
           stream.Write(readBuffer, 0, bytesRead);
           progress.FileWritten += bytesRead;
@@ -277,7 +280,7 @@ namespace DnFTPExportTarget
         request.KeepAlive = false;
         request.Method = "STOR";
         request.UseBinary = true;
-        // The declared length must match the bytes sent, which the abort break can leave unmet.
+        // The declared length must match the bytes sent, so an abort cancels the request instead.
         request.ContentLength = srcFile.Length;
 
         const Int32 maxBytes = 2048;
@@ -291,7 +294,11 @@ namespace DnFTPExportTarget
         while (read != 0)
         {
           if (_bAbortThread)
-            break;
+          {
+            stream.Close();
+            request.Abort();
+            throw new Exception("Transfer aborted.");
+          }
 
           requestStream.Write(bytes, 0, read);
           progress.FileWritten += read;
