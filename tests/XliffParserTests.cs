@@ -125,7 +125,7 @@ namespace Backend.Tests
         }
 
         [Fact]
-        public void CheckDeclinesXlfFilesAndMatToolFilesAndTakesOthers()
+        public void CheckDeclinesMatToolFilesAndTakesOthers()
         {
             string folder = HostRun.NewFolder();
             Host host = HostRun.Start();
@@ -135,11 +135,14 @@ namespace Backend.Tests
             string mat = WriteXliff(folder, "a.xliff");
             string other = Path.Combine(folder, "b.xliff");
             File.WriteAllText(other, File.ReadAllText(mat).Replace("tool-id=\"MAT\"", "tool-id=\"Other\""));
+            string otherXlf = Path.Combine(folder, "b.xlf");
+            File.Copy(other, otherXlf);
 
             long notMine = unchecked((int)0x800400AC);
             Assert.Equal(notMine, parser.ParseFile(xlf, enmParsingTypes.Check, new CPAICustomFile(host.CurrentProject(), xlf, enmParsingTypes.Check)));
             Assert.Equal(notMine, parser.ParseFile(mat, enmParsingTypes.Check, new CPAICustomFile(host.CurrentProject(), mat, enmParsingTypes.Check)));
             Assert.Equal(0L, parser.ParseFile(other, enmParsingTypes.Check, new CPAICustomFile(host.CurrentProject(), other, enmParsingTypes.Check)));
+            Assert.Equal(0L, parser.ParseFile(otherXlf, enmParsingTypes.Check, new CPAICustomFile(host.CurrentProject(), otherXlf, enmParsingTypes.Check)));
             host.Stop();
         }
     }

@@ -37,14 +37,6 @@ namespace DnMetroXliffParser
         /// </summary>
         internal long CheckFile()
         {
-            string ext = System.IO.Path.GetExtension(_filename);
-
-            // A file that already has the .xlf extension is declined at once, before it is opened.
-            if (String.Equals(ext, ".xlf", StringComparison.InvariantCultureIgnoreCase))
-            {
-                return (long)HResults.ParserIsNotConvertFile;
-            }
-
             try
             {
                 _xliffParser = new XliffParser(_filename);
