@@ -53,7 +53,10 @@ namespace ResourceReaderWriter
 
 			// Next try the embedded resources
 			foreach (Resource res in ass.MainModule.Resources) {
-				EmbeddedResource r = (EmbeddedResource)res;
+				EmbeddedResource r = res as EmbeddedResource;
+				if (r == null || !Path.GetExtension(r.Name).Equals(".resources", StringComparison.CurrentCultureIgnoreCase)) {
+					continue;
+				}
 				MemoryStream ms = new MemoryStream(r.GetResourceData());
 				version = FrameworkInfos.GetFrameworkDependency(new ResourcesReader(ms));
 				if (version.Length > 0) {
