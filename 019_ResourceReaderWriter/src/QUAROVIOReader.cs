@@ -391,7 +391,12 @@ namespace ResourceReaderWriter
 		public QUAROVIOResourceReader(string filename, ref System.Collections.Hashtable readingissues, ref System.Collections.Hashtable blobdata)
 		{
 			System.IO.FileStream strm = System.IO.File.OpenRead(filename);
-			Init(strm, ref readingissues, ref blobdata);
+			try {
+				Init(strm, ref readingissues, ref blobdata);
+			}
+			finally {
+				strm.Close();
+			}
 		}
 	}
 
