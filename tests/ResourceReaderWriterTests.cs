@@ -63,6 +63,18 @@ namespace Backend.Tests
         }
 
         [Fact]
+        public void ResXReadsFilesItReferencesByARelativePath()
+        {
+            string folder = HostRun.NewFolder();
+            File.WriteAllText(Path.Combine(folder, "note.txt"), "Referenced");
+            string resx = Path.Combine(folder, "Form1.resx");
+            using (ResXResourceWriter writer = new ResXResourceWriter(resx))
+                writer.AddResource(new ResXDataNode("note", new ResXFileRef("note.txt", typeof(string).AssemblyQualifiedName)));
+
+            Assert.Equal("Referenced", Entries(new ResXReader(resx, null, false))["note"]);
+        }
+
+        [Fact]
         public void ResourcesReaderKeepsEntriesItCannotReadAsBlobsAndRejectsOtherFiles()
         {
             string file = Path.Combine(HostRun.NewFolder(), "blob.resources");

@@ -88,8 +88,10 @@ namespace ResourceReaderWriter
             InitData();
             if (sourcefile != null)
             {
-                System.IO.FileStream fs = new System.IO.FileStream(sourcefile, FileMode.Open, FileAccess.Read);
-                InitSource(fs, useQUAROVIOReader);
+                using (System.IO.FileStream fs = new System.IO.FileStream(sourcefile, FileMode.Open, FileAccess.Read))
+                {
+                    InitSource(fs, useQUAROVIOReader);
+                }
             }
         }
         public ResXReader(string sourcefile, string basepath, bool skipReferencedResources)
@@ -257,6 +259,7 @@ namespace ResourceReaderWriter
             source.Seek(0, System.IO.SeekOrigin.Begin);
             string desiredTypeName = null;
             ResXResourceReader _reader = null;
+            string OldDir = Environment.CurrentDirectory;
             try
             {
                 if (xdoc.Document != null)
@@ -278,17 +281,9 @@ namespace ResourceReaderWriter
                     _reader.BasePath = _BasePath;
                 
                 // Changing the current directory lets referenced files such as images be read in
-                string OldDir = Environment.CurrentDirectory;
                 IDictionaryEnumerator de = null;
-                try
-                {
-                    Environment.CurrentDirectory = Path.GetDirectoryName(_FilePath);
-                    de = _reader.GetEnumerator();
-                }
-                finally
-                {
-                    Environment.CurrentDirectory = OldDir;
-                }
+                Environment.CurrentDirectory = Path.GetDirectoryName(_FilePath);
+                de = _reader.GetEnumerator();
                 while (de.MoveNext())
                 {
                     ResXDataNode node = (ResXDataNode)de.Value;
@@ -374,6 +369,7 @@ namespace ResourceReaderWriter
             {
                 if (_reader != null)
                     _reader.Close();
+                Environment.CurrentDirectory = OldDir;
             }
 
         }
