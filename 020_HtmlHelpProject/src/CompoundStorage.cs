@@ -152,7 +152,7 @@ namespace HtmlHelpProject
 
         /// <summary>
         /// Releases children depth-first and empties the lists, so a second call does nothing. The
-        /// root _storage reference itself is not released here.
+        /// _storage reference itself is released last.
         /// </summary>
         public void Dispose()
         {
@@ -167,6 +167,13 @@ namespace HtmlHelpProject
                 stream.Close();
             }
             _streams.Clear();
+
+            if (_storage != null)
+            {
+                if (Marshal.IsComObject(_storage))
+                    Marshal.ReleaseComObject(_storage);
+                _storage = null;
+            }
         }
     }
 
