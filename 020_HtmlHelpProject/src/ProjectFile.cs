@@ -291,8 +291,9 @@ namespace HtmlHelpProject
             // Writes to a side file and then replaces the source, so an exception while writing
             // leaves the original untouched.
             string targetProjectFile = sourceProjectFile + ".~write~";
-            using (StreamReader reader = new StreamReader(sourceProjectFile))
+            using (StreamReader reader = new StreamReader(sourceProjectFile, Encoding.Default, true))
             {
+                reader.Peek();
                 using (StreamWriter writer = new StreamWriter(targetProjectFile, false, reader.CurrentEncoding))
                 {
                     ProjectFileSection section = ProjectFileSection.None;
