@@ -48,9 +48,10 @@ namespace ICDecompiler.Ast
 
         public FieldReferenceExpression(MetadataTokenContainer mtc, FieldReference field, Expression targetObject)
         {
-            // The container entry is keyed on the field's type and records that type's name. The
-            // writer prints it as the qualifier of a static field.
-            _fieldtoken = mtc.Add(field.FieldType, new TypeMetadata(field.FieldType.GetScopeFullName(), field.FieldType.FullName));
+            // The container entry is keyed on the field's type and records that type's name; for a
+            // static field it is the declaring type, which the writer prints as the qualifier.
+            TypeReference type = targetObject == null ? field.DeclaringType : field.FieldType;
+            _fieldtoken = mtc.Add(type, new TypeMetadata(type.GetScopeFullName(), type.FullName));
             _targetObject = targetObject;
             Name = field.Name;
 
