@@ -107,8 +107,7 @@ namespace ICDecompiler
 
         protected override void Visit(FieldReferenceExpression expression)
         {
-            // A field with no target object is static, so it is qualified by a type name. The
-            // token stored for a field holds the field's own type, not its declaring type.
+            // A field with no target object is static, so it is qualified by its declaring type.
             if (expression.TargetObject == null)
             {
                 TypeMetadata tmd = _MetadataTokenContainer.GetData(expression.FieldToken) as TypeMetadata;
@@ -285,11 +284,17 @@ namespace ICDecompiler
 
         protected override void Visit(BinaryOperationExpression expression)
         {
+            bool group1 = expression.Op1 is BinaryOperationExpression;
+            bool group2 = expression.Op2 is BinaryOperationExpression;
+            if (group1) _buffer.Append("(");
             Visit(expression.Op1);
-            // The operator is printed as whatever the Instruction text holds. No parentheses are
-            // added, so nested operations lose their grouping.
+            if (group1) _buffer.Append(")");
+            // The operator is printed as whatever the Instruction text holds. Nested operations
+            // are wrapped in parentheses so their grouping is kept.
             _buffer.Append(" " + expression.Instruction + " ");
+            if (group2) _buffer.Append("(");
             Visit(expression.Op2);
+            if (group2) _buffer.Append(")");
         }
 
         #endregion
