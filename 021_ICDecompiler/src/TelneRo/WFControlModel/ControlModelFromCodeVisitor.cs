@@ -1117,7 +1117,7 @@ namespace TelneRo.WFControlModel
                 argctrl = (arg as MemberDescriptor).Value as WFControl;
                 if (argctrl == null)
                 {
-                    MessageBox.Show("Achtung");
+                    throw new NonEvaluatableExpressionException("Add cannot be performed because type is unknown");
                 }
                 argid = argctrl.ID; 
             }
