@@ -12,6 +12,7 @@ namespace Garletor.TranslationStudio.Packaging.WorldServer.OpenPackageWizard
     public class MergeWsTmWizardPage : AbstractInternalWizardPage<IOpenPackageWizardData>
     {
         private MergeWsTmWizardPageControl _control;
+        private bool _controlLoaded;
 
         protected override void OnInit(IWizardPageSite<IOpenPackageWizardData> site)
         {
@@ -39,10 +40,11 @@ namespace Garletor.TranslationStudio.Packaging.WorldServer.OpenPackageWizard
                 return;
             }
 
-            // Only the first showing loads the control, so returning to the page keeps the user's
+            // Only the first displayed showing loads the control, so returning to the page keeps the user's
             // selection.
-            if (first)
+            if (!_controlLoaded)
             {
+                _controlLoaded = true;
                 _control.ImportSettings = Site.Data.TmImportSettings;
             }
         }
