@@ -25,8 +25,8 @@ namespace Garletor.TranslationStudio.Packaging.WorldServer.OpenPackageWizard
                 // Order matters: this page sets CustomTmSettings, which the next page reads to
                 // decide whether to skip itself.
                 AddWizardPage(new WizardPageReference<IOpenPackageWizardData, ConvertingWsPackageSettingsWizardPage>("OpenPackageWizard_convertingWsSettingsPage", StringResources.OpenPackageWizard_ConvertingWsSettingsPage_Name, StringResources.OpenPackageWizard_ConvertingWsSettingsPage_Description, StringResources.OpenPackage_Icon, "Open_Package_Wizard_Converting_WsPackageSettings"));
-                // Shares its page id with the previous page; only the help topic and texts differ.
-                AddWizardPage(new WizardPageReference<IOpenPackageWizardData, MergeWsTmWizardPage>("OpenPackageWizard_convertingWsSettingsPage", StringResources.OpenPackageWizard_MergeWsTmPage_Name, StringResources.OpenPackageWizard_MergeWsTmPage_Description, StringResources.OpenPackage_Icon, "Setting_Alignment_and_TM_Import_Options"));
+                // Uses its own page id, distinct from the previous page.
+                AddWizardPage(new WizardPageReference<IOpenPackageWizardData, MergeWsTmWizardPage>("OpenPackageWizard_mergeWsTmPage", StringResources.OpenPackageWizard_MergeWsTmPage_Name, StringResources.OpenPackageWizard_MergeWsTmPage_Description, StringResources.OpenPackage_Icon, "Setting_Alignment_and_TM_Import_Options"));
                 // Conversion runs after both settings pages so it sees the final analysis and TM
                 // import choices.
                 AddWizardPage(new WizardPageReference<IOpenPackageWizardData, Garletor.TranslationStudio.Packaging.PackageImport.ConvertingPackageWizardPage>("OpenPackageWizard_convertingPage", StringResources.OpenPackageWizard_ConvertingPage_Name, StringResources.OpenPackageWizard_ConvertingPage_Description, StringResources.OpenPackage_Icon, "Open_Package_Wizard_Converting_Package"));
