@@ -155,6 +155,11 @@ namespace Garletor.TranslationStudio.Packaging.WorldServer.ReturnPackageCreation
                     GlobalServices.MessageService.ShowError(this, StringResources.CreateReturnPackageWizard_OptionsPage_SelectTargetLocation);
                     result = false;
                 }
+                else if (this._targetFolderTextBox.Text.IndexOfAny(Path.GetInvalidPathChars()) >= 0)
+                {
+                    GlobalServices.MessageService.ShowError(this, StringResources.CreateReturnPackageWizard_OptionsPage_SelectTargetFolderInvalid);
+                    result = false;
+                }
                 else if (string.IsNullOrEmpty(Path.GetDirectoryName(this._targetFolderTextBox.Text)))
                 {
                     GlobalServices.MessageService.ShowError(this, StringResources.CreateReturnPackageWizard_OptionsPage_SelectTargetFolderEmpty);
@@ -224,6 +229,7 @@ namespace Garletor.TranslationStudio.Packaging.WorldServer.ReturnPackageCreation
         /// </summary>
         public void ValidateInputAsync()
         {
+            string targetUrl = this._targetUrlTextBox.Text;
             BackgroundWorker worker = new BackgroundWorker();
             worker.DoWork += delegate (object obj, DoWorkEventArgs args)
             {
@@ -233,19 +239,19 @@ namespace Garletor.TranslationStudio.Packaging.WorldServer.ReturnPackageCreation
                 bool isNotAllowed = false;
                 if (this.returnPackageExportType == ReturnPackageExportType.ServerBased)
                 {
-                    // This handler reads text box properties from the worker thread, not the UI
-                    // thread.
-                    if (string.IsNullOrEmpty(this._targetUrlTextBox.Text))
+                    // This handler uses the URL text read on the UI thread before the worker
+                    // started.
+                    if (string.IsNullOrEmpty(targetUrl))
                     {
                         isEmpty = true;
                         isValid = false;
                     }
-                    if (isValid && !Uri.IsWellFormedUriString(this._targetUrlTextBox.Text.Trim(), UriKind.Absolute))
+                    if (isValid && !Uri.IsWellFormedUriString(targetUrl.Trim(), UriKind.Absolute))
                     {
                         isWrong = true;
                         isValid = false;
                     }
-                    if (isValid && !this.AuthenticateAgainstUri(new Uri(this._targetUrlTextBox.Text.Trim())))
+                    if (isValid && !this.AuthenticateAgainstUri(new Uri(targetUrl.Trim())))
                     {
                         isNotAllowed = true;
                         isValid = false;
@@ -263,7 +269,7 @@ namespace Garletor.TranslationStudio.Packaging.WorldServer.ReturnPackageCreation
             {
                 // RunWorkerCompleted is raised on the thread that started the worker, so setting
                 // the error icon here happens on the UI thread.
-                WSOptionsWizardPageControl.ValidationResult validationResult = (WSOptionsWizardPageControl.ValidationResult)args.Result;
+                WSOptionsWizardPageControl.ValidationResult validationResult = (args.Error != null) ? new WSOptionsWizardPageControl.ValidationResult { isValid = false, isNotAllowed = true } : (WSOptionsWizardPageControl.ValidationResult)args.Result;
                 // The export type is checked again because the user may have switched to
                 // file-based while the check was running. A stale server error is then not shown.
                 if (!validationResult.isValid && this.returnPackageExportType == ReturnPackageExportType.ServerBased)
