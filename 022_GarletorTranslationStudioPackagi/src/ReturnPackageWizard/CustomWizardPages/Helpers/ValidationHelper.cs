@@ -44,6 +44,10 @@ namespace Garletor.TranslationStudio.Packaging.WorldServer.ReturnPackageWizard.C
 				return StringResources.CreateReturnPackageWizard_OptionsPage_SelectTargetLocation ;
 			}
 			
+			if (model.FilePath.IndexOfAny (Path.GetInvalidPathChars ()) != -1) {
+				return StringResources.CreateReturnPackage_Validation_InvalidLocation + " " + string.Format (StringResources.Validation_InvalidPath_InvalidCharacters, InvalidPathCharacters) ;
+			}
+			
 			// A bare file name such as "a.wsxz" has no folder part (GetDirectoryName gives ""),
 			// and a root such as "C:\" gives null, so both are rejected here.
 			if (string.IsNullOrEmpty (Path.GetDirectoryName (model.FilePath))) {
