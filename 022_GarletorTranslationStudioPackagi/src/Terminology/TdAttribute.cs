@@ -31,12 +31,12 @@ namespace Garletor.TranslationStudio.Packaging.WorldServer.Terminology
 		public override bool Equals(object obj)
 		{
 			var attribute = obj as TdAttribute;
-			return attribute != null && Name.Equals(attribute.Name) && type.Equals(attribute.type);
+			return attribute != null && Name.Equals(attribute.Name) && String.Equals(type, attribute.type);
 		}
 
 		public override int GetHashCode()
 		{
-			return Name.GetHashCode() ^ type.GetHashCode();
+			return Name.GetHashCode() ^ (type == null ? 0 : type.GetHashCode());
 		}
 	}
 }
