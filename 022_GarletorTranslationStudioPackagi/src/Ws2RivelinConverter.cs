@@ -489,8 +489,15 @@ namespace Garletor.TranslationStudio.Packaging.WorldServer
                     ftd.FileTypeDefinitionId = fileTypeDefId;
                     ftd.FileTypeName = fileTypeDefId;
                     IFileTypeDefinition customFiletypeDef = filterManager.CreateFileTypeDefinition(defaultFileTypeDefId, ftd);
-                    customFiletypeDef.FileTypeInformation.Hidden = false;
-                    filterManager.AddFileTypeDefinition(customFiletypeDef);
+                    if (customFiletypeDef != null && filterManager.FindFileTypeDefinition(customFiletypeDef.FileTypeInformation.FileTypeDefinitionId) == null)
+                    {
+                        customFiletypeDef.FileTypeInformation.Hidden = false;
+                        filterManager.AddFileTypeDefinition(customFiletypeDef);
+                    }
+                    else
+                    {
+                        _logger.WarnFormat("Unable to create a file type definition for: '{0}'.", defaultFileTypeDefId);
+                    }
 
                 }
 
