@@ -594,6 +594,26 @@ namespace Garletor.TranslationStudio.Packaging.WorldServer
             multitermLinkFile = null;
             multitermLayoutFile = null;
             wsSettingsFile = null;
+            wsTmId = null;
+            wsQaCheckerFile = null;
+            tmSettingsFile = null;
+            fuzzyBandsFile = null;
+            tqaSettingsFile = null;
+            collectiveDueDate = DateTime.MaxValue;
+            dueDates = new List<String>();
+            projectAttributes = new CustomAttributeList();
+            tasksAttributes = new Dictionary<int, CustomAttributeList>();
+            taskIds = new Dictionary<string, int>();
+            _taskGuids.Clear();
+            _projectGroupGuid = "";
+            _WsMajorVersion = 0;
+            _WsMinorVersion = 0;
+            _WsPatchlevel = 0;
+            _WsBuildInfo = null;
+            shortenFiles = new Dictionary<string, string>();
+            tmxFiles = new List<WsTmx>();
+            tmMismatchPenalty = 0;
+            tmAttributesAisPropertiesMappings = new Dictionary<string, AisProperty>();
 
             warningMessages = new List<string>();
             if (tempDir != null)
