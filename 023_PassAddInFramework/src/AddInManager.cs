@@ -197,7 +197,9 @@ namespace Pass.AddIn.Framework
       }
       else
       {
-	AddInLoader loader = new AddInLoader(path);
+	AddInLoader loader = (AddInLoader)_addinDomain.CreateInstanceAndUnwrap(typeof(AddInLoader).Assembly.FullName,
+	    typeof(AddInLoader).FullName, false, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,
+	    null, new object[] { path }, null, null);
 	_addinDomain.DoCallBack(loader.Load);
 
 	return loader.Assembly;
