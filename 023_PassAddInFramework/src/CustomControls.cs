@@ -76,10 +76,9 @@ namespace Pass.AddIn.Framework
         }
 
         /// <summary>
-        /// Not virtual, so derived classes cannot override it and the interface call always returns
-        /// 0.
+        /// The default returns 0; derived classes may override it to handle control updates.
         /// </summary>
-        public int UpdateCtrl(int inx, UpdateCtrlFlags flags)
+        public virtual int UpdateCtrl(int inx, UpdateCtrlFlags flags)
         {
             return 0;
         }
