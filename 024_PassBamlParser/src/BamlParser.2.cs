@@ -488,8 +488,12 @@ namespace Pass.BamlParser
                     stringBuilder.Append(string.Format("{0}: {1}\n", m.Groups[1].Value, m.Groups[2].Value));
                 }
 
-                // Drops the final newline. This assumes at least one line was appended; when the
-                // first segment fails to match, the length is 0 and the call gets a length of -1.
+                // Drops the final newline. When the first segment fails to match, no line was
+                // appended and the raw input is returned instead.
+                if (stringBuilder.Length == 0)
+                {
+                    return parser.InitialValue;
+                }
                 return stringBuilder.ToString(0, stringBuilder.Length - 1);
             }
 
