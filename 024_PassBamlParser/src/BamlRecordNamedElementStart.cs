@@ -1,4 +1,5 @@
 using System.IO;
+using System.Text;
 
 namespace Pass.BamlParser
 {
@@ -12,7 +13,18 @@ namespace Pass.BamlParser
 
     public override int RecordSize
     {
-      get { return 2 + 1; }
+      get { return 2 + GetStringSize(_runtimeName ?? string.Empty); }
+    }
+
+    private static int GetStringSize(string value)
+    {
+      int byteCount = Encoding.UTF8.GetByteCount(value);
+      int prefixSize = 1;
+      for (uint v = (uint)byteCount; v >= 0x80; v >>= 7)
+      {
+        prefixSize++;
+      }
+      return prefixSize + byteCount;
     }
 
     public override BamlRecordType RecordType
