@@ -424,6 +424,8 @@ namespace Pass.BamlParser
                     if (builder != null)
                     {
                         object instance = builder.BuildObject(new BuildingContext(BuildingContextType.List, property));
+                        if (instance == null)
+                            continue;
 
                         // When the built item has the same type as the collection, it replaces the
                         // whole collection instead of being added to it.
