@@ -21,6 +21,7 @@ namespace Pass.BamlParser.Editor
 		/// <param name="deltaX">Amount moved in X axis.</param>
 		/// <param name="deltaY">Amount moved in Y axis.</param>
 		public ResizeLineDragArgs(double deltaX, double deltaY)
+			: base(ResizeLine.ResizeLineDragDeltaEvent)
 		{
 			_deltaX = deltaX;
 			_deltaY = deltaY;
@@ -89,6 +90,7 @@ namespace Pass.BamlParser.Editor
 		/// <param name="e"></param>
         protected override void OnInitialized(EventArgs e)
         {
+            base.OnInitialized(e);
             // Checked here as well as in constructors, since the inherited value is known only
             // once the line is in the tree.
             if (IsAdornerReadOnly)
