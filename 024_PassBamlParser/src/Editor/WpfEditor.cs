@@ -101,6 +101,7 @@ namespace Pass.BamlParser.Editor
 		/// </summary>
 		public void LoadData(Stream data, string resourceName, ElementRootType rootType)
 		{
+			bool initPending = false;
 			try
 			{
 				// The inner grid holds the loaded root; its 10-unit margin is copied to the
@@ -117,6 +118,7 @@ namespace Pass.BamlParser.Editor
 				this._loader = new Loader(data, ApplicationContext.ResourceLocation, resourceName, SupportedFormats.Baml, rootType);
 
 				this._viewer.BeginInit();
+				initPending = true;
 
 				this._loader.CreateDesignerSurface();
 
@@ -148,6 +150,9 @@ namespace Pass.BamlParser.Editor
 				// the caller.
 				if (_designerInnerGrid != null)
 					_designerInnerGrid.Children.Clear();
+
+				if (initPending)
+					this._viewer.EndInit();
 
 				throw;
 			}
@@ -305,7 +310,7 @@ namespace Pass.BamlParser.Editor
             {
                 string uid = _uidMap[e.Element];
 
-                if (this._dataProvider.HasPropertyValue(uid, e.Property.Name))
+                if (this._dataProvider != null && this._dataProvider.HasPropertyValue(uid, e.Property.Name))
                     this._dataProvider.SetLayoutProperty(uid, e.Property, e.Value);
             }
         }
