@@ -48,9 +48,10 @@ namespace Pass.BamlParser
 			BamlAssemblyReader bamlReader = new BamlAssemblyReader(ApplicationContext.AssemblyManager.MainAssembly);
 			foreach(BamlStream stream in bamlReader.BamlStreams)
 			{
-				// Case-insensitive substring match; each matching stream replaces the frame
-				// content, so the last match wins.
-				if (stream.ResourceLocation.ToString().ToLower().Contains(parentLocation.ToLower()))
+				// Case-insensitive match on the whole location or its trailing path segments; each
+				// matching stream replaces the frame content, so the last match wins.
+				string resourceLocation = stream.ResourceLocation.ToString().ToLower();
+				if (resourceLocation == parentLocation.ToLower() || resourceLocation.EndsWith("/" + parentLocation.ToLower()))
 				{
 					IWpfParser parser = ParserFactory.GetParser(stream.Stream, SupportedFormats.Baml);
 					ClrObjectBuilder builder = RequestObjectBuilder(parser.RootElement, null, true);
