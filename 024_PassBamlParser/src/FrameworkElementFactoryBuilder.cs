@@ -33,12 +33,12 @@ namespace Pass.BamlParser
 			if (typeof(FrameworkElement).IsAssignableFrom(elementType) ||
 				typeof(FrameworkContentElement).IsAssignableFrom(elementType))
 			{
-				// Other types leave Instance null yet still report success, so later setters here
-				// would fail on a null factory.
+				// Other types leave Instance null and report failure, so no setters run on a
+				// null factory.
 				Instance = new FrameworkElementFactory(elementType);
 			}
 
-			return true;
+			return Instance != null;
 		}
 
 		protected override void SetValueProperty(Property property)
@@ -114,7 +114,8 @@ namespace Pass.BamlParser
 					{
 						FrameworkElementFactoryBuilder builder = new FrameworkElementFactoryBuilder(element, null, this);
 						FrameworkElementFactory addFact = builder.BuildObject() as FrameworkElementFactory;
-						fact.AppendChild(addFact);
+						if (addFact != null)
+							fact.AppendChild(addFact);
 					}
 				}
 			}
@@ -125,7 +126,8 @@ namespace Pass.BamlParser
 			FrameworkElementFactory fact = Instance as FrameworkElementFactory;
 			FrameworkElementFactoryBuilder builder = new FrameworkElementFactoryBuilder(element, Parent, this);
 			FrameworkElementFactory buildInstance = builder.BuildObject() as FrameworkElementFactory;
-			fact.AppendChild(buildInstance);
+			if (buildInstance != null)
+				fact.AppendChild(buildInstance);
 		}
 
 		protected override void BuildChild(Element element, Property complexProperty)
