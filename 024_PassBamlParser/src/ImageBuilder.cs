@@ -58,7 +58,16 @@ namespace Pass.BamlParser
 								continue;
 							}
 
-							ResourceReader reader = new ResourceReader(assemblyStream);
+							ResourceReader reader;
+
+							try
+							{
+								reader = new ResourceReader(assemblyStream);
+							}
+							catch
+							{
+								continue;
+							}
 							IDictionaryEnumerator iDictEnum = reader.GetEnumerator();
 
 							while (iDictEnum.MoveNext())
