@@ -52,11 +52,10 @@ namespace Pass.BamlParser.Localizibility
             {
                 // A satellite assembly needs its main assembly, one directory up; without it a
                 // NotSupportedException is thrown.
+                // Assumes a backslash-separated path; the parent of "app\de" is "app".
+                NoteAssembliesFromPath(rootPath.Substring(0, rootPath.LastIndexOf("\\")));
                 if (!GlobalParseData.Singleton().ProjectSettings.IsResourcesAssemblyHandledAsMain)
                 {
-                    // Assumes a backslash-separated path; the parent of "app\de" is "app".
-                    NoteAssembliesFromPath(rootPath.Substring(0, rootPath.LastIndexOf("\\")));
-
                     // derive assembly name
                     string assemblyName = System.Reflection.AssemblyName.GetAssemblyName(targetAssembly).Name.Replace(".resources", string.Empty);
                     if (!this._fullNameFileMapping.ContainsKey(assemblyName))
@@ -154,7 +153,7 @@ namespace Pass.BamlParser.Localizibility
                 foreach (var name in _fullNameFileMapping)
                 {
                     // does it start with the partial name?
-                    if (name.Key.StartsWith(partialName))
+                    if (name.Key == partialName || name.Key.StartsWith(partialName + ","))
                     {
                         result = AssemblyDefinition.ReadAssembly(_fullNameFileMapping[name.Key]);
                         break;
