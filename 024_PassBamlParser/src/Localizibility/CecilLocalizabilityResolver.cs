@@ -77,7 +77,7 @@ namespace Pass.BamlParser.Localizibility
             property = RedirectToDependendProperty(parent, property);
 
             // On this early return the results of the previous request stay unchanged.
-            if (property.PropertyDeclaration.DeclaringType == null)
+            if (property.PropertyDeclaration == null || property.PropertyDeclaration.DeclaringType == null)
             {
                 // might occur when a property is part of a trigger (e.g. Setter.Value) 
                 return;
@@ -188,7 +188,7 @@ namespace Pass.BamlParser.Localizibility
         {
             if (element.TypeDeclaration != null && element.TypeDeclaration.Name == "Setter")
             {
-                if (property.PropertyDeclaration.Name == "Value")
+                if (property.PropertyDeclaration != null && property.PropertyDeclaration.Name == "Value")
                 {
                     foreach (Property p in element.Properties)
                     {
@@ -234,7 +234,7 @@ namespace Pass.BamlParser.Localizibility
                 {
                     // The first constructor argument of ContentPropertyAttribute is the property
                     // name.
-                    contentProperty = attr.ConstructorArguments[0].Value.ToString();
+                    contentProperty = attr.ConstructorArguments.Count > 0 ? attr.ConstructorArguments[0].Value.ToString() : null;
                     break;
                 }
             }
