@@ -22,7 +22,7 @@ namespace Pass.BamlParser
 		private void _treeView_SelectedItemChanged(object sender, System.Windows.RoutedPropertyChangedEventArgs<object> e)
 		{
 			TreeViewItem treeNode = _treeView.SelectedItem as TreeViewItem;
-			VisualHierarchyItem item = treeNode.Tag as VisualHierarchyItem;
+			VisualHierarchyItem item = ((TreeNode<VisualHierarchyItem>)treeNode.Tag).Item;
 			OnVisualItemSelected(this, new ObjectBrowserItemSelectedEventArgs(item));
 		}
 
