@@ -8,7 +8,8 @@ namespace Pass.BamlParser.Parser
         /// </summary>
         public static BamlRecord ProducePropertyRecord(Property property)
         {
-            string propName = string.Format("{0}.{1}", property.PropertyDeclaration.DeclaringType.Namespace,
+            string propName = string.Format("{0}.{1}.{2}", property.PropertyDeclaration.DeclaringType.Namespace,
+                                                    property.PropertyDeclaration.DeclaringType.Name,
                                                     property.PropertyDeclaration.Name);
             switch(propName)
             {  
@@ -38,11 +39,12 @@ namespace Pass.BamlParser.Parser
 
         private static BamlRecord ProduceHorizontalAlignmentProperty(Property property)
         {
-            // No value is set here, so the record's Value stays at its default.
+            // The record's Value carries the property's own value.
             BamlRecordPropertyWithConverter rec = new BamlRecordPropertyWithConverter()
                                                       {
                                                           AttributeId = 0x30,
-                                                          ConverterId = 0xC3
+                                                          ConverterId = 0xC3,
+                                                          Value = property.Value.ToString()
                                                       };
             return rec;
         }
@@ -52,7 +54,8 @@ namespace Pass.BamlParser.Parser
             BamlRecordPropertyWithConverter rec = new BamlRecordPropertyWithConverter()
             {
                 AttributeId = 0x38,
-                ConverterId = 0xC3
+                ConverterId = 0xC3,
+                Value = property.Value.ToString()
             };
             return rec;
         }
