@@ -42,7 +42,7 @@ namespace Pass.BamlParser
 
         public override string ToString()
         {
-            string str = "Name= " + (PropertyDeclaration.Name != null ? PropertyDeclaration.Name : string.Empty);
+            string str = "Name= " + (PropertyDeclaration != null && PropertyDeclaration.Name != null ? PropertyDeclaration.Name : string.Empty);
 
             if (str != null && Value != null)
                 str += ", Value=" + Value.ToString();
