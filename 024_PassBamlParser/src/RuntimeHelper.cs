@@ -239,9 +239,8 @@ namespace Pass.BamlParser
         public static PropertyInfo GetPropertyByDeclaration(PropertyDeclaration pd)
         {
             System.Type type       = RuntimeHelper.GetTypeFromTypeDeclaration(pd.DeclaringType);
-            // A null type from the lookup makes this throw; a missing property is only reported
-            // and returns null.
-            PropertyInfo pif       = type.GetProperty(pd.Name);
+            // A missing type or property is only reported and returns null.
+            PropertyInfo pif       = type == null ? null : type.GetProperty(pd.Name);
             if(pif == null)
             {
                 StringBuilder stb  = new StringBuilder();
@@ -270,6 +269,7 @@ namespace Pass.BamlParser
             // for execution first.
             if (t.Assembly.ReflectionOnly)
                t = Type.GetType(string.Format("{0}, {1}", t.FullName,t.Assembly.FullName)); 
+            if (t == null) return null;
             object[] attrib = t.GetCustomAttributes(typeof(System.Windows.Markup.ContentPropertyAttribute),true);
 
             // Inherited attributes are included, so a base class's content property applies to
