@@ -59,10 +59,6 @@ namespace Pass.BamlParser
                     return;
                 }
 
-                // At this point _propInf is still null, so the converter helper is called with
-                // null.
-                if(_typeConverter == null)
-                   _typeConverter = TypeConverterHelper.GetConverterFromPropertyInfo(_propInf);
                 if(_parent == null) return;
                 
                 Type t          = _parent.GetType();
@@ -76,6 +72,14 @@ namespace Pass.BamlParser
                    return;
                 }
                 
+                // The converter is derived once the PropertyInfo has been resolved. One that cannot
+                // read strings (lists, object) is left out, so such values are set as they are.
+                if(_typeConverter == null)
+                {
+                   TypeConverter converter = TypeConverterHelper.GetConverterFromPropertyInfo(_propInf);
+                   if(converter != null && converter.CanConvertFrom(typeof(string)))
+                      _typeConverter = converter;
+                }
                 ObtainIList();
                 _name     = _propInf.Name;               
             }            
@@ -213,11 +217,10 @@ namespace Pass.BamlParser
                         return true;
                     }
                     
-                    // The value is appended first, then moved to listIndex by overwriting that
-                    // slot; the item already there is replaced, not shifted. With 3 items and
-                    // index 1, the new item lands at 1 and the old item 1 is lost.
+                    // The value is appended first, then moved to listIndex by overwriting the item
+                    // there; an index at the end of the old items leaves it appended.
                     list.Add(value);
-                    if(listIndex.HasValue && (list.Count) > listIndex && listIndex != null)
+                    if(listIndex.HasValue && (list.Count - 1) > listIndex && listIndex != null)
                     {
                         object item = list[list.Count-1];
                         list.RemoveAt(list.Count-1);
