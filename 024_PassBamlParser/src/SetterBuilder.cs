@@ -132,7 +132,8 @@ namespace Pass.BamlParser
 				}
 				catch
 				{
-					// A conversion failure leaves the setter in place with no value.
+					// A conversion failure cancels the setter.
+					Instance = null;
 					return;
 				}
 			}
