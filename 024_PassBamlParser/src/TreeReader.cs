@@ -221,9 +221,16 @@ namespace Pass.BamlParser
             // In the duplicate pass list values are walked only to visit the child elements. The
             // extension check below runs only when there is a uid; otherwise the value is
             // traversed as an element.
-            if (TraverseCheckOnlyDuplicateUid && property.Value is ArrayList)
+            if (property.Value is ArrayList)
             {
-                SetContentList(property, uid);
+                if (TraverseCheckOnlyDuplicateUid)
+                {
+                    SetContentList(property, uid);
+                }
+                else
+                {
+                    TraverseChildList(property.Value as IList);
+                }
             }
             else if (uid != null && (property.Value as Element) != null)
             {
