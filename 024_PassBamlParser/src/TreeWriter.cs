@@ -69,8 +69,8 @@ namespace Pass.BamlParser
                 uid_wo_propName = uid;
                 propName = null;
 
-                // Keys without a dot reach WriteDataToElement with a null property name, so the
-                // dot test there would fail.
+                // Keys without a dot reach WriteDataToElement with a null property name, which
+                // matches no declared property.
                 if (uid.Contains("."))
                 {
                     // Because the uid could contain properties as well (e.g. due to
@@ -107,12 +107,12 @@ namespace Pass.BamlParser
             int? listIndex = null;
 
             // "_Content" selects the content property. A name such as "_Content(2)" becomes index
-            // 2 with the name "_Content", but no declared property has that name.
+            // 2 with the name "_Content", which also selects the content property.
             if (propertyName == "_Content")
             {
                 isContent = true;
             }
-            else if (propertyName.Contains("("))
+            else if (propertyName != null && propertyName.Contains("("))
             {
                 int begin = propertyName.IndexOf('(');
                 int end = propertyName.IndexOf(')');
@@ -121,6 +121,7 @@ namespace Pass.BamlParser
                 // parenthesis comes first.
                 listIndex = int.Parse(propertyName.Substring(begin + 1, end - (begin + 1)));
                 propertyName = propertyName.Remove(begin, end - begin + 1);
+                isContent = propertyName == "_Content";
             }
 
             for (int i = 0; i < element.Properties.Count; i++)
@@ -152,8 +153,8 @@ namespace Pass.BamlParser
                 }
                 else
                 {
-                    // The Property itself is cast to IList, not its value.
-                    IList propAsList = prop as IList;
+                    // The value of the property holds the list.
+                    IList propAsList = prop.Value as IList;
 
                     if (propAsList != null && listIndex != null)
                     {
