@@ -37,11 +37,11 @@ namespace Pass.BamlParser
             StringBuilder builder = new StringBuilder();
             bool begin = false;
 
-            while (i < attribute.Length)
+            while (i <= attribute.Length)
             {
-                char c = attribute[i];
-                // A token is examined only when a whitespace character follows it. The builder is
-                // then replaced, and the current character is still appended after that.
+                char c = i < attribute.Length ? attribute[i] : ' ';
+                // A token is examined when a whitespace character or the end of the string follows it.
+                // The builder is then replaced, and whitespace is never appended to it.
                 if (char.IsWhiteSpace(c))
                 {
                     string str = builder.ToString();
@@ -72,7 +72,11 @@ namespace Pass.BamlParser
                     builder = new StringBuilder();
                 }
 
-                builder.Append(attribute[i++]);
+                if (!char.IsWhiteSpace(c))
+                {
+                    builder.Append(c);
+                }
+                i++;
             }
 
             attr._locAttribute = new LocalizabilityAttribute(category);
