@@ -127,5 +127,12 @@ namespace Backend.Tests
             TelneRo.ReflectionHelper.TypeInfo compact = manager.GetTypeInfo("System.Windows.Forms, Version=1.0.5000.0, Culture=neutral, PublicKeyToken=969db8053d3322ac", "System.Windows.Forms.Button");
             Assert.Equal(TypeInfoResolvingFlags.CompactFramework, compact.ResolvingFlags);
         }
+
+        [Fact]
+        public void APropertyHiddenFromTheDesignerIsNotLocalizable()
+        {
+            UnresolvedTypeException unresolved;
+            Assert.False(GlobalAssemblyManager.Singleton().IsLocalizableProperty(typeof(TextBox), "Lines", out unresolved));
+        }
     }
 }

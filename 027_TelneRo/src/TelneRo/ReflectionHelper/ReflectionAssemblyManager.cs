@@ -48,12 +48,12 @@ namespace TelneRo.ReflectionHelper
     public static void AddResolvingHandler(ResolveEventHandler resolver)
     {
       AppDomain MyDomain = Thread.GetDomain();
-      MyDomain.AssemblyResolve += new ResolveEventHandler(resolver.Invoke);
+      MyDomain.AssemblyResolve += resolver;
     }
     public static void RemoveResolvingHandler (ResolveEventHandler resolver)
     {
       AppDomain MyDomain = Thread.GetDomain ();
-      MyDomain.AssemblyResolve -= new ResolveEventHandler (resolver.Invoke);
+      MyDomain.AssemblyResolve -= resolver;
     }
     /// <summary>
     /// Clears the caches; the search paths, retargeting map and project stay the same.
@@ -274,7 +274,8 @@ namespace TelneRo.ReflectionHelper
         }
         foreach (System.Attribute attr in pi.GetCustomAttributes(true)) {
           string atypename = attr.GetType().FullName;
-          if (atypename.Equals ("System.ComponentModel.DesignerSerializationVisibility")) {
+          if (atypename.Equals ("System.ComponentModel.DesignerSerializationVisibilityAttribute")
+              && ((DesignerSerializationVisibilityAttribute)attr).Visibility == DesignerSerializationVisibility.Hidden) {
             _PropertyLocalizableInfo [pixName] = false;
             return false;
           }
