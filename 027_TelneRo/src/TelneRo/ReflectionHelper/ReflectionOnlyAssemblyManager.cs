@@ -40,7 +40,15 @@ namespace TelneRo.ReflectionHelper
 
         private string GetAssemblyLocation(string fullAssemblyName)
         {
-            Assembly refOnlyLoadedAss = System.Reflection.Assembly.ReflectionOnlyLoad(fullAssemblyName);
+            Assembly refOnlyLoadedAss = null;
+            try
+            {
+                refOnlyLoadedAss = System.Reflection.Assembly.ReflectionOnlyLoad(fullAssemblyName);
+            }
+            catch
+            {
+                return null;
+            }
             if (refOnlyLoadedAss != null)
                 return refOnlyLoadedAss.Location;
             return null;
