@@ -13,7 +13,7 @@ namespace Garletor.TranslationStudio.Plugins.WorldServerTranslationProvider.Rest
             var queryFilters = filters.AsBaseFilter();
 
             // A null client id leaves the base query string unchanged.
-            if (filters.ClientId == null) return queryFilters;
+            if (filters?.ClientId == null) return queryFilters;
             // An empty base string occurs only for a null filter; then the client id must start
             // the query with "?".
             return !string.IsNullOrEmpty(queryFilters) ? queryFilters + "&clientId=" + filters.ClientId : "?clientId=" + filters.ClientId;
