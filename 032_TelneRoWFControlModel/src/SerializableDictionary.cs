@@ -21,7 +21,7 @@ namespace TelneRo.WFControlModel
 		public SerializableDictionary(IDictionary<TKey, TVal> dictionary, IEqualityComparer<TKey> comparer) : base(dictionary, comparer) { }
 		public SerializableDictionary(int capacity, IEqualityComparer<TKey> comparer) : base(capacity, comparer) { }
 
-		protected SerializableDictionary(SerializationInfo info, StreamingContext context)
+		protected SerializableDictionary(SerializationInfo info, StreamingContext context) : base(GetComparer(info))
 		{
 			// The pair names written by GetObjectData ("ItemCount", "Item0", "Item1", ...) must
 			// match exactly, or deserialization fails.
@@ -32,6 +32,16 @@ namespace TelneRo.WFControlModel
 				KeyValuePair<TKey, TVal> kvp = (KeyValuePair<TKey, TVal>)info.GetValue(String.Format("Item{0}", i), typeof(KeyValuePair<TKey, TVal>));
 				Add(kvp.Key, kvp.Value);
 			}
+		}
+
+		private static IEqualityComparer<TKey> GetComparer(SerializationInfo info)
+		{
+			foreach (SerializationEntry entry in info)
+			{
+				if (entry.Name == "Comparer")
+					return entry.Value as IEqualityComparer<TKey>;
+			}
+			return null;
 		}
 		#endregion
 
@@ -46,6 +56,8 @@ namespace TelneRo.WFControlModel
 			// The count is written first so the constructor knows how many "Item{n}" entries to
 			// read back.
 			info.AddValue("ItemCount", this.Count);
+			if (!this.Comparer.Equals(EqualityComparer<TKey>.Default))
+				info.AddValue("Comparer", this.Comparer, typeof(IEqualityComparer<TKey>));
 			int itemIdx = 0;
 			foreach (KeyValuePair<TKey, TVal> kvp in this)
 			{
