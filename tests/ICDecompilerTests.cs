@@ -115,5 +115,13 @@ namespace Backend.Tests
             Assert.Equal(new object[] { "Blue" }, box.Items.Cast<object>().ToArray());
             Assert.True(box.Enabled);
         }
+
+        [Fact]
+        public void SubItemsWithTheSameTextAreAllKept()
+        {
+            WFComplexProperty item = new WFComplexProperty("item", typeof(ListViewItem).AssemblyQualifiedName, new ListViewItem(new[] { "Name", "Name" }));
+
+            Assert.Equal("Name", item.GetComplexProperty("SubItems1").Text);
+        }
     }
 }

@@ -192,8 +192,15 @@ namespace TelneRo.WFControlModel
                             if (_RecursionTracer == null || !_RecursionTracer.ContainsObject(propValue))
                             {
                                 if (_RecursionTracer != null) _RecursionTracer.AddObject(propValue);
-                                AddResourceProperty(returnedName,
-                                    propValue.GetType().AssemblyQualifiedName, propValue, false);
+                                try
+                                {
+                                    AddResourceProperty(returnedName,
+                                        propValue.GetType().AssemblyQualifiedName, propValue, false);
+                                }
+                                finally
+                                {
+                                    if (_RecursionTracer != null) _RecursionTracer.RemoveAt(_RecursionTracer.Count - 1);
+                                }
                             }
                         }
                     }
@@ -225,8 +232,15 @@ namespace TelneRo.WFControlModel
                         if (_RecursionTracer == null || !_RecursionTracer.ContainsObject(propValue))
                         {
                             if (_RecursionTracer != null) _RecursionTracer.AddObject(propValue);
-                            AddResourceProperty(propInfo.Name,
-                                propInfo.PropertyType.AssemblyQualifiedName, propValue, false);
+                            try
+                            {
+                                AddResourceProperty(propInfo.Name,
+                                    propInfo.PropertyType.AssemblyQualifiedName, propValue, false);
+                            }
+                            finally
+                            {
+                                if (_RecursionTracer != null) _RecursionTracer.RemoveAt(_RecursionTracer.Count - 1);
+                            }
                         }
                     }
                 }
@@ -345,9 +359,9 @@ namespace TelneRo.WFControlModel
                 // visited.
                 AddToComplexProps(new WFComplexProperty(this._RecursionTracer, id, typeString, property, addbyaddrange));
             }
-            else if (typeString.StartsWith("System.Windows.Forms.ImageListStreamer, ") ||
-                     typeString.StartsWith("System.Drawing.Bitmap") ||
-                     typeString.StartsWith("System.Drawing.Icon"))
+            else if (type.AssemblyQualifiedName.StartsWith("System.Windows.Forms.ImageListStreamer, ") ||
+                     type.AssemblyQualifiedName.StartsWith("System.Drawing.Bitmap") ||
+                     type.AssemblyQualifiedName.StartsWith("System.Drawing.Icon"))
             {
                 AddToSimpleProps(new WFBinaryProperty(id, typeString, property, addbyaddrange));
             }
