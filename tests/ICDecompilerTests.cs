@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using ICDecompiler;
@@ -114,6 +115,15 @@ namespace Backend.Tests
 
             Assert.Equal(new object[] { "Blue" }, box.Items.Cast<object>().ToArray());
             Assert.True(box.Enabled);
+        }
+
+        [Fact]
+        public void AStreamResourceGivesBackTheBytesSetIntoIt()
+        {
+            WFBinaryProperty logo = new WFBinaryProperty("logo.png", typeof(MemoryStream).AssemblyQualifiedName, new MemoryStream());
+            logo.SetBinaryData(new byte[] { 1, 2, 3 });
+
+            Assert.Equal(new byte[] { 1, 2, 3 }, logo.ExtractBinaryData().Data);
         }
 
         [Fact]

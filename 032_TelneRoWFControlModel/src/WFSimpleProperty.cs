@@ -219,6 +219,7 @@ namespace TelneRo.WFControlModel
 			// The converter is looked up in the same assembly as the value's type by reusing
 			// everything after the first comma of its assembly-qualified name.
 			if (ObjType.ToString().EndsWith(".Icon"))	converterType = "System.Drawing.IconConverter"+converterType.Substring(converterType.IndexOf(','));
+			else if (ObjType.ToString().EndsWith(".Cursor"))	converterType = "System.Windows.Forms.CursorConverter"+converterType.Substring(converterType.IndexOf(','));
 			else										converterType = "System.Drawing.ImageConverter"+converterType.Substring(converterType.IndexOf(','));
 			Type converter = System.Type.GetType(converterType);
 			// Returns null if the converter type cannot be loaded or has no ConvertTo(object,
@@ -274,8 +275,9 @@ namespace TelneRo.WFControlModel
 				Stream inputstream = _Obj as Stream;
 				if (inputstream == null) return null;
 				byte[] data = new byte[inputstream.Length];
-				// The stream is read from its current position, and the result is not checked, so
-				// a moved or partial read leaves trailing zero bytes.
+				// The stream is read from its start, and the result is not checked, so a partial
+				// read leaves trailing zero bytes.
+				inputstream.Position = 0;
 				inputstream.Read(data, 0, (int)inputstream.Length);
 				ret.DataType = BinType;
 				ret.Data= data;
