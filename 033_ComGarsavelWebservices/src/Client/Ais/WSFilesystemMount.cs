@@ -80,7 +80,7 @@ namespace Com.Garsavel.Webservices.Client.Ais
             {
                 return false;
             }
-            if ((thisData.name.Equals(otherData.name) == false))
+            if ((object.Equals(thisData.name, otherData.name) == false))
             {
                 return false;
             }
