@@ -95,7 +95,7 @@ namespace Com.Garsavel.Webservices.Client.Ais
             {
                 return false;
             }
-            if ((thisData.path.Equals(otherData.path) == false))
+            if ((object.Equals(thisData.path, otherData.path) == false))
             {
                 return false;
             }
