@@ -68,19 +68,19 @@ namespace Com.Garsavel.Webservices.Client.Ais
             {
                 return false;
             }
-            if ((thisData.type.Equals(otherData.type) == false))
+            if ((object.Equals(thisData.type, otherData.type) == false))
             {
                 return false;
             }
-            if ((thisData.otherExtensions.Equals(otherData.otherExtensions) == false))
+            if ((ArraysEqual(thisData.otherExtensions, otherData.otherExtensions) == false))
             {
                 return false;
             }
-            if ((thisData.filterConfiguration.Equals(otherData.filterConfiguration) == false))
+            if ((object.Equals(thisData.filterConfiguration, otherData.filterConfiguration) == false))
             {
                 return false;
             }
-            if ((thisData.subtype.Equals(otherData.subtype) == false))
+            if ((object.Equals(thisData.subtype, otherData.subtype) == false))
             {
                 return false;
             }
@@ -88,7 +88,7 @@ namespace Com.Garsavel.Webservices.Client.Ais
             {
                 return false;
             }
-            if ((thisData.defaultExtension.Equals(otherData.defaultExtension) == false))
+            if ((object.Equals(thisData.defaultExtension, otherData.defaultExtension) == false))
             {
                 return false;
             }
@@ -110,7 +110,7 @@ namespace Com.Garsavel.Webservices.Client.Ais
             result = ((31 * result) 
                         + ((data.type == null) ? 0 : data.type.GetHashCode()));
             result = ((31 * result) 
-                        + ((data.otherExtensions == null) ? 0 : data.otherExtensions.GetHashCode()));
+                        + ((data.otherExtensions == null) ? 0 : ArrayHashCode(data.otherExtensions)));
             result = ((31 * result) 
                         + ((data.filterConfiguration == null) ? 0 : data.filterConfiguration.GetHashCode()));
             result = ((31 * result) 
@@ -122,6 +122,36 @@ namespace Com.Garsavel.Webservices.Client.Ais
             result = ((31 * result) 
                         + ((data.defaultExtension == null) ? 0 : data.defaultExtension.GetHashCode()));
             return result;
+        }
+        
+        private static bool ArraysEqual(string[] a, string[] b)
+        {
+            if ((a == b))
+            {
+                return true;
+            }
+            if (((a == null) || (b == null) || (a.Length != b.Length)))
+            {
+                return false;
+            }
+            for (int i = 0; (i < a.Length); i++)
+            {
+                if ((string.Equals(a[i], b[i]) == false))
+                {
+                    return false;
+                }
+            }
+            return true;
+        }
+        
+        private static int ArrayHashCode(string[] a)
+        {
+            int h = 1;
+            foreach (string s in a)
+            {
+                h = ((31 * h) + ((s == null) ? 0 : s.GetHashCode()));
+            }
+            return h;
         }
         
         public override bool IsIdentifierProperty(string name)
