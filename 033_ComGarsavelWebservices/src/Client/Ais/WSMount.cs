@@ -84,7 +84,7 @@ namespace Com.Garsavel.Webservices.Client.Ais
             {
                 return false;
             }
-            if ((thisData.name.Equals(otherData.name) == false))
+            if ((string.Equals(thisData.name, otherData.name) == false))
             {
                 return false;
             }
