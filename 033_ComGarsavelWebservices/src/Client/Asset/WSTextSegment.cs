@@ -75,7 +75,7 @@ namespace Com.Garsavel.Webservices.Client.Asset
         return true;
       }
 
-      condition = this.GetType().Equals(o.GetType());
+      condition = (o != null) && this.GetType().Equals(o.GetType());
       if (!condition)
       {
         return false;
@@ -89,7 +89,7 @@ namespace Com.Garsavel.Webservices.Client.Asset
         return false;
       }
 
-      condition = thisImpl.tag.Equals(oImpl.tag);
+      condition = System.Object.Equals(thisImpl.tag, oImpl.tag);
       if (!condition)
       {
         return false;
