@@ -54,7 +54,7 @@ namespace Com.Garsavel.Webservices.Client.Asset
         return true;
       }
 
-      condition = this.GetType().Equals(o.GetType());
+      condition = (o != null) && this.GetType().Equals(o.GetType());
       if (!condition)
       {
         return false;
@@ -68,7 +68,7 @@ namespace Com.Garsavel.Webservices.Client.Asset
         return false;
       }
 
-      condition = thisImpl.text.Equals(oImpl.text);
+      condition = String.Equals(thisImpl.text, oImpl.text);
       if (!condition)
       {
         return false;
