@@ -72,7 +72,7 @@ namespace Com.Garsavel.Webservices.Client.Asset
         return true;
       }
 
-      condition = this.GetType().Equals(o.GetType());
+      condition = (o != null) && this.GetType().Equals(o.GetType());
       if (!condition)
       {
         return false;
@@ -86,7 +86,7 @@ namespace Com.Garsavel.Webservices.Client.Asset
         return false;
       }
 
-      condition = thisImpl.tag.Equals(oImpl.tag);
+      condition = System.Object.Equals(thisImpl.tag, oImpl.tag);
       if (!condition)
       {
         return false;
