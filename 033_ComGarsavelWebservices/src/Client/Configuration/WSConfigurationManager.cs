@@ -112,9 +112,9 @@ namespace Com.Garsavel.Webservices.Client.Configuration {
         /// </summary>
         ///<param name="url">The WorldServerContextURL</param>
         public virtual void setWorldServerContextURL(string url) {
-            // The proxy is obtained for the url argument, not this.url, so the request goes to the
-            // service under the new address. The same string is also sent as the value to store.
-            Com.Garsavel.Webservices.Data.ConfigurationWSConfigurationManagerService webService = ((Com.Garsavel.Webservices.Data.ConfigurationWSConfigurationManagerService)(this.getWebService(WSConfigurationManager.services, url)));
+            // The proxy is obtained for this.url, so the request goes to the server currently
+            // connected to. The url argument is sent as the value to store.
+            Com.Garsavel.Webservices.Data.ConfigurationWSConfigurationManagerService webService = ((Com.Garsavel.Webservices.Data.ConfigurationWSConfigurationManagerService)(this.getWebService(WSConfigurationManager.services, this.url)));
             try {
                 webService.setWorldServerContextURL(this.tokenParameter, url);
             }
