@@ -99,7 +99,7 @@ namespace Com.Garsavel.Webservices.Client.Costmodel {
                         || (theOther == null))) {
                 return false;
             }
-            if ((that.name.Equals(theOther.name) == false)) {
+            if ((object.Equals(that.name, theOther.name) == false)) {
                 return false;
             }
             if ((that.id.Equals(theOther.id) == false)) {
