@@ -120,7 +120,7 @@ namespace Com.Garsavel.Webservices.Client.Costmodel {
 				 
 			// Identity is name plus id; description and attributes take no part. This matches
 			// GetHashCode and the IDENTIFIERS list.
-			if ( !firstO.name.Equals( secondO.name ) )
+			if ( !String.Equals( firstO.name, secondO.name ) )
 				return false;
 			if ( !firstO.id.Equals( secondO.id ) )
 				return false;
