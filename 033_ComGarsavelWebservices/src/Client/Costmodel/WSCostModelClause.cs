@@ -100,11 +100,11 @@ namespace Com.Garsavel.Webservices.Client.Costmodel {
 		// GetHashCode uses.
 		if ( !firstO.type.Equals( secondO.type ) )
 			return false;
-		if ( !firstO.description.Equals( secondO.description ) )
+		if ( !String.Equals( firstO.description, secondO.description ) )
 			return false;
-		if ( !firstO.generatedDescription.Equals( secondO.generatedDescription ) )
+		if ( !String.Equals( firstO.generatedDescription, secondO.generatedDescription ) )
 			return false;
-		if ( !firstO.name.Equals( secondO.name ) )
+		if ( !String.Equals( firstO.name, secondO.name ) )
 			return false;
 
 			return true; 
