@@ -103,7 +103,7 @@ namespace Com.Garsavel.Webservices.Client.Costmodel
             }
             // The runtime types must match exactly. A wrapper of a subclass never equals a wrapper
             // of this class, even when they hold the same record.
-            if (!(GetType().Equals(o.GetType())))
+            if (o == null || !(GetType().Equals(o.GetType())))
             {
                 return false;
             }
