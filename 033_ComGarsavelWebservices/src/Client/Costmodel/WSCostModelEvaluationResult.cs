@@ -100,7 +100,7 @@ namespace Com.Garsavel.Webservices.Client.Costmodel
             }
             // The runtime types must match exactly, so wrappers of subclasses never compare equal
             // to this class.
-            if (!(GetType().Equals(o.GetType())))
+            if (o == null || !(GetType().Equals(o.GetType())))
             {
                 return false;
             }
@@ -112,7 +112,7 @@ namespace Com.Garsavel.Webservices.Client.Costmodel
             }
             // The five fields are compared in a fixed order, and the first mismatch returns false.
             // The locale comparison uses the Equals of the locale data record.
-            if (!o1.locale.Equals(o2.locale))
+            if (!System.Object.Equals(o1.locale, o2.locale))
             {
                 return false;
             }
