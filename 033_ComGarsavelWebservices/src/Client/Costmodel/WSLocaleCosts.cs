@@ -126,7 +126,7 @@ namespace Com.Garsavel.Webservices.Client.Costmodel
             {
                 return true;
             }
-            if (!(GetType().Equals(o.GetType())))
+            if ((o == null) || !(GetType().Equals(o.GetType())))
             {
                 return false;
             }
