@@ -119,7 +119,7 @@ namespace Com.Garsavel.Webservices.Client.Costmodel
             {
                 return true;
             }
-            if (!(GetType().Equals(o.GetType())))
+            if (o == null || !(GetType().Equals(o.GetType())))
             {
                 return false;
             }
@@ -131,7 +131,7 @@ namespace Com.Garsavel.Webservices.Client.Costmodel
             }
             // Both name and id must match, the same pair listed in IDENTIFIERS. Other fields, such
             // as the clauses, are not compared.
-            if (!o1.name.Equals(o2.name))
+            if (!System.Object.Equals(o1.name, o2.name))
             {
                 return false;
             }
