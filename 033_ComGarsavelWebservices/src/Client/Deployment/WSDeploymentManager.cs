@@ -98,6 +98,10 @@ namespace Com.Garsavel.Webservices.Client.Deployment
             {
                 return true;
             }
+            if (o == null)
+            {
+                return false;
+            }
             // The runtime types must match exactly, so a subclass wrapper never equals a wrapper
             // of this class.
             if (!(GetType().Equals(o.GetType())))
