@@ -96,6 +96,8 @@ namespace Com.Garsavel.Webservices.Client.Issue
         {
             if (this == o)
                 return true;
+            if (o == null)
+                return false;
             // There is no identifier. Any two managers of this exact type that both have transfer
             // objects are equal.
             if (!this.GetType().Equals(o.GetType()))
