@@ -80,7 +80,7 @@ namespace Com.Garsavel.Webservices.Client.Linguistic
             if (this == o)
                 return true;
             // The exact type must match, so subclass instances never equal this class.
-            if (!this.GetType().Equals(o.GetType()))
+            if (o == null || !this.GetType().Equals(o.GetType()))
                 return false;
 
             LinguisticWSFilterConfiguration data1 = this.getWSFilterConfigurationDataTransferObject();
@@ -89,10 +89,10 @@ namespace Com.Garsavel.Webservices.Client.Linguistic
                 return false;
             // Identity is the pair filterName and configurationName. Both must be equal, and
             // comparison is case-sensitive ordinal string equality.
-            if (!data1.filterName.Equals(data2.filterName)) {
+            if (!String.Equals(data1.filterName, data2.filterName)) {
                 return false;
             }
-            if (!data1.configurationName.Equals(data2.configurationName)) {
+            if (!String.Equals(data1.configurationName, data2.configurationName)) {
                 return false;
             }
             return true;
