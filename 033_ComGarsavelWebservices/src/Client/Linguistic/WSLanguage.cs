@@ -65,7 +65,7 @@ namespace Com.Garsavel.Webservices.Client.Linguistic
 			if (this == o) { return true; }
 			// The runtime types must match exactly, so an instance of a subclass never equals an
 			// instance of the base class.
-			if (!GetType().Equals(o.GetType())) { return false; }
+			if (o == null || !GetType().Equals(o.GetType())) { return false; }
 			LinguisticWSLanguage o0 = this.getWSLanguageDataTransferObject();
 			LinguisticWSLanguage other0 = ((WSLanguage)o).getWSLanguageDataTransferObject();
 			// Instances without a data object are unequal to everything except themselves, which
@@ -73,7 +73,7 @@ namespace Com.Garsavel.Webservices.Client.Linguistic
 			if (o0 == null || other0 == null) { return false; }
 			// Only name and id decide equality, and the .NET code is ignored. This matches what
 			// GetHashCode uses.
-			if (!o0.name.Equals(other0.name)) { return false; }
+			if (!string.Equals(o0.name, other0.name)) { return false; }
 			if (!o0.id.Equals(other0.id)) { return false; }
 			return true;
 		}
