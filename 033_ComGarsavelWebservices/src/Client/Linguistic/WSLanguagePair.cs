@@ -58,14 +58,14 @@ namespace Com.Garsavel.Webservices.Client.Linguistic
 		public override bool Equals(object o)
 		{
 			if (this == o) { return true; }
-			if (!GetType().Equals(o.GetType())) { return false; }
+			if (o == null || !GetType().Equals(o.GetType())) { return false; }
 			LinguisticWSLanguagePair o0 = this.getWSLanguagePairDataTransferObject();
 			LinguisticWSLanguagePair other0 = ((WSLanguagePair)o).getWSLanguagePairDataTransferObject();
 			if (o0 == null || other0 == null) { return false; }
 			// Compares the languages through the data objects' own Equals, not through
 			// WSLanguage.Equals.
-			if (!o0.sourceLanguage.Equals(other0.sourceLanguage)) { return false; }
-			if (!o0.targetLanguage.Equals(other0.targetLanguage)) { return false; }
+			if (!object.Equals(o0.sourceLanguage, other0.sourceLanguage)) { return false; }
+			if (!object.Equals(o0.targetLanguage, other0.targetLanguage)) { return false; }
 			return true;
 		}
 
