@@ -47,7 +47,7 @@ namespace Com.Garsavel.Webservices.Client.Mt
 			{
 				return true;
 			}
-			if (!this.GetType().Equals(o.GetType()))
+			if (o == null || !this.GetType().Equals(o.GetType()))
 			{
 				return false;
 			}
@@ -61,11 +61,11 @@ namespace Com.Garsavel.Webservices.Client.Mt
 			{
 				return false;
 			}
-			if (!(self.translation.Equals(obj.translation)))
+			if (!(string.Equals(self.translation, obj.translation)))
 			{
 				return false;
 			}
-			if (!(self.lookupText.Equals(obj.lookupText)))
+			if (!(string.Equals(self.lookupText, obj.lookupText)))
 			{
 				return false;
 			}
