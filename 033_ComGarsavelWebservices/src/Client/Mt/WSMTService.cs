@@ -61,7 +61,7 @@ namespace Com.Garsavel.Webservices.Client.Mt
 			{
 				return true;
 			}
-			if (!this.GetType().Equals(o.GetType()))
+			if (o == null || !this.GetType().Equals(o.GetType()))
 			{
 				return false;
 			}
@@ -71,7 +71,7 @@ namespace Com.Garsavel.Webservices.Client.Mt
 			{
 				return false;
 			}
-			if (!(self.currentConfiguration.Equals(obj.currentConfiguration)))
+			if (!(Object.Equals(self.currentConfiguration, obj.currentConfiguration)))
 			{
 				return false;
 			}
