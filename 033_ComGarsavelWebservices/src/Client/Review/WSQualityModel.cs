@@ -83,7 +83,7 @@ namespace Com.Garsavel.Webservices.Client.Review
 			}
 			// Identity is name plus id. Description, the default flag, severities, types and
 			// attributes do not count.
-			if (!thisTransferObject.name.Equals(thatTransferObject.name)) 
+			if (!System.Object.Equals(thisTransferObject.name, thatTransferObject.name)) 
 			{
 				return false;
 			}
@@ -168,6 +168,7 @@ namespace Com.Garsavel.Webservices.Client.Review
 			// Stores the transfer objects of the given wrappers in the same order, and null
 			// entries stay null.
 			WSReviewErrorSeverity[] wSObjects = value;
+			if (wSObjects == null) { getWSQualityModelDataTransferObject().errorSeverities = null; return; }
 			Com.Garsavel.Webservices.Data.ReviewWSReviewErrorSeverity[] wSDataTransferObjects = new Com.Garsavel.Webservices.Data.ReviewWSReviewErrorSeverity[wSObjects.Length];
 			for (int i = 0; i < wSDataTransferObjects.Length; i++) 
 			{
@@ -208,6 +209,7 @@ namespace Com.Garsavel.Webservices.Client.Review
 			set
 			{
 			WSReviewErrorType[] wSObjects = value;
+			if (wSObjects == null) { getWSQualityModelDataTransferObject().errorTypes = null; return; }
 			Com.Garsavel.Webservices.Data.ReviewWSReviewErrorType[] wSDataTransferObjects = new Com.Garsavel.Webservices.Data.ReviewWSReviewErrorType[wSObjects.Length];
 			for (int i = 0; i < wSDataTransferObjects.Length; i++) 
 			{
