@@ -1468,7 +1468,7 @@ namespace Com.Garsavel.Webservices.Client.Td
 			}
 			// Types must match exactly, so a subclass instance never equals a WSTdGroup, even with
 			// the same name and id.
-			if (GetType() == o.GetType())
+			if (o != null && GetType() == o.GetType())
 			{
 				Com.Garsavel.Webservices.Data.TdWSTdGroup lhs = getWSTdGroupDataTransferObject();
 				Com.Garsavel.Webservices.Data.TdWSTdGroup rhs = ((WSTdGroup) o).getWSTdGroupDataTransferObject();
@@ -1478,7 +1478,7 @@ namespace Com.Garsavel.Webservices.Client.Td
 				{
 					// Identity is the name and id only. Two groups with different member databases
 					// or writable databases still compare equal.
-					if (!lhs.name.Equals(rhs.name))
+					if (!Object.Equals(lhs.name, rhs.name))
 					{
 						return false;
 					}
