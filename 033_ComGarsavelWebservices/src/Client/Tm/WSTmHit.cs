@@ -39,7 +39,7 @@ namespace Com.Garsavel.Webservices.Client.Tm
       {
          TmWSTmHit wsObject,o_wsObject;
          if(this == o)return true;
-         if(!this.GetType().Equals(o.GetType())) return false;
+         if(o == null || !this.GetType().Equals(o.GetType())) return false;
          wsObject = this.getWSTmHitDataTransferObject();
          o_wsObject = ((WSTmHit)o).getWSTmHitDataTransferObject();
          if( (wsObject == null) || (o_wsObject == null) )
@@ -50,11 +50,11 @@ namespace Com.Garsavel.Webservices.Client.Tm
          {
             return false;
          }
-         if(!wsObject.target.Equals(o_wsObject.target)) 
+         if(!object.Equals(wsObject.target, o_wsObject.target)) 
          {
             return false;
          }
-         if(!wsObject.rawTarget.Equals(o_wsObject.rawTarget)) 
+         if(!object.Equals(wsObject.rawTarget, o_wsObject.rawTarget)) 
          {
             return false;
          }
@@ -62,7 +62,7 @@ namespace Com.Garsavel.Webservices.Client.Tm
          {
             return false;
          }
-         if(!wsObject.rawSource.Equals(o_wsObject.rawSource)) 
+         if(!object.Equals(wsObject.rawSource, o_wsObject.rawSource)) 
          {
             return false;
          }
@@ -70,7 +70,7 @@ namespace Com.Garsavel.Webservices.Client.Tm
          {
             return false;
          }
-         if(!wsObject.source.Equals(o_wsObject.source)) 
+         if(!object.Equals(wsObject.source, o_wsObject.source)) 
          {
             return false;
          }
@@ -78,7 +78,7 @@ namespace Com.Garsavel.Webservices.Client.Tm
          {
             return false;
          }
-         if(!wsObject.tmEntry.Equals(o_wsObject.tmEntry)) 
+         if(!object.Equals(wsObject.tmEntry, o_wsObject.tmEntry)) 
          {
             return false;
          }
