@@ -59,6 +59,7 @@ namespace Com.Garsavel.Webservices.Client.Tm
       {
          TmWSTmManager wsObject,o_wsObject;
          if(this == o)return true;
+         if(o == null)return false;
          if(!this.GetType().Equals(o.GetType())) return false;
          wsObject = this.getWSTmManagerDataTransferObject();
          o_wsObject = ((WSTmManager)o).getWSTmManagerDataTransferObject();
