@@ -77,7 +77,7 @@ namespace Com.Garsavel.Webservices.Client.User
 	        {
 	            return false;
 	        }
-	        if (!(dataTransferObject.name.Equals(otherDataTransferObject.name)))
+	        if (!(String.Equals(dataTransferObject.name, otherDataTransferObject.name)))
 	        {
 	            return false;
 	        }
