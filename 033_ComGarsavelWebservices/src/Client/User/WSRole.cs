@@ -76,7 +76,7 @@ namespace Com.Garsavel.Webservices.Client.User
 	        {
 	            return false;
 	        }
-	        if (!(dataTransferObject.name.Equals(otherDataTransferObject.name)))
+	        if (!(Object.Equals(dataTransferObject.name, otherDataTransferObject.name)))
 	        {
 	            return false;
 	        }
