@@ -257,19 +257,19 @@ namespace Com.Garsavel.Webservices.Client
                 return false;
             }
 
-            valueOf_ = wSContextDataTransferObject.systemDatabaseDescriptor.Equals(wSContext1DataTransferObject.systemDatabaseDescriptor);
+            valueOf_ = System.Object.Equals(wSContextDataTransferObject.systemDatabaseDescriptor, wSContext1DataTransferObject.systemDatabaseDescriptor);
 
             if (!valueOf_) {
                 return false;
             }
 
-            valueOf_ = wSContextDataTransferObject.version.Equals(wSContext1DataTransferObject.version);
+            valueOf_ = System.Object.Equals(wSContextDataTransferObject.version, wSContext1DataTransferObject.version);
 
             if (!valueOf_) {
                 return false;
             }
 
-            valueOf_ = wSContextDataTransferObject.user.Equals(wSContext1DataTransferObject.user);
+            valueOf_ = System.Object.Equals(wSContextDataTransferObject.user, wSContext1DataTransferObject.user);
 
             if (!valueOf_) {
                 return false;
