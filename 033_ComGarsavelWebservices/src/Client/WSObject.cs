@@ -50,6 +50,7 @@ public class WSObject {
 	/// Copy constructor.
 	/// </summary>
 	public WSObject(WSObject wSObject) {
+		this.dataTransferObject = new Com.Garsavel.Webservices.Data.WSObject();
 		this.url = wSObject.url;
 		this.timeout = wSObject.timeout;
 		this.token = wSObject.token;
