@@ -251,9 +251,10 @@ namespace Com.Garsavel.Webservices.Client
                     getState = tmp.getState;
                     
                     if (getState == STARTED_COMPLETED || getState == COMPLETED) {
-                        // The response in a final state only closes the file; its content is not
-                        // written. Setting fos to null stops the finally block from closing it a
+                        // The response in a final state writes its content, then closes the file.
+                        // Setting fos to null stops the finally block from closing it a
                         // second time.
+                        fos.Write(content, 0, content.Length);
                         fos.Close();
                         fos = null;
                         completed = true;
