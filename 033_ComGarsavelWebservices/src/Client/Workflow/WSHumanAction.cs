@@ -52,7 +52,7 @@ namespace Com.Garsavel.Webservices.Client.Workflow
 			
 			// Requires the exact same runtime type, so an instance of a subclass never equals a
 			// base instance with the same id.
-			if (!this.GetType().Equals(o.GetType())) 
+			if (o == null || !this.GetType().Equals(o.GetType())) 
 			{
 				return false;
 			}
