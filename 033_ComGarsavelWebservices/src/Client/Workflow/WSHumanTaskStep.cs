@@ -58,7 +58,7 @@ namespace Com.Garsavel.Webservices.Client.Workflow
 			
 			// Requires the exact same runtime type, so a subclass instance never equals this one
 			// even when the ids match.
-			if (!this.GetType().Equals(o.GetType())) 
+			if (o == null || !this.GetType().Equals(o.GetType())) 
 			{
 				return false;
 			}
