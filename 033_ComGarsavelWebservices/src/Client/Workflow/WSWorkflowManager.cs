@@ -88,6 +88,7 @@ namespace Com.Garsavel.Webservices.Client.Workflow
 			// The same reference is equal to itself even when it holds no data object, because
 			// this check runs before the null check below.
 			if (this == o) return true;
+			if (o == null) return false;
 			// Compares exact runtime types, so an instance of a subclass never equals a
 			// WSWorkflowManager.
 			if (!this.GetType().Equals(o.GetType())) return false;
