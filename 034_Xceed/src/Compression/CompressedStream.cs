@@ -479,10 +479,10 @@ namespace Xceed.Compression
             // Save the remaining bytes
             if( bytesIn > 0 )
             {
-                // Copies the unused tail of this chunk so it can be returned ahead of the inner
-                // stream after the compressed data ends.
-                m_remainingBytes = new Byte[bytesIn];
-                System.Buffer.BlockCopy(m_compressed, m_compressedOffset + inputBytes - bytesIn, m_remainingBytes, 0, bytesIn);
+                // Copies the unused tail of this chunk, and the rest of the read buffer after it,
+                // so they can be returned ahead of the inner stream after the compressed data ends.
+                m_remainingBytes = new Byte[bytesIn + m_compressedCount - inputBytes];
+                System.Buffer.BlockCopy(m_compressed, m_compressedOffset + inputBytes - bytesIn, m_remainingBytes, 0, bytesIn + m_compressedCount - inputBytes);
             }
 
             m_compressedOffset += inputBytes;
