@@ -98,8 +98,8 @@ namespace Xceed.Compression.CompressionEngine.Managed
 
 		public override Byte ReadByte( Int32 iIndex )
 		{
-			iIndex /= 2;
-			Byte retVal = ( Byte )( ( (iIndex % 1) == 0 ) ? ( m_streamData[ iIndex ] & 0xFF ): ( ( m_streamData[ iIndex ] >> 8 ) & 0xFF ) );
+			Int32 iElement = iIndex / 2;
+			Byte retVal = ( Byte )( ( (iIndex % 2) == 0 ) ? ( m_streamData[ iElement ] & 0xFF ): ( ( m_streamData[ iElement ] >> 8 ) & 0xFF ) );
 			return retVal;
 		}
 
@@ -124,11 +124,11 @@ namespace Xceed.Compression.CompressionEngine.Managed
 
 		public override void WriteByte( Int32 iIndex, Byte valueByte)
 		{
-			iIndex /= 2;
-			if( (iIndex % 1) == 0 )
-				m_streamData[ iIndex ] = valueByte;
+			Int32 iElement = iIndex / 2;
+			if( (iIndex % 2) == 0 )
+				m_streamData[ iElement ] = ( UInt16 )( ( m_streamData[ iElement ] & 0xFF00 ) | valueByte );
 			else
-                m_streamData[ iIndex ] = ( UInt16 )( valueByte << 8 );
+                m_streamData[ iElement ] = ( UInt16 )( ( m_streamData[ iElement ] & 0x00FF ) | ( valueByte << 8 ) );
 		}
 
 		public override void WriteUInt16( Int32 iIndex, UInt16 valueUInt16)
