@@ -262,10 +262,12 @@ namespace Xceed.Compression
 
       try
       {
-        // The worker thread and its streams are created lazily on the first call with data and
-        // reused by later calls.
-        if( m_signal == null )
+        // The worker thread and its streams are created lazily on the first call with data, and
+        // again after an end of data, and reused by later calls.
+        if( m_lzmaThread == null )
         {
+          m_endOfData = false;
+          m_exception = null;
           m_signal = new AutoResetEvent( false );
           m_inputStream = new LZMAInputStream( m_signal );
           m_outputStream = new LZMAOutputStream( 64 * 1024 );
