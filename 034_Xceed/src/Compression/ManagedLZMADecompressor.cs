@@ -266,9 +266,20 @@ namespace Xceed.Compression
       try
       {
         // The worker thread and its streams are created lazily on the first call with data and
-        // reused by every later call until Dispose.
-        if( m_signal == null )
+        // reused by every later call until the end of data is reached.
+        if( m_lzmaThread == null )
         {
+          if( m_signal != null )
+          {
+            m_inputStream.Close();
+            m_outputStream.Close();
+            m_signal.Close();
+          }
+
+          m_endOfData = false;
+          m_exception = null;
+          m_suppliedSize = 0;
+
           m_signal = new AutoResetEvent( false );
           m_inputStream = new LZMAInputStream( m_signal );
           m_outputStream = new LZMAOutputStream( 64 * 1024 );
