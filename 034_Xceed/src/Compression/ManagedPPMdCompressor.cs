@@ -214,9 +214,9 @@ namespace Xceed.Compression
             throw new TargetInvocationException( "Error while calling EncodeStream method", e );
           }
 
-          // With endOfData the encoder is uninitialized on every pass of the loop, not just the
-          // last.
-          if( endOfData )
+          // With endOfData the encoder is uninitialized only on the last pass of the loop, once
+          // all input has been consumed.
+          if( endOfData && decompressedBytesLeft == 0 )
           {
             // Try to free memory associated for the encoder
             try
@@ -237,7 +237,7 @@ namespace Xceed.Compression
           }
 
           // Update our offset
-          remaining += ( uint )( outBuffer.Length - remainingOutBuffer );
+          remaining = ( uint )( outBuffer.Length - remainingOutBuffer );
           // Find out if we need to enlarge our data buffer
 
           if( remainingOutBuffer == 0 && decompressedBytesLeft != 0 )
@@ -254,7 +254,7 @@ namespace Xceed.Compression
 
           // We find out where we are in the buffer that was given to us by the caller...
           // This value is getting larger each time we go in this loop until everything has been compressed..
-          decompressedOffset += ( uint )( count - decompressedBytesLeft );
+          decompressedOffset = ( uint )offset + ( uint )count - decompressedBytesLeft;
         }
         while( decompressedBytesLeft != 0 );
 
