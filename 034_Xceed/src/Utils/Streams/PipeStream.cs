@@ -165,6 +165,13 @@ namespace Xceed.Utils.Streams
 
       this.ReadEvent.WaitOne();
 
+      // Dispose wakes a blocked reader; it then reports end of stream.
+      if( m_disposed )
+      {
+        remaining = 0;
+        return 0;
+      }
+
       int read;
       bool wait;
 
@@ -191,6 +198,10 @@ namespace Xceed.Utils.Streams
           this.Buffer = null;
           this.Offset = 0;
           this.Count = 0;
+
+          // Reset happens inside the lock, as the slot is emptied, so the next read waits for a
+          // new Write.
+          this.ReadEvent.Reset();
         }
 
         // A wake-up with nothing to copy only comes from end of data, so later reads return 0
@@ -201,10 +212,6 @@ namespace Xceed.Utils.Streams
 
       if( remaining <= 0 )
       {
-        // Reset happens outside the lock, after the slot is emptied, so the next read waits for a
-        // new Write.
-        this.ReadEvent.Reset();
-
         // Releases the writer only when all its bytes are consumed, so it may reuse its buffer
         // afterwards.
         if( wait )
