@@ -75,6 +75,7 @@ namespace Xceed.FileSystem
             Boolean retry = false;
             do
             {
+              retry = false;
               try
               {
                 file.DoDelete( session );
@@ -967,10 +968,15 @@ namespace Xceed.FileSystem
         {
           if( item is AbstractFolder )
           {
-            // In reverse order, sub-folders are recursed into without the recurse-scope filter
+            // In reverse order, sub-folders are recursed into with the same recurse-scope filter
             // check that forward order applies.
             if( recursive )
             {
+              if( Filter.IsItemMatchingAll( item, FilterScope.Recurse, filters ) == FilterStatus.NoSuccess )
+              {
+                continue;
+              }
+
               if( destination != null )
               {
                 string theName = item.Name;
