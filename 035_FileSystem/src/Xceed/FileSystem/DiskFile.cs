@@ -556,10 +556,10 @@ namespace Xceed.FileSystem
       if( target == null )
         return false;
 
-      // Compares paths as ordinal, case-sensitive strings, so "C:\A" and "c:\a" do not match.
+      // Compares paths as ordinal, case-insensitive strings, so "C:\A" and "c:\a" match.
       return (
         ( target is DiskFile ) &&
-        ( m_fullName == target.FullName )
+        String.Equals( m_fullName, target.FullName, StringComparison.OrdinalIgnoreCase )
       );
     }
 

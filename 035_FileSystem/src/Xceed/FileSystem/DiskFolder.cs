@@ -560,11 +560,11 @@ namespace Xceed.FileSystem
       if( target == null )
         return false;
 
-      // Compares FullName strings, which always end with a separator, so "C:\a" given two ways
-      // yields the same result.
+      // Compares FullName strings, which always end with a separator, as ordinal, case-insensitive
+      // strings, so "C:\a" given two ways or as "c:\A" yields the same result.
       return (
         ( target is DiskFolder ) &&
-        ( this.FullName == target.FullName )
+        String.Equals( this.FullName, target.FullName, StringComparison.OrdinalIgnoreCase )
       );
     }
 
