@@ -124,9 +124,9 @@ namespace WelroVex
             {
                 dlg.Text += ProviderName;
                 DialogResult res = dlg.ShowDialog();
-                // The tick is saved whatever button was chosen, so a refusal with the tick also
-                // stops future prompts.
-                if ( dlg.chkNotAgain.Checked )
+                // The tick is saved only when the user accepts, so a refusal never stops future
+                // prompts.
+                if ( res == DialogResult.Yes && dlg.chkNotAgain.Checked )
                 {
                     _NoThirdPartyPrompt = true;
                     SaveProviderSettings();
