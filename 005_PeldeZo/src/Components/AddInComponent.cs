@@ -24,6 +24,10 @@ namespace PeldeZo.Components
         internal static CPAIApplicationTools AppTools { get; set; }
 
         internal static Dictionary<int, string> AllLanguageLocales { get; private set; }
+
+        // icons handed out to the host stay referenced here so their handles remain valid
+        private static readonly Dictionary<string, Icon> iconCache = new Dictionary<string, Icon>();
+
         public override int Initialize(CPAIInit init, CPAIApplicationTools apptools, CPAIAddIn addin)
         {
             init.Ident = "JSON Parser";
@@ -85,9 +89,15 @@ namespace PeldeZo.Components
 
             Size iconSize = bLarge ? new Size(32, 32) : new Size(16, 16);
             // Rescales to 32x32 or 16x16 because the host asks for a large or small icon.
-            icon = new Icon(icon, iconSize);
+            string key = id + (bLarge ? ":32" : ":16");
+            Icon realIcon;
+            lock (iconCache)
+            {
+                if (!iconCache.TryGetValue(key, out realIcon))
+                    iconCache[key] = realIcon = new Icon(icon, iconSize);
+            }
 
-            return icon.Handle;
+            return realIcon.Handle;
         }
 
         public override int GetErrorText(long err, ref string text)
