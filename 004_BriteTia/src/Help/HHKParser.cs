@@ -50,6 +50,8 @@ namespace BriteTia.Help
             CPAIResource resource = customFile.HandleResource("Data", relfilepath, 0, 0);
             if (resource == null)
             {
+                if (generate)
+                    File.Copy(sourcefile, pathhelper.GetTargetFilePath(relfilepath), true);
                 return 0L;
             }
 
