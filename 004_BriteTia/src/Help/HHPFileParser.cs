@@ -186,6 +186,8 @@ namespace BriteTia.Help
             CPAIResource res = CustomFile.HandleResource("HTML", relpath, 0, 0);
             if (res == null)
             {
+                if (Action == enmParsingTypes.InsertTemplates)
+                    File.Copy(filepath, PathHelper.GetTargetFilePath(relpath), true);
                 return;
             }
 
