@@ -72,7 +72,10 @@ namespace VelnoBex.Threading
                 // Stop flag is set and the queue emptied before waking the worker, so it leaves
                 // its loop instead of taking more jobs.
                 m_Stop = true;
-                m_TMJobs.Clear();
+                lock (m_Lock)
+                {
+                    m_TMJobs.Clear();
+                }
                 m_WaitHandler.Set();
                 // Gives the worker up to a second to finish its current job; it is not joined.
                 Thread.Sleep(1000);
