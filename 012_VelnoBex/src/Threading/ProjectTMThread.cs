@@ -43,9 +43,10 @@ namespace VelnoBex.Threading
                         Monitor.Enter(m_Lock);
                         try
                         {
-                            // Stop can clear the queue between the count check and here, and
-                            // Dequeue on an empty queue throws out of Run.
-                            job = (ITMSearchJob)m_TMJobs.Dequeue();
+                            // Stop clears the queue under the same lock, so the count is checked
+                            // again here before the Dequeue.
+                            if (m_TMJobs.Count != 0)
+                                job = (ITMSearchJob)m_TMJobs.Dequeue();
                         }
                         finally
                         {
@@ -58,6 +59,7 @@ namespace VelnoBex.Threading
                             {
                                 // The cast follows job.Type; a job whose class does not match its
                                 // type gives null and ends in the catch below.
+                                lock (m_TMList)
                                 switch (job.Type)
                                 {
                                     case TMJobType.FuzzyMatch:
