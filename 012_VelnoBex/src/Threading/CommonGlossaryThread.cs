@@ -56,7 +56,8 @@ namespace VelnoBex.Threading
                         {
                             // Only the dequeue is under m_Lock. Job processing runs outside it, so
                             // producers can keep queuing.
-                            job = (ITMSearchJob)m_TMJobs.Dequeue();
+                            if (m_TMJobs.Count != 0)
+                                job = (ITMSearchJob)m_TMJobs.Dequeue();
                         }
 
                         if (job != null)
@@ -66,6 +67,7 @@ namespace VelnoBex.Threading
                                 // Each job is cast to its class by Type. A Type that does not
                                 // match its class would give a null and throw, which goes to
                                 // Failed.
+                                lock (m_TMList)
                                 switch (job.Type)
                                 {
                                     case Data.TMJobType.FuzzyMatch:
