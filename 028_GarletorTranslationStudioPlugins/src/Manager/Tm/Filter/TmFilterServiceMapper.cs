@@ -11,8 +11,8 @@ namespace Garletor.TranslationStudio.Plugins.WorldServerTranslationProvider.Rest
         public static string AsTmFilters(TmFilter filters)
         {
             var queryFilters = filters.AsBaseFilter();
-            // A null flag leaves the base query string unchanged.
-            if (!filters.Implicit.HasValue) return queryFilters;
+            // A null filter or flag leaves the base query string unchanged.
+            if (filters?.Implicit == null) return queryFilters;
             // The else branch covers a null filter, where the base query string is empty; the flag
             // prints as "True" or "False".
             return !string.IsNullOrEmpty(queryFilters) ? $"{queryFilters}&implicit={filters.Implicit}" : $"?implicit={filters.Implicit}";
