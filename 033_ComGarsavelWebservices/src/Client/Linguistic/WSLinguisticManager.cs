@@ -69,7 +69,7 @@ namespace Com.Garsavel.Webservices.Client.Linguistic
 		public override bool Equals(object o)
 		{
 			if (this == o) { return true; }
-			if (!GetType().Equals(o.GetType())) { return false; }
+			if (o == null || !GetType().Equals(o.GetType())) { return false; }
 			LinguisticWSLinguisticManager o0 = this.getWSLinguisticManagerDataTransferObject();
 			LinguisticWSLinguisticManager other0 = ((WSLinguisticManager)o).getWSLinguisticManagerDataTransferObject();
 			// No fields are compared, so any two managers that both have a data object are equal.
