@@ -88,7 +88,7 @@ namespace Com.Garsavel.Webservices.Client.Issue
                 return true;
             // Only the exact same runtime type matches, so a subclass instance never equals an
             // instance of this class.
-            if (!this.GetType().Equals(o.GetType()))
+            if (o == null || !this.GetType().Equals(o.GetType()))
                 return false;
 
             IssueWSIssueHistory data1 = this.getWSIssueHistoryDataTransferObject();
