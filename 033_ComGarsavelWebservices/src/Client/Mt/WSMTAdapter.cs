@@ -59,7 +59,7 @@ namespace Com.Garsavel.Webservices.Client.Mt
 			{
 				return true;
 			}
-			if (!this.GetType().Equals(o.GetType()))
+			if (o == null || !this.GetType().Equals(o.GetType()))
 			{
 				return false;
 			}
