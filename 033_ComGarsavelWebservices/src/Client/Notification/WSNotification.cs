@@ -50,7 +50,7 @@ namespace Com.Garsavel.Webservices.Client.Notification
 			{
 				return true;
 			}
-			if (!this.GetType().Equals(o.GetType()))
+			if (o == null || !this.GetType().Equals(o.GetType()))
 			{
 				return false;
 			}
