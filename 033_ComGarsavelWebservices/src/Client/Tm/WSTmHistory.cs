@@ -60,7 +60,7 @@ namespace Com.Garsavel.Webservices.Client.Tm
       {
          TmWSTmHistory wsObject,o_wsObject;
          if(this == o)return true;
-         if(!this.GetType().Equals(o.GetType())) return false;
+         if(o == null || !this.GetType().Equals(o.GetType())) return false;
          wsObject = this.getWSTmHistoryDataTransferObject();
          o_wsObject = ((WSTmHistory)o).getWSTmHistoryDataTransferObject();
          if( (wsObject == null) || (o_wsObject == null) )
