@@ -66,14 +66,14 @@ namespace Com.Garsavel.Webservices.Client.Linkage
 		public override bool Equals(object o)
 		{
 			if (this == o) { return true; }
-			if (!GetType().Equals(o.GetType())) { return false; }
+			if (o == null || !GetType().Equals(o.GetType())) { return false; }
 			LinkageWSLink o0 = this.getWSLinkDataTransferObject();
 			LinkageWSLink other0 = ((WSLink)o).getWSLinkDataTransferObject();
 			if (o0 == null || other0 == null) { return false; }
 			// Links are equal only when both paths and both flags match. Two links between the
 			// same assets that differ in enabled state are therefore unequal.
-			if (!o0.targetPath.Equals(other0.targetPath)) { return false; }
-			if (!o0.sourcePath.Equals(other0.sourcePath)) { return false; }
+			if (!string.Equals(o0.targetPath, other0.targetPath)) { return false; }
+			if (!string.Equals(o0.sourcePath, other0.sourcePath)) { return false; }
 			if (!o0.isInherited.Equals(other0.isInherited)) { return false; }
 			if (!o0.isEnabled.Equals(other0.isEnabled)) { return false; }
 			return true;
