@@ -66,7 +66,7 @@ namespace Com.Garsavel.Webservices.Client.Linkage
 		public override bool Equals(object o)
 		{
 			if (this == o) { return true; }
-			if (!GetType().Equals(o.GetType())) { return false; }
+			if (o == null || !GetType().Equals(o.GetType())) { return false; }
 			LinkageWSLinkManager o0 = this.getWSLinkManagerDataTransferObject();
 			LinkageWSLinkManager other0 = ((WSLinkManager)o).getWSLinkManagerDataTransferObject();
 			// No fields are compared, so any two managers that both have a data object are equal.
