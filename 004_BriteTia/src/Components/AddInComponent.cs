@@ -11,6 +11,9 @@ namespace BriteTia.Components
         /** For access to CPAIApplicationTools from within any class. */
         public static CPAIApplicationTools StaticAppTools { get; private set; }
 
+        // icons handed out to the host stay referenced here so their handles remain valid
+        private static readonly System.Collections.Generic.Dictionary<string, Icon> iconCache = new System.Collections.Generic.Dictionary<string, Icon>();
+
         /** Utility function to get the language codes of all languages. */
         private static System.Collections.Generic.Dictionary<Int32, string> GetAllLanguageLocales(CPAIApplicationTools apptools)
         {
@@ -97,8 +100,14 @@ namespace BriteTia.Components
             Size size = bLarge ? new Size(32, 32) : new Size(16, 16);
             // Recreating the icon picks the image closest to 32x32 or 16x16 from the multi-size
             // resource.
-            icon = new Icon(icon, size);
-            return icon.Handle;
+            string key = id + (bLarge ? ":32" : ":16");
+            Icon realIcon;
+            lock (iconCache)
+            {
+                if (!iconCache.TryGetValue(key, out realIcon))
+                    iconCache[key] = realIcon = new Icon(icon, size);
+            }
+            return realIcon.Handle;
         }
     }
 }
