@@ -153,7 +153,7 @@ namespace DrameLio.TMInternals
         public bool HandlePassword(FileTMUsers users)
         {
             // Returns false when the user cancels. The entered credentials are added to the users
-            // list, but the TM is not unlocked here.
+            // list; the dialog has already unlocked the TM.
             bool bFlag = true;
             TMPasswordForm passwordForm = new TMPasswordForm(_fileTM);
 
@@ -185,7 +185,7 @@ namespace DrameLio.TMInternals
             if (_fileTM.IsProtected)
             {
                 // Stored credentials are used when present. Otherwise the password dialog is
-                // shown, and the TM stays locked for this call.
+                // shown, which unlocks the TM when it closes with OK.
                 if (SetupTM.Users.Count > 0)
                     _fileTM.Unlock(SetupTM.Users.GetUser().Password);
                 else // asking for password and set required access level as the current
