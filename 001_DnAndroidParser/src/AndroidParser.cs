@@ -84,7 +84,7 @@ namespace DnAndroidParser
 		/// Matches a CDATA section anywhere in the text, and allows whitespace inside the opening
 		/// marker. The atomic group lets single "]" characters through without backtracking.
 		/// </summary>
-		private static Regex cdataPatter = new Regex(@"<!\s*\[CDATA\s*\[(?<text>(?>[^]]+|](?!]>))*)]]>");
+		private static Regex cdataPattern = new Regex(@"<!\s*\[CDATA\s*\[(?<text>(?>[^]]+|](?!]>))*)]]>");
 		private static Regex matchEscUniChars = new Regex(@"\\[uU]([0-9A-Fa-f]{4})");
 		/// <summary>An ampersand that does not start an entity or character reference.</summary>
 		private static Regex unescapedAmpersand = new Regex(@"&(?!#?\w+;)");
@@ -573,11 +573,11 @@ namespace DnAndroidParser
 						// A form created above is not an XmlElementEx, so the cast below gives
 						// null. Its text is then copied to the imported node, which is found again
 						// by its quantity.
-						var testEntry = entryInResFile;
+						var writtenEntry = entryInResFile;
 						lastEntryWithValue = entryInResFile as XmlElementEx;
 						if (lastEntryWithValue == null)
 						{
-							var items2 = xElement.ChildNodes
+							var importedItems = xElement.ChildNodes
 								.Cast<XmlNode>()
 								.AsQueryable()
 								.Where(
@@ -587,9 +587,9 @@ namespace DnAndroidParser
 												&& x.Attributes.Count == 1
 												&& x.Attributes["quantity"].Value == pluralForm)
 								.ToList();
-							if (items2.Count >= 1)
+							if (importedItems.Count >= 1)
 							{
-								items2.First().InnerText = testEntry.InnerText;
+								importedItems.First().InnerText = writtenEntry.InnerText;
 							}
 						}
 					}
@@ -706,7 +706,7 @@ namespace DnAndroidParser
 
 		private static bool isCDATATag(string tag)
 		{
-			Match match = cdataPatter.Match(tag);
+			Match match = cdataPattern.Match(tag);
 			return match.Success;
 		}
 
