@@ -331,7 +331,7 @@ namespace DnAndroidParser
 
 			if (xmlTagValueFormat == XmlTagValueFormat.Bad)
 			{
-				Tools.WriteWarningLog(string.Format(Strings.wrnBadXmlTagValueFormat, text, ((IXmlLineInfo)xElement).LineNumber));
+				Tools.WriteWarningLog(string.Format(Strings.wrnBadXmlTagValueFormat, text, xElement.LineNumber));
 				return;
 			}
 
@@ -410,7 +410,7 @@ namespace DnAndroidParser
 
 				if (xmlTagValueFormat == XmlTagValueFormat.Bad)
 				{
-					Tools.WriteWarningLog(string.Format(Strings.wrnBadXmlTagValueFormat, text, ((item as XmlElementEx) as IXmlLineInfo).LineNumber));
+					Tools.WriteWarningLog(string.Format(Strings.wrnBadXmlTagValueFormat, text, (item as XmlElementEx).LineNumber));
 					continue;
 				}
 
@@ -546,7 +546,7 @@ namespace DnAndroidParser
 					 * We simple add the token with the text value */
 					if (xmlTagValueFormat == XmlTagValueFormat.Bad)
 					{
-						Tools.WriteWarningLog(string.Format(Strings.wrnBadXmlTagValueFormat, entryInResFile.InnerXml, ((entryInResFile as XmlElementEx) as IXmlLineInfo).LineNumber));
+						Tools.WriteWarningLog(string.Format(Strings.wrnBadXmlTagValueFormat, entryInResFile.InnerXml, (entryInResFile as XmlElementEx).LineNumber));
 						continue;
 					}
 				}
