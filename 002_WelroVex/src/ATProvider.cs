@@ -231,8 +231,8 @@ namespace WelroVex
         protected void WriteProfileString( string key, string value )
         {
             // All providers share one settings.ini in the add-in data folder.
-            string g = Path.Combine( AddIn.GetDataFolder(), "settings.ini");
-            WritePrivateProfileString( ProviderName, key, value, g);
+            string settingsFile = Path.Combine( AddIn.GetDataFolder(), "settings.ini");
+            WritePrivateProfileString( ProviderName, key, value, settingsFile);
         }
 
         /// <summary>
@@ -242,7 +242,7 @@ namespace WelroVex
         /// <returns>The string value for the provided key. Returns an empty string if key is not found.</returns>
         protected string GetProfileString( string key )
         {
-            string g = Path.Combine( AddIn.GetDataFolder(), "settings.ini" );
+            string settingsFile = Path.Combine( AddIn.GetDataFolder(), "settings.ini" );
             // A value that fills the buffer up to the terminator may be cut: the buffer grows.
             StringBuilder builder = new StringBuilder( 200 );
             while ( GetPrivateProfileString(
@@ -251,7 +251,7 @@ namespace WelroVex
                                      "",        // points to default string
                                      builder,   // points to destination buffer
                                      (uint)builder.Capacity,        // size of destination buffer
-                                     g       // points to initialization filename
+                                     settingsFile       // points to initialization filename
                                      ) == builder.Capacity - 1 )
                 builder.Capacity *= 2;
             return builder.ToString();

@@ -43,7 +43,7 @@ namespace WelroVex {
         private List<string> _tmpGarletorSupportedFromLanguages = new List<string>();
         private List<string> _tmpGarletorSupportedToLanguages = new List<string>();
         private List<KeyValuePair<string, string>> _garletorSupportedLanguagePairs = new List<KeyValuePair<string, string>>();
-        private List<string> _supportedLangues = new List<string>();
+        private List<string> _supportedLanguages = new List<string>();
         #endregion // attributes
 
         #region public attributes
@@ -138,7 +138,7 @@ namespace WelroVex {
                 // When not logged in, a code missing from the fetched list maps to "". The pair
                 // check then fails and the error surfaces as errLCLanguagePair. Before the first
                 // fetch the list is empty, so every code maps to "".
-                if (!LoggedIn && !_supportedLangues.Contains(garletorCode))
+                if (!LoggedIn && !_supportedLanguages.Contains(garletorCode))
                 {
                     return "";
                 }
@@ -231,9 +231,9 @@ namespace WelroVex {
                 case JTokenType.String:
                     if (tokenName == "code") {
                         var lang = jToken.Value<string>();
-                        if(!_supportedLangues.Contains(lang))
+                        if(!_supportedLanguages.Contains(lang))
                         {
-                            _supportedLangues.Add(lang);
+                            _supportedLanguages.Add(lang);
                         }
                         // From and to codes are appended in the order they are found, and
                         // FetchAvailableLanguages later pairs them by index. If one entry lacks a
@@ -286,7 +286,7 @@ namespace WelroVex {
                 }
 
                 // The temporary lists are cleared so that a later fetch, after LogOut, starts from
-                // empty. The pair list and _supportedLangues are never cleared, so a refetch
+                // empty. The pair list and _supportedLanguages are never cleared, so a refetch
                 // appends duplicate pairs.
                 _tmpGarletorSupportedFromLanguages.Clear();
                 _tmpGarletorSupportedToLanguages.Clear();
@@ -647,8 +647,8 @@ namespace WelroVex {
             using (var sr = new StreamReader(response.GetResponseStream())) {
                 text = sr.ReadToEnd();
                 try {
-                    var x = JsonConvert.DeserializeObject<ExceptionResponse>(text);
-                    ApplicationTools.WriteLog(Strings.errLCNetworkCommunication + x.Message, ATLogType.Error);
+                    var exceptionResponse = JsonConvert.DeserializeObject<ExceptionResponse>(text);
+                    ApplicationTools.WriteLog(Strings.errLCNetworkCommunication + exceptionResponse.Message, ATLogType.Error);
                 }
                 catch (Exception e) {
                     ApplicationTools.WriteLog(e.Message, ATLogType.Error);

@@ -208,13 +208,13 @@ namespace WelroVex
                 // quota.
                 if ( !CheckLimit( task.SourceString.Length ) )
                     throw new Exception( Strings.errBingLimitExtended );
-                string t1 = GetLanguageName( task.SrcLang );
-                string t2 = GetLanguageName( task.TrnLang );
-                if ( t1 == "" || t2 == "" )
+                string srcLang = GetLanguageName( task.SrcLang );
+                string trnLang = GetLanguageName( task.TrnLang );
+                if ( srcLang == "" || trnLang == "" )
                     return;
 
                 // The service takes the target language before the source language.
-                var translationQuery = _TranslatorContainer.Translate( task.SourceString, t2, t1 );
+                var translationQuery = _TranslatorContainer.Translate( task.SourceString, trnLang, srcLang );
                 var translations = translationQuery.Execute().ToList();
                 // An empty result sends a null translation to the host.
                 string translation = translations.Count() > 0 ? translations.First().Text : null;

@@ -77,8 +77,8 @@ namespace WelroVex
         /// </summary>
         public void SaveSettings()
         {
-            // g is computed but not used; each provider builds its own path.
-            string g = Path.Combine( _AddIn.GetDataFolder(), "settings.ini" );
+            // settingsFile is computed but not used; each provider builds its own path.
+            string settingsFile = Path.Combine( _AddIn.GetDataFolder(), "settings.ini" );
             foreach (ATProvider p in _Providers)
             {
                 p.SaveSettings();
@@ -115,7 +115,7 @@ namespace WelroVex
             _Instance._Thread = null;
         }
 
-        void AddTranslationTask( string src, int cookie, int minmatch, int maxcount, int lcid1, int lcid2 )
+        void AddTranslationTask( string src, int cookie, int minmatch, int maxcount, int srcLang, int trnLang )
         {
             // Once an abort is requested, no new tasks are taken until StartThread resets the
             // flag.
@@ -126,8 +126,8 @@ namespace WelroVex
             t.SourceString = src;
             t.MinMatch = minmatch;
             t.MaxCount = maxcount;
-            t.SrcLang = lcid1;
-            t.TrnLang = lcid2;
+            t.SrcLang = srcLang;
+            t.TrnLang = trnLang;
             lock ( _Tasks )
             {
                 // Only the newest request is kept; older pending strings are discarded because the
@@ -197,13 +197,13 @@ namespace WelroVex
         /// </summary>
         /// <param name="str">The source string.</param>
         /// <param name="cookie">The source entry data.</param>
-        /// <param name="lcid1">The source lanauge.</param>
-        /// <param name="lcid2">The target language.</param>
-        internal void Translate( string str, int cookie, int minmatch, int maxcount, int lcid1, int lcid2 )
+        /// <param name="srcLang">The source lanauge.</param>
+        /// <param name="trnLang">The target language.</param>
+        internal void Translate( string str, int cookie, int minmatch, int maxcount, int srcLang, int trnLang )
         {
             // The thread is started before the task is queued; it waits up to 30 seconds for work.
             StartThread();
-            AddTranslationTask( str, cookie, minmatch, maxcount, lcid1, lcid2 );
+            AddTranslationTask( str, cookie, minmatch, maxcount, srcLang, trnLang );
         }
 
         /// <summary>
@@ -211,18 +211,18 @@ namespace WelroVex
         /// </summary>
         /// <param name="str">String to be translated</param>
         /// <param name="trans">Translation provider.</param>
-        /// <param name="lcid1">Source language.</param>
-        /// <param name="lcid2">Target language.</param>
+        /// <param name="srcLang">Source language.</param>
+        /// <param name="trnLang">Target language.</param>
         /// <returns></returns>
-        internal bool SyncTranslate( string str, CPAITranslations trans, int lcid1, int lcid2 )
+        internal bool SyncTranslate( string str, CPAITranslations trans, int srcLang, int trnLang )
         {
             TranslationTask t = new TranslationTask();
             t.Cookie = 0;
             t.SourceString = str;
             t.MinMatch = 100;
             t.MaxCount = 1;
-            t.SrcLang = lcid1;
-            t.TrnLang = lcid2;
+            t.SrcLang = srcLang;
+            t.TrnLang = trnLang;
             t.SyncTranslation = trans;
             // A refused cloud login (account mode) or API key (key mode) sets AuthenticatedInCloud
             // to false, which fails the result.

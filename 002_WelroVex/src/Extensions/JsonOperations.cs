@@ -14,13 +14,13 @@ namespace WelroVex.Extensions {
         /// rather than null.
         /// </summary>
         public static Dictionary<string, string> DeserializeDictionary(string obj) {
-            var thing = JsonConvert.DeserializeObject(obj,
+            var deserialized = JsonConvert.DeserializeObject(obj,
                                                        typeof(IDictionary<string, string>),
                                                        new JsonConverter[] { new KeyValuePairConverter() });
 
-            if (thing != null) {
+            if (deserialized != null) {
                 // `as` yields null if Json.NET creates some other IDictionary implementation.
-                return (thing as Dictionary<string, string>);
+                return (deserialized as Dictionary<string, string>);
             } else return new Dictionary<string, string>();
         }
 
@@ -29,13 +29,13 @@ namespace WelroVex.Extensions {
         }
 
         public static List<string> DeserializeList(string obj) {
-            var thing = JsonConvert.DeserializeObject(obj,
+            var deserialized = JsonConvert.DeserializeObject(obj,
                                                        typeof(IList<string>));
 
-            if (thing != null) {
+            if (deserialized != null) {
                 // Same rule as DeserializeDictionary: input that deserializes to null gives an
                 // empty list.
-                return (thing as List<string>);
+                return (deserialized as List<string>);
             } else return new List<string>();
         }
     }
