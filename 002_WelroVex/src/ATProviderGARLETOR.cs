@@ -154,8 +154,7 @@ namespace WelroVex {
         }
 
         private bool IsLanguagePairSupported(string langSrc, string langTrn) {
-            var test = new KeyValuePair<string, string>(langSrc, langTrn);
-            return _garletorSupportedLanguagePairs.Contains(test);
+            return _garletorSupportedLanguagePairs.Contains(new KeyValuePair<string, string>(langSrc, langTrn));
         }
 
         #endregion // public methods
@@ -530,8 +529,7 @@ namespace WelroVex {
 
             try {
                 string response = _httpRequestHandler.HandleWebRequest(webReq);
-                var languageResponse = JsonConvert.DeserializeObject<ViewLanguageExpertiseResponse>(response);
-                return languageResponse;
+                return JsonConvert.DeserializeObject<ViewLanguageExpertiseResponse>(response);
             }
             catch (WebException e) {
                 HandleError(e.Response);
@@ -556,8 +554,7 @@ namespace WelroVex {
 
             try {
                 string response = _httpRequestHandler.HandleWebRequest(webReq);
-                var languageResponse = JsonConvert.DeserializeObject<ViewLanguageExpertiseResponse>(response);
-                return languageResponse;
+                return JsonConvert.DeserializeObject<ViewLanguageExpertiseResponse>(response);
             }
             catch (WebException e) {
                 HandleError(e.Response);
@@ -606,8 +603,7 @@ namespace WelroVex {
 
             try {
                 string response = _httpRequestHandler.HandleWebRequest(webReq);
-                var termbasesResponse = JsonConvert.DeserializeObject<ViewTermbasesResponse>(response);
-                return termbasesResponse;
+                return JsonConvert.DeserializeObject<ViewTermbasesResponse>(response);
             }
             catch (WebException e) {
                 HandleError(e.Response);
@@ -626,8 +622,7 @@ namespace WelroVex {
                     // This path runs only when logged in. If the token request fails,
                     // GetUniqueAuthenticationToken returns null, and the placeholder is then
                     // removed rather than replaced.
-                    string withToken = action.Replace(TokenPlaceholder, GetUniqueAuthenticationToken());
-                    return withToken;
+                    return action.Replace(TokenPlaceholder, GetUniqueAuthenticationToken());
                 }
                 // When not logged in, the link goes straight to the page without automatic login.
                 return _URLConfig.LanguageCloudUrl + requiredAction;
