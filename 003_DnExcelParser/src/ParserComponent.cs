@@ -102,7 +102,7 @@ namespace DnExcelParser
                     // creating the excel application
                     Microsoft.Office.Interop.Excel.Application excel = null;
                     Workbook workbook = null;
-                    String IdCol = "";
+                    String tokenId = "";
                     String exceptionSeg = "";
                     CultureInfo prevCulture = null;
                     CultureInfo excelCulture = null;
@@ -307,17 +307,17 @@ namespace DnExcelParser
                                 }
                                 // The ID is kept apart because transUnit is reused for the text
                                 // further down. The catch block also logs it.
-                                IdCol = transUnit;
+                                tokenId = transUnit;
                             }
 
                             ColStr = customFile.GetProperty("SrcCol", PropSelectionType.pstmSelected).ToString();
-                            Range rangei = worksheet.get_Range(ColStr + sRow,
+                            Range sourceRange = worksheet.get_Range(ColStr + sRow,
                                 ColStr + sRow);
 
                             // Without an ID column, a row with an empty source cell counts as
                             // empty. With an ID column, the row is imported even when its source
                             // cell is empty.
-                            if (IdColStr.Length == 0 && rangei.Value2 == null)
+                            if (IdColStr.Length == 0 && sourceRange.Value2 == null)
                             {
                                 EmptyRows++;
                                 if (EmptyRows == 20)
@@ -377,7 +377,7 @@ namespace DnExcelParser
                                     else
                                     {
                                         // don't saw it the only group resource if ID is set as well as group
-                                        if (rangei.MergeArea.Count == 1)
+                                        if (sourceRange.MergeArea.Count == 1)
                                             res = customFile.HandleResource("Excel Sheet", Properties.Resources.NoGroupDefined, 0, 1);
                                     }
 
@@ -391,7 +391,7 @@ namespace DnExcelParser
                             // From here on, transUnit holds the text shown in the source cell, not
                             // the ID. On hint export it is replaced by the shown text of the
                             // translation cell, but only when that cell has a value.
-                            transUnit = (string)rangei.Text;
+                            transUnit = (string)sourceRange.Text;
                             if (action == enmParsingTypes.eptHintExport)
                             {
                                 ColStr = customFile.GetProperty("TransCol", PropSelectionType.pstmFirst).ToString();
@@ -412,7 +412,7 @@ namespace DnExcelParser
                             // column, tokens are matched only by their order.
                             if (IdColStr.Length > 0)
                             {
-                                rt.SetProperty(enmTokenProperties.tpId, IdCol); // to override the "TokenSequence"
+                                rt.SetProperty(enmTokenProperties.tpId, tokenId); // to override the "TokenSequence"
                             }
                             else
                                 rt.SetProperty(enmTokenProperties.tpUseSequence, 1);
@@ -537,8 +537,8 @@ namespace DnExcelParser
                                 // The translated text is read back from the token after
                                 // HandleToken has filled it in for the current target language.
                                 ColStr = customFile.GetProperty("TransCol", PropSelectionType.pstmFirst).ToString();
-                                string test = (string)rt.GetProperty(enmTokenProperties.tpText, PropSelectionType.pstmFirst);
-                                String trg = test;
+                                string tokenText = (string)rt.GetProperty(enmTokenProperties.tpText, PropSelectionType.pstmFirst);
+                                String trg = tokenText;
                                 // A leading "=" gets an apostrophe so Excel stores the translation
                                 // as text and does not evaluate it as a formula.
                                 if (trg.StartsWith("="))
@@ -560,7 +560,7 @@ namespace DnExcelParser
                                 exceptionSeg = row.ToString() + ": " + trg;
 
                                 // handle writing empty
-                                if (DoWriteEmpty && test.Equals(transUnit))
+                                if (DoWriteEmpty && tokenText.Equals(transUnit))
                                 {
                                     trg = "";
                                 }
@@ -623,7 +623,7 @@ namespace DnExcelParser
                     {
                         // The last ID, the last exported row and the exception message are logged
                         // so a failure can be traced to a row.
-                        ApplicationTools.WriteLog(IdCol, ATLogType.atlError);
+                        ApplicationTools.WriteLog(tokenId, ATLogType.atlError);
                         ApplicationTools.WriteLog(exceptionSeg, ATLogType.atlError);
                         ApplicationTools.WriteLog(e.Message, ATLogType.atlError);
 
