@@ -174,20 +174,20 @@ namespace PeldeZo
             // so running this twice escapes twice.
             var charsInString = input.ToCharArray();
 
-            var hexChars = new StringBuilder();
+            var escaped = new StringBuilder();
 
             foreach (var character in charsInString)
             {
                 if (EscapeCharsReplace.ContainsKey(character))
                 {
-                    hexChars.Append(EscapeCharsReplace[character]);
+                    escaped.Append(EscapeCharsReplace[character]);
                     continue;
                 }
 
-                hexChars.Append(character);
+                escaped.Append(character);
             }
 
-            return hexChars.ToString();
+            return escaped.ToString();
         }
 
         /// <summary>
@@ -240,10 +240,10 @@ namespace PeldeZo
                 XElement root = langDoc.Element("Languages");
                 if (root != null)
                 {
-                    var tmp = root.Elements("Language").FirstOrDefault(x => (string)x.Attribute("LangId") == languageId);
-                    if (tmp != null)
+                    var languageElement = root.Elements("Language").FirstOrDefault(x => (string)x.Attribute("LangId") == languageId);
+                    if (languageElement != null)
                     {
-                        XAttribute isoAtr = tmp.Attribute("ISO");
+                        XAttribute isoAtr = languageElement.Attribute("ISO");
                         if (isoAtr != null)
                             languageIso = isoAtr.Value;
                     }

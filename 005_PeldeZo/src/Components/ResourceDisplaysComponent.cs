@@ -25,10 +25,10 @@ namespace PeldeZo.Components
             return 0;
         }
 
-        public override IPAINetStandardResourceInfo GetStandardResourceInfo(CPAIResource resoure, int displayId)
+        public override IPAINetStandardResourceInfo GetStandardResourceInfo(CPAIResource resource, int displayId)
         {
             // The cast assumes the add-in instance is the framework AddInComponent.
-            return new TextDisplayInfo(resoure, ((Pass.AddIn.Framework.AddInComponent)AddInInstance).PAIAddIn);
+            return new TextDisplayInfo(resource, ((Pass.AddIn.Framework.AddInComponent)AddInInstance).PAIAddIn);
         }
     }
 }

@@ -81,14 +81,14 @@ namespace PeldeZo.Components
             return 0;
         }
 
-        int IPAINetStandardResourceInfo.GetData(ref string c, ref bool e)
+        int IPAINetStandardResourceInfo.GetData(ref string filepath, ref bool bTemporary)
         {
-            return GetData(ref c, ref e);
+            return GetData(ref filepath, ref bTemporary);
         }
 
-        int IPAINetStandardResourceInfo.GetTokenTextPosition(CPAIToken c, ref int e, ref int m, ref int x)
+        int IPAINetStandardResourceInfo.GetTokenTextPosition(CPAIToken token, ref int line, ref int col, ref int len)
         {
-            return GetTokenTextPosition(c, ref e, ref m, ref x);
+            return GetTokenTextPosition(token, ref line, ref col, ref len);
         }
 
         int IPAINetStandardResourceInfo.Destroy()

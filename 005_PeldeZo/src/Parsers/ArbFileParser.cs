@@ -540,8 +540,8 @@ namespace PeldeZo.Parsers
                 tok.SetProperty(enmTokenProperties.Key, normalizedKey + "." + pluralForm);
                 tok.SetProperty(enmTokenProperties.SourceText, bareSrcText);
 
-                PrimitiveLocator tmpPl = new PrimitiveLocator(pluralForm, srcText);
-                tmpPl.SetLineInfo(tmpJdom, pl.StartLine, pl.StartColumn - totalEscapesUsed);
+                PrimitiveLocator formLocator = new PrimitiveLocator(pluralForm, srcText);
+                formLocator.SetLineInfo(tmpJdom, pl.StartLine, pl.StartColumn - totalEscapesUsed);
                 //< Compensate for escaping
                 string escape;
                 // Example: a source of a"b escapes to a\"b, which is one character longer, so the
@@ -557,7 +557,7 @@ namespace PeldeZo.Parsers
                     FillCustomProperties(tok, _dict, MetadataKeyPrefix + pl.Key);
                 }
 
-                tok.VolatileHighlightInfo(tmpPl);
+                tok.VolatileHighlightInfo(formLocator);
                 res.HandleToken();
 
                 if (IsGeneratingTarget)
@@ -606,12 +606,12 @@ namespace PeldeZo.Parsers
             foreach (var pair in _dict.Where(pair => pair.Value is string))
             {
                 // Reparsed on each iteration because earlier injections change the columns.
-                JObject dummy = JObject.Parse(sourceText);
+                JObject jdom = JObject.Parse(sourceText);
                 string tmpKey = pair.Key;
                 Extensions.BarredToUnicode(ref tmpKey, UnicodeCodesList);
                 Extensions.BrackettedToUnescapedSolidus(ref tmpKey);
                 Extensions.BrackettedToUnescapedApostrophe(ref tmpKey);
-                JToken targetKey = dummy[tmpKey];
+                JToken targetKey = jdom[tmpKey];
 
                 if(targetKey != null)
                 {
@@ -629,20 +629,20 @@ namespace PeldeZo.Parsers
                         // 5-character value gives end 18 and start 13.
                         int end = info.LinePosition - 1;
                         int substrLength = end - keyLength;
-                        StringBuilder result1 = new StringBuilder();
-                        StringBuilder result2 = new StringBuilder();
-                        StringReader read1 = new StringReader(sourceText);
-                        StringReader read2 = new StringReader(finalResult);
-                        string str1, str2;
+                        StringBuilder sourceLines = new StringBuilder();
+                        StringBuilder finalLines = new StringBuilder();
+                        StringReader sourceReader = new StringReader(sourceText);
+                        StringReader finalReader = new StringReader(finalResult);
+                        string sourceLine, finalLine;
                         // Reading stops at the shorter text, so any lines beyond that point are
                         // dropped from both copies.
                         int lineCounter = 0;
                         int start;
                         while (true)
                         {
-                            str1 = read1.ReadLine();
-                            str2 = read2.ReadLine();
-                            if (str1 == null || str2 == null)
+                            sourceLine = sourceReader.ReadLine();
+                            finalLine = finalReader.ReadLine();
+                            if (sourceLine == null || finalLine == null)
                             {
                                 // end of text
                                 break;
@@ -653,13 +653,13 @@ namespace PeldeZo.Parsers
                             {
                                 // not what we're looking for,
                                 // keep iterating
-                                result1.AppendLine(str1);
-                                result2.AppendLine(str2);
+                                sourceLines.AppendLine(sourceLine);
+                                finalLines.AppendLine(finalLine);
                                 continue;
                             }
                             // The last quote at or before the expected start is preferred, so the
                             // whole old value is replaced even when the computed length is off.
-                            start = str1.LastIndexOf('"', substrLength);
+                            start = sourceLine.LastIndexOf('"', substrLength);
                             if (start >= 0 && substrLength - 1 > start)
                             {
                                 start++;
@@ -670,9 +670,9 @@ namespace PeldeZo.Parsers
                             }
                             // The same splice is applied to both copies, so the next key's
                             // positions, taken from sourceText, still fit finalResult.
-                            InjectStringInLine(ref str1, (pair.Value as string).JsonEscape(), end, start);
+                            InjectStringInLine(ref sourceLine, (pair.Value as string).JsonEscape(), end, start);
 
-                            start = str2.LastIndexOf('"', substrLength);
+                            start = finalLine.LastIndexOf('"', substrLength);
                             if (start >= 0 && substrLength - 1 > start)
                             {
                                 start++;
@@ -681,13 +681,13 @@ namespace PeldeZo.Parsers
                             {
                                 start = substrLength;
                             }
-                            InjectStringInLine(ref str2, (pair.Value as string).JsonEscape(), end, start);
+                            InjectStringInLine(ref finalLine, (pair.Value as string).JsonEscape(), end, start);
 
-                            result1.AppendLine(str1);
-                            result2.AppendLine(str2);
+                            sourceLines.AppendLine(sourceLine);
+                            finalLines.AppendLine(finalLine);
                         }
-                        sourceText = result1.ToString();
-                        finalResult = result2.ToString();
+                        sourceText = sourceLines.ToString();
+                        finalResult = finalLines.ToString();
                     }
                 }
             }
@@ -861,8 +861,8 @@ namespace PeldeZo.Parsers
                 return;
             }
 
-            CPAIResource o = CustomFile.HandleResource("Arb.Document", "doc", 0, 0);
-            o.SetProperty(enmResourceProperties.IconID, @"JSON Parser:ArbIcon");
+            CPAIResource resource = CustomFile.HandleResource("Arb.Document", "doc", 0, 0);
+            resource.SetProperty(enmResourceProperties.IconID, @"JSON Parser:ArbIcon");
             // Stored in static fields, so all parser instances share the languages of the most
             // recent ParseFile call.
             _sourceLanguage = (int)CustomFile.GetProperty(CustFileProperty.SourceLanguage, PropSelectionType.Source);
@@ -881,21 +881,21 @@ namespace PeldeZo.Parsers
                 Dictionary<string, string> plurals;
                 // The value is escaped so it can be parsed as JSON. If it parses as an object, the
                 // entry is handled as a set of plural forms.
-                string b = pair.Value ?? string.Empty;
-                b = b.Escape();
-                Extensions.BrackettedToUnescapedApostrophe(ref b);
-                Extensions.NormalizeApostrophes(ref b);
+                string value = pair.Value ?? string.Empty;
+                value = value.Escape();
+                Extensions.BrackettedToUnescapedApostrophe(ref value);
+                Extensions.NormalizeApostrophes(ref value);
                 loc = new PrimitiveLocator(pair.Key, pair.Value);
-                if (!JsonOperations.TryParse(b, out plurals) || plurals == null)
+                if (!JsonOperations.TryParse(value, out plurals) || plurals == null)
                 {
                     //-- simple resource
-                    HandleSimpleResource(o, loc);
+                    HandleSimpleResource(resource, loc);
                     //--
                 }
                 else
                 {
                     //-- plural resource
-                    HandlePluralResource(o, loc, plurals, b);
+                    HandlePluralResource(resource, loc, plurals, value);
                     //--
                 }
             }

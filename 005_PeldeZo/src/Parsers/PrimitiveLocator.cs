@@ -67,8 +67,8 @@ namespace PeldeZo.Parsers
                     int thisLen = escaped.Length;
                     Extensions.BrackettedToUnescapedApostrophe(ref escaped);
                     Extensions.BrackettedToUnescapedSolidus(ref escaped);
-                    int magickedLen = escaped.Length;
-                    _offset = thisLen - magickedLen;
+                    int restoredLen = escaped.Length;
+                    _offset = thisLen - restoredLen;
                 }
                 return _offset.Value;
             }

@@ -96,10 +96,10 @@ namespace PeldeZo.Parsers
                     // reported as a general parse failure.
                     if (Action != enmParsingTypes.enmParsingPreview)  // Not in parser load test
                     {
-                        string errString1 = string.Format(Strings.errInvalidResjson, SourceFile);
-                        string errString2 = string.Format(Strings.msgDetails, ex.Message);
-                        Tools.WriteErrorLog(errString1);
-                        Tools.WriteMessageLog(errString2);
+                        string msg = string.Format(Strings.errInvalidResjson, SourceFile);
+                        string msgDetailed = string.Format(Strings.msgDetails, ex.Message);
+                        Tools.WriteErrorLog(msg);
+                        Tools.WriteMessageLog(msgDetailed);
                     }
                     return false;
                 }
@@ -107,10 +107,10 @@ namespace PeldeZo.Parsers
                 {
                     if (Action != enmParsingTypes.enmParsingPreview)  // Not in parser load test
                     {
-                        string errString1 = string.Format(Strings.errCannotParse, SourceFile);
-                        string errString2 = string.Format(Strings.msgDetails, ex.Message);
-                        Tools.WriteErrorLog(errString1);
-                        Tools.WriteMessageLog(errString2);
+                        string msg = string.Format(Strings.errCannotParse, SourceFile);
+                        string msgDetailed = string.Format(Strings.msgDetails, ex.Message);
+                        Tools.WriteErrorLog(msg);
+                        Tools.WriteMessageLog(msgDetailed);
                     }
                     return false;
                 }
@@ -121,8 +121,8 @@ namespace PeldeZo.Parsers
                 {
                     if (Action != enmParsingTypes.enmParsingPreview)  // Not in parser load test
                     {
-                        string errString1 = string.Format(Strings.errNoResjsonStrings, SourceFile);
-                        Tools.WriteWarningLog(errString1);
+                        string msg = string.Format(Strings.errNoResjsonStrings, SourceFile);
+                        Tools.WriteWarningLog(msg);
                     }
                     return false;
                 }
@@ -176,19 +176,19 @@ namespace PeldeZo.Parsers
                 Extensions.NormalizeApostrophes(ref value);
 
                 // See it is a string or a dictionary
-                var pluralsDictionary = new PrimitiveLocator( pair.Key,  pair.Value);
-                Dictionary<string, string> pd;
-                if (!JsonOperations.TryParse(value, out pd)) // A single value
+                var locator = new PrimitiveLocator( pair.Key,  pair.Value);
+                Dictionary<string, string> plurals;
+                if (!JsonOperations.TryParse(value, out plurals)) // A single value
                 {
-                    HandleSimpleResource(resource, pluralsDictionary);
+                    HandleSimpleResource(resource, locator);
                 }
-                else if (pd != null) // A plural value
+                else if (plurals != null) // A plural value
                 {
-                    HandlePluralResource(resource, pluralsDictionary, pd, value);
+                    HandlePluralResource(resource, locator, plurals, value);
                 }
                 else
                 {
-                    HandleSimpleResource(resource, pluralsDictionary);
+                    HandleSimpleResource(resource, locator);
                 }
             }
 
@@ -450,11 +450,11 @@ namespace PeldeZo.Parsers
                 pluralOrTextToken.SetProperty(enmTokenProperties.enmTokPropName, key + "." + pluralForm);
                 pluralOrTextToken.SetProperty(enmTokenProperties.enmTokPropValue, pluralValue);
 
-                var p2 = new PrimitiveLocator(pluralForm, pluralText);
+                var formLocator = new PrimitiveLocator(pluralForm, pluralText);
                 // The start column is the parent's, less the escape characters counted in
                 // earlier forms. If one earlier form gained a backslash when escaped, extraChars
                 // is 1 and this form's column is passed one lower.
-                Extensions.SetLineInfo(p2, valueJdom, pl.StartLine, pl.StartColumn - extraChars);
+                Extensions.SetLineInfo(formLocator, valueJdom, pl.StartLine, pl.StartColumn - extraChars);
 
                 if (_commentsDictionary.ContainsKey(pl.Key))
                     pluralOrTextToken.SetProperty(enmTokenProperties.enmTokPropNotes, _commentsDictionary[pl.Key]);
@@ -471,7 +471,7 @@ namespace PeldeZo.Parsers
                 }
                 // ---------------------------
 
-                pluralOrTextToken.VolatileHighlightInfo(p2);
+                pluralOrTextToken.VolatileHighlightInfo(formLocator);
 
                 // Parse the "simple" node tree and produce tokens
                 resource.HandleToken();
@@ -498,14 +498,14 @@ namespace PeldeZo.Parsers
         }
 
         /// <summary>
-        /// Works on two copies kept line-aligned. sb has comments blanked and is parsed for
+        /// Works on two copies kept line-aligned. blankedText has comments blanked and is parsed for
         /// positions. targetText keeps the original comments and layout and becomes the output.
         /// Each _dict entry is spliced into the same column range of both copies.
         /// </summary>
         private string GetTargetFileText()
         {
-            var removeRegex = new Uncommenter(UncommentType.Replace); // Replace comments
-            var sb = removeRegex.Process(OriginalText, false);
+            var uncommenter = new Uncommenter(UncommentType.Replace); // Replace comments
+            var blankedText = uncommenter.Process(OriginalText, false);
 
             // The file text to work with:
             string targetText = OriginalText;
@@ -516,7 +516,7 @@ namespace PeldeZo.Parsers
             foreach (var pair in _dict.Where(pair => _stringsDictionary.ContainsKey(pair.Key)))
             {
                 // Get the JDOM child with the same key as the _dict key
-                var jdom = JObject.Parse(sb);
+                var jdom = JObject.Parse(blankedText);
                 var key = pair.Key;
                 Extensions.BarredToUnicode(ref key, UnicodeCodesList);
                 Extensions.BrackettedToUnescapedSolidus(ref key);
@@ -526,10 +526,10 @@ namespace PeldeZo.Parsers
                 if (val != null) // Found it
                 {
                     // Get its index in the file
-                    var ix = (IJsonLineInfo) val;
-                    if (ix.HasLineInfo())
+                    var lineInfo = (IJsonLineInfo) val;
+                    if (lineInfo.HasLineInfo())
                     {
-                        int ln = ix.LineNumber; // Line number starts from 1
+                        int ln = lineInfo.LineNumber; // Line number starts from 1
                         // Quotes are re-escaped so they are counted with their backslash. Other
                         // escape sequences make the raw text longer; the quote search below
                         // corrects for that.
@@ -538,12 +538,12 @@ namespace PeldeZo.Parsers
                         // col is used as the end of the quoted text, and startAt assumes the raw
                         // text is as long as the parsed value. For example, LinePosition 19 with
                         // the value Hello gives col 18 and startAt 13.
-                        int col = ix.LinePosition - 1 /* LinePosition is the closing quote's, counted from 1 */; // End of the text before the closing quote
+                        int col = lineInfo.LinePosition - 1 /* LinePosition is the closing quote's, counted from 1 */; // End of the text before the closing quote
                         int startAt = col - saveStringLength; // This is where the actual translatable string starts, if there are no extra characters
-                        var sbsb = new StringBuilder();
-                        var sbsbPristine = new StringBuilder();
+                        var blankedLines = new StringBuilder();
+                        var pristineLines = new StringBuilder();
 
-                        var sr = new StringReader(sb);
+                        var sr = new StringReader(blankedText);
                         var srPristine = new StringReader(targetText);
                         int lineNumber = 0;
                         string line;
@@ -568,22 +568,22 @@ namespace PeldeZo.Parsers
                                 InjectStringInLine(ref line, pair.Value.JsonEscape(), col, ixDoubleQuote);
 
                                 // Get same string from pristine line too
-                                int ixDoubleQuote1 = linePristine.LastIndexOf('"', startAt);
-                                if (ixDoubleQuote1 >= 0 && (startAt - 1 > ixDoubleQuote1))
-                                    ixDoubleQuote1++;
+                                int ixDoubleQuotePristine = linePristine.LastIndexOf('"', startAt);
+                                if (ixDoubleQuotePristine >= 0 && (startAt - 1 > ixDoubleQuotePristine))
+                                    ixDoubleQuotePristine++;
                                 else
-                                    ixDoubleQuote1 = startAt;
+                                    ixDoubleQuotePristine = startAt;
 
                                 // The quote is searched for again on the pristine line, whose
-                                // characters can differ from sb where comments were blanked.
-                                InjectStringInLine(ref linePristine, pair.Value.JsonEscape(), col, ixDoubleQuote1);
+                                // characters can differ from blankedText where comments were blanked.
+                                InjectStringInLine(ref linePristine, pair.Value.JsonEscape(), col, ixDoubleQuotePristine);
                             }
 
-                            sbsb.AppendLine(line);
-                            sbsbPristine.AppendLine(linePristine);
+                            blankedLines.AppendLine(line);
+                            pristineLines.AppendLine(linePristine);
                         }
-                        sb = sbsb.ToString();
-                        targetText = sbsbPristine.ToString();
+                        blankedText = blankedLines.ToString();
+                        targetText = pristineLines.ToString();
                     }
                 }
             }

@@ -74,10 +74,10 @@ namespace PeldeZo.Setup
         private void LoadFromFile(string path)
         {
             var xDoc = XDocument.Load(path);
-            // tmp only supplies the default for a missing element.
-            var tmp = new ProjectSettings();
+            // defaults only supplies the default for a missing element.
+            var defaults = new ProjectSettings();
 
-            IsDiscardComments = GetBoolValue(xDoc, "Settings/DiscardComments", tmp.IsDiscardComments);
+            IsDiscardComments = GetBoolValue(xDoc, "Settings/DiscardComments", defaults.IsDiscardComments);
         }
         private void SaveToFile (string path)
         {
