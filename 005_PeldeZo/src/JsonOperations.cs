@@ -13,14 +13,12 @@ namespace PeldeZo
         /// </summary>
         public static void Parse(this string str, out Dictionary<string, string> jsonObject)
         {
-            var jsonObjectResult = JsonConvert.DeserializeObject<Dictionary<string, string>>(str);
-            jsonObject = jsonObjectResult;
+            jsonObject = JsonConvert.DeserializeObject<Dictionary<string, string>>(str);
         }
 
         public static void Parse(this string str, out Dictionary<string, object> jsonObject)
         {
-            var jsonObjectResult = JsonConvert.DeserializeObject<Dictionary<string, object>>(str);
-            jsonObject = jsonObjectResult;
+            jsonObject = JsonConvert.DeserializeObject<Dictionary<string, object>>(str);
         }
 
         /// <summary>
@@ -30,8 +28,7 @@ namespace PeldeZo
         {
             try
             {
-                var jsonObjectResult = JsonConvert.DeserializeObject<Dictionary<string, string>>(str);
-                jsonObject = jsonObjectResult;
+                jsonObject = JsonConvert.DeserializeObject<Dictionary<string, string>>(str);
                 return true;
             }
             catch (Exception)

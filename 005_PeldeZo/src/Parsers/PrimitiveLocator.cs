@@ -40,9 +40,7 @@ namespace PeldeZo.Parsers
                     if (TextValue == null)
                         return null;
 
-                    string result = Extensions.Escape(TextValue);
-
-                    _escapedTextValue = result;
+                    _escapedTextValue = Extensions.Escape(TextValue);
                 }
 
                 return _escapedTextValue;
