@@ -68,17 +68,17 @@ namespace PeldeZo.Components
             // contiguous.
             switch (index)
             {
-                case 0:
+                case Parsers.TargetPathRule.Json:
                     path = @"<SrcDir>\|\<LangRgnCode>|\<SrcTitle>.json";
                     name = Resources.ParserStrings.JsonName;
                     desc = Resources.ParserStrings.JsonDesc;
                     break;
-                case 1:
+                case Parsers.TargetPathRule.ResJson:
                     path = @"<SrcDir>\|\<LangRgnCode>|\<SrcTitle>.resjson";
                     name = Resources.ParserStrings.ResjsonName;
                     desc = Resources.ParserStrings.ResjsonDesc;
                     break;
-                case 2:
+                case Parsers.TargetPathRule.Arb:
                     path = @"<SrcDir>\|\<LangRgnCode>|\<SrcTitle>.arb";
                     name = Resources.ParserStrings.ArbName;
                     desc = Resources.ParserStrings.ArbDesc;

@@ -963,7 +963,7 @@ namespace PeldeZo.Parsers
         {
             base.InitializeParser(sourcefile, action, customFile);
             // Asks the host to use target path rule 2.
-            this.CustomFile.SuggestTargetPathRule(2);
+            this.CustomFile.SuggestTargetPathRule(TargetPathRule.Arb);
         }
         #endregion File lifetime method overrides
     }
