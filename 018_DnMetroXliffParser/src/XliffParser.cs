@@ -153,8 +153,7 @@ namespace DnMetroXliffParser
         {
             // The file stores the culture name, e.g. "fr-FR", not the numeric id.
             CultureInfo targetLang = CultureInfoLcidConversion.ConvertLcidToCultureInfo(AddInComponent.AppTools, langId, null);
-            string isoTargLang = targetLang.Name;
-            _fileNode.SetAttribute("target-language", isoTargLang);
+            _fileNode.SetAttribute("target-language", targetLang.Name);
         }
 
         public XmlNodeList GetTranslatableUnitsList()
