@@ -71,8 +71,8 @@ namespace BriteTia.Components
                 {
                     // The code page comes from the list info and must name an encoding known to
                     // Encoding.GetEncoding, otherwise the parse fails and is logged.
-                    int u8 = listinfo.CodePage1;
-                    parser = new pHtmlParser(fs, System.Text.Encoding.GetEncoding(u8), options);
+                    int codePage = listinfo.CodePage1;
+                    parser = new pHtmlParser(fs, System.Text.Encoding.GetEncoding(codePage), options);
                 }
                 catch (Exception e)
                 {

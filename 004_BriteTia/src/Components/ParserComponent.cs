@@ -107,8 +107,8 @@ namespace BriteTia.Components
                     try
                     {
                         // Cast to int throws if the code page property is missing or not an int.
-                        int u8 = (int)customFile.GetProperty(CustFileProperty.FILPROP_SourceCodePage, PropSelectionType.PAIA_PropSelector_Parser);
-                        parser = new pHtmlParser(stream, System.Text.Encoding.GetEncoding(u8), options);
+                        int codePage = (int)customFile.GetProperty(CustFileProperty.FILPROP_SourceCodePage, PropSelectionType.PAIA_PropSelector_Parser);
+                        parser = new pHtmlParser(stream, System.Text.Encoding.GetEncoding(codePage), options);
 
                         rh = new ResourceHandler(parser);
                         // A metadata resource is created only when extraction is enabled and the
