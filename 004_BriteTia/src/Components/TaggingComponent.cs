@@ -25,8 +25,7 @@ namespace BriteTia.Components
                     str, "&nbsp;", "\u00A0", RegexOptions.IgnoreCase);
             }
 
-            string str2 = TagHelper.CreateTaggedString(str, reason);
-            return str2;
+            return TagHelper.CreateTaggedString(str, reason);
         }
 
         public override string UntagString(string tagstr, enmTagReasons reason, enmTagMode tagmode, int flags)
