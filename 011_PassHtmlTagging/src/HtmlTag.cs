@@ -465,7 +465,7 @@ namespace Pass.HtmlTagging
         /// </summary>
         public HtmlAttribute GetAttribute(int index)
         {
-            return (HtmlAttribute)m_attributes[index];
+            return m_attributes[index];
         }
 
         /// <summary>
