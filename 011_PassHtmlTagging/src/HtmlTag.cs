@@ -356,23 +356,23 @@ namespace Pass.HtmlTagging
             // fragment. With none, or more than one, everything stays "x:".
             if (reason == enmTagReasons.frPostEdit)
             {
-                bool _editableAtt = false;
-                int noatt = 0;
+                bool notOneEditable = false;
+                int editableCount = 0;
                 foreach (HtmlAttribute a in m_attributes)
                 {
                     if (a.IsEditable)
-                        noatt++;
+                        editableCount++;
                 }
-                // _editableAtt true means the editable count is not exactly one.
-                if (noatt != 1)
-                    _editableAtt = true;
+                // notOneEditable true means the editable count is not exactly one.
+                if (editableCount != 1)
+                    notOneEditable = true;
 
                 string _tagtype = "x:";
                 foreach (HtmlAttribute a in m_attributes)
                 {
                     // The last attribute decides _tagtype, and that value chooses the closing form
                     // below.
-                    if (a.IsEditable && !_editableAtt)
+                    if (a.IsEditable && !notOneEditable)
                         _tagtype = "e:";
                     else
                         _tagtype = "x:";
