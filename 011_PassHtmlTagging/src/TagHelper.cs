@@ -144,7 +144,7 @@ namespace Pass.HtmlTagging
 
         /// <summary>
         /// Turns markup into markers. The text walk is the same in both post-edit passes, so the
-        /// n-th tag found lines up with taglist[n]; isInTagList counts that position.
+        /// n-th tag found lines up with taglist[n]; tagListIndex counts that position.
         /// </summary>
         public static string _CreateTaggedString(string str, enmTagReasons reason, ref List<HtmlTag> taglist, bool filltaglist)
         {
@@ -153,7 +153,7 @@ namespace Pass.HtmlTagging
             // Ids start at 1 because an Iid of 0 means unpaired.
             int xid = 1;
             int iid = 1;
-            int isInTagList = 0;
+            int tagListIndex = 0;
             char startquatation = '\0';
             bool Quatation = false;
             int tagBegin = 0;
@@ -266,14 +266,14 @@ namespace Pass.HtmlTagging
                             if (t.Type == TagType.StartTag)
                             {
                                 int id = 0;
-                                for (int j = isInTagList; j < taglist.Count; j++)
+                                for (int j = tagListIndex; j < taglist.Count; j++)
                                 {
                                     if ((taglist[j].TagName == t.TagName) && (taglist[j].Type == TagType.EndTag))
                                     {
                                         id = iid++;
-                                        // The Iid goes onto taglist[isInTagList], this tag's
+                                        // The Iid goes onto taglist[tagListIndex], this tag's
                                         // first-pass copy, so the end tag can look it up there.
-                                        taglist[isInTagList].Iid = id;
+                                        taglist[tagListIndex].Iid = id;
                                         break;
                                     }
                                 }
@@ -285,7 +285,7 @@ namespace Pass.HtmlTagging
                                 int id = 0;
                                 // Searches backwards for the nearest open start tag of the same
                                 // name, and clears its Iid so it is paired only once.
-                                for (int j = isInTagList; j >= 0; j--)
+                                for (int j = tagListIndex; j >= 0; j--)
                                 {
                                     if ((taglist[j].TagName == t.TagName) && (taglist[j].Type == TagType.StartTag) && (taglist[j].Iid > 0))
                                     {
@@ -304,7 +304,7 @@ namespace Pass.HtmlTagging
                         }
                     }
 
-                    isInTagList++;
+                    tagListIndex++;
                     returnString.Append(t.GetTaggedString(reason));
 
                     blockType = 0;
