@@ -3,6 +3,7 @@ using System.Windows.Forms;
 using System.IO;
 using Pass.AddIn.Core;
 using Pass.AddIn.Framework;
+using Pass.HtmlTagging;
 using pHtmlParser = Pass.HtmlEditor.HtmlParser;
 
 namespace BriteTia.Components
@@ -131,17 +132,17 @@ namespace BriteTia.Components
             {
                 case 0:
                     name = "italics";
-                    tagstrLeft = String.Format("{0}p0000ci>{1}x:<i>{2}", "\u0002", "\u0004", "\u0003");
-                    tagstrRight = String.Format("{0}p0000c<i{1}x:</i>{2}", "\u0002", "\u0004", "\u0003");
+                    tagstrLeft = String.Format("{0}p0000ci>{1}x:<i>{2}", TagHelper.TAG_BEGIN, TagHelper.TAG_DELIM, TagHelper.TAG_END);
+                    tagstrRight = String.Format("{0}p0000c<i{1}x:</i>{2}", TagHelper.TAG_BEGIN, TagHelper.TAG_DELIM, TagHelper.TAG_END);
                     return 0;
                 case 1:
                     name = "bold";
-                    tagstrLeft = String.Format("{0}p0000cb>{1}x:<b>{2}", "\u0002", "\u0004", "\u0003");
-                    tagstrRight = String.Format("{0}p0000c<b{1}x:</b>{2}", "\u0002", "\u0004", "\u0003");
+                    tagstrLeft = String.Format("{0}p0000cb>{1}x:<b>{2}", TagHelper.TAG_BEGIN, TagHelper.TAG_DELIM, TagHelper.TAG_END);
+                    tagstrRight = String.Format("{0}p0000c<b{1}x:</b>{2}", TagHelper.TAG_BEGIN, TagHelper.TAG_DELIM, TagHelper.TAG_END);
                     return 0;
                 case 2:
                     name = "non-breaking space";
-                    tagstrLeft = String.Format("{0}p0000cnbsp{1}x:&nbsp;{2}", "\u0002", "\u0004", "\u0003");
+                    tagstrLeft = String.Format("{0}p0000cnbsp{1}x:&nbsp;{2}", TagHelper.TAG_BEGIN, TagHelper.TAG_DELIM, TagHelper.TAG_END);
                     return 0;
             }
             return 1;
