@@ -81,7 +81,7 @@ namespace BriteTia
         public void HandleData(CPAIResource resource, enmParsingTypes action, CPAIListInfo listinfo, string targetfile, CPAICustomFile customFile)
         {
             // The list's CodePage2 value is used as the code page for the generated file.
-            int lcid = listinfo.CodePage2;
+            int codePage = listinfo.CodePage2;
             try
             {
                 Encoding encoding = null;
@@ -95,7 +95,7 @@ namespace BriteTia
                     // The target code page is used only when the source is not Unicode; a UTF-16
                     // or UTF-8 source keeps its own encoding, so the output never needs to fall
                     // back to numeric entities.
-                    encoding = System.Text.Encoding.GetEncoding(lcid);
+                    encoding = System.Text.Encoding.GetEncoding(codePage);
                     if ((_parser.SourceFileEncoding == System.Text.Encoding.Unicode) ||
                         (_parser.SourceFileEncoding == System.Text.Encoding.UTF8) ||
                         (_parser.SourceFileEncoding == System.Text.Encoding.BigEndianUnicode))
