@@ -65,12 +65,12 @@ namespace VelnoBex
             // error type.
             switch (level)
             {
-                case eLogLevel.LogLevelInfo:
-                case eLogLevel.LogLevelDebug:
+                case eLogLevel.Info:
+                case eLogLevel.Debug:
                     return ATLogType.LogTypStatus;
-                case eLogLevel.LogLevelWarning:
+                case eLogLevel.Warning:
                     return ATLogType.LogTypWarning;
-                case eLogLevel.LogLevelError:
+                case eLogLevel.Error:
                     return ATLogType.LogTypError;
             }
             return ATLogType.LogTypError;

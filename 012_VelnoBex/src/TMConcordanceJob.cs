@@ -40,7 +40,7 @@ namespace VelnoBex
 	    {
             Exception ex = new Exception(message);		           
             AddinLogger.Singleton().LogMessage("Concordance Search", ex,
-                                                        eLogLevel.error_);
+                                                        eLogLevel.Error);
 	    }
 	    #endregion ITMSearchJob
 		

@@ -28,7 +28,7 @@ namespace VelnoBex
         public void Failed(string message)
         {
             Exception ex = new Exception(message);
-            AddinLogger.Singleton().LogMessage("Store Translation", ex, PExceptionLogger.eLogLevel.eFatal);
+            AddinLogger.Singleton().LogMessage("Store Translation", ex, PExceptionLogger.eLogLevel.Critical);
         }
 
         public ITMReqData ReqData
@@ -60,7 +60,7 @@ namespace VelnoBex
         public void Failed(string message)
         {
             Exception ex = new Exception(message);
-            AddinLogger.Singleton().LogMessage("Terminology Search", ex, PExceptionLogger.eLogLevel.eFatal);
+            AddinLogger.Singleton().LogMessage("Terminology Search", ex, PExceptionLogger.eLogLevel.Critical);
         }
 
         public ITMReqData ReqData

@@ -33,7 +33,7 @@ namespace VelnoBex
         {
             Exception exception = new Exception(message);
 
-            AddinLogger.Singleton().LogMessage("Fuzzy Search", exception, PExceptionLogger.eLogLevel.WARNING);
+            AddinLogger.Singleton().LogMessage("Fuzzy Search", exception, PExceptionLogger.eLogLevel.Warning);
         }
 
         public ITMReqData ReqData

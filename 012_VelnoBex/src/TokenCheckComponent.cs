@@ -38,7 +38,7 @@ namespace VelnoBex
             }
             catch (NullReferenceException ex)
             {
-                AddinLogger.Singleton().LogMessage("TokenCheckComponent.GetRuntimeProjectId", ex, PExceptionLogger.eLogLevel.eError);
+                AddinLogger.Singleton().LogMessage("TokenCheckComponent.GetRuntimeProjectId", ex, PExceptionLogger.eLogLevel.Error);
             }
 
             return 0;

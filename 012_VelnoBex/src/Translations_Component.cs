@@ -76,7 +76,7 @@ namespace VelnoBex
             catch (NullReferenceException exception)
             {
                 AddinLogger.Singleton().LogMessage("TranslationsComponent.GetRuntimeProjectId",
-                    exception, PExceptionLogger.eLogLevel.ERROR);
+                    exception, PExceptionLogger.eLogLevel.Error);
             }
 
             return 0;
@@ -130,7 +130,7 @@ namespace VelnoBex
             catch (Exception exception)
             {
                 ok = false;
-                AddinLogger.Singleton().LogMessage("TranslationsComponent.GetTranslationProviders", exception, PExceptionLogger.eLogLevel.ERROR);
+                AddinLogger.Singleton().LogMessage("TranslationsComponent.GetTranslationProviders", exception, PExceptionLogger.eLogLevel.Error);
             }
             
             return ok;

@@ -238,7 +238,7 @@ namespace VelnoBex.Data
 		private void LogErrorMessage(string source, Exception ex)
 		{
 			AddinLogger logger = AddinLogger.Singleton();
-			logger.LogMessage(source, ex, PExceptionLogger.eLogLevel.ERROR); 
+			logger.LogMessage(source, ex, PExceptionLogger.eLogLevel.Error); 
 		}
 		#endregion
 

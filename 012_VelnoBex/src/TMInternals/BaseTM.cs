@@ -279,7 +279,7 @@ namespace VelnoBex.TMInternals
         {
             //log this exception into log file if addin logger has been initialized.
             AddinLogger.Singleton().LogMessage(source, ex, 
-                PExceptionLogger.eLogLevel.LogLevelError);
+                PExceptionLogger.eLogLevel.Error);
         }
 
         public void Dispose()

@@ -28,7 +28,7 @@ namespace VelnoBex.TranslationManagers
         private void LogErrorMessage(String source, Exception ex)
         {
             AddinLogger singleton = AddinLogger.Singleton();
-            singleton.LogMessage(source, ex, eLogLevel.LOGLEVEL_ERROR);
+            singleton.LogMessage(source, ex, eLogLevel.Error);
         }
 
         #endregion

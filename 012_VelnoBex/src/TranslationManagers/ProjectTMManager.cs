@@ -155,7 +155,7 @@ namespace VelnoBex.TranslationManagers
 
         private void LogErrorMessage(string source, Exception ex)
         {
-            AddinLogger.Singleton().LogMessage(source, ex, PExceptionLogger.eLogLevel.LL_ERROR);
+            AddinLogger.Singleton().LogMessage(source, ex, PExceptionLogger.eLogLevel.Error);
         }
 
         /// <summary>
