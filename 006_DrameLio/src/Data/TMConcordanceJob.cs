@@ -35,7 +35,7 @@ namespace DrameLio.Data {
         public void Failed(String message) {
             Exception ex = new Exception(message);
             AddinLogger.Singleton().LogMessage("Concordance search", ex,
-										       PExceptionLogger.eLogLevel.ERROR);
+										       PExceptionLogger.eLogLevel.Error);
         }
         #endregion
     } // class TMConcordanceJob

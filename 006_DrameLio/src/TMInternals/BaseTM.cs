@@ -109,7 +109,7 @@ namespace DrameLio.TMInternals {
         //to AddinLogger
         protected void WriteErrorLog(string source, System.Exception ex) {
             AddinLogger.Singleton().LogMessage(source, ex,
-										       PExceptionLogger.eLogLevel.ERROR);
+										       PExceptionLogger.eLogLevel.Error);
         }
 
         public void Dispose() {
