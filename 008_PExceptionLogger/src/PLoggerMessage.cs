@@ -33,19 +33,6 @@ namespace PExceptionLogger
         /// 所有
         /// </summary>
         All,
-
-        // Other spellings of the levels (012).
-        eFatal = Critical,
-        ERROR = Error,
-        eError = Error,
-        error_ = Error,
-        LL_ERROR = Error,
-        LOGLEVEL_ERROR = Error,
-        LogLevelError = Error,
-        WARNING = Warning,
-        LogLevelWarning = Warning,
-        LogLevelInfo = Info,
-        LogLevelDebug = Debug,
     };
 
     /// <summary>
