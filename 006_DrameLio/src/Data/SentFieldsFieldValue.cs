@@ -109,8 +109,7 @@ namespace DrameLio.Data
                 return false;
             }
 
-            bool retval = (a.ID == b.ID) && (a.Type == b.Type) && (a.Header == b.Header) && (a.Sent == b.Sent);
-            return retval;
+            return (a.ID == b.ID) && (a.Type == b.Type) && (a.Header == b.Header) && (a.Sent == b.Sent);
         }
 
         #endregion
@@ -149,8 +148,7 @@ namespace DrameLio.Data
                 return false;
             }
 
-            bool retval = (ID == typesafe.ID) && (Header == typesafe.Header) && (Sent == typesafe.Sent);
-            return retval;
+            return (ID == typesafe.ID) && (Header == typesafe.Header) && (Sent == typesafe.Sent);
         }
 
         #endregion
@@ -252,8 +250,7 @@ namespace DrameLio.Data
         public object Clone()
         {
             // Field is not carried over, so the clone has a null Field.
-            var retval = new SentFieldsFieldValue(ID, Type, Header, Sent);
-            return retval;
+            return new SentFieldsFieldValue(ID, Type, Header, Sent);
         }
 
         #endregion

@@ -76,8 +76,7 @@ namespace DrameLio.Data
                 return false;
             }
 
-            bool retval = (this == typesafe);
-            return retval;
+            return (this == typesafe);
         }
 
         #endregion

@@ -71,8 +71,7 @@ namespace DrameLio.Data
                 return false;
             }
 
-            bool retval = (this == typesafe);
-            return retval;
+            return (this == typesafe);
         }
 
         #endregion

@@ -51,8 +51,7 @@ namespace DrameLio.Data
             SetupFilterConditions s1 = a.Conditions;
             SetupFilterConditions s2 = b.Conditions;
 
-            bool retval = (a.Name == b.Name) && (a.Penalty == b.Penalty) && (a.UseParentheses == b.UseParentheses) && (s1 == s2);
-            return retval;
+            return (a.Name == b.Name) && (a.Penalty == b.Penalty) && (a.UseParentheses == b.UseParentheses) && (s1 == s2);
         }
 
         #endregion
@@ -90,8 +89,7 @@ namespace DrameLio.Data
             SetupFilterConditions s1 = Conditions;
             SetupFilterConditions s2 = typesafe.Conditions;
 
-            bool retval = (Name == typesafe.Name) && (Penalty == typesafe.Penalty) && (UseParentheses == typesafe.UseParentheses) && (s1 == s2);
-            return retval;
+            return (Name == typesafe.Name) && (Penalty == typesafe.Penalty) && (UseParentheses == typesafe.UseParentheses) && (s1 == s2);
         }
 
         #endregion

@@ -45,8 +45,7 @@ namespace DrameLio.Data
                 return false;
             }
 
-            bool retval = a.SourceLanguage.Equals(b.SourceLanguage) && a.TargetLanguage.Equals(b.TargetLanguage) && (a.AllowLanguageBaseChecking == b.AllowLanguageBaseChecking);
-            return retval;
+            return a.SourceLanguage.Equals(b.SourceLanguage) && a.TargetLanguage.Equals(b.TargetLanguage) && (a.AllowLanguageBaseChecking == b.AllowLanguageBaseChecking);
         }
 
         #endregion
@@ -88,8 +87,7 @@ namespace DrameLio.Data
 
             // Static object.Equals is used so a null culture on either side does not throw, unlike
             // operator ==.
-            bool retval = Equals(SourceLanguage, typesafe.SourceLanguage) && Equals(TargetLanguage, typesafe.TargetLanguage) && (AllowLanguageBaseChecking == typesafe.AllowLanguageBaseChecking);
-            return retval;
+            return Equals(SourceLanguage, typesafe.SourceLanguage) && Equals(TargetLanguage, typesafe.TargetLanguage) && (AllowLanguageBaseChecking == typesafe.AllowLanguageBaseChecking);
         }
 
         #endregion
