@@ -78,13 +78,11 @@ namespace VelnoBex.TMInternals
                 string searchStr_ = NormalizeString(searchStr).ToLower();
                 string tmStr_ = NormalizeString(tmStr).ToLower();
 
-                int ret = Levenshtein.CalculateMatchRate(searchStr_, tmStr_);
-                return ret;
+                return Levenshtein.CalculateMatchRate(searchStr_, tmStr_);
             }
             else
             {
-                int ret = Levenshtein.CalculateMatchRate(searchStr, tmStr);
-                return ret;
+                return Levenshtein.CalculateMatchRate(searchStr, tmStr);
             }
         }
 

@@ -49,8 +49,7 @@ namespace VelnoBex.TMInternals
             if (res == null)
                 return null;
             // Stored strings are escape-encoded, so they are converted back before being returned.
-            string backStr = EscapeString.ConvertFromEscSeq(res);
-            return backStr;
+            return EscapeString.ConvertFromEscSeq(res);
         }
 
         /// <summary>
