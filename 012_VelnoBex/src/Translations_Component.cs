@@ -69,7 +69,7 @@ namespace VelnoBex
                 CPAIProject project = trans.GetProject();
                 // The property comes back as an object and is unboxed to int; any other runtime
                 // type throws and is not caught here.
-                var id = (int)(Object)project.GetProperty(ProjectProperties.RuntimeProjectID);
+                var id = (int)project.GetProperty(ProjectProperties.RuntimeProjectID);
 
                 return id;
             }
@@ -113,12 +113,12 @@ namespace VelnoBex
                     {
                         provider.Type = ProviderType.ProjectGlossary;
                         provider.FilePath = glossary.Path;
-                        provider.ProjectId = (int)(Object)project.GetProperty(ProjectProperties.RuntimeProjectID);
+                        provider.ProjectId = (int)project.GetProperty(ProjectProperties.RuntimeProjectID);
                     }
                     if (project != null && string.IsNullOrEmpty(glossary.Path))
                     {
                         provider.Type = ProviderType.Project;
-                        provider.ProjectId = (int)(Object)project.GetProperty(ProjectProperties.RuntimeProjectID);
+                        provider.ProjectId = (int)project.GetProperty(ProjectProperties.RuntimeProjectID);
                     }
                     // A provider with neither project nor path is still added, keeping its default
                     // type.
