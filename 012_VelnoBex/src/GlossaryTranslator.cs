@@ -447,7 +447,7 @@ namespace VelnoBex
             transData.MinMatch = minmatch;
             // Glossary lookups return up to 20 matches; project lookups in TranslateFromProject
             // return up to 100.
-            transData.MaxCount = 20;
+            transData.MaxCount = TMConstants.GlossarySearchMaxCount;
             GetLanguages(transData, trans);
             int ret = 0;
             if (glossary.Context == GlossaryContext.CommonGlossary)
@@ -478,7 +478,7 @@ namespace VelnoBex
             ITranslationReqData transData = new TranslationReqData();
             transData.SrcStr = srcstr;
             transData.MinMatch = minmatch;
-            transData.MaxCount = 100;
+            transData.MaxCount = TMConstants.ProjectSearchMaxCount;
             GetLanguages(transData, trans);
             transData.ProjectId = projId;
 

@@ -167,7 +167,7 @@ namespace VelnoBex.TMInternals
             {
                 string stringID;
                 uint result;
-                List<ITMCandidate> candidates = m_TransMem.GetMatchingCandidates(reqData.SrcStr, reqData.MinMatch, 100, reqData.TrgLang, false);
+                List<ITMCandidate> candidates = m_TransMem.GetMatchingCandidates(reqData.SrcStr, reqData.MinMatch, TMConstants.ProjectSearchMaxCount, reqData.TrgLang, false);
                 if (candidates == null) return;
                 foreach (ITMCandidate candidate in candidates)
                 {
