@@ -53,12 +53,12 @@ namespace VelnoBex.TranslationManagers
             // glossary path already seen is not added a second time.
             while (true)
             {
-                CPAIGlossary glossary2 = appTools.GetGlossary(count);
-                if (glossary2 == null) break; else count++;
+                CPAIGlossary glossary = appTools.GetGlossary(count);
+                if (glossary == null) break; else count++;
 
-                if (!m_GlossaryConnectionList.IsConnectionExists(glossary2.Path))
+                if (!m_GlossaryConnectionList.IsConnectionExists(glossary.Path))
                 {
-                    ITMConnection connection = CreateConnectionInfo(glossary2);
+                    ITMConnection connection = CreateConnectionInfo(glossary);
                     if (connection!=null)
                     m_GlossaryConnectionList.AddConnection(connection);
                 }
