@@ -100,8 +100,8 @@ public class GARLETORServerInfo : ISDLServerInfo, IBaseSetup
         var str = Address.Trim().ToLower();
         if (!str.StartsWith("http://") && !str.StartsWith("https://"))
         {
-            var str1 = string.Format("http{0}", RequiredSSL ? "s" : "");
-            return new Uri(string.Format("{0}://{1}:{2}", str1, str, Port));
+            var scheme = string.Format("http{0}", RequiredSSL ? "s" : "");
+            return new Uri(string.Format("{0}://{1}:{2}", scheme, str, Port));
         }
         return new Uri(string.Format("{0}:{1}", str, Port));
     }
@@ -112,19 +112,19 @@ public class GARLETORServerInfo : ISDLServerInfo, IBaseSetup
     public bool Load(XmlTextReader xmlTextReader)
     {
         var flag = true;
-        var empty = string.Empty;
+        var elementName = string.Empty;
         while (xmlTextReader.Read())
         {
             switch (xmlTextReader.NodeType)
             {
                 case XmlNodeType.Element:
                     {
-                        empty = xmlTextReader.Name;
+                        elementName = xmlTextReader.Name;
                         break;
                     }
                 case XmlNodeType.Text:
                     {
-                        switch (empty)
+                        switch (elementName)
                         {
                             case _strAddress:
                                 {

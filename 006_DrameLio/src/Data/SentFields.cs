@@ -198,9 +198,9 @@ public class SentFields : ISentFields, IEnumerable<ISentFieldsFieldValue>, IBase
             // element's end.
             if (nodeType == XmlNodeType.Element && !xmlTextReader.IsEmptyElement && xmlTextReader.Name.Equals("SentFieldValue"))
             {
-                var attribute = xmlTextReader.GetAttribute("name");
-                var attribute2 = xmlTextReader.GetAttribute("type");
-                var sentFieldsFieldValue = new SentFieldsFieldValue(attribute, attribute2);
+                var id = xmlTextReader.GetAttribute("name");
+                var type = xmlTextReader.GetAttribute("type");
+                var sentFieldsFieldValue = new SentFieldsFieldValue(id, type);
                 sentFieldsFieldValue.Load(xmlTextReader);
                 _fieldsFieldValues.Add(sentFieldsFieldValue);
             }
@@ -218,15 +218,15 @@ public class SentFields : ISentFields, IEnumerable<ISentFieldsFieldValue>, IBase
     public bool Load(XmlTextReader xmlTextReader)
     {
         var flag = true;
-        var empty = string.Empty;
+        var elementName = string.Empty;
         ClearFieldValues();
         while (xmlTextReader.Read())
         {
             var nodeType = xmlTextReader.NodeType;
             if (nodeType == XmlNodeType.Element)
             {
-                empty = xmlTextReader.Name;
-                if (!xmlTextReader.IsEmptyElement && empty.Equals("SentFieldValues"))
+                elementName = xmlTextReader.Name;
+                if (!xmlTextReader.IsEmptyElement && elementName.Equals("SentFieldValues"))
                 {
                     LoadFieldValues(xmlTextReader);
                 }
