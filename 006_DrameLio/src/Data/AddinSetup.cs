@@ -547,7 +547,7 @@ namespace DrameLio.Data
                 write.WriteStartElement("DrarovexStudioConfig");
                 // The version is always written as 115, whatever value was read into
                 // ReadFileVersion.
-                write.WriteAttributeString("version", 115.ToString());
+                write.WriteAttributeString("version", PConstants.SettingsFileVersion.ToString());
 
                 // Load dispatches by element name, so the order in which the sections are written
                 // does not matter for reading.
@@ -614,7 +614,7 @@ namespace DrameLio.Data
                 write = new XmlTextWriter(tempFile, null);
                 write.Formatting = Formatting.Indented;
                 write.WriteStartElement("DrarovexStudioConfig");
-                write.WriteAttributeString("version", 115.ToString());
+                write.WriteAttributeString("version", PConstants.SettingsFileVersion.ToString());
 
 
                 // Only bits 2 and 8 are checked. Bit 2 writes the language pairs and bit 8 writes

@@ -145,7 +145,7 @@ public class GARLETORServerInfoList : List<ISDLServerInfo>, ICloneable
             xmlTextWriter.WriteStartElement("TMServerConnections");
             // The version written is fixed at 113. The value read back is stored but not otherwise
             // used here.
-            xmlTextWriter.WriteAttributeString("version", 113.ToString());
+            xmlTextWriter.WriteAttributeString("version", PConstants.ServerConfigFileVersion.ToString());
             foreach (var item in this)
             {
                 item.Save(xmlTextWriter);

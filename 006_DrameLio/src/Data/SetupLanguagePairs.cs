@@ -563,7 +563,7 @@ namespace DrameLio.Data
 
         xmlTextWriter.WriteStartElement("DrarovexStudioConfig");
         // The version is always written as 115, whatever version was read.
-        xmlTextWriter.WriteAttributeString("version", 115.ToString());
+        xmlTextWriter.WriteAttributeString("version", PConstants.SettingsFileVersion.ToString());
 
         SaveLanguagePairs(xmlTextWriter);
 

@@ -101,7 +101,7 @@ namespace DrameLio.Forms
                 {
                     break;
                 }
-                label += " " + item.SubItems[2].Text + " ";
+                label += " " + item.SubItems[AndOrColumnNumber].Text + " ";
             }
             labelFilterCondition.Text = label;
         }
@@ -302,7 +302,7 @@ namespace DrameLio.Forms
                 ListViewItem selectedItem = listViewFilterCondition.Items[index];
                 selectedItem.SubItems[1].Text = condition.PrepareFilterCondition();
                 selectedItem.SubItems[1].Tag = condition.PrepareFilterFieldText();
-                selectedItem.SubItems[2].Text = GetAndOrString(condition.AndOr);
+                selectedItem.SubItems[AndOrColumnNumber].Text = GetAndOrString(condition.AndOr);
                 selectedItem.Checked = condition.NotValue;
                 RefreshAndOrColumn();
                 SetConditionLabel();
