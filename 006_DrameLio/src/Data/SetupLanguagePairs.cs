@@ -244,9 +244,7 @@ namespace DrameLio.Data
         int count = languagePair.GetTranslationMemoryCount();
         if (indexTranslationMemory < count)
         {
-          // The cast assumes every stored pair also implements ISetupAllLanguagePair; any other
-          // pair throws InvalidCastException.
-          return ((ISetupAllLanguagePair)languagePair).GetTranslationMemory(indexTranslationMemory);
+          return languagePair.GetTranslationMemory(indexTranslationMemory);
         }
         else
         {
@@ -294,7 +292,7 @@ namespace DrameLio.Data
         ISetupLanguagePair languagePair = GetLanguagePair(n);
         // The first pair in list order that holds the id wins, even if later pairs hold the same
         // id.
-        translationMemory = ((ISetupAllLanguagePair)languagePair).GetTranslationMemory(id);
+        translationMemory = languagePair.GetTranslationMemory(id);
         if (translationMemory != null)
         {
           break;

@@ -102,9 +102,7 @@ namespace DrameLio.TMInternals
 
                 if (_languagePair.GetTranslationMemoryCount() == 1)
                 {
-                    // This cast assumes any pair with a single memory also implements
-                    // ISetupAllLanguagePair. If it does not, the cast throws InvalidCastException.
-                    ISetupTranslationMemory tm = ((ISetupAllLanguagePair)_languagePair).GetTranslationMemory(0);
+                    ISetupTranslationMemory tm = _languagePair.GetTranslationMemory(0);
                     foreach (PField field in tm.Fields)
                     {
                         if (field.Name == condition.Field.Name && field.FieldType == condition.Field.FieldType)
