@@ -113,8 +113,7 @@ namespace Com.Garsavel.Webservices.Client.Asset
     public String getTargetPath
     {
       get {
-        System.String result91ADC5B0 = this.getWSBoundarySegmentTranslationDataTransferObject().targetPath;
-        return result91ADC5B0;
+        return this.getWSBoundarySegmentTranslationDataTransferObject().targetPath;
       }
       set {
         this.getWSBoundarySegmentTranslationDataTransferObject().targetPath = value;
@@ -124,8 +123,7 @@ namespace Com.Garsavel.Webservices.Client.Asset
     public String getSourcePath
     {
       get {
-        System.String result3AB61B20 = this.getWSBoundarySegmentTranslationDataTransferObject().sourcePath;
-        return result3AB61B20;
+        return this.getWSBoundarySegmentTranslationDataTransferObject().sourcePath;
       }
       set {
         this.getWSBoundarySegmentTranslationDataTransferObject().sourcePath = value;

@@ -195,8 +195,7 @@ namespace Com.Garsavel.Webservices.Client.Asset
     public String getComments
     {
       get {
-        System.String result3B665032 = this.getWSTextSegmentDataTransferObject().comments;
-        return result3B665032;
+        return this.getWSTextSegmentDataTransferObject().comments;
       }
       set {
         this.getWSTextSegmentDataTransferObject().comments = value;
@@ -206,8 +205,7 @@ namespace Com.Garsavel.Webservices.Client.Asset
     public String getSID
     {
       get {
-        System.String resultFA955C1 = this.getWSTextSegmentDataTransferObject().sID;
-        return resultFA955C1;
+        return this.getWSTextSegmentDataTransferObject().sID;
       }
       set {
         this.getWSTextSegmentDataTransferObject().sID = value;

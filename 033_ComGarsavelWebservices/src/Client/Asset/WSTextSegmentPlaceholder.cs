@@ -115,8 +115,7 @@ namespace Com.Garsavel.Webservices.Client.Asset
     public String getText
     {
       get {
-        System.String result935ABE60 = this.getWSTextSegmentPlaceholderDataTransferObject().text;
-        return result935ABE60;
+        return this.getWSTextSegmentPlaceholderDataTransferObject().text;
       }
       set {
         this.getWSTextSegmentPlaceholderDataTransferObject().text = value;
@@ -126,8 +125,7 @@ namespace Com.Garsavel.Webservices.Client.Asset
     public int getPHId
     {
       get {
-        System.Int32 resultF8E28F7 = this.getWSTextSegmentPlaceholderDataTransferObject().pHId;
-        return resultF8E28F7;
+        return this.getWSTextSegmentPlaceholderDataTransferObject().pHId;
       }
       set {
         this.getWSTextSegmentPlaceholderDataTransferObject().pHId = value;

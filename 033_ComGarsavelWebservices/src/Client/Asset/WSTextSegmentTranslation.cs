@@ -193,8 +193,7 @@ namespace Com.Garsavel.Webservices.Client.Asset
     public bool isTmTranslated
     {
       get {
-        System.Boolean result95BA9618 = this.getWSTextSegmentTranslationDataTransferObject().isTmTranslated;
-        return result95BA9618;
+        return this.getWSTextSegmentTranslationDataTransferObject().isTmTranslated;
       }
       set {
         this.getWSTextSegmentTranslationDataTransferObject().isTmTranslated = value;
@@ -204,8 +203,7 @@ namespace Com.Garsavel.Webservices.Client.Asset
     public bool isManuallyTranslated
     {
       get {
-        System.Boolean result70B997E = this.getWSTextSegmentTranslationDataTransferObject().isManuallyTranslated;
-        return result70B997E;
+        return this.getWSTextSegmentTranslationDataTransferObject().isManuallyTranslated;
       }
       set {
         this.getWSTextSegmentTranslationDataTransferObject().isManuallyTranslated = value;
@@ -215,8 +213,7 @@ namespace Com.Garsavel.Webservices.Client.Asset
     public String getComments
     {
       get {
-        System.String result3B66A1D3 = this.getWSTextSegmentTranslationDataTransferObject().comments;
-        return result3B66A1D3;
+        return this.getWSTextSegmentTranslationDataTransferObject().comments;
       }
       set {
         this.getWSTextSegmentTranslationDataTransferObject().comments = value;
@@ -226,8 +223,7 @@ namespace Com.Garsavel.Webservices.Client.Asset
     public bool isRepairTranslated
     {
       get {
-        System.Boolean result6B29C619 = this.getWSTextSegmentTranslationDataTransferObject().isRepairTranslated;
-        return result6B29C619;
+        return this.getWSTextSegmentTranslationDataTransferObject().isRepairTranslated;
       }
       set {
         this.getWSTextSegmentTranslationDataTransferObject().isRepairTranslated = value;
@@ -237,8 +233,7 @@ namespace Com.Garsavel.Webservices.Client.Asset
     public bool isExactTranslated
     {
       get {
-        System.Boolean result8BA9678 = this.getWSTextSegmentTranslationDataTransferObject().isExactTranslated;
-        return result8BA9678;
+        return this.getWSTextSegmentTranslationDataTransferObject().isExactTranslated;
       }
       set {
         this.getWSTextSegmentTranslationDataTransferObject().isExactTranslated = value;
@@ -284,8 +279,7 @@ namespace Com.Garsavel.Webservices.Client.Asset
     public bool isNotTranslated
     {
       get {
-        System.Boolean resultA9D3D7C6 = this.getWSTextSegmentTranslationDataTransferObject().isNotTranslated;
-        return resultA9D3D7C6;
+        return this.getWSTextSegmentTranslationDataTransferObject().isNotTranslated;
       }
       set {
         this.getWSTextSegmentTranslationDataTransferObject().isNotTranslated = value;
@@ -298,8 +292,7 @@ namespace Com.Garsavel.Webservices.Client.Asset
     public int getTMScore
     {
       get {
-        System.Int32 resultE983433C = this.getWSTextSegmentTranslationDataTransferObject().tMScore;
-        return resultE983433C;
+        return this.getWSTextSegmentTranslationDataTransferObject().tMScore;
       }
       set {
         this.getWSTextSegmentTranslationDataTransferObject().tMScore = value;
@@ -319,8 +312,7 @@ namespace Com.Garsavel.Webservices.Client.Asset
     public bool isICETranslated
     {
       get {
-        System.Boolean resultD302136C = this.getWSTextSegmentTranslationDataTransferObject().isICETranslated;
-        return resultD302136C;
+        return this.getWSTextSegmentTranslationDataTransferObject().isICETranslated;
       }
       set {
         this.getWSTextSegmentTranslationDataTransferObject().isICETranslated = value;
@@ -333,8 +325,7 @@ namespace Com.Garsavel.Webservices.Client.Asset
     public int getMaximumTargetLength
     {
       get {
-        System.Int32 result6583743E = this.getWSTextSegmentTranslationDataTransferObject().maximumTargetLength;
-        return result6583743E;
+        return this.getWSTextSegmentTranslationDataTransferObject().maximumTargetLength;
       }
       set {
         this.getWSTextSegmentTranslationDataTransferObject().maximumTargetLength = value;
@@ -344,8 +335,7 @@ namespace Com.Garsavel.Webservices.Client.Asset
     public bool isFuzzyTranslated
     {
       get {
-        System.Boolean result38FF27A0 = this.getWSTextSegmentTranslationDataTransferObject().isFuzzyTranslated;
-        return result38FF27A0;
+        return this.getWSTextSegmentTranslationDataTransferObject().isFuzzyTranslated;
       }
       set {
         this.getWSTextSegmentTranslationDataTransferObject().isFuzzyTranslated = value;
@@ -375,8 +365,7 @@ namespace Com.Garsavel.Webservices.Client.Asset
     public bool isHumanTranslated
     {
       get {
-        System.Boolean resultA26A43C = this.getWSTextSegmentTranslationDataTransferObject().isHumanTranslated;
-        return resultA26A43C;
+        return this.getWSTextSegmentTranslationDataTransferObject().isHumanTranslated;
       }
       set {
         this.getWSTextSegmentTranslationDataTransferObject().isHumanTranslated = value;
