@@ -31,7 +31,7 @@ public class WSObject {
 	/// Kept on the client object only, not in the data object; tokenParameter appends it to the
 	/// token.
 	/// </summary>
-	private string clientFingerprint0;
+	private string clientFingerprint_;
 
 	private static readonly string LOOPBACK_ADDRESS = "127.0.0.1";
 
@@ -201,10 +201,10 @@ public class WSObject {
 
 	public string clientFingerprint {
 		get {
-			return clientFingerprint0;
+			return clientFingerprint_;
 		}
 		set {
-			clientFingerprint0 = value;
+			clientFingerprint_ = value;
 		}
 	}
 
