@@ -246,7 +246,7 @@ public class WSObject {
 		System.Net.IPHostEntry host = System.Net.Dns.GetHostByName(HostName);
 		System.Net.IPAddress[] addrs = host.AddressList;
 		if (addrs.Length > 0) {
-			result = (System.String)(addrs[0].ToString());
+			result = addrs[0].ToString();
 		} else {
 			throw new System.Exception("No IP address was found for host " + HostName);
 		}

@@ -81,7 +81,7 @@ namespace Com.Garsavel.Webservices.Client.Ais {
 		/// </summary>
 		public bool isLinkageAware {
 			get {
-				System.Boolean get_value = (System.Boolean) getWSContentCategoryDataTransferObject().isLinkageAware;
+				System.Boolean get_value = getWSContentCategoryDataTransferObject().isLinkageAware;
 				return get_value;
 			}
 			set {
@@ -116,7 +116,7 @@ namespace Com.Garsavel.Webservices.Client.Ais {
 		/// </summary>
 		public string getName {
 			get {
-				System.String get_value = (System.String) getWSContentCategoryDataTransferObject().name;
+				System.String get_value = getWSContentCategoryDataTransferObject().name;
 				return get_value;
 			}
 			set {
@@ -173,7 +173,7 @@ namespace Com.Garsavel.Webservices.Client.Ais {
 		/// </summary>
 		public string getApplicationType {
 			get {
-				System.String get_value = (System.String) getWSContentCategoryDataTransferObject().applicationType;
+				System.String get_value = getWSContentCategoryDataTransferObject().applicationType;
 				return get_value;
 			}
 			set {

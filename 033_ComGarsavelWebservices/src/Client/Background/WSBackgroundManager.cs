@@ -170,7 +170,7 @@ namespace Com.Garsavel.Webservices.Client.Background {
                 for (int i = 0; (i < locales_Renamed.Length); i++) {
                     // Null entries stay null in the same positions, so the server sees the same
                     // length and order the caller passed.
-                    locales_Renamed[i] = ((Com.Garsavel.Webservices.Data.UserWSLocale)(temp[i] == null ? null : temp[i].getWSLocaleDataTransferObject()));
+                    locales_Renamed[i] = temp[i] == null ? null : temp[i].getWSLocaleDataTransferObject();
                 }
                 // outputs and aisPath are passed through unchanged. Per the parameter notes,
                 // aisPath is a path on the server side.
@@ -298,7 +298,7 @@ namespace Com.Garsavel.Webservices.Client.Background {
                 // their original positions.
                 Com.Garsavel.Webservices.Data.BackgroundWSBackgroundJob[] jobs_Renamed = new Com.Garsavel.Webservices.Data.BackgroundWSBackgroundJob[temp.Length];
                 for (int i = 0; (i < jobs_Renamed.Length); i++) {
-                    jobs_Renamed[i] = ((Com.Garsavel.Webservices.Data.BackgroundWSBackgroundJob)(temp[i] == null ? null : temp[i].getWSBackgroundJobDataTransferObject()));
+                    jobs_Renamed[i] = temp[i] == null ? null : temp[i].getWSBackgroundJobDataTransferObject();
                 }
                 webService.waitForJobCancellation(this.tokenParameter, jobs_Renamed, timeout);
             }
@@ -335,7 +335,7 @@ namespace Com.Garsavel.Webservices.Client.Background {
                 Com.Garsavel.Webservices.Client.Background.WSBackgroundJob[] temp = jobs;
                 Com.Garsavel.Webservices.Data.BackgroundWSBackgroundJob[] jobs_Renamed = new Com.Garsavel.Webservices.Data.BackgroundWSBackgroundJob[temp.Length];
                 for (int i = 0; (i < jobs_Renamed.Length); i++) {
-                    jobs_Renamed[i] = ((Com.Garsavel.Webservices.Data.BackgroundWSBackgroundJob)(temp[i] == null ? null : temp[i].getWSBackgroundJobDataTransferObject()));
+                    jobs_Renamed[i] = temp[i] == null ? null : temp[i].getWSBackgroundJobDataTransferObject();
                 }
                 // The wait happens inside this one SOAP call, so the calling thread blocks until
                 // it returns.
@@ -357,7 +357,7 @@ namespace Com.Garsavel.Webservices.Client.Background {
                 Com.Garsavel.Webservices.Client.Background.WSBackgroundJob[] temp = jobs;
                 Com.Garsavel.Webservices.Data.BackgroundWSBackgroundJob[] jobs_Renamed = new Com.Garsavel.Webservices.Data.BackgroundWSBackgroundJob[temp.Length];
                 for (int i = 0; (i < jobs_Renamed.Length); i++) {
-                    jobs_Renamed[i] = ((Com.Garsavel.Webservices.Data.BackgroundWSBackgroundJob)(temp[i] == null ? null : temp[i].getWSBackgroundJobDataTransferObject()));
+                    jobs_Renamed[i] = temp[i] == null ? null : temp[i].getWSBackgroundJobDataTransferObject();
                 }
                 webService.waitForJobCompletionOrCancellation(this.tokenParameter, jobs_Renamed, timeout);
             }

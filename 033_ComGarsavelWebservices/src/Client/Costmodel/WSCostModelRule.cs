@@ -148,7 +148,7 @@ namespace Com.Garsavel.Webservices.Client.Costmodel {
                 Com.Garsavel.Webservices.Client.Costmodel.WSCostModel[] wrapper = new Com.Garsavel.Webservices.Client.Costmodel.WSCostModel[_retVal.Length];
                 for (int i = 0; (i < wrapper.Length); i++) {
                     // Each cost model wrapper takes this rule as its parent.
-                    wrapper[i] = ((Com.Garsavel.Webservices.Client.Costmodel.WSCostModel)(_retVal[i] == null ? null : Com.Garsavel.Webservices.Client.Costmodel.WSCostModel.createWSCostModel(this, _retVal[i])));
+                    wrapper[i] = _retVal[i] == null ? null : Com.Garsavel.Webservices.Client.Costmodel.WSCostModel.createWSCostModel(this, _retVal[i]);
                 }
                 return wrapper;
             }
@@ -171,7 +171,7 @@ namespace Com.Garsavel.Webservices.Client.Costmodel {
                 Com.Garsavel.Webservices.Data.CostmodelWSCostModel[] _retVal = webService.getCostModels_(token, wSCostModelRule);
                 Com.Garsavel.Webservices.Client.Costmodel.WSCostModel[] wrapper = new Com.Garsavel.Webservices.Client.Costmodel.WSCostModel[_retVal.Length];
                 for (int i = 0; (i < wrapper.Length); i++) {
-                    wrapper[i] = ((Com.Garsavel.Webservices.Client.Costmodel.WSCostModel)(_retVal[i] == null ? null : Com.Garsavel.Webservices.Client.Costmodel.WSCostModel.createWSCostModel(this, _retVal[i])));
+                    wrapper[i] = _retVal[i] == null ? null : Com.Garsavel.Webservices.Client.Costmodel.WSCostModel.createWSCostModel(this, _retVal[i]);
                 }
                 return wrapper;
             }

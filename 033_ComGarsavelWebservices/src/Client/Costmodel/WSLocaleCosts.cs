@@ -94,7 +94,7 @@ namespace Com.Garsavel.Webservices.Client.Costmodel
                 return Com.Garsavel.Webservices.Client.Scoping.WSCostModelLocale.createWSCostModelLocale(wSObject, (ScopingWSCostModelLocale)wSLocaleCosts);
             }
 
-            return new WSLocaleCosts(wSObject, (CostmodelWSLocaleCosts)wSLocaleCosts);
+            return new WSLocaleCosts(wSObject, wSLocaleCosts);
         }
 
         /// <summary>

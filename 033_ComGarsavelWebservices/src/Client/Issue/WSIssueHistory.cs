@@ -113,7 +113,7 @@ namespace Com.Garsavel.Webservices.Client.Issue
                 return 0;
             // Uses only the id, to stay consistent with Equals. For example, id 7 gives 31 * 1 + 7
             // = 38.
-            result = 31 * result + (int) dataObject.id;
+            result = 31 * result + dataObject.id;
             return result;
         }
 
@@ -166,7 +166,7 @@ namespace Com.Garsavel.Webservices.Client.Issue
             }
             set
             {
-                WSUser temp = (WSUser) value;
+                WSUser temp = value;
                 UserWSUser tempWeb = null;
                 // Only the user's transfer object is stored, and a null user clears the field.
                 tempWeb = (temp == null) ? null : temp.getWSUserDataTransferObject();

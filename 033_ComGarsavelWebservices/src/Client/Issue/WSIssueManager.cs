@@ -151,7 +151,7 @@ namespace Com.Garsavel.Webservices.Client.Issue
             IssueWSIssueManagerService webService = (IssueWSIssueManagerService) getWebService(services, url);
             try
             {
-                WSTask temp = (WSTask) task;
+                WSTask temp = task;
                 WorkflowWSTask tempTask = null;
                 // A null task is sent as null. Otherwise only the task's transfer object goes to
                 // the server.
@@ -209,7 +209,7 @@ namespace Com.Garsavel.Webservices.Client.Issue
             IssueWSIssueManagerService webService = (IssueWSIssueManagerService) getWebService(services, url);
             try
             {
-                WSTask temp = (WSTask) task;
+                WSTask temp = task;
                 WorkflowWSTask tempTask = null;
                 tempTask = (temp == null) ? null : temp.getWSTaskDataTransferObject();
                 IssueWSDependentIssue returnObject = webService.createDependentIssue2(tokenParameter, title, severity,
@@ -306,19 +306,19 @@ namespace Com.Garsavel.Webservices.Client.Issue
             {
                 // A null locale or workgroup is sent as null. Otherwise only its transfer object
                 // is sent.
-                WSLocale temp = (WSLocale) locale;
+                WSLocale temp = locale;
                 UserWSLocale tempLocale = null;
                 tempLocale = (temp == null) ? null : temp.getWSLocaleDataTransferObject();
-                WSWorkgroup temp_2 = (WSWorkgroup) workgroup;
+                WSWorkgroup temp_2 = workgroup;
                 UserWSWorkgroup tempWorkgroup = null;
                 tempWorkgroup = (temp_2 == null) ? null : temp_2.getWSWorkgroupDataTransferObject();
-                WSRole[] temp_3 = (WSRole[]) roles;
+                WSRole[] temp_3 = roles;
                 // roles must not be null, because its Length is read without a check. A null
                 // element stays null at the same index, and an empty array is sent empty.
                 UserWSRole[] tempRoles = new UserWSRole[temp_3.Length];
                 for (int i_4_ = 0; i_4_ < tempRoles.Length; i_4_++)
                     tempRoles[i_4_] = temp_3[i_4_] == null ? null : temp_3[i_4_].getWSRoleDataTransferObject();
-                WSUser[] temp_5_ = (WSUser[]) users;
+                WSUser[] temp_5_ = users;
                 // users follows the same rule as roles: it must be non-null, null elements pass
                 // through and an empty array stays empty.
                 UserWSUser[] tempUsers = new UserWSUser[temp_5_.Length];
@@ -375,19 +375,19 @@ namespace Com.Garsavel.Webservices.Client.Issue
             IssueWSIssueManagerService webService = (IssueWSIssueManagerService) getWebService(services, url);
             try
             {
-                WSLocale temp = (WSLocale) locale;
+                WSLocale temp = locale;
                 UserWSLocale tempLocale = null;
                 tempLocale = (temp == null) ? null : temp.getWSLocaleDataTransferObject();
-                WSWorkgroup temp_2 = (WSWorkgroup) workgroup;
+                WSWorkgroup temp_2 = workgroup;
                 UserWSWorkgroup tempWorkgroup = null;
                 tempWorkgroup = (temp_2 == null) ? null : temp_2.getWSWorkgroupDataTransferObject();
                 // roles and users must be non-null arrays here too, since their Length is read
                 // without a check. The proxy is still returned in finally if this throws.
-                WSRole[] temp_3 = (WSRole[]) roles;
+                WSRole[] temp_3 = roles;
                 UserWSRole[] tempRoles = new UserWSRole[temp_3.Length];
                 for (int i_4_ = 0; i_4_ < tempRoles.Length; i_4_++)
                     tempRoles[i_4_] = temp_3[i_4_] == null ? null : temp_3[i_4_].getWSRoleDataTransferObject();
-                WSUser[] temp_5_ = (WSUser[]) users;
+                WSUser[] temp_5_ = users;
                 UserWSUser[] tempUsers = new UserWSUser[temp_5_.Length];
                 for (int i_6_ = 0; i_6_ < tempUsers.Length; i_6_++)
                     tempUsers[i_6_] = temp_5_[i_6_] == null ? null : temp_5_[i_6_].getWSUserDataTransferObject();

@@ -203,7 +203,7 @@ namespace Com.Garsavel.Webservices.Client.License
             LicenseWSLicenseManagerService webService = (LicenseWSLicenseManagerService) getWebService(services, url);
             try
             {
-                WSLicense temp = (WSLicense) license;
+                WSLicense temp = license;
                 LicenseWSLicense tempLicense = null;
                 // Only the license's transfer object is sent, and a null license is sent as null.
                 tempLicense = (temp == null) ? null : temp.getWSLicenseDataTransferObject();

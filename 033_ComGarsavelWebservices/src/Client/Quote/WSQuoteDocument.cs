@@ -83,7 +83,7 @@ namespace Com.Garsavel.Webservices.Client.Quote {
 
 			// Equal ids give equal hashes, which keeps this consistent with Equals. For example,
 			// id 5 gives 31 * 1 + 5 = 36. A null DTO gives 0.
-			result = 31 * result + (int) dto.id;
+			result = 31 * result + dto.id;
 	
 			return result;	
 		}
@@ -99,15 +99,15 @@ namespace Com.Garsavel.Webservices.Client.Quote {
 					return null;
 				} else {
 					Com.Garsavel.Webservices.Client.User.WSUser result = null;
-					result = ( dataObject == null ? null : Com.Garsavel.Webservices.Client.User.WSUser.createWSUser(this , (Com.Garsavel.Webservices.Data.UserWSUser)dataObject));
+					result = ( dataObject == null ? null : Com.Garsavel.Webservices.Client.User.WSUser.createWSUser(this , dataObject));
 					return result;
 				}
 			}
 			set {
-				Com.Garsavel.Webservices.Client.User.WSUser wSUser = (Com.Garsavel.Webservices.Client.User.WSUser)value;
+				Com.Garsavel.Webservices.Client.User.WSUser wSUser = value;
 				Com.Garsavel.Webservices.Data.UserWSUser wSUserDTO  = null;
 				// Setting null clears the creator on the DTO.
-				wSUserDTO = ( wSUser == null ? null : (Com.Garsavel.Webservices.Data.UserWSUser)wSUser.getWSUserDataTransferObject());
+				wSUserDTO = ( wSUser == null ? null : wSUser.getWSUserDataTransferObject());
 				
 				this.getWSQuoteDocumentDataTransferObject().creator = wSUserDTO;
 			}
@@ -119,14 +119,14 @@ namespace Com.Garsavel.Webservices.Client.Quote {
 					return null;
 				} else {
 					Com.Garsavel.Webservices.Client.Ais.WSNode result = null;
-					result = ( dataObject == null ? null : Com.Garsavel.Webservices.Client.Ais.WSNode.createWSNode(this , (Com.Garsavel.Webservices.Data.AisWSNode)dataObject));
+					result = ( dataObject == null ? null : Com.Garsavel.Webservices.Client.Ais.WSNode.createWSNode(this , dataObject));
 					return result;
 				}
 			}
 			set {
-				Com.Garsavel.Webservices.Client.Ais.WSNode wSNode = (Com.Garsavel.Webservices.Client.Ais.WSNode)value;
+				Com.Garsavel.Webservices.Client.Ais.WSNode wSNode = value;
 				Com.Garsavel.Webservices.Data.AisWSNode wSNodeDTO  = null;
-				wSNodeDTO = ( wSNode == null ? null : (Com.Garsavel.Webservices.Data.AisWSNode)wSNode.getWSNodeDataTransferObject());
+				wSNodeDTO = ( wSNode == null ? null : wSNode.getWSNodeDataTransferObject());
 				
 				this.getWSQuoteDocumentDataTransferObject().document = wSNodeDTO;
 			}
@@ -137,7 +137,7 @@ namespace Com.Garsavel.Webservices.Client.Quote {
 				return result;
 			}
 			set {
-				this.getWSQuoteDocumentDataTransferObject().creationDate = (System.DateTime) value;
+				this.getWSQuoteDocumentDataTransferObject().creationDate = value;
 			}
 		}
 	}

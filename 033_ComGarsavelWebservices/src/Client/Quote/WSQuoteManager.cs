@@ -117,24 +117,24 @@ namespace Com.Garsavel.Webservices.Client.Quote {
 				// still returned if it throws.
 				addAttachment(attachedFile, service);
 				Com.Garsavel.Webservices.Data.UserWSUser wT_requestor  = null;
-				wT_requestor = ( requestor == null ? null : (Com.Garsavel.Webservices.Data.UserWSUser)requestor.getWSUserDataTransferObject());
+				wT_requestor = ( requestor == null ? null : requestor.getWSUserDataTransferObject());
 				Com.Garsavel.Webservices.Data.UserWSClient wT_client  = null;
-				wT_client = ( client == null ? null : (Com.Garsavel.Webservices.Data.UserWSClient)client.getWSClientDataTransferObject());
+				wT_client = ( client == null ? null : client.getWSClientDataTransferObject());
 				Com.Garsavel.Webservices.Data.UserWSLocale wT_sourceLocale  = null;
-				wT_sourceLocale = ( sourceLocale == null ? null : (Com.Garsavel.Webservices.Data.UserWSLocale)sourceLocale.getWSLocaleDataTransferObject());
+				wT_sourceLocale = ( sourceLocale == null ? null : sourceLocale.getWSLocaleDataTransferObject());
 				// targetLocales must not be null, because its Length is read without a check. The
 				// converted array keeps the same length and order, and null entries stay null at
 				// the same index.
 				Com.Garsavel.Webservices.Data.UserWSLocale[] wT_targetLocales  = new Com.Garsavel.Webservices.Data.UserWSLocale[targetLocales.Length];
 			    for(System.Int32 i = 0; i < wT_targetLocales.Length; i++)	
 				{
-				    wT_targetLocales[i]  = (targetLocales[i] == null ? null : (Com.Garsavel.Webservices.Data.UserWSLocale)targetLocales[i].getWSLocaleDataTransferObject());
+				    wT_targetLocales[i]  = (targetLocales[i] == null ? null : targetLocales[i].getWSLocaleDataTransferObject());
 				}
 				// Null requestor, client or source locale arguments are sent as null. A null reply
 				// from the service becomes a null result.
-				Com.Garsavel.Webservices.Data.QuoteWSQuote dataObject  = service.createQuote(tokenParameter, (System.String) name, (System.String) description, (Com.Garsavel.Webservices.Data.UserWSUser) wT_requestor, (Com.Garsavel.Webservices.Data.UserWSClient) wT_client, (System.DateTime) dueDate, (System.String[]) attachedFile, (System.String[]) aisRelativeRoots, (Com.Garsavel.Webservices.Data.UserWSLocale) wT_sourceLocale, (Com.Garsavel.Webservices.Data.UserWSLocale[]) wT_targetLocales);
+				Com.Garsavel.Webservices.Data.QuoteWSQuote dataObject  = service.createQuote(tokenParameter, name, description, wT_requestor, wT_client, dueDate, attachedFile, aisRelativeRoots, wT_sourceLocale, wT_targetLocales);
 				Com.Garsavel.Webservices.Client.Quote.WSQuote result = null;
-				result = ( dataObject == null ? null : Com.Garsavel.Webservices.Client.Quote.WSQuote.createWSQuote(this , (Com.Garsavel.Webservices.Data.QuoteWSQuote)dataObject));
+				result = ( dataObject == null ? null : Com.Garsavel.Webservices.Client.Quote.WSQuote.createWSQuote(this , dataObject));
 				return result;
 			}
 			finally {
@@ -169,22 +169,22 @@ namespace Com.Garsavel.Webservices.Client.Quote {
 				// try.
 				addAttachment(attachedFile, service);
 				Com.Garsavel.Webservices.Data.UserWSUser wT_requestor  = null;
-				wT_requestor = ( requestor == null ? null : (Com.Garsavel.Webservices.Data.UserWSUser)requestor.getWSUserDataTransferObject());
+				wT_requestor = ( requestor == null ? null : requestor.getWSUserDataTransferObject());
 				Com.Garsavel.Webservices.Data.UserWSClient wT_client  = null;
-				wT_client = ( client == null ? null : (Com.Garsavel.Webservices.Data.UserWSClient)client.getWSClientDataTransferObject());
+				wT_client = ( client == null ? null : client.getWSClientDataTransferObject());
 				Com.Garsavel.Webservices.Data.WorkflowWSProjectType wT_projectType  = null;
-				wT_projectType = ( projectType == null ? null : (Com.Garsavel.Webservices.Data.WorkflowWSProjectType)projectType.getWSProjectTypeDataTransferObject());
+				wT_projectType = ( projectType == null ? null : projectType.getWSProjectTypeDataTransferObject());
 				// targetLocales must not be null. Null entries are passed through as null, keeping
 				// their positions.
 				Com.Garsavel.Webservices.Data.UserWSLocale[] wT_targetLocales  = new Com.Garsavel.Webservices.Data.UserWSLocale[targetLocales.Length];
 			    for(System.Int32 i = 0; i < wT_targetLocales.Length; i++)	
 				{
-				    wT_targetLocales[i]  = (targetLocales[i] == null ? null : (Com.Garsavel.Webservices.Data.UserWSLocale)targetLocales[i].getWSLocaleDataTransferObject());
+				    wT_targetLocales[i]  = (targetLocales[i] == null ? null : targetLocales[i].getWSLocaleDataTransferObject());
 				}
 				// A null project type is sent as null and is not rejected here.
-				Com.Garsavel.Webservices.Data.QuoteWSQuote dataObject  = service.createQuote2(tokenParameter, (System.String) name, (System.String) description, (Com.Garsavel.Webservices.Data.UserWSUser) wT_requestor, (Com.Garsavel.Webservices.Data.UserWSClient) wT_client, (Com.Garsavel.Webservices.Data.WorkflowWSProjectType) wT_projectType, (System.DateTime) dueDate, (System.String[]) attachedFile, (System.String[]) aisRelativeRoots, (Com.Garsavel.Webservices.Data.UserWSLocale[]) wT_targetLocales);
+				Com.Garsavel.Webservices.Data.QuoteWSQuote dataObject  = service.createQuote2(tokenParameter, name, description, wT_requestor, wT_client, wT_projectType, dueDate, attachedFile, aisRelativeRoots, wT_targetLocales);
 				Com.Garsavel.Webservices.Client.Quote.WSQuote result = null;
-				result = ( dataObject == null ? null : Com.Garsavel.Webservices.Client.Quote.WSQuote.createWSQuote(this , (Com.Garsavel.Webservices.Data.QuoteWSQuote)dataObject));
+				result = ( dataObject == null ? null : Com.Garsavel.Webservices.Client.Quote.WSQuote.createWSQuote(this , dataObject));
 				return result;
 			}
 			finally {
@@ -206,9 +206,9 @@ namespace Com.Garsavel.Webservices.Client.Quote {
 				addAttachment(attachedFile, service);
 				// Requestor, client, project type and locales are passed as plain strings, with no
 				// conversion or null checks here.
-				Com.Garsavel.Webservices.Data.QuoteWSQuote dataObject  = service.createQuote2_(tokenParameter, (System.String) name, (System.String) description, (System.String) requestor, (System.String) client, (System.String) projectType, (System.DateTime) dueDate, (System.String[]) attachedFile, (System.String[]) aisRelativeRoots, (System.String[]) targetLocales);
+				Com.Garsavel.Webservices.Data.QuoteWSQuote dataObject  = service.createQuote2_(tokenParameter, name, description, requestor, client, projectType, dueDate, attachedFile, aisRelativeRoots, targetLocales);
 				Com.Garsavel.Webservices.Client.Quote.WSQuote result = null;
-				result = ( dataObject == null ? null : Com.Garsavel.Webservices.Client.Quote.WSQuote.createWSQuote(this , (Com.Garsavel.Webservices.Data.QuoteWSQuote)dataObject));
+				result = ( dataObject == null ? null : Com.Garsavel.Webservices.Client.Quote.WSQuote.createWSQuote(this , dataObject));
 				return result;
 			}
 			finally {
@@ -230,9 +230,9 @@ namespace Com.Garsavel.Webservices.Client.Quote {
 				addAttachment(attachedFile, service);
 				// Same as createQuote2_, but this variant takes an explicit sourceLocale string
 				// and no project type.
-				Com.Garsavel.Webservices.Data.QuoteWSQuote dataObject  = service.createQuote_(tokenParameter, (System.String) name, (System.String) description, (System.String) requestor, (System.String) client, (System.DateTime) dueDate, (System.String[]) attachedFile, (System.String[]) aisRelativeRoots, (System.String) sourceLocale, (System.String[]) targetLocales);
+				Com.Garsavel.Webservices.Data.QuoteWSQuote dataObject  = service.createQuote_(tokenParameter, name, description, requestor, client, dueDate, attachedFile, aisRelativeRoots, sourceLocale, targetLocales);
 				Com.Garsavel.Webservices.Client.Quote.WSQuote result = null;
-				result = ( dataObject == null ? null : Com.Garsavel.Webservices.Client.Quote.WSQuote.createWSQuote(this , (Com.Garsavel.Webservices.Data.QuoteWSQuote)dataObject));
+				result = ( dataObject == null ? null : Com.Garsavel.Webservices.Client.Quote.WSQuote.createWSQuote(this , dataObject));
 				return result;
 			}
 			finally {
@@ -248,9 +248,9 @@ namespace Com.Garsavel.Webservices.Client.Quote {
 			Com.Garsavel.Webservices.Data.QuoteWSQuoteManagerService service = (Com.Garsavel.Webservices.Data.QuoteWSQuoteManagerService)getWebService(services, url);
 			try {
 				// A null reply is returned as null and does not throw.
-				Com.Garsavel.Webservices.Data.QuoteWSQuote dataObject  = service.getQuote(tokenParameter, (System.Int32) id);
+				Com.Garsavel.Webservices.Data.QuoteWSQuote dataObject  = service.getQuote(tokenParameter, id);
 				Com.Garsavel.Webservices.Client.Quote.WSQuote result = null;
-				result = ( dataObject == null ? null : Com.Garsavel.Webservices.Client.Quote.WSQuote.createWSQuote(this , (Com.Garsavel.Webservices.Data.QuoteWSQuote)dataObject));
+				result = ( dataObject == null ? null : Com.Garsavel.Webservices.Client.Quote.WSQuote.createWSQuote(this , dataObject));
 				return result;
 			}
 			finally {
@@ -275,10 +275,10 @@ namespace Com.Garsavel.Webservices.Client.Quote {
 			try {
 				Com.Garsavel.Webservices.Data.UserWSClient wT_client  = null;
 				// A null client is sent to the service as null.
-				wT_client = ( client == null ? null : (Com.Garsavel.Webservices.Data.UserWSClient)client.getWSClientDataTransferObject());
-				Com.Garsavel.Webservices.Data.QuoteWSQuote dataObject  = service.getQuote2(tokenParameter, (Com.Garsavel.Webservices.Data.UserWSClient) wT_client, (System.String) name);
+				wT_client = ( client == null ? null : client.getWSClientDataTransferObject());
+				Com.Garsavel.Webservices.Data.QuoteWSQuote dataObject  = service.getQuote2(tokenParameter, wT_client, name);
 				Com.Garsavel.Webservices.Client.Quote.WSQuote result = null;
-				result = ( dataObject == null ? null : Com.Garsavel.Webservices.Client.Quote.WSQuote.createWSQuote(this , (Com.Garsavel.Webservices.Data.QuoteWSQuote)dataObject));
+				result = ( dataObject == null ? null : Com.Garsavel.Webservices.Client.Quote.WSQuote.createWSQuote(this , dataObject));
 				return result;
 			}
 			finally {
@@ -299,7 +299,7 @@ namespace Com.Garsavel.Webservices.Client.Quote {
 				Com.Garsavel.Webservices.Client.Quote.WSQuote[] result  = new Com.Garsavel.Webservices.Client.Quote.WSQuote[dataObject.Length];
 				for(System.Int32 i = 0; i < result.Length; i++)	
 				{
-				    result[i]  = (dataObject[i] == null ? null : Com.Garsavel.Webservices.Client.Quote.WSQuote.createWSQuote(this , (Com.Garsavel.Webservices.Data.QuoteWSQuote)dataObject[i]));
+				    result[i]  = (dataObject[i] == null ? null : Com.Garsavel.Webservices.Client.Quote.WSQuote.createWSQuote(this , dataObject[i]));
 				}
 				return result;
 			}
@@ -325,14 +325,14 @@ namespace Com.Garsavel.Webservices.Client.Quote {
 			try {
 				Com.Garsavel.Webservices.Data.WorkflowWSProjectType wT_projectType  = null;
 				// A null project type is sent to the service as null.
-				wT_projectType = ( projectType == null ? null : (Com.Garsavel.Webservices.Data.WorkflowWSProjectType)projectType.getWSProjectTypeDataTransferObject());
-				Com.Garsavel.Webservices.Data.QuoteWSQuote[] dataObject  = service.getQuotesForProjectType(tokenParameter, (Com.Garsavel.Webservices.Data.WorkflowWSProjectType) wT_projectType);
+				wT_projectType = ( projectType == null ? null : projectType.getWSProjectTypeDataTransferObject());
+				Com.Garsavel.Webservices.Data.QuoteWSQuote[] dataObject  = service.getQuotesForProjectType(tokenParameter, wT_projectType);
 				// The service must return a non-null array. The result keeps its length and order,
 				// and null entries stay null.
 				Com.Garsavel.Webservices.Client.Quote.WSQuote[] result  = new Com.Garsavel.Webservices.Client.Quote.WSQuote[dataObject.Length];
 				for(System.Int32 i = 0; i < result.Length; i++)	
 				{
-				    result[i]  = (dataObject[i] == null ? null : Com.Garsavel.Webservices.Client.Quote.WSQuote.createWSQuote(this , (Com.Garsavel.Webservices.Data.QuoteWSQuote)dataObject[i]));
+				    result[i]  = (dataObject[i] == null ? null : Com.Garsavel.Webservices.Client.Quote.WSQuote.createWSQuote(this , dataObject[i]));
 				}
 				return result;
 			}
@@ -350,11 +350,11 @@ namespace Com.Garsavel.Webservices.Client.Quote {
 			try {
 				// The project type string is passed unchanged, and the reply must be a non-null
 				// array.
-				Com.Garsavel.Webservices.Data.QuoteWSQuote[] dataObject  = service.getQuotesForProjectType_(tokenParameter, (System.String) projectType);
+				Com.Garsavel.Webservices.Data.QuoteWSQuote[] dataObject  = service.getQuotesForProjectType_(tokenParameter, projectType);
 				Com.Garsavel.Webservices.Client.Quote.WSQuote[] result  = new Com.Garsavel.Webservices.Client.Quote.WSQuote[dataObject.Length];
 				for(System.Int32 i = 0; i < result.Length; i++)	
 				{
-				    result[i]  = (dataObject[i] == null ? null : Com.Garsavel.Webservices.Client.Quote.WSQuote.createWSQuote(this , (Com.Garsavel.Webservices.Data.QuoteWSQuote)dataObject[i]));
+				    result[i]  = (dataObject[i] == null ? null : Com.Garsavel.Webservices.Client.Quote.WSQuote.createWSQuote(this , dataObject[i]));
 				}
 				return result;
 			}

@@ -211,7 +211,7 @@ namespace Com.Garsavel.Webservices.Client.Scoping {
             ScopingWSScopeManagerService webService;
             webService = ((ScopingWSScopeManagerService)(this.getWebService(services, url)));
             try {
-		Com.Garsavel.Webservices.Client.Asset.WSAsset[] arr_assets = ((Com.Garsavel.Webservices.Client.Asset.WSAsset[])(assets));
+		Com.Garsavel.Webservices.Client.Asset.WSAsset[] arr_assets = assets;
                 // assets must not be null, because its Length is read here without a check. An
                 // empty array sends an empty array to the server.
                 Com.Garsavel.Webservices.Data.AssetWSAsset[] par_assets = new Com.Garsavel.Webservices.Data.AssetWSAsset[arr_assets.Length];
@@ -599,7 +599,7 @@ namespace Com.Garsavel.Webservices.Client.Scoping {
             ScopingWSScopeManagerService webService;
             webService = ((ScopingWSScopeManagerService)(this.getWebService(services, url)));
             try {
-		Com.Garsavel.Webservices.Client.Asset.WSAsset[] arr_assets = ((Com.Garsavel.Webservices.Client.Asset.WSAsset[])(assets));
+		Com.Garsavel.Webservices.Client.Asset.WSAsset[] arr_assets = assets;
                 // assets must not be null here either. Null entries keep their positions as null.
                 Com.Garsavel.Webservices.Data.AssetWSAsset[] par_assets = new Com.Garsavel.Webservices.Data.AssetWSAsset[arr_assets.Length];
                 for (int i = 0; (i < par_assets.Length); i++) {
@@ -665,7 +665,7 @@ namespace Com.Garsavel.Webservices.Client.Scoping {
             ScopingWSScopeManagerService webService;
             webService = ((ScopingWSScopeManagerService)(this.getWebService(services, url)));
             try {
-		Com.Garsavel.Webservices.Client.Asset.WSAsset[] arr_assets = ((Com.Garsavel.Webservices.Client.Asset.WSAsset[])(assets));
+		Com.Garsavel.Webservices.Client.Asset.WSAsset[] arr_assets = assets;
                 // assets must not be null. An empty array gives an empty request array.
                 Com.Garsavel.Webservices.Data.AssetWSAsset[] par_assets = new Com.Garsavel.Webservices.Data.AssetWSAsset[arr_assets.Length];
                 for (int i = 0; (i < par_assets.Length); i++) {
@@ -928,7 +928,7 @@ namespace Com.Garsavel.Webservices.Client.Scoping {
             ScopingWSScopeManagerService webService;
             webService = ((ScopingWSScopeManagerService)(this.getWebService(services, url)));
             try {
-		Com.Garsavel.Webservices.Client.Asset.WSAsset[] arr_assets = ((Com.Garsavel.Webservices.Client.Asset.WSAsset[])(assets));
+		Com.Garsavel.Webservices.Client.Asset.WSAsset[] arr_assets = assets;
                 // assets must not be null. Entries are converted one for one at the same index.
                 Com.Garsavel.Webservices.Data.AssetWSAsset[] par_assets = new Com.Garsavel.Webservices.Data.AssetWSAsset[arr_assets.Length];
                 for (int i = 0; (i < par_assets.Length); i++) {

@@ -232,7 +232,7 @@ namespace Com.Garsavel.Webservices.Client.Scoping
 			set
 			{ 
 				// value must not be null, since its Length is read without a check.
-				WSScopeRange[] wsScopeRangeArray = (WSScopeRange[])value;
+				WSScopeRange[] wsScopeRangeArray = value;
 				ScopingWSScopeRange[] scopeRangeArray = new ScopingWSScopeRange[wsScopeRangeArray.Length];
 				for (int i = 0; i < scopeRangeArray.Length; i++) 
 				{

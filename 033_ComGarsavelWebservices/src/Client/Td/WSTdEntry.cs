@@ -131,32 +131,32 @@ namespace Com.Garsavel.Webservices.Client.Td
 		
         public TdWSTdValidationStatus getTdValidationStatus {
             get {
-                return ( (TdWSTdEntry)getWSTdEntryDataTransferObject() ).tdValidationStatus;    
+                return getWSTdEntryDataTransferObject().tdValidationStatus;    
             }
             set {
-                ( (TdWSTdEntry)getWSTdEntryDataTransferObject() ).tdValidationStatus = value; 
+                getWSTdEntryDataTransferObject().tdValidationStatus = value; 
             }
         }
 
         public string getValidationStatus {
             get {
-                string __ret = ((TdWSTdEntry)getWSTdEntryDataTransferObject()).validationStatus;
+                string __ret = getWSTdEntryDataTransferObject().validationStatus;
             
                 return __ret;
             }
             set {
-                ( (TdWSTdEntry)getWSTdEntryDataTransferObject() ).validationStatus = value; 
+                getWSTdEntryDataTransferObject().validationStatus = value; 
             }
         }
 
         public string[] getAttributes {
             get {
-                string[] __ret = ((TdWSTdEntry)getWSTdEntryDataTransferObject()).attributes;
+                string[] __ret = getWSTdEntryDataTransferObject().attributes;
             
                 return __ret;
             }
             set {
-                ( (TdWSTdEntry)getWSTdEntryDataTransferObject() ).attributes = value; 
+                getWSTdEntryDataTransferObject().attributes = value; 
             }
         }
 
@@ -166,7 +166,7 @@ namespace Com.Garsavel.Webservices.Client.Td
         /// </summary>
         public WSTdTerm[] getTerms {
             get {
-                TdWSTdTerm[] vals = ((TdWSTdEntry)getWSTdEntryDataTransferObject()).terms;
+                TdWSTdTerm[] vals = getWSTdEntryDataTransferObject().terms;
                 if (vals == null) {
                     return null;
                 }
@@ -183,25 +183,25 @@ namespace Com.Garsavel.Webservices.Client.Td
             set {
                 WSTdTerm[] vals = value;
                 if (vals == null) {
-                    ( (TdWSTdEntry)getWSTdEntryDataTransferObject() ).terms = null;
+                    getWSTdEntryDataTransferObject().terms = null;
                     return;
                 }
                 TdWSTdTerm[] __values = new TdWSTdTerm[vals.Length];
                 for (int i = 0; i < __values.Length; ++i) {
                     __values[i] = vals[i] == null ? null : vals[i].getWSTdTermDataTransferObject();
                 }
-                ( (TdWSTdEntry)getWSTdEntryDataTransferObject() ).terms = __values; 
+                getWSTdEntryDataTransferObject().terms = __values; 
             }
         }
 
         public int getTdDatabaseId {
             get {
-                int __ret = ((TdWSTdEntry)getWSTdEntryDataTransferObject()).tdDatabaseId;
+                int __ret = getWSTdEntryDataTransferObject().tdDatabaseId;
             
                 return __ret;
             }
             set {
-                ( (TdWSTdEntry)getWSTdEntryDataTransferObject() ).tdDatabaseId = value; 
+                getWSTdEntryDataTransferObject().tdDatabaseId = value; 
             }
         }
 

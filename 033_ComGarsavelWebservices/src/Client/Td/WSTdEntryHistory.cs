@@ -116,12 +116,12 @@ namespace Com.Garsavel.Webservices.Client.Td
 		
         public string[] getAttributes {
             get {
-                string[] __ret = ((TdWSTdEntryHistory)getWSTdEntryHistoryDataTransferObject()).attributes;
+                string[] __ret = getWSTdEntryHistoryDataTransferObject().attributes;
             
                 return __ret;
             }
             set {
-                ( (TdWSTdEntryHistory)getWSTdEntryHistoryDataTransferObject() ).attributes = value; 
+                getWSTdEntryHistoryDataTransferObject().attributes = value; 
             }
         }
 

@@ -100,7 +100,7 @@ namespace Com.Garsavel.Webservices.Client.Td {
       TdWSTdEntryTask dataTransferObject = getWSTdEntryTaskDataTransferObject();
       // Matches Equals: wrappers without a data transfer object share the hash 0.
       if (dataTransferObject == null) return 0;
-      hash = 31 * hash + (int) dataTransferObject.id;
+      hash = 31 * hash + dataTransferObject.id;
       return hash;
     }
     

@@ -166,7 +166,7 @@ namespace Com.Garsavel.Webservices.Client.Tm
         {
             get
             {
-                System.String res = (System.String)(getWSTmEntryDataTransferObject().createdBy);
+                System.String res = getWSTmEntryDataTransferObject().createdBy;
                 return res;
             }
             set
@@ -179,7 +179,7 @@ namespace Com.Garsavel.Webservices.Client.Tm
         {
             get
             {
-                System.String res = (System.String)(getWSTmEntryDataTransferObject().modifiedBy);
+                System.String res = getWSTmEntryDataTransferObject().modifiedBy;
                 return res;
             }
             set
@@ -192,7 +192,7 @@ namespace Com.Garsavel.Webservices.Client.Tm
         {
             get
             {
-                System.String res = (System.String)(getWSTmEntryDataTransferObject().entryOrigin);
+                System.String res = getWSTmEntryDataTransferObject().entryOrigin;
                 return res;
             }
             set
@@ -205,7 +205,7 @@ namespace Com.Garsavel.Webservices.Client.Tm
         {
             get
             {
-                System.Int32 res = (System.Int32)(getWSTmEntryDataTransferObject().tmDatabaseId);
+                System.Int32 res = getWSTmEntryDataTransferObject().tmDatabaseId;
                 return res;
             }
             set
@@ -218,7 +218,7 @@ namespace Com.Garsavel.Webservices.Client.Tm
         {
             get
             {
-                System.String res = (System.String)(getWSTmEntryDataTransferObject().target);
+                System.String res = getWSTmEntryDataTransferObject().target;
                 return res;
             }
             set
@@ -231,7 +231,7 @@ namespace Com.Garsavel.Webservices.Client.Tm
         {
             get
             {
-                System.String res = (System.String)(getWSTmEntryDataTransferObject().modifiedDate);
+                System.String res = getWSTmEntryDataTransferObject().modifiedDate;
                 return res;
             }
             set
@@ -244,7 +244,7 @@ namespace Com.Garsavel.Webservices.Client.Tm
         {
             get
             {
-                System.String res = (System.String)(getWSTmEntryDataTransferObject().source);
+                System.String res = getWSTmEntryDataTransferObject().source;
                 return res;
             }
             set
@@ -257,7 +257,7 @@ namespace Com.Garsavel.Webservices.Client.Tm
         {
             get
             {
-                System.String res = (System.String)(getWSTmEntryDataTransferObject().createdDate);
+                System.String res = getWSTmEntryDataTransferObject().createdDate;
                 return res;
             }
             set
@@ -284,7 +284,7 @@ namespace Com.Garsavel.Webservices.Client.Tm
             }
             set
             {
-                Com.Garsavel.Webservices.Client.Linguistic.WSLanguage objectToExtract = (Com.Garsavel.Webservices.Client.Linguistic.WSLanguage)(value);
+                Com.Garsavel.Webservices.Client.Linguistic.WSLanguage objectToExtract = value;
                 LinguisticWSLanguage extractedObj = null;
                 // Assigning null clears the target language. Otherwise the language's data object
                 // is stored and sent with the next update().
@@ -297,7 +297,7 @@ namespace Com.Garsavel.Webservices.Client.Tm
         {
             get
             {
-                Com.Garsavel.Webservices.Data.AssetWSLockStatus res = (Com.Garsavel.Webservices.Data.AssetWSLockStatus)(getWSTmEntryDataTransferObject().lockStatus);
+                Com.Garsavel.Webservices.Data.AssetWSLockStatus res = getWSTmEntryDataTransferObject().lockStatus;
                 return res;
             }
             set
@@ -310,7 +310,7 @@ namespace Com.Garsavel.Webservices.Client.Tm
         {
             get
             {
-                System.String res = (System.String)(getWSTmEntryDataTransferObject().sID);
+                System.String res = getWSTmEntryDataTransferObject().sID;
                 return res;
             }
             set
@@ -323,7 +323,7 @@ namespace Com.Garsavel.Webservices.Client.Tm
         {
             get
             {
-                Com.Garsavel.Webservices.Data.AssetWSTranslationStatus res = (Com.Garsavel.Webservices.Data.AssetWSTranslationStatus)(getWSTmEntryDataTransferObject().translationStatus);
+                Com.Garsavel.Webservices.Data.AssetWSTranslationStatus res = getWSTmEntryDataTransferObject().translationStatus;
                 return res;
             }
             set
@@ -340,7 +340,7 @@ namespace Com.Garsavel.Webservices.Client.Tm
         {
             get
             {
-                System.String[] res = (System.String[])(getWSTmEntryDataTransferObject().attributes);
+                System.String[] res = getWSTmEntryDataTransferObject().attributes;
                 return res;
             }
             set
@@ -451,7 +451,7 @@ namespace Com.Garsavel.Webservices.Client.Tm
         {
             TmWSTmEntryService webService = (TmWSTmEntryService)this.getWebService(services, url);
             try{
-                Com.Garsavel.Webservices.Client.Tm.WSTmEntry objectOfInterest = (Com.Garsavel.Webservices.Client.Tm.WSTmEntry)replacementEntry;
+                Com.Garsavel.Webservices.Client.Tm.WSTmEntry objectOfInterest = replacementEntry;
                 TmWSTmEntry extractedObj = null;
                 // A null replacement is sent to the server as null. Only the replacement's data
                 // object is sent.
@@ -491,7 +491,7 @@ namespace Com.Garsavel.Webservices.Client.Tm
         {
             TmWSTmEntryService webService = (TmWSTmEntryService)this.getWebService(services, url);
             try{
-                Com.Garsavel.Webservices.Client.Tm.WSTmHistory objectOfInterest = (Com.Garsavel.Webservices.Client.Tm.WSTmHistory)historyEntry;
+                Com.Garsavel.Webservices.Client.Tm.WSTmHistory objectOfInterest = historyEntry;
                 TmWSTmHistory extractedObj = null;
                 // A null history entry is sent to the server as null.
                 extractedObj = objectOfInterest == null ? null : objectOfInterest.getWSTmHistoryDataTransferObject();

@@ -139,7 +139,7 @@ namespace Com.Garsavel.Webservices.Client.User
             result = 31 * result + ((thisDTO.name == null) ? 0 : thisDTO.name.GetHashCode());
             // Worked example: name null and id 7 give 31 * (31 * 1 + 0) + 7 = 968. In the default
             // unchecked context a large name hash wraps around instead of throwing.
-            result = 31 * result + ((System.Int32)thisDTO.id);
+            result = 31 * result + thisDTO.id;
 
             return result;
         }

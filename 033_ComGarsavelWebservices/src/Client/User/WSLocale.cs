@@ -19,12 +19,12 @@ namespace Com.Garsavel.Webservices.Client.User
 	    	this.dataTransferObject = (Com.Garsavel.Webservices.Data.WSObject) new Com.Garsavel.Webservices.Data.UserWSLocale();
 	    }
 	    
-	    public WSLocale(Com.Garsavel.Webservices.Client.WSObject wSObject): base((Com.Garsavel.Webservices.Client.WSObject) wSObject, (Com.Garsavel.Webservices.Data.WSObject) new Com.Garsavel.Webservices.Data.UserWSLocale())
+	    public WSLocale(Com.Garsavel.Webservices.Client.WSObject wSObject): base(wSObject, (Com.Garsavel.Webservices.Data.WSObject) new Com.Garsavel.Webservices.Data.UserWSLocale())
 		{
 	    }
 	    
 	    
-	    public WSLocale(Com.Garsavel.Webservices.Client.WSObject wSObject, Com.Garsavel.Webservices.Data.WSObject dataObject): base((Com.Garsavel.Webservices.Client.WSObject) wSObject, (Com.Garsavel.Webservices.Data.WSObject) dataObject)
+	    public WSLocale(Com.Garsavel.Webservices.Client.WSObject wSObject, Com.Garsavel.Webservices.Data.WSObject dataObject): base(wSObject, dataObject)
 		{
 	    }
 

@@ -19,12 +19,12 @@ namespace Com.Garsavel.Webservices.Client.User
 	    	this.dataTransferObject = (Com.Garsavel.Webservices.Data.WSObject) new Com.Garsavel.Webservices.Data.UserWSRole();
 	    }
 	    
-	    public WSRole(Com.Garsavel.Webservices.Client.WSObject wSObject): base((Com.Garsavel.Webservices.Client.WSObject) wSObject, (Com.Garsavel.Webservices.Data.WSObject) new Com.Garsavel.Webservices.Data.UserWSRole())
+	    public WSRole(Com.Garsavel.Webservices.Client.WSObject wSObject): base(wSObject, (Com.Garsavel.Webservices.Data.WSObject) new Com.Garsavel.Webservices.Data.UserWSRole())
 		{
 	    }
 	    
 	    
-	    public WSRole(Com.Garsavel.Webservices.Client.WSObject wSObject, Com.Garsavel.Webservices.Data.WSObject dataObject): base((Com.Garsavel.Webservices.Client.WSObject) wSObject, (Com.Garsavel.Webservices.Data.WSObject) dataObject)
+	    public WSRole(Com.Garsavel.Webservices.Client.WSObject wSObject, Com.Garsavel.Webservices.Data.WSObject dataObject): base(wSObject, dataObject)
 		{
 	    }
 

@@ -110,7 +110,7 @@ namespace Com.Garsavel.Webservices.Client.User
 			// The argument conversion sits inside the try, so a NullReferenceException from a null
 			// accountManagers array at managers.Length still returns the proxy.
 			try {
-				WSUser[] managers = (WSUser[])accountManagers;
+				WSUser[] managers = accountManagers;
 				UserWSUser[] managerData = new UserWSUser[managers.Length];
 				// The array keeps the caller's length and order. A null entry stays null in the
 				// same slot rather than being dropped, so the server sees the same positions the
@@ -118,7 +118,7 @@ namespace Com.Garsavel.Webservices.Client.User
 				for (int ix = 0; ix < managerData.Length; ix++) {
 					managerData[ix] = managers[ix] == null ? null : managers[ix].getWSUserDataTransferObject();
 				}
-				UserWSClient _retVal = service.createClient(tokenParameter, (String) name, (String) description, (String) aisLocation, (UserWSUser[]) managerData);
+				UserWSClient _retVal = service.createClient(tokenParameter, name, description, aisLocation, managerData);
 				WSClient retVal = null;
 				// A null reply from the server becomes a null result rather than a wrapper around
 				// null. New wrappers take this manager as their owning WSObject.
@@ -136,7 +136,7 @@ namespace Com.Garsavel.Webservices.Client.User
 		public virtual WSClient createClient_(string name, string description, string aisLocation, string[] accountManagers) {
 			UserWSUserManagerService service = (UserWSUserManagerService)getWebService(services, url);
 			try {
-				UserWSClient _retVal = service.createClient_(tokenParameter, (String) name, (String) description, (String) aisLocation, (String[]) accountManagers);
+				UserWSClient _retVal = service.createClient_(tokenParameter, name, description, aisLocation, accountManagers);
 				WSClient retVal = null;
 				retVal = _retVal == null ? null : WSClient.createWSClient(this, _retVal);
 				return retVal;
@@ -148,12 +148,12 @@ namespace Com.Garsavel.Webservices.Client.User
 		public virtual WSLocale createLocale(string localeName, WSLanguage language, string encoding) {
 			UserWSUserManagerService service = (UserWSUserManagerService)getWebService(services, url);
 			try {
-				WSLanguage languageObject = (WSLanguage)language;
+				WSLanguage languageObject = language;
 				LinguisticWSLanguage languageData = null;
 				// A null language is forwarded to the server as null. Whether that is accepted is
 				// decided by the server, not here.
 				languageData = languageObject == null ? null : languageObject.getWSLanguageDataTransferObject();
-				UserWSLocale _retVal = service.createLocale(tokenParameter, (String) localeName, (LinguisticWSLanguage) languageData, (String) encoding);
+				UserWSLocale _retVal = service.createLocale(tokenParameter, localeName, languageData, encoding);
 				WSLocale retVal = null;
 				retVal = _retVal == null ? null : WSLocale.createWSLocale(this, _retVal);
 				return retVal;
@@ -165,7 +165,7 @@ namespace Com.Garsavel.Webservices.Client.User
 		public virtual WSLocale createLocale_(string localeName, string language, string encoding) {
 			UserWSUserManagerService service = (UserWSUserManagerService)getWebService(services, url);
 			try {
-				UserWSLocale _retVal = service.createLocale_(tokenParameter, (String) localeName, (String) language, (String) encoding);
+				UserWSLocale _retVal = service.createLocale_(tokenParameter, localeName, language, encoding);
 				WSLocale retVal = null;
 				retVal = _retVal == null ? null : WSLocale.createWSLocale(this, _retVal);
 				return retVal;
@@ -177,7 +177,7 @@ namespace Com.Garsavel.Webservices.Client.User
 		public virtual WSRole createRole(string name) {
 			UserWSUserManagerService service = (UserWSUserManagerService)getWebService(services, url);
 			try {
-				UserWSRole _retVal = service.createRole(tokenParameter, (String) name);
+				UserWSRole _retVal = service.createRole(tokenParameter, name);
 				WSRole retVal = null;
 				retVal = _retVal == null ? null : WSRole.createWSRole(this, _retVal);
 				return retVal;
@@ -189,11 +189,11 @@ namespace Com.Garsavel.Webservices.Client.User
 		public virtual WSUser createUser(string username, string password, string firstName, string lastName, WSUserType userType) {
 			UserWSUserManagerService service = (UserWSUserManagerService)getWebService(services, url);
 			try {
-				WSUserType userTypeObject = (WSUserType)userType;
+				WSUserType userTypeObject = userType;
 				UserWSUserType userTypeData = null;
 				// A null userType is sent to the server as null.
 				userTypeData = userTypeObject == null ? null : userTypeObject.getWSUserTypeDataTransferObject();
-				UserWSUser _retVal = service.createUser(tokenParameter, (String) username, (String) password, (String) firstName, (String) lastName, (UserWSUserType) userTypeData);
+				UserWSUser _retVal = service.createUser(tokenParameter, username, password, firstName, lastName, userTypeData);
 				WSUser retVal = null;
 				retVal = _retVal == null ? null : WSUser.createWSUser(this, _retVal);
 				return retVal;
@@ -205,7 +205,7 @@ namespace Com.Garsavel.Webservices.Client.User
 		public virtual WSUserType createUserType(string userTypeName) {
 			UserWSUserManagerService service = (UserWSUserManagerService)getWebService(services, url);
 			try {
-				UserWSUserType _retVal = service.createUserType(tokenParameter, (String) userTypeName);
+				UserWSUserType _retVal = service.createUserType(tokenParameter, userTypeName);
 				WSUserType retVal = null;
 				retVal = _retVal == null ? null : WSUserType.createWSUserType(this, _retVal);
 				return retVal;
@@ -220,7 +220,7 @@ namespace Com.Garsavel.Webservices.Client.User
 		public virtual WSUser createUser_(string username, string password, string firstName, string lastName, string userType) {
 			UserWSUserManagerService service = (UserWSUserManagerService)getWebService(services, url);
 			try {
-				UserWSUser _retVal = service.createUser_(tokenParameter, (String) username, (String) password, (String) firstName, (String) lastName, (String) userType);
+				UserWSUser _retVal = service.createUser_(tokenParameter, username, password, firstName, lastName, userType);
 				WSUser retVal = null;
 				retVal = _retVal == null ? null : WSUser.createWSUser(this, _retVal);
 				return retVal;
@@ -232,7 +232,7 @@ namespace Com.Garsavel.Webservices.Client.User
 		public virtual WSVendor createVendor(string name, string description) {
 			UserWSUserManagerService service = (UserWSUserManagerService)getWebService(services, url);
 			try {
-				UserWSVendor _retVal = service.createVendor(tokenParameter, (String) name, (String) description);
+				UserWSVendor _retVal = service.createVendor(tokenParameter, name, description);
 				WSVendor retVal = null;
 				retVal = _retVal == null ? null : WSVendor.createWSVendor(this, _retVal);
 				return retVal;
@@ -244,7 +244,7 @@ namespace Com.Garsavel.Webservices.Client.User
 		public virtual WSWorkgroup createWorkgroup(string name) {
 			UserWSUserManagerService service = (UserWSUserManagerService)getWebService(services, url);
 			try {
-				UserWSWorkgroup _retVal = service.createWorkgroup(tokenParameter, (String) name);
+				UserWSWorkgroup _retVal = service.createWorkgroup(tokenParameter, name);
 				WSWorkgroup retVal = null;
 				retVal = _retVal == null ? null : WSWorkgroup.createWSWorkgroup(this, _retVal);
 				return retVal;
@@ -256,12 +256,12 @@ namespace Com.Garsavel.Webservices.Client.User
 		public virtual void deleteClient(WSClient client) {
 			UserWSUserManagerService service = (UserWSUserManagerService)getWebService(services, url);
 			try {
-				WSClient clientObject = (WSClient)client;
+				WSClient clientObject = client;
 				UserWSClient clientData = null;
 				// A null client reaches the server as a null argument. No local check stops the
 				// call.
 				clientData = clientObject == null ? null : clientObject.getWSClientDataTransferObject();
-				service.deleteClient(tokenParameter, (UserWSClient) clientData);
+				service.deleteClient(tokenParameter, clientData);
 			} finally {
 				returnWebService(services, service);
 			}
@@ -274,7 +274,7 @@ namespace Com.Garsavel.Webservices.Client.User
 		public virtual void deleteClient_(string client) {
 			UserWSUserManagerService service = (UserWSUserManagerService)getWebService(services, url);
 			try {
-				service.deleteClient_(tokenParameter, (String) client);
+				service.deleteClient_(tokenParameter, client);
 			} finally {
 				returnWebService(services, service);
 			}
@@ -283,10 +283,10 @@ namespace Com.Garsavel.Webservices.Client.User
 		public virtual void deleteLocale(WSLocale locale) {
 			UserWSUserManagerService service = (UserWSUserManagerService)getWebService(services, url);
 			try {
-				WSLocale localeObject = (WSLocale)locale;
+				WSLocale localeObject = locale;
 				UserWSLocale localeData = null;
 				localeData = localeObject == null ? null : localeObject.getWSLocaleDataTransferObject();
-				service.deleteLocale(tokenParameter, (UserWSLocale) localeData);
+				service.deleteLocale(tokenParameter, localeData);
 			} finally {
 				returnWebService(services, service);
 			}
@@ -295,7 +295,7 @@ namespace Com.Garsavel.Webservices.Client.User
 		public virtual void deleteLocale_(string locale) {
 			UserWSUserManagerService service = (UserWSUserManagerService)getWebService(services, url);
 			try {
-				service.deleteLocale_(tokenParameter, (String) locale);
+				service.deleteLocale_(tokenParameter, locale);
 			} finally {
 				returnWebService(services, service);
 			}
@@ -304,10 +304,10 @@ namespace Com.Garsavel.Webservices.Client.User
 		public virtual void deleteRole(WSRole role) {
 			UserWSUserManagerService service = (UserWSUserManagerService)getWebService(services, url);
 			try {
-				WSRole roleObject = (WSRole)role;
+				WSRole roleObject = role;
 				UserWSRole roleData = null;
 				roleData = roleObject == null ? null : roleObject.getWSRoleDataTransferObject();
-				service.deleteRole(tokenParameter, (UserWSRole) roleData);
+				service.deleteRole(tokenParameter, roleData);
 			} finally {
 				returnWebService(services, service);
 			}
@@ -316,7 +316,7 @@ namespace Com.Garsavel.Webservices.Client.User
 		public virtual void deleteRole_(string role) {
 			UserWSUserManagerService service = (UserWSUserManagerService)getWebService(services, url);
 			try {
-				service.deleteRole_(tokenParameter, (String) role);
+				service.deleteRole_(tokenParameter, role);
 			} finally {
 				returnWebService(services, service);
 			}
@@ -325,10 +325,10 @@ namespace Com.Garsavel.Webservices.Client.User
 		public virtual void deleteUser(WSUser user) {
 			UserWSUserManagerService service = (UserWSUserManagerService)getWebService(services, url);
 			try {
-				WSUser userObject = (WSUser)user;
+				WSUser userObject = user;
 				UserWSUser userData = null;
 				userData = userObject == null ? null : userObject.getWSUserDataTransferObject();
-				service.deleteUser(tokenParameter, (UserWSUser) userData);
+				service.deleteUser(tokenParameter, userData);
 			} finally {
 				returnWebService(services, service);
 			}
@@ -337,7 +337,7 @@ namespace Com.Garsavel.Webservices.Client.User
 		public virtual void deleteUser_(string user) {
 			UserWSUserManagerService service = (UserWSUserManagerService)getWebService(services, url);
 			try {
-				service.deleteUser_(tokenParameter, (String) user);
+				service.deleteUser_(tokenParameter, user);
 			} finally {
 				returnWebService(services, service);
 			}
@@ -346,10 +346,10 @@ namespace Com.Garsavel.Webservices.Client.User
 		public virtual void deleteVendor(WSVendor vendor) {
 			UserWSUserManagerService service = (UserWSUserManagerService)getWebService(services, url);
 			try {
-				WSVendor vendorObject = (WSVendor)vendor;
+				WSVendor vendorObject = vendor;
 				UserWSVendor vendorData = null;
 				vendorData = vendorObject == null ? null : vendorObject.getWSVendorDataTransferObject();
-				service.deleteVendor(tokenParameter, (UserWSVendor) vendorData);
+				service.deleteVendor(tokenParameter, vendorData);
 			} finally {
 				returnWebService(services, service);
 			}
@@ -358,7 +358,7 @@ namespace Com.Garsavel.Webservices.Client.User
 		public virtual void deleteVendor_(string vendor) {
 			UserWSUserManagerService service = (UserWSUserManagerService)getWebService(services, url);
 			try {
-				service.deleteVendor_(tokenParameter, (String) vendor);
+				service.deleteVendor_(tokenParameter, vendor);
 			} finally {
 				returnWebService(services, service);
 			}
@@ -367,10 +367,10 @@ namespace Com.Garsavel.Webservices.Client.User
 		public virtual void deleteWorkgroup(WSWorkgroup workgroup) {
 			UserWSUserManagerService service = (UserWSUserManagerService)getWebService(services, url);
 			try {
-				WSWorkgroup workgroupObject = (WSWorkgroup)workgroup;
+				WSWorkgroup workgroupObject = workgroup;
 				UserWSWorkgroup workgroupData = null;
 				workgroupData = workgroupObject == null ? null : workgroupObject.getWSWorkgroupDataTransferObject();
-				service.deleteWorkgroup(tokenParameter, (UserWSWorkgroup) workgroupData);
+				service.deleteWorkgroup(tokenParameter, workgroupData);
 			} finally {
 				returnWebService(services, service);
 			}
@@ -379,7 +379,7 @@ namespace Com.Garsavel.Webservices.Client.User
 		public virtual void deleteWorkgroup_(string workgroup) {
 			UserWSUserManagerService service = (UserWSUserManagerService)getWebService(services, url);
 			try {
-				service.deleteWorkgroup_(tokenParameter, (String) workgroup);
+				service.deleteWorkgroup_(tokenParameter, workgroup);
 			} finally {
 				returnWebService(services, service);
 			}
@@ -388,7 +388,7 @@ namespace Com.Garsavel.Webservices.Client.User
 		public virtual WSClient getClient(string name) {
 			UserWSUserManagerService service = (UserWSUserManagerService)getWebService(services, url);
 			try {
-				UserWSClient _retVal = service.getClient(tokenParameter, (String) name);
+				UserWSClient _retVal = service.getClient(tokenParameter, name);
 				WSClient retVal = null;
 				retVal = _retVal == null ? null : WSClient.createWSClient(this, _retVal);
 				return retVal;
@@ -406,7 +406,7 @@ namespace Com.Garsavel.Webservices.Client.User
 		public virtual WSClient getClient2(System.Int32 id) {
 			UserWSUserManagerService service = (UserWSUserManagerService)getWebService(services, url);
 			try {
-				UserWSClient _retVal = service.getClient2(tokenParameter, (System.Int32) id);
+				UserWSClient _retVal = service.getClient2(tokenParameter, id);
 				WSClient retVal = null;
 				retVal = _retVal == null ? null : WSClient.createWSClient(this, _retVal);
 				return retVal;
@@ -443,10 +443,10 @@ namespace Com.Garsavel.Webservices.Client.User
 		public virtual WSClient[] getClients2(WSProjectType projectType) {
 			UserWSUserManagerService service = (UserWSUserManagerService)getWebService(services, url);
 			try {
-				WSProjectType projectTypeObject = (WSProjectType)projectType;
+				WSProjectType projectTypeObject = projectType;
 				WorkflowWSProjectType projectTypeData = null;
 				projectTypeData = projectTypeObject == null ? null : projectTypeObject.getWSProjectTypeDataTransferObject();
-				UserWSClient[] _retVal = service.getClients2(tokenParameter, (WorkflowWSProjectType) projectTypeData);
+				UserWSClient[] _retVal = service.getClients2(tokenParameter, projectTypeData);
 				WSClient[] retVal = new WSClient[_retVal.Length];
 				for (int ix = 0; ix < retVal.Length; ix++) {
 					retVal[ix] = _retVal[ix] == null ? null : WSClient.createWSClient(this, _retVal[ix]);
@@ -464,7 +464,7 @@ namespace Com.Garsavel.Webservices.Client.User
 		public virtual WSClient[] getClients2_(string projectType) {
 			UserWSUserManagerService service = (UserWSUserManagerService)getWebService(services, url);
 			try {
-				UserWSClient[] _retVal = service.getClients2_(tokenParameter, (String) projectType);
+				UserWSClient[] _retVal = service.getClients2_(tokenParameter, projectType);
 				WSClient[] retVal = new WSClient[_retVal.Length];
 				for (int ix = 0; ix < retVal.Length; ix++) {
 					retVal[ix] = _retVal[ix] == null ? null : WSClient.createWSClient(this, _retVal[ix]);
@@ -478,7 +478,7 @@ namespace Com.Garsavel.Webservices.Client.User
 		public virtual WSLocale getLocale(string name) {
 			UserWSUserManagerService service = (UserWSUserManagerService)getWebService(services, url);
 			try {
-				UserWSLocale _retVal = service.getLocale(tokenParameter, (String) name);
+				UserWSLocale _retVal = service.getLocale(tokenParameter, name);
 				WSLocale retVal = null;
 				retVal = _retVal == null ? null : WSLocale.createWSLocale(this, _retVal);
 				return retVal;
@@ -496,7 +496,7 @@ namespace Com.Garsavel.Webservices.Client.User
 		public virtual WSLocale getLocale2(System.Int32 id) {
 			UserWSUserManagerService service = (UserWSUserManagerService)getWebService(services, url);
 			try {
-				UserWSLocale _retVal = service.getLocale2(tokenParameter, (System.Int32) id);
+				UserWSLocale _retVal = service.getLocale2(tokenParameter, id);
 				WSLocale retVal = null;
 				retVal = _retVal == null ? null : WSLocale.createWSLocale(this, _retVal);
 				return retVal;
@@ -524,7 +524,7 @@ namespace Com.Garsavel.Webservices.Client.User
 		public virtual WSRole getRole(string name) {
 			UserWSUserManagerService service = (UserWSUserManagerService)getWebService(services, url);
 			try {
-				UserWSRole _retVal = service.getRole(tokenParameter, (String) name);
+				UserWSRole _retVal = service.getRole(tokenParameter, name);
 				WSRole retVal = null;
 				retVal = _retVal == null ? null : WSRole.createWSRole(this, _retVal);
 				return retVal;
@@ -541,7 +541,7 @@ namespace Com.Garsavel.Webservices.Client.User
 		public virtual WSRole getRole2(System.Int32 id) {
 			UserWSUserManagerService service = (UserWSUserManagerService)getWebService(services, url);
 			try {
-				UserWSRole _retVal = service.getRole2(tokenParameter, (System.Int32) id);
+				UserWSRole _retVal = service.getRole2(tokenParameter, id);
 				WSRole retVal = null;
 				retVal = _retVal == null ? null : WSRole.createWSRole(this, _retVal);
 				return retVal;
@@ -567,7 +567,7 @@ namespace Com.Garsavel.Webservices.Client.User
 		public virtual WSUser getUser(string username) {
 			UserWSUserManagerService service = (UserWSUserManagerService)getWebService(services, url);
 			try {
-				UserWSUser _retVal = service.getUser(tokenParameter, (String) username);
+				UserWSUser _retVal = service.getUser(tokenParameter, username);
 				WSUser retVal = null;
 				retVal = _retVal == null ? null : WSUser.createWSUser(this, _retVal);
 				return retVal;
@@ -585,7 +585,7 @@ namespace Com.Garsavel.Webservices.Client.User
 		public virtual WSUser getUser2(System.Int32 id) {
 			UserWSUserManagerService service = (UserWSUserManagerService)getWebService(services, url);
 			try {
-				UserWSUser _retVal = service.getUser2(tokenParameter, (System.Int32) id);
+				UserWSUser _retVal = service.getUser2(tokenParameter, id);
 				WSUser retVal = null;
 				retVal = _retVal == null ? null : WSUser.createWSUser(this, _retVal);
 				return retVal;
@@ -597,7 +597,7 @@ namespace Com.Garsavel.Webservices.Client.User
 		public virtual WSUserType getUserType(string name) {
 			UserWSUserManagerService service = (UserWSUserManagerService)getWebService(services, url);
 			try {
-				UserWSUserType _retVal = service.getUserType(tokenParameter, (String) name);
+				UserWSUserType _retVal = service.getUserType(tokenParameter, name);
 				WSUserType retVal = null;
 				retVal = _retVal == null ? null : WSUserType.createWSUserType(this, _retVal);
 				return retVal;
@@ -613,7 +613,7 @@ namespace Com.Garsavel.Webservices.Client.User
 		public virtual WSUserType getUserType2(System.Int32 id) {
 			UserWSUserManagerService service = (UserWSUserManagerService)getWebService(services, url);
 			try {
-				UserWSUserType _retVal = service.getUserType2(tokenParameter, (System.Int32) id);
+				UserWSUserType _retVal = service.getUserType2(tokenParameter, id);
 				WSUserType retVal = null;
 				retVal = _retVal == null ? null : WSUserType.createWSUserType(this, _retVal);
 				return retVal;
@@ -655,7 +655,7 @@ namespace Com.Garsavel.Webservices.Client.User
 		public virtual WSVendor getVendor(string name) {
 			UserWSUserManagerService service = (UserWSUserManagerService)getWebService(services, url);
 			try {
-				UserWSVendor _retVal = service.getVendor(tokenParameter, (String) name);
+				UserWSVendor _retVal = service.getVendor(tokenParameter, name);
 				WSVendor retVal = null;
 				retVal = _retVal == null ? null : WSVendor.createWSVendor(this, _retVal);
 				return retVal;
@@ -672,7 +672,7 @@ namespace Com.Garsavel.Webservices.Client.User
 		public virtual WSVendor getVendor2(System.Int32 id) {
 			UserWSUserManagerService service = (UserWSUserManagerService)getWebService(services, url);
 			try {
-				UserWSVendor _retVal = service.getVendor2(tokenParameter, (System.Int32) id);
+				UserWSVendor _retVal = service.getVendor2(tokenParameter, id);
 				WSVendor retVal = null;
 				retVal = _retVal == null ? null : WSVendor.createWSVendor(this, _retVal);
 				return retVal;
@@ -698,7 +698,7 @@ namespace Com.Garsavel.Webservices.Client.User
 		public virtual WSWorkgroup getWorkgroup(string name) {
 			UserWSUserManagerService service = (UserWSUserManagerService)getWebService(services, url);
 			try {
-				UserWSWorkgroup _retVal = service.getWorkgroup(tokenParameter, (String) name);
+				UserWSWorkgroup _retVal = service.getWorkgroup(tokenParameter, name);
 				WSWorkgroup retVal = null;
 				retVal = _retVal == null ? null : WSWorkgroup.createWSWorkgroup(this, _retVal);
 				return retVal;
@@ -715,7 +715,7 @@ namespace Com.Garsavel.Webservices.Client.User
 		public virtual WSWorkgroup getWorkgroup2(System.Int32 id) {
 			UserWSUserManagerService service = (UserWSUserManagerService)getWebService(services, url);
 			try {
-				UserWSWorkgroup _retVal = service.getWorkgroup2(tokenParameter, (System.Int32) id);
+				UserWSWorkgroup _retVal = service.getWorkgroup2(tokenParameter, id);
 				WSWorkgroup retVal = null;
 				retVal = _retVal == null ? null : WSWorkgroup.createWSWorkgroup(this, _retVal);
 				return retVal;

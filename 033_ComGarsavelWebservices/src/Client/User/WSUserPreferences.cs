@@ -106,7 +106,7 @@ namespace Com.Garsavel.Webservices.Client.User
 				return retVal;
 			}
 			set {
-                WSUser userObject = (WSUser)value;
+                WSUser userObject = value;
 				UserWSUser userData = null;
 				// Assigning null clears the stored user.
 				userData = userObject == null ? null : userObject.getWSUserDataTransferObject();

@@ -93,7 +93,7 @@ namespace Com.Garsavel.Webservices.Client.Workflow
 			if (this == o) return true;
 			// An automatic step never equals a plain WSTaskStep, even with the same id.
 			if (o == null || !(GetType().Equals(o.GetType()))) return false; // second line only if extendible
-			WorkflowWSAutomaticTaskStep this_dao = ((WSAutomaticTaskStep) this).getWSAutomaticTaskStepDataTransferObject();
+			WorkflowWSAutomaticTaskStep this_dao = this.getWSAutomaticTaskStepDataTransferObject();
 			WorkflowWSAutomaticTaskStep other_dao = ((WSAutomaticTaskStep) o).getWSAutomaticTaskStepDataTransferObject();
 			if (this_dao == null || other_dao == null)
 			{

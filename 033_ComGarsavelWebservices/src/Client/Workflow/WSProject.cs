@@ -179,7 +179,7 @@ namespace Com.Garsavel.Webservices.Client.Workflow {
             set {
                 WSProjectType value1 = value;
                 Com.Garsavel.Webservices.Data.WorkflowWSProjectType data = null;
-                data = value1 == null ? null : ((WSProjectType)value1).getWSProjectTypeDataTransferObject();
+                data = value1 == null ? null : value1.getWSProjectTypeDataTransferObject();
                 getWSProjectDataTransferObject().projectType = data;
             }
         }
@@ -217,7 +217,7 @@ namespace Com.Garsavel.Webservices.Client.Workflow {
             set {
                 Com.Garsavel.Webservices.Client.User.WSLocale value1 = value;
                 Com.Garsavel.Webservices.Data.UserWSLocale data = null;
-                data = value1 == null ? null : ((Com.Garsavel.Webservices.Client.User.WSLocale)value1).getWSLocaleDataTransferObject();
+                data = value1 == null ? null : value1.getWSLocaleDataTransferObject();
                 getWSProjectDataTransferObject().sourceLocale = data;
             }
         }
@@ -253,7 +253,7 @@ namespace Com.Garsavel.Webservices.Client.Workflow {
             set {
                 Com.Garsavel.Webservices.Client.User.WSLocale value1 = value;
                 Com.Garsavel.Webservices.Data.UserWSLocale data = null;
-                data = value1 == null ? null : ((Com.Garsavel.Webservices.Client.User.WSLocale)value1).getWSLocaleDataTransferObject();
+                data = value1 == null ? null : value1.getWSLocaleDataTransferObject();
                 getWSProjectDataTransferObject().targetLocale = data;
             }
         }
@@ -277,7 +277,7 @@ namespace Com.Garsavel.Webservices.Client.Workflow {
             set {
                 Com.Garsavel.Webservices.Client.Quote.WSQuote value1 = value;
                 Com.Garsavel.Webservices.Data.QuoteWSQuote data = null;
-                data = value1 == null ? null : ((Com.Garsavel.Webservices.Client.Quote.WSQuote)value1).getWSQuoteDataTransferObject();
+                data = value1 == null ? null : value1.getWSQuoteDataTransferObject();
                 getWSProjectDataTransferObject().quote = data;
             }
         }
@@ -315,7 +315,7 @@ namespace Com.Garsavel.Webservices.Client.Workflow {
             set {
                 Com.Garsavel.Webservices.Client.User.WSLocale value1 = value;
                 Com.Garsavel.Webservices.Data.UserWSLocale data = null;
-                data = value1 == null ? null : ((Com.Garsavel.Webservices.Client.User.WSLocale)value1).getWSLocaleDataTransferObject();
+                data = value1 == null ? null : value1.getWSLocaleDataTransferObject();
                 getWSProjectDataTransferObject().locale = data;
             }
         }
@@ -362,7 +362,7 @@ namespace Com.Garsavel.Webservices.Client.Workflow {
             set {
                 Com.Garsavel.Webservices.Client.User.WSUser value1 = value;
                 Com.Garsavel.Webservices.Data.UserWSUser data = null;
-                data = value1 == null ? null : ((Com.Garsavel.Webservices.Client.User.WSUser)value1).getWSUserDataTransferObject();
+                data = value1 == null ? null : value1.getWSUserDataTransferObject();
                 getWSProjectDataTransferObject().creator = data;
             }
         }
@@ -385,7 +385,7 @@ namespace Com.Garsavel.Webservices.Client.Workflow {
             set {
                 Com.Garsavel.Webservices.Client.User.WSClient value1 = value;
                 Com.Garsavel.Webservices.Data.UserWSClient data = null;
-                data = value1 == null ? null : ((Com.Garsavel.Webservices.Client.User.WSClient)value1).getWSClientDataTransferObject();
+                data = value1 == null ? null : value1.getWSClientDataTransferObject();
                 getWSProjectDataTransferObject().client = data;
             }
         }
@@ -438,7 +438,7 @@ namespace Com.Garsavel.Webservices.Client.Workflow {
             set {
                 Com.Garsavel.Webservices.Client.User.WSWorkgroup value1 = value;
                 Com.Garsavel.Webservices.Data.UserWSWorkgroup data = null;
-                data = value1 == null ? null : ((Com.Garsavel.Webservices.Client.User.WSWorkgroup)value1).getWSWorkgroupDataTransferObject();
+                data = value1 == null ? null : value1.getWSWorkgroupDataTransferObject();
                 getWSProjectDataTransferObject().workgroup = data;
             }
         }
@@ -452,7 +452,7 @@ namespace Com.Garsavel.Webservices.Client.Workflow {
             try {
                 WSTask value = task;
                 Com.Garsavel.Webservices.Data.WorkflowWSTask data = null;
-                data = value == null ? null : ((WSTask)value).getWSTaskDataTransferObject();
+                data = value == null ? null : value.getWSTaskDataTransferObject();
                 webService.addTask(tokenParameter, getWSProjectDataTransferObject(), data);
             }
             finally {
@@ -486,7 +486,7 @@ namespace Com.Garsavel.Webservices.Client.Workflow {
                 // A new array of the same length; the caller's array is left unchanged.
                 Com.Garsavel.Webservices.Data.WorkflowWSTask[] data = new Com.Garsavel.Webservices.Data.WorkflowWSTask[value.Length];
                 for (int i = 0; i < data.Length; i++) {
-                    data[i] = value[i] == null ? null : ((WSTask)value[i]).getWSTaskDataTransferObject();
+                    data[i] = value[i] == null ? null : value[i].getWSTaskDataTransferObject();
                 }
 
                 webService.addTasks(tokenParameter, getWSProjectDataTransferObject(), data);
@@ -577,11 +577,11 @@ namespace Com.Garsavel.Webservices.Client.Workflow {
             try {
                 Com.Garsavel.Webservices.Client.Ais.WSNode value = asset;
                 Com.Garsavel.Webservices.Data.AisWSNode data = null;
-                data = value == null ? null : ((Com.Garsavel.Webservices.Client.Ais.WSNode)value).getWSNodeDataTransferObject();
+                data = value == null ? null : value.getWSNodeDataTransferObject();
 
                 WSWorkflow value1 = workflow;
                 Com.Garsavel.Webservices.Data.WorkflowWSWorkflow data1 = null;
-                data1 = value1 == null ? null : ((WSWorkflow)value1).getWSWorkflowDataTransferObject();
+                data1 = value1 == null ? null : value1.getWSWorkflowDataTransferObject();
 
                 Com.Garsavel.Webservices.Data.WorkflowWSTask retValue = webService.createTask(tokenParameter, getWSProjectDataTransferObject(), data, data1);
                 WSTask retValue1 = null;
@@ -623,12 +623,12 @@ namespace Com.Garsavel.Webservices.Client.Workflow {
                 Com.Garsavel.Webservices.Client.Ais.WSNode[] value1 = assets;
                 Com.Garsavel.Webservices.Data.AisWSNode[] data1 = new Com.Garsavel.Webservices.Data.AisWSNode[value1.Length];
                 for (int i = 0; i < data1.Length; i++) {
-                    data1[i] = value1[i] == null ? null : ((Com.Garsavel.Webservices.Client.Ais.WSNode)value1[i]).getWSNodeDataTransferObject();
+                    data1[i] = value1[i] == null ? null : value1[i].getWSNodeDataTransferObject();
                 }
 
                 WSWorkflow value2 = workflow;
                 Com.Garsavel.Webservices.Data.WorkflowWSWorkflow data2 = null;
-                data2 = value2 == null ? null : ((WSWorkflow)value2).getWSWorkflowDataTransferObject();
+                data2 = value2 == null ? null : value2.getWSWorkflowDataTransferObject();
 
                 Com.Garsavel.Webservices.Data.WorkflowWSTask[] retValue = webService.createTasks(tokenParameter, getWSProjectDataTransferObject(), data1, data2);
                 WSTask[] retValue1 = new WSTask[retValue.Length];
@@ -662,13 +662,13 @@ namespace Com.Garsavel.Webservices.Client.Workflow {
                 Com.Garsavel.Webservices.Client.Ais.WSNode[] value1 = assets;
                 Com.Garsavel.Webservices.Data.AisWSNode[] data1 = new Com.Garsavel.Webservices.Data.AisWSNode[value1.Length];
                 for (int i = 0; i < data1.Length; i++) {
-                    data1[i] = value1[i] == null ? null : ((Com.Garsavel.Webservices.Client.Ais.WSNode)value1[i]).getWSNodeDataTransferObject();
+                    data1[i] = value1[i] == null ? null : value1[i].getWSNodeDataTransferObject();
                 }
 
                 WSWorkflow[] value2 = workflows;
                 Com.Garsavel.Webservices.Data.WorkflowWSWorkflow[] data2 = new Com.Garsavel.Webservices.Data.WorkflowWSWorkflow[value2.Length];
                 for (int i = 0; i < data2.Length; i++) {
-                    data2[i] = value2[i] == null ? null : ((WSWorkflow)value2[i]).getWSWorkflowDataTransferObject();
+                    data2[i] = value2[i] == null ? null : value2[i].getWSWorkflowDataTransferObject();
                 }
 
                 Com.Garsavel.Webservices.Data.WorkflowWSTask[] retValue = webService.createTasks2(tokenParameter, getWSProjectDataTransferObject(), data1, data2);
@@ -1175,7 +1175,7 @@ namespace Com.Garsavel.Webservices.Client.Workflow {
             try {
                 Com.Garsavel.Webservices.Client.Costmodel.WSCostModel value = costModel;
                 Com.Garsavel.Webservices.Data.CostmodelWSCostModel data = null;
-                data = value == null ? null : ((Com.Garsavel.Webservices.Client.Costmodel.WSCostModel)value).getWSCostModelDataTransferObject();
+                data = value == null ? null : value.getWSCostModelDataTransferObject();
 
                 webService.setCostModel(tokenParameter, getWSProjectDataTransferObject(), data);
             }
@@ -1245,7 +1245,7 @@ namespace Com.Garsavel.Webservices.Client.Workflow {
             try {
                 Com.Garsavel.Webservices.Client.Review.WSQualityModel value = reviewModel;
                 Com.Garsavel.Webservices.Data.ReviewWSQualityModel data = null;
-                data = value == null ? null : ((Com.Garsavel.Webservices.Client.Review.WSQualityModel)value).getWSQualityModelDataTransferObject();
+                data = value == null ? null : value.getWSQualityModelDataTransferObject();
 
                 webService.setQualityModel(tokenParameter, getWSProjectDataTransferObject(), data);
             }

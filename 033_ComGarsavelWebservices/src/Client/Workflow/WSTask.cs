@@ -123,7 +123,7 @@ namespace Com.Garsavel.Webservices.Client.Workflow
         public override int GetHashCode()
 		{
 			int result = 1;
-            Com.Garsavel.Webservices.Data.WorkflowWSTask tempDto = (Com.Garsavel.Webservices.Data.WorkflowWSTask) getWSTaskDataTransferObject();
+            Com.Garsavel.Webservices.Data.WorkflowWSTask tempDto = getWSTaskDataTransferObject();
 			if(tempDto == null)
 			{
 				return 0;

@@ -111,7 +111,7 @@ namespace Com.Garsavel.Webservices.Client.Workflow
 			// Types must match exactly. A WSTaskStep and a WSAutomaticTaskStep with the same id
 			// are never equal, which keeps Equals symmetric across the two classes.
 			if (o == null || !(GetType().Equals(o.GetType()))) return false; // second line only if extendible
-			WorkflowWSTaskStep this_dao = ((WSTaskStep) this).getWSTaskStepDataTransferObject();
+			WorkflowWSTaskStep this_dao = this.getWSTaskStepDataTransferObject();
 			WorkflowWSTaskStep other_dao = ((WSTaskStep) o).getWSTaskStepDataTransferObject();
 			// A wrapper without a data object equals nothing but itself, through the reference
 			// check above.

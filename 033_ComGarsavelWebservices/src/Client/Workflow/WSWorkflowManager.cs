@@ -42,7 +42,7 @@ namespace Com.Garsavel.Webservices.Client.Workflow
 		/// </summary>
 		public WSWorkflowManager() 
 		{
-			dataTransferObject = (Com.Garsavel.Webservices.Data.WorkflowWSWorkflowManager)(new Com.Garsavel.Webservices.Data.WorkflowWSWorkflowManager());
+			dataTransferObject = new Com.Garsavel.Webservices.Data.WorkflowWSWorkflowManager();
 		}
 
 		/// <summary>
@@ -243,8 +243,8 @@ namespace Com.Garsavel.Webservices.Client.Workflow
 				Com.Garsavel.Webservices.Data.WorkflowWSProjectGroup tmp6 = service.createProjectGroup(tokenParameter, name, description, tmp1, tmp2, tmp3, tmp4, assetsMode, tmp5);
 				WSProjectGroup tmp7 = null;
 				// A null reply from the server becomes a null wrapper, not an empty one.
-				tmp7 = tmp6 == null ? null : WSProjectGroup.createWSProjectGroup(this, (Com.Garsavel.Webservices.Data.WorkflowWSProjectGroup) tmp6);
-				return (WSProjectGroup) tmp7;
+				tmp7 = tmp6 == null ? null : WSProjectGroup.createWSProjectGroup(this, tmp6);
+				return tmp7;
 			} finally
 			{
 				returnWebService(services, service);
@@ -286,8 +286,8 @@ namespace Com.Garsavel.Webservices.Client.Workflow
 				tmp4 = workflow == null ? null : workflow.getWSWorkflowDataTransferObject();
 				Com.Garsavel.Webservices.Data.WorkflowWSProjectGroup tmp5 = service.createProjectGroup2(tokenParameter, name, description, tmp1, tmp2, tmp3, tmp4);
 				WSProjectGroup tmp6 = null;
-				tmp6 = tmp5 == null ? null : WSProjectGroup.createWSProjectGroup(this, (Com.Garsavel.Webservices.Data.WorkflowWSProjectGroup) tmp5);
-				return (WSProjectGroup) tmp6;
+				tmp6 = tmp5 == null ? null : WSProjectGroup.createWSProjectGroup(this, tmp5);
+				return tmp6;
 			} finally
 			{
 				returnWebService(services, service);
@@ -305,8 +305,8 @@ namespace Com.Garsavel.Webservices.Client.Workflow
 			{
 				Com.Garsavel.Webservices.Data.WorkflowWSProjectGroup tmp1 = service.createProjectGroup2_(tokenParameter, name, description, workgroup, locales, assets, workflow);
 				WSProjectGroup tmp2 = null;
-				tmp2 = tmp1 == null ? null : WSProjectGroup.createWSProjectGroup(this, (Com.Garsavel.Webservices.Data.WorkflowWSProjectGroup) tmp1);
-				return (WSProjectGroup) tmp2;
+				tmp2 = tmp1 == null ? null : WSProjectGroup.createWSProjectGroup(this, tmp1);
+				return tmp2;
 			} finally
 			{
 				returnWebService(services, service);
@@ -366,8 +366,8 @@ namespace Com.Garsavel.Webservices.Client.Workflow
 				tmp4 = workflow == null ? null : workflow.getWSWorkflowDataTransferObject();
 				Com.Garsavel.Webservices.Data.WorkflowWSProjectGroup tmp5 = service.createProjectGroup4(tokenParameter, name, description, tmp1, tmp2, tmp3, tmp4);
 				WSProjectGroup tmp6 = null;
-				tmp6 = tmp5 == null ? null : WSProjectGroup.createWSProjectGroup(this, (Com.Garsavel.Webservices.Data.WorkflowWSProjectGroup) tmp5);
-				return (WSProjectGroup) tmp6;
+				tmp6 = tmp5 == null ? null : WSProjectGroup.createWSProjectGroup(this, tmp5);
+				return tmp6;
 			} finally
 			{
 				returnWebService(services, service);
@@ -381,8 +381,8 @@ namespace Com.Garsavel.Webservices.Client.Workflow
 			{
 				Com.Garsavel.Webservices.Data.WorkflowWSProjectGroup tmp1 = service.createProjectGroup4_(tokenParameter, name, description, workgroup, locale, assets, workflow);
 				WSProjectGroup tmp2 = null;
-				tmp2 = tmp1 == null ? null : WSProjectGroup.createWSProjectGroup(this, (Com.Garsavel.Webservices.Data.WorkflowWSProjectGroup) tmp1);
-				return (WSProjectGroup) tmp2;
+				tmp2 = tmp1 == null ? null : WSProjectGroup.createWSProjectGroup(this, tmp1);
+				return tmp2;
 			} finally
 			{
 				returnWebService(services, service);
@@ -418,8 +418,8 @@ namespace Com.Garsavel.Webservices.Client.Workflow
 				tmp4 = workflow == null ? null : workflow.getWSWorkflowDataTransferObject();
 				Com.Garsavel.Webservices.Data.WorkflowWSProjectGroup tmp5 = service.createProjectGroup5(tokenParameter, name, description, tmp1, tmp2, tmp3, tmp4);
 				WSProjectGroup tmp6 = null;
-				tmp6 = tmp5 == null ? null : WSProjectGroup.createWSProjectGroup(this, (Com.Garsavel.Webservices.Data.WorkflowWSProjectGroup) tmp5);
-				return (WSProjectGroup) tmp6;
+				tmp6 = tmp5 == null ? null : WSProjectGroup.createWSProjectGroup(this, tmp5);
+				return tmp6;
 			} finally
 			{
 				returnWebService(services, service);
@@ -437,8 +437,8 @@ namespace Com.Garsavel.Webservices.Client.Workflow
 			{
 				Com.Garsavel.Webservices.Data.WorkflowWSProjectGroup tmp1 = service.createProjectGroup5_(tokenParameter, name, description, workgroup, locales, terms, workflow);
 				WSProjectGroup tmp2 = null;
-				tmp2 = tmp1 == null ? null : WSProjectGroup.createWSProjectGroup(this, (Com.Garsavel.Webservices.Data.WorkflowWSProjectGroup) tmp1);
-				return (WSProjectGroup) tmp2;
+				tmp2 = tmp1 == null ? null : WSProjectGroup.createWSProjectGroup(this, tmp1);
+				return tmp2;
 			} finally
 			{
 				returnWebService(services, service);
@@ -474,8 +474,8 @@ namespace Com.Garsavel.Webservices.Client.Workflow
 				tmp4 = workflow == null ? null : workflow.getWSWorkflowDataTransferObject();
 				Com.Garsavel.Webservices.Data.WorkflowWSProjectGroup tmp5 = service.createProjectGroup6(tokenParameter, name, description, tmp1, tmp2, tmp3, tmp4);
 				WSProjectGroup tmp6 = null;
-				tmp6 = tmp5 == null ? null : WSProjectGroup.createWSProjectGroup(this, (Com.Garsavel.Webservices.Data.WorkflowWSProjectGroup) tmp5);
-				return (WSProjectGroup) tmp6;
+				tmp6 = tmp5 == null ? null : WSProjectGroup.createWSProjectGroup(this, tmp5);
+				return tmp6;
 			} finally
 			{
 				returnWebService(services, service);
@@ -493,8 +493,8 @@ namespace Com.Garsavel.Webservices.Client.Workflow
 			{
 				Com.Garsavel.Webservices.Data.WorkflowWSProjectGroup tmp1 = service.createProjectGroup6_(tokenParameter, name, description, workgroup, locales, entries, workflow);
 				WSProjectGroup tmp2 = null;
-				tmp2 = tmp1 == null ? null : WSProjectGroup.createWSProjectGroup(this, (Com.Garsavel.Webservices.Data.WorkflowWSProjectGroup) tmp1);
-				return (WSProjectGroup) tmp2;
+				tmp2 = tmp1 == null ? null : WSProjectGroup.createWSProjectGroup(this, tmp1);
+				return tmp2;
 			} finally
 			{
 				returnWebService(services, service);
@@ -534,8 +534,8 @@ namespace Com.Garsavel.Webservices.Client.Workflow
 				tmp3 = projectType == null ? null : projectType.getWSProjectTypeDataTransferObject();
 				Com.Garsavel.Webservices.Data.WorkflowWSProjectGroup tmp4 = service.createProjectGroup7(tokenParameter, name, description, tmp1, attachedFile, tmp2, tmp3, customAisProperties);
 				WSProjectGroup tmp5 = null;
-				tmp5 = tmp4 == null ? null : WSProjectGroup.createWSProjectGroup(this, (Com.Garsavel.Webservices.Data.WorkflowWSProjectGroup) tmp4);
-				return (WSProjectGroup) tmp5;
+				tmp5 = tmp4 == null ? null : WSProjectGroup.createWSProjectGroup(this, tmp4);
+				return tmp5;
 			} finally
 			{
 				returnWebService(services, service);
@@ -553,8 +553,8 @@ namespace Com.Garsavel.Webservices.Client.Workflow
 				addAttachment(attachedFile, service);
 				Com.Garsavel.Webservices.Data.WorkflowWSProjectGroup tmp1 = service.createProjectGroup7_(tokenParameter, name, description, locales, attachedFile, client, projectType, customAisProperties);
 				WSProjectGroup tmp2 = null;
-				tmp2 = tmp1 == null ? null : WSProjectGroup.createWSProjectGroup(this, (Com.Garsavel.Webservices.Data.WorkflowWSProjectGroup) tmp1);
-				return (WSProjectGroup) tmp2;
+				tmp2 = tmp1 == null ? null : WSProjectGroup.createWSProjectGroup(this, tmp1);
+				return tmp2;
 			} finally
 			{
 				returnWebService(services, service);
@@ -582,8 +582,8 @@ namespace Com.Garsavel.Webservices.Client.Workflow
 				tmp3 = workflow == null ? null : workflow.getWSWorkflowDataTransferObject();
 				Com.Garsavel.Webservices.Data.WorkflowWSProjectGroup tmp4 = service.createProjectGroup8(tokenParameter, name, description, tmp1, tmp2, tmp3);
 				WSProjectGroup tmp5 = null;
-				tmp5 = tmp4 == null ? null : WSProjectGroup.createWSProjectGroup(this, (Com.Garsavel.Webservices.Data.WorkflowWSProjectGroup) tmp4);
-				return (WSProjectGroup) tmp5;
+				tmp5 = tmp4 == null ? null : WSProjectGroup.createWSProjectGroup(this, tmp4);
+				return tmp5;
 			} finally
 			{
 				returnWebService(services, service);
@@ -597,8 +597,8 @@ namespace Com.Garsavel.Webservices.Client.Workflow
 			{
 				Com.Garsavel.Webservices.Data.WorkflowWSProjectGroup tmp1 = service.createProjectGroup8_(tokenParameter, name, description, workgroup, quote, workflow);
 				WSProjectGroup tmp2 = null;
-				tmp2 = tmp1 == null ? null : WSProjectGroup.createWSProjectGroup(this, (Com.Garsavel.Webservices.Data.WorkflowWSProjectGroup) tmp1);
-				return (WSProjectGroup) tmp2;
+				tmp2 = tmp1 == null ? null : WSProjectGroup.createWSProjectGroup(this, tmp1);
+				return tmp2;
 			} finally
 			{
 				returnWebService(services, service);
@@ -622,8 +622,8 @@ namespace Com.Garsavel.Webservices.Client.Workflow
 				tmp1 = quote == null ? null : quote.getWSQuoteDataTransferObject();
 				Com.Garsavel.Webservices.Data.WorkflowWSProjectGroup tmp2 = service.createProjectGroup9(tokenParameter, name, description, tmp1);
 				WSProjectGroup tmp3 = null;
-				tmp3 = tmp2 == null ? null : WSProjectGroup.createWSProjectGroup(this, (Com.Garsavel.Webservices.Data.WorkflowWSProjectGroup) tmp2);
-				return (WSProjectGroup) tmp3;
+				tmp3 = tmp2 == null ? null : WSProjectGroup.createWSProjectGroup(this, tmp2);
+				return tmp3;
 			} finally
 			{
 				returnWebService(services, service);
@@ -640,8 +640,8 @@ namespace Com.Garsavel.Webservices.Client.Workflow
 			{
 				Com.Garsavel.Webservices.Data.WorkflowWSProjectGroup tmp1 = service.createProjectGroup9_(tokenParameter, name, description, quote);
 				WSProjectGroup tmp2 = null;
-				tmp2 = tmp1 == null ? null : WSProjectGroup.createWSProjectGroup(this, (Com.Garsavel.Webservices.Data.WorkflowWSProjectGroup) tmp1);
-				return (WSProjectGroup) tmp2;
+				tmp2 = tmp1 == null ? null : WSProjectGroup.createWSProjectGroup(this, tmp1);
+				return tmp2;
 			} finally
 			{
 				returnWebService(services, service);
@@ -659,8 +659,8 @@ namespace Com.Garsavel.Webservices.Client.Workflow
 			{
 				Com.Garsavel.Webservices.Data.WorkflowWSProjectGroup tmp1 = service.createProjectGroup_(tokenParameter, name, description, workgroup, locales, assets, workflow, assetsMode, costModel);
 				WSProjectGroup tmp2 = null;
-				tmp2 = tmp1 == null ? null : WSProjectGroup.createWSProjectGroup(this, (Com.Garsavel.Webservices.Data.WorkflowWSProjectGroup) tmp1);
-				return (WSProjectGroup) tmp2;
+				tmp2 = tmp1 == null ? null : WSProjectGroup.createWSProjectGroup(this, tmp1);
+				return tmp2;
 			} finally
 			{
 				returnWebService(services, service);
@@ -691,7 +691,7 @@ namespace Com.Garsavel.Webservices.Client.Workflow
 				Com.Garsavel.Webservices.Data.WorkflowWSProjectType tmp7 = service.createProjectType(tokenParameter, name, description, tmp1, tmp2, tmp3, tmp4, tmp5, tmp6);
 				WSProjectType tmp8 = null;
 				tmp8 = tmp7 == null ? null : WSProjectType.createWSProjectType(this, tmp7);
-				return (WSProjectType) tmp8;
+				return tmp8;
 			} finally
 			{
 				returnWebService(services, service);
@@ -739,7 +739,7 @@ namespace Com.Garsavel.Webservices.Client.Workflow
 				Com.Garsavel.Webservices.Data.WorkflowWSWorkflowPhase tmp1 = service.createWorkflowPhase(tokenParameter, name, description);
 				WSWorkflowPhase tmp2 = null;
 				tmp2 = tmp1 == null ? null : WSWorkflowPhase.createWSWorkflowPhase(this, tmp1);
-				return (WSWorkflowPhase) tmp2;
+				return tmp2;
 			} finally
 			{
 				returnWebService(services, service);
@@ -837,9 +837,9 @@ namespace Com.Garsavel.Webservices.Client.Workflow
 				WSProjectGroup[] tmp3 = new WSProjectGroup[tmp2.Length];
 				for (int i = 0; i < tmp3.Length; i++)
 				{
-					tmp3[i] = tmp2[i] == null ? null : WSProjectGroup.createWSProjectGroup(this, (Com.Garsavel.Webservices.Data.WorkflowWSProjectGroup) tmp2[i]);
+					tmp3[i] = tmp2[i] == null ? null : WSProjectGroup.createWSProjectGroup(this, tmp2[i]);
 				}
-				return (WSProjectGroup[]) tmp3;
+				return tmp3;
 			} finally
 			{
 				returnWebService(services, service);
@@ -855,9 +855,9 @@ namespace Com.Garsavel.Webservices.Client.Workflow
 				WSProjectGroup[] tmp2 = new WSProjectGroup[tmp1.Length];
 				for (int i = 0; i < tmp2.Length; i++)
 				{
-					tmp2[i] = tmp1[i] == null ? null : WSProjectGroup.createWSProjectGroup(this, (Com.Garsavel.Webservices.Data.WorkflowWSProjectGroup) tmp1[i]);
+					tmp2[i] = tmp1[i] == null ? null : WSProjectGroup.createWSProjectGroup(this, tmp1[i]);
 				}
-				return (WSProjectGroup[]) tmp2;
+				return tmp2;
 			} finally
 			{
 				returnWebService(services, service);
@@ -875,9 +875,9 @@ namespace Com.Garsavel.Webservices.Client.Workflow
 				WSProject[] tmp3 = new WSProject[tmp2.Length];
 				for (int i = 0; i < tmp3.Length; i++)
 				{
-					tmp3[i] = tmp2[i] == null ? null : WSProject.createWSProject(this, (Com.Garsavel.Webservices.Data.WorkflowWSProject) tmp2[i]);
+					tmp3[i] = tmp2[i] == null ? null : WSProject.createWSProject(this, tmp2[i]);
 				}
-				return (WSProject[]) tmp3;
+				return tmp3;
 			} finally
 			{
 				returnWebService(services, service);
@@ -893,9 +893,9 @@ namespace Com.Garsavel.Webservices.Client.Workflow
 				WSProject[] tmp2 = new WSProject[tmp1.Length];
 				for (int i = 0; i < tmp2.Length; i++)
 				{
-					tmp2[i] = tmp1[i] == null ? null : WSProject.createWSProject(this, (Com.Garsavel.Webservices.Data.WorkflowWSProject) tmp1[i]);
+					tmp2[i] = tmp1[i] == null ? null : WSProject.createWSProject(this, tmp1[i]);
 				}
-				return (WSProject[]) tmp2;
+				return tmp2;
 			} finally
 			{
 				returnWebService(services, service);
@@ -947,9 +947,9 @@ namespace Com.Garsavel.Webservices.Client.Workflow
 				WSTask[] tmp4 = new WSTask[tmp3.Length];
 				for (int i = 0; i < tmp4.Length; i++)
 				{
-					tmp4[i] = tmp3[i] == null ? null : WSTask.createWSTask(this, (Com.Garsavel.Webservices.Data.WorkflowWSTask) tmp3[i]);
+					tmp4[i] = tmp3[i] == null ? null : WSTask.createWSTask(this, tmp3[i]);
 				}
-				return (WSTask[]) tmp4;
+				return tmp4;
 			} finally
 			{
 				returnWebService(services, service);
@@ -965,9 +965,9 @@ namespace Com.Garsavel.Webservices.Client.Workflow
 				WSTask[] tmp2 = new WSTask[tmp1.Length];
 				for (int i = 0; i < tmp2.Length; i++)
 				{
-					tmp2[i] = tmp1[i] == null ? null : WSTask.createWSTask(this, (Com.Garsavel.Webservices.Data.WorkflowWSTask) tmp1[i]);
+					tmp2[i] = tmp1[i] == null ? null : WSTask.createWSTask(this, tmp1[i]);
 				}
-				return (WSTask[]) tmp2;
+				return tmp2;
 			} finally
 			{
 				returnWebService(services, service);
@@ -986,8 +986,8 @@ namespace Com.Garsavel.Webservices.Client.Workflow
 				tmp1 = targetLocale == null ? null : targetLocale.getWSLocaleDataTransferObject();
 				Com.Garsavel.Webservices.Data.WorkflowWSWorkflow tmp2 = service.getDefaultWorkflow(tokenParameter, sourcePath, tmp1);
 				WSWorkflow tmp3 = null;
-				tmp3 = tmp2 == null ? null : WSWorkflow.createWSWorkflow(this, (Com.Garsavel.Webservices.Data.WorkflowWSWorkflow) tmp2);
-				return (WSWorkflow) tmp3;
+				tmp3 = tmp2 == null ? null : WSWorkflow.createWSWorkflow(this, tmp2);
+				return tmp3;
 			} finally
 			{
 				returnWebService(services, service);
@@ -1001,8 +1001,8 @@ namespace Com.Garsavel.Webservices.Client.Workflow
 			{
 				Com.Garsavel.Webservices.Data.WorkflowWSWorkflow tmp1 = service.getDefaultWorkflow_(tokenParameter, sourcePath, targetLocale);
 				WSWorkflow tmp2 = null;
-				tmp2 = tmp1 == null ? null : WSWorkflow.createWSWorkflow(this, (Com.Garsavel.Webservices.Data.WorkflowWSWorkflow) tmp1);
-				return (WSWorkflow) tmp2;
+				tmp2 = tmp1 == null ? null : WSWorkflow.createWSWorkflow(this, tmp1);
+				return tmp2;
 			} finally
 			{
 				returnWebService(services, service);
@@ -1017,7 +1017,7 @@ namespace Com.Garsavel.Webservices.Client.Workflow
 				Com.Garsavel.Webservices.Data.WorkflowWSHumanAction tmp1 = service.getHumanAction(tokenParameter, name);
 				WSHumanAction tmp2 = null;
 				tmp2 = tmp1 == null ? null : WSHumanAction.createWSHumanAction(this, tmp1);
-				return (WSHumanAction) tmp2;
+				return tmp2;
 			} finally
 			{
 				returnWebService(services, service);
@@ -1041,7 +1041,7 @@ namespace Com.Garsavel.Webservices.Client.Workflow
 				Com.Garsavel.Webservices.Data.WorkflowWSHumanAction tmp1 = service.getHumanAction2(tokenParameter, id);
 				WSHumanAction tmp2 = null;
 				tmp2 = tmp1 == null ? null : WSHumanAction.createWSHumanAction(this, tmp1);
-				return (WSHumanAction) tmp2;
+				return tmp2;
 			} finally
 			{
 				returnWebService(services, service);
@@ -1057,9 +1057,9 @@ namespace Com.Garsavel.Webservices.Client.Workflow
 				WSHumanAction[] tmp2 = new WSHumanAction[tmp1.Length];
 				for (int i = 0; i < tmp2.Length; i++)
 				{
-					tmp2[i] = tmp1[i] == null ? null : WSHumanAction.createWSHumanAction(this, (Com.Garsavel.Webservices.Data.WorkflowWSHumanAction) tmp1[i]);
+					tmp2[i] = tmp1[i] == null ? null : WSHumanAction.createWSHumanAction(this, tmp1[i]);
 				}
-				return (WSHumanAction[]) tmp2;
+				return tmp2;
 			} finally
 			{
 				returnWebService(services, service);
@@ -1074,7 +1074,7 @@ namespace Com.Garsavel.Webservices.Client.Workflow
 				Com.Garsavel.Webservices.Data.WorkflowWSProject tmp1 = service.getProject(tokenParameter, id);
 				WSProject tmp2 = null;
 				tmp2 = tmp1 == null ? null : WSProject.createWSProject(this, tmp1);
-				return (WSProject) tmp2;
+				return tmp2;
 			} finally
 			{
 				returnWebService(services, service);
@@ -1089,7 +1089,7 @@ namespace Com.Garsavel.Webservices.Client.Workflow
 				Com.Garsavel.Webservices.Data.WorkflowWSProjectGroup tmp1 = service.getProjectGroup(tokenParameter, id);
 				WSProjectGroup tmp2 = null;
 				tmp2 = tmp1 == null ? null : WSProjectGroup.createWSProjectGroup(this, tmp1);
-				return (WSProjectGroup) tmp2;
+				return tmp2;
 			} finally
 			{
 				returnWebService(services, service);
@@ -1111,9 +1111,9 @@ namespace Com.Garsavel.Webservices.Client.Workflow
 				WSProjectGroup[] tmp3 = new WSProjectGroup[tmp2.Length];
 				for (int i = 0; i < tmp3.Length; i++)
 				{
-					tmp3[i] = tmp2[i] == null ? null : WSProjectGroup.createWSProjectGroup(this, (Com.Garsavel.Webservices.Data.WorkflowWSProjectGroup) tmp2[i]);
+					tmp3[i] = tmp2[i] == null ? null : WSProjectGroup.createWSProjectGroup(this, tmp2[i]);
 				}
-				return (WSProjectGroup[]) tmp3;
+				return tmp3;
 			} finally
 			{
 				returnWebService(services, service);
@@ -1129,9 +1129,9 @@ namespace Com.Garsavel.Webservices.Client.Workflow
 				WSProjectGroup[] tmp2 = new WSProjectGroup[tmp1.Length];
 				for (int i = 0; i < tmp2.Length; i++)
 				{
-					tmp2[i] = tmp1[i] == null ? null : WSProjectGroup.createWSProjectGroup(this, (Com.Garsavel.Webservices.Data.WorkflowWSProjectGroup) tmp1[i]);
+					tmp2[i] = tmp1[i] == null ? null : WSProjectGroup.createWSProjectGroup(this, tmp1[i]);
 				}
-				return (WSProjectGroup[]) tmp2;
+				return tmp2;
 			} finally
 			{
 				returnWebService(services, service);
@@ -1146,7 +1146,7 @@ namespace Com.Garsavel.Webservices.Client.Workflow
 				Com.Garsavel.Webservices.Data.WorkflowWSProjectType tmp1 = service.getProjectType(tokenParameter, name);
 				WSProjectType tmp2 = null;
 				tmp2 = tmp1 == null ? null : WSProjectType.createWSProjectType(this, tmp1);
-				return (WSProjectType) tmp2;
+				return tmp2;
 			} finally
 			{
 				returnWebService(services, service);
@@ -1169,7 +1169,7 @@ namespace Com.Garsavel.Webservices.Client.Workflow
 				Com.Garsavel.Webservices.Data.WorkflowWSProjectType tmp1 = service.getProjectType2(tokenParameter, id);
 				WSProjectType tmp2 = null;
 				tmp2 = tmp1 == null ? null : WSProjectType.createWSProjectType(this, tmp1);
-				return (WSProjectType) tmp2;
+				return tmp2;
 			} finally
 			{
 				returnWebService(services, service);
@@ -1185,9 +1185,9 @@ namespace Com.Garsavel.Webservices.Client.Workflow
 				WSProjectType[] tmp2 = new WSProjectType[tmp1.Length];
 				for (int i = 0; i < tmp2.Length; i++)
 				{
-					tmp2[i] = tmp1[i] == null ? null : WSProjectType.createWSProjectType(this, (Com.Garsavel.Webservices.Data.WorkflowWSProjectType) tmp1[i]);
+					tmp2[i] = tmp1[i] == null ? null : WSProjectType.createWSProjectType(this, tmp1[i]);
 				}
-				return (WSProjectType[]) tmp2;
+				return tmp2;
 			} finally
 			{
 				returnWebService(services, service);
@@ -1207,9 +1207,9 @@ namespace Com.Garsavel.Webservices.Client.Workflow
 				WSProject[] tmp2 = new WSProject[tmp1.Length];
 				for (int i = 0; i < tmp2.Length; i++)
 				{
-					tmp2[i] = tmp1[i] == null ? null : WSProject.createWSProject(this, (Com.Garsavel.Webservices.Data.WorkflowWSProject) tmp1[i]);
+					tmp2[i] = tmp1[i] == null ? null : WSProject.createWSProject(this, tmp1[i]);
 				}
-				return (WSProject[]) tmp2;
+				return tmp2;
 			} finally
 			{
 				returnWebService(services, service);
@@ -1235,9 +1235,9 @@ namespace Com.Garsavel.Webservices.Client.Workflow
 				WSProject[] tmp3 = new WSProject[tmp2.Length];
 				for (int i = 0; i < tmp3.Length; i++)
 				{
-					tmp3[i] = tmp2[i] == null ? null : WSProject.createWSProject(this, (Com.Garsavel.Webservices.Data.WorkflowWSProject) tmp2[i]);
+					tmp3[i] = tmp2[i] == null ? null : WSProject.createWSProject(this, tmp2[i]);
 				}
-				return (WSProject[]) tmp3;
+				return tmp3;
 			} finally
 			{
 				returnWebService(services, service);
@@ -1253,9 +1253,9 @@ namespace Com.Garsavel.Webservices.Client.Workflow
 				WSProject[] tmp2 = new WSProject[tmp1.Length];
 				for (int i = 0; i < tmp2.Length; i++)
 				{
-					tmp2[i] = tmp1[i] == null ? null : WSProject.createWSProject(this, (Com.Garsavel.Webservices.Data.WorkflowWSProject) tmp1[i]);
+					tmp2[i] = tmp1[i] == null ? null : WSProject.createWSProject(this, tmp1[i]);
 				}
-				return (WSProject[]) tmp2;
+				return tmp2;
 			} finally
 			{
 				returnWebService(services, service);
@@ -1273,9 +1273,9 @@ namespace Com.Garsavel.Webservices.Client.Workflow
 				WSProject[] tmp3 = new WSProject[tmp2.Length];
 				for (int i = 0; i < tmp3.Length; i++)
 				{
-					tmp3[i] = tmp2[i] == null ? null : WSProject.createWSProject(this, (Com.Garsavel.Webservices.Data.WorkflowWSProject) tmp2[i]);
+					tmp3[i] = tmp2[i] == null ? null : WSProject.createWSProject(this, tmp2[i]);
 				}
-				return (WSProject[]) tmp3;
+				return tmp3;
 			} finally
 			{
 				returnWebService(services, service);
@@ -1291,9 +1291,9 @@ namespace Com.Garsavel.Webservices.Client.Workflow
 				WSProject[] tmp2 = new WSProject[tmp1.Length];
 				for (int i = 0; i < tmp2.Length; i++)
 				{
-					tmp2[i] = tmp1[i] == null ? null : WSProject.createWSProject(this, (Com.Garsavel.Webservices.Data.WorkflowWSProject) tmp1[i]);
+					tmp2[i] = tmp1[i] == null ? null : WSProject.createWSProject(this, tmp1[i]);
 				}
-				return (WSProject[]) tmp2;
+				return tmp2;
 			} finally
 			{
 				returnWebService(services, service);
@@ -1311,9 +1311,9 @@ namespace Com.Garsavel.Webservices.Client.Workflow
 				WSProject[] tmp3 = new WSProject[tmp2.Length];
 				for (int i = 0; i < tmp3.Length; i++)
 				{
-					tmp3[i] = tmp2[i] == null ? null : WSProject.createWSProject(this, (Com.Garsavel.Webservices.Data.WorkflowWSProject) tmp2[i]);
+					tmp3[i] = tmp2[i] == null ? null : WSProject.createWSProject(this, tmp2[i]);
 				}
-				return (WSProject[]) tmp3;
+				return tmp3;
 			} finally
 			{
 				returnWebService(services, service);
@@ -1329,9 +1329,9 @@ namespace Com.Garsavel.Webservices.Client.Workflow
 				WSProject[] tmp2 = new WSProject[tmp1.Length];
 				for (int i = 0; i < tmp2.Length; i++)
 				{
-					tmp2[i] = tmp1[i] == null ? null : WSProject.createWSProject(this, (Com.Garsavel.Webservices.Data.WorkflowWSProject) tmp1[i]);
+					tmp2[i] = tmp1[i] == null ? null : WSProject.createWSProject(this, tmp1[i]);
 				}
-				return (WSProject[]) tmp2;
+				return tmp2;
 			} finally
 			{
 				returnWebService(services, service);
@@ -1349,9 +1349,9 @@ namespace Com.Garsavel.Webservices.Client.Workflow
 				WSProject[] tmp3 = new WSProject[tmp2.Length];
 				for (int i = 0; i < tmp3.Length; i++)
 				{
-					tmp3[i] = tmp2[i] == null ? null : WSProject.createWSProject(this, (Com.Garsavel.Webservices.Data.WorkflowWSProject) tmp2[i]);
+					tmp3[i] = tmp2[i] == null ? null : WSProject.createWSProject(this, tmp2[i]);
 				}
-				return (WSProject[]) tmp3;
+				return tmp3;
 			} finally
 			{
 				returnWebService(services, service);
@@ -1378,9 +1378,9 @@ namespace Com.Garsavel.Webservices.Client.Workflow
 				WSProject[] tmp3 = new WSProject[tmp2.Length];
 				for (int i = 0; i < tmp3.Length; i++)
 				{
-					tmp3[i] = tmp2[i] == null ? null : WSProject.createWSProject(this, (Com.Garsavel.Webservices.Data.WorkflowWSProject) tmp2[i]);
+					tmp3[i] = tmp2[i] == null ? null : WSProject.createWSProject(this, tmp2[i]);
 				}
-				return (WSProject[]) tmp3;
+				return tmp3;
 			} finally
 			{
 				returnWebService(services, service);
@@ -1396,9 +1396,9 @@ namespace Com.Garsavel.Webservices.Client.Workflow
 				WSProject[] tmp2 = new WSProject[tmp1.Length];
 				for (int i = 0; i < tmp2.Length; i++)
 				{
-					tmp2[i] = tmp1[i] == null ? null : WSProject.createWSProject(this, (Com.Garsavel.Webservices.Data.WorkflowWSProject) tmp1[i]);
+					tmp2[i] = tmp1[i] == null ? null : WSProject.createWSProject(this, tmp1[i]);
 				}
-				return (WSProject[]) tmp2;
+				return tmp2;
 			} finally
 			{
 				returnWebService(services, service);
@@ -1414,9 +1414,9 @@ namespace Com.Garsavel.Webservices.Client.Workflow
 				WSProject[] tmp2 = new WSProject[tmp1.Length];
 				for (int i = 0; i < tmp2.Length; i++)
 				{
-					tmp2[i] = tmp1[i] == null ? null : WSProject.createWSProject(this, (Com.Garsavel.Webservices.Data.WorkflowWSProject) tmp1[i]);
+					tmp2[i] = tmp1[i] == null ? null : WSProject.createWSProject(this, tmp1[i]);
 				}
-				return (WSProject[]) tmp2;
+				return tmp2;
 			} finally
 			{
 				returnWebService(services, service);
@@ -1440,9 +1440,9 @@ namespace Com.Garsavel.Webservices.Client.Workflow
 				WSProject[] tmp2 = new WSProject[tmp1.Length];
 				for (int i = 0; i < tmp2.Length; i++)
 				{
-					tmp2[i] = tmp1[i] == null ? null : WSProject.createWSProject(this, (Com.Garsavel.Webservices.Data.WorkflowWSProject) tmp1[i]);
+					tmp2[i] = tmp1[i] == null ? null : WSProject.createWSProject(this, tmp1[i]);
 				}
-				return (WSProject[]) tmp2;
+				return tmp2;
 			} finally
 			{
 				returnWebService(services, service);
@@ -1458,9 +1458,9 @@ namespace Com.Garsavel.Webservices.Client.Workflow
 				WSProject[] tmp2 = new WSProject[tmp1.Length];
 				for (int i = 0; i < tmp2.Length; i++)
 				{
-					tmp2[i] = tmp1[i] == null ? null : WSProject.createWSProject(this, (Com.Garsavel.Webservices.Data.WorkflowWSProject) tmp1[i]);
+					tmp2[i] = tmp1[i] == null ? null : WSProject.createWSProject(this, tmp1[i]);
 				}
-				return (WSProject[]) tmp2;
+				return tmp2;
 			} finally
 			{
 				returnWebService(services, service);
@@ -1475,7 +1475,7 @@ namespace Com.Garsavel.Webservices.Client.Workflow
 				Com.Garsavel.Webservices.Data.WorkflowWSTask tmp1 = service.getTask(tokenParameter, id);
 				WSTask tmp2 = null;
 				tmp2 = tmp1 == null ? null : WSTask.createWSTask(this, tmp1);
-				return (WSTask) tmp2;
+				return tmp2;
 			} finally
 			{
 				returnWebService(services, service);
@@ -1495,9 +1495,9 @@ namespace Com.Garsavel.Webservices.Client.Workflow
 				WSTask[] tmp2 = new WSTask[tmp1.Length];
 				for (int i = 0; i < tmp2.Length; i++)
 				{
-					tmp2[i] = tmp1[i] == null ? null : WSTask.createWSTask(this, (Com.Garsavel.Webservices.Data.WorkflowWSTask) tmp1[i]);
+					tmp2[i] = tmp1[i] == null ? null : WSTask.createWSTask(this, tmp1[i]);
 				}
-				return (WSTask[]) tmp2;
+				return tmp2;
 			} finally
 			{
 				returnWebService(services, service);
@@ -1512,7 +1512,7 @@ namespace Com.Garsavel.Webservices.Client.Workflow
 				Com.Garsavel.Webservices.Data.WorkflowWSWorkflow tmp1 = service.getWorkflow(tokenParameter, name);
 				WSWorkflow tmp2 = null;
 				tmp2 = tmp1 == null ? null : WSWorkflow.createWSWorkflow(this, tmp1);
-				return (WSWorkflow) tmp2;
+				return tmp2;
 			} finally
 			{
 				returnWebService(services, service);
@@ -1535,7 +1535,7 @@ namespace Com.Garsavel.Webservices.Client.Workflow
 				Com.Garsavel.Webservices.Data.WorkflowWSWorkflow tmp1 = service.getWorkflow2(tokenParameter, id);
 				WSWorkflow tmp2 = null;
 				tmp2 = tmp1 == null ? null : WSWorkflow.createWSWorkflow(this, tmp1);
-				return (WSWorkflow) tmp2;
+				return tmp2;
 			} finally
 			{
 				returnWebService(services, service);
@@ -1550,7 +1550,7 @@ namespace Com.Garsavel.Webservices.Client.Workflow
 				Com.Garsavel.Webservices.Data.WorkflowWSWorkflowPhase tmp1 = service.getWorkflowPhase(tokenParameter, name);
 				WSWorkflowPhase tmp2 = null;
 				tmp2 = tmp1 == null ? null : WSWorkflowPhase.createWSWorkflowPhase(this, tmp1);
-				return (WSWorkflowPhase) tmp2;
+				return tmp2;
 			} finally
 			{
 				returnWebService(services, service);
@@ -1573,7 +1573,7 @@ namespace Com.Garsavel.Webservices.Client.Workflow
 				Com.Garsavel.Webservices.Data.WorkflowWSWorkflowPhase tmp1 = service.getWorkflowPhase2(tokenParameter, id);
 				WSWorkflowPhase tmp2 = null;
 				tmp2 = tmp1 == null ? null : WSWorkflowPhase.createWSWorkflowPhase(this, tmp1);
-				return (WSWorkflowPhase) tmp2;
+				return tmp2;
 			} finally
 			{
 				returnWebService(services, service);
@@ -1589,9 +1589,9 @@ namespace Com.Garsavel.Webservices.Client.Workflow
 				WSWorkflowPhase[] tmp2 = new WSWorkflowPhase[tmp1.Length];
 				for (int i = 0; i < tmp2.Length; i++)
 				{
-					tmp2[i] = tmp1[i] == null ? null : WSWorkflowPhase.createWSWorkflowPhase(this, (Com.Garsavel.Webservices.Data.WorkflowWSWorkflowPhase) tmp1[i]);
+					tmp2[i] = tmp1[i] == null ? null : WSWorkflowPhase.createWSWorkflowPhase(this, tmp1[i]);
 				}
-				return (WSWorkflowPhase[]) tmp2;
+				return tmp2;
 			} finally
 			{
 				returnWebService(services, service);
@@ -1607,9 +1607,9 @@ namespace Com.Garsavel.Webservices.Client.Workflow
 				WSWorkflow[] tmp2 = new WSWorkflow[tmp1.Length];
 				for (int i = 0; i < tmp2.Length; i++)
 				{
-					tmp2[i] = tmp1[i] == null ? null : WSWorkflow.createWSWorkflow(this, (Com.Garsavel.Webservices.Data.WorkflowWSWorkflow) tmp1[i]);
+					tmp2[i] = tmp1[i] == null ? null : WSWorkflow.createWSWorkflow(this, tmp1[i]);
 				}
-				return (WSWorkflow[]) tmp2;
+				return tmp2;
 			} finally
 			{
 				returnWebService(services, service);
@@ -1633,9 +1633,9 @@ namespace Com.Garsavel.Webservices.Client.Workflow
 				WSWorkflow[] tmp2 = new WSWorkflow[tmp1.Length];
 				for (int i = 0; i < tmp2.Length; i++)
 				{
-					tmp2[i] = tmp1[i] == null ? null : WSWorkflow.createWSWorkflow(this, (Com.Garsavel.Webservices.Data.WorkflowWSWorkflow) tmp1[i]);
+					tmp2[i] = tmp1[i] == null ? null : WSWorkflow.createWSWorkflow(this, tmp1[i]);
 				}
-				return (WSWorkflow[]) tmp2;
+				return tmp2;
 			} finally
 			{
 				returnWebService(services, service);
