@@ -200,19 +200,19 @@ namespace TelmeTo.Translation
                                 if (beginIndex < 0)
                                     continue; // Should never happen
 
-                                // Despite its name this is the term length, not an end offset: for
+                                // The term length, not an end offset: for
                                 // "Open file" found at index 5 of "Click Open file", the values
                                 // are 5 and 9.
-                                var endIndex = sourceString.Length;
+                                var length = sourceString.Length;
 								var desc = "GARLETORWorldServer: " + connection.Settings;
                                 var info = "";
 
                                 // A synchronous caller collects results on its task object;
                                 // otherwise they go to the host by cookie.
                                 if (task.SyncTranslation != null)
-                                    task.SyncTranslation.AddTerminology(beginIndex, endIndex, sourceString, targetString, desc, info);
+                                    task.SyncTranslation.AddTerminology(beginIndex, length, sourceString, targetString, desc, info);
                                 else
-                                    _ApplicationTools.SendTerminology(_AddIn, task.Cookie, beginIndex, endIndex, sourceString, targetString, desc, info);
+                                    _ApplicationTools.SendTerminology(_AddIn, task.Cookie, beginIndex, length, sourceString, targetString, desc, info);
                             }
 
                         }
@@ -290,14 +290,14 @@ namespace TelmeTo.Translation
 
                                     // We don't know whether we matched a sub-string. Assume we have a fully match
                                     var beginIndex = 0;
-                                    var endIndex = task.SourceString.Length;
+                                    var length = task.SourceString.Length;
                                     var desc = "GARLETORWorldServer: " + connection.Settings;
                                     var info = "";
 
                                     if (task.SyncTranslation != null)
-                                        task.SyncTranslation.AddTerminology(beginIndex, endIndex, sourceString, targetString, desc, info);
+                                        task.SyncTranslation.AddTerminology(beginIndex, length, sourceString, targetString, desc, info);
                                     else
-                                        _ApplicationTools.SendTerminology(_AddIn, task.Cookie, beginIndex, endIndex, sourceString, targetString, desc, info);
+                                        _ApplicationTools.SendTerminology(_AddIn, task.Cookie, beginIndex, length, sourceString, targetString, desc, info);
                                 }
                             }
                         }
