@@ -78,8 +78,7 @@ namespace TelmeTo
 		{
 			get
 			{
-				string sDataFolder = _AddIn.GetDataFolder();
-				return Path.Combine( sDataFolder, "connections.xml" );
+				return Path.Combine( _AddIn.GetDataFolder(), "connections.xml" );
 			}
 		}
 

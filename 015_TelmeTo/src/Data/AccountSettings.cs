@@ -87,9 +87,7 @@ namespace TelmeTo.Data
 		public WSContext GetContext()
 		{
 			string uri = ServerURI.ToString();
-			WSContext context = new WSContext( UserName, Password, uri );
-
-			return context;
+			return new WSContext( UserName, Password, uri );
 		}
 
 		public Exception CheckConnectionStatus()

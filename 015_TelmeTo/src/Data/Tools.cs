@@ -164,9 +164,7 @@ namespace TelmeTo.Data
             relativePath.CopyTo(relativeParts, 0);
 
             // Identical paths give an empty string.
-            string newPath = string.Join(Path.DirectorySeparatorChar.ToString(), relativeParts);
-
-            return newPath;
+            return string.Join(Path.DirectorySeparatorChar.ToString(), relativeParts);
         }
 
     }
