@@ -25,12 +25,11 @@ namespace DnFTPExportTarget
     private bool Draw(System.Drawing.Graphics g,
         System.Drawing.Rectangle bounds)
     {
-      bool res = AddInComponent.AppTools.DrawLanguageFlag(
+      return AddInComponent.AppTools.DrawLanguageFlag(
           g.GetHdc(),
           bounds,
           LangID,
           true);
-      return res;
     }
 
     static public Int32 PrimaryLangID(Int32 langid)

@@ -26,8 +26,7 @@ namespace DnFTPExportTarget
 
     public void Add(Int32 langid)
     {
-      var lang = new PslLanguage(langid);
-      Add(lang);
+      Add(new PslLanguage(langid));
     }
 
     public void Add(PslLanguage lang)

@@ -406,8 +406,7 @@ namespace DnFTPExportTarget
 
     private void StartDeleteFile(FtpProgress progress, FtpClientTask task)
     {
-      string remotepath = task.FullRemotePath;
-      m_asyncFtpClient.BeginDeleteFile(remotepath, DeleteFileCompleted, null);
+      m_asyncFtpClient.BeginDeleteFile(task.FullRemotePath, DeleteFileCompleted, null);
     }
 
     private void DeleteFileCompleted(IAsyncResult result)
