@@ -36,7 +36,7 @@ namespace TargetBuildLib
 		/// only when the assembly is saved.
 		/// </summary>
 		private FileStream[] _tempResourceStreams;
-		private Mono.Cecil.AssemblyDefinition _AssembylDef;
+		private Mono.Cecil.AssemblyDefinition _AssemblyDef;
 
 		/// <summary>
 		/// Writes the first entry of builddata.Resources to a standalone .resources file at
@@ -128,7 +128,7 @@ namespace TargetBuildLib
 			{
 				if (_GenerateSourceAssembly)
 				{
-					_AssembylDef = Mono.Cecil.AssemblyDefinition.ReadAssembly(builddata.SourceFileName);
+					_AssemblyDef = Mono.Cecil.AssemblyDefinition.ReadAssembly(builddata.SourceFileName);
 					return null;
 				}
 
@@ -210,12 +210,12 @@ namespace TargetBuildLib
 		/// </summary>
 		public void AddResourceToAssemblyDefinition(string resname, Stream stream)
 		{
-			if (!_GenerateSourceAssembly || _AssembylDef==null ) return;
+			if (!_GenerateSourceAssembly || _AssemblyDef==null ) return;
 			resname = resname.ToLower();
 			string extension = Path.GetExtension(resname);
 			resname = Path.GetFileNameWithoutExtension(Path.GetFileNameWithoutExtension(resname)) + extension;
 			
-			var mdef = _AssembylDef.MainModule;
+			var mdef = _AssemblyDef.MainModule;
 			for (int ii = 0; ii < mdef.Resources.Count; ii++)
 			{
 				if (mdef.Resources[ii].Name.ToLower().Equals(resname))
@@ -272,7 +272,7 @@ namespace TargetBuildLib
 					//DefineResource() schreibt nur ein ResourceWriter-Format.
 					//Daher DefineManifestResource() verwenden
 
-					if (_GenerateSourceAssembly && _AssembylDef != null)
+					if (_GenerateSourceAssembly && _AssemblyDef != null)
 					{
 						AddResourceToAssemblyDefinition(resourcedata.ResourceName, fs);
 					}
@@ -303,9 +303,9 @@ namespace TargetBuildLib
 		{
 			try
 			{
-				if (_GenerateSourceAssembly && _AssembylDef != null)
+				if (_GenerateSourceAssembly && _AssemblyDef != null)
 				{
-					_AssembylDef.Write(_BuildData.TargetFileName);
+					_AssemblyDef.Write(_BuildData.TargetFileName);
 					return null;
 				}
 
