@@ -652,8 +652,8 @@ namespace TargetBuildLib
 				}
 				for (int i = 0; i < attribute.NamedArguments.Count; i++)
 				{
-					CustomAttributeNamedArgument nnn = attribute.NamedArguments[i];
-					PropertyInfo pi = (nnn.MemberInfo as PropertyInfo);
+					CustomAttributeNamedArgument namedArgument = attribute.NamedArguments[i];
+					PropertyInfo pi = (namedArgument.MemberInfo as PropertyInfo);
 					object val = attribute.NamedArguments[i].TypedValue.Value;
 					if (attribute.Constructor.DeclaringType == typeof(AssemblyDelaySignAttribute))
 					{
@@ -905,18 +905,18 @@ namespace TargetBuildLib
 			{
 				return false;
 			}
-			AssemblyName[] assremfra = ass.GetReferencedAssemblies();
-			if (assremfra == null)
+			AssemblyName[] referencedAssemblies = ass.GetReferencedAssemblies();
+			if (referencedAssemblies == null)
 			{
 				return false;
 			}
 			else
 			{
-				if (assremfra.Length > 1)
+				if (referencedAssemblies.Length > 1)
 				{
-					for (int ix = 0; ix < assremfra.Length; ix++)
+					for (int ix = 0; ix < referencedAssemblies.Length; ix++)
 					{
-						if (assremfra[ix].Name == "System")
+						if (referencedAssemblies[ix].Name == "System")
 						{
 							return false;
 						}
@@ -990,13 +990,13 @@ namespace TargetBuildLib
 					// the data written below is still included.
 					Module.DefineManifestResource(resourcename, ms, ResourceAttributes.Public);
 				}
-				ResourceWriter FontWriter = new ResourceWriter(ms);
+				ResourceWriter resourceWriter = new ResourceWriter(ms);
 				IDictionaryEnumerator ide;
 				ide = BlobData.GetEnumerator();
 
 				while (ide.MoveNext())
 				{
-					FontWriter.AddResourceData((string)ide.Key, ((ResBlobContainer)ide.Value).TypeName, ((ResBlobContainer)ide.Value).SerializedData);
+					resourceWriter.AddResourceData((string)ide.Key, ((ResBlobContainer)ide.Value).TypeName, ((ResBlobContainer)ide.Value).SerializedData);
 				}
 				ide = rr.GetResourceEnumerator();
 
@@ -1024,13 +1024,13 @@ namespace TargetBuildLib
 					}
 					try
 					{
-						FontWriter.AddResource(ide.Key.ToString(), resval);
+						resourceWriter.AddResource(ide.Key.ToString(), resval);
 					}
 					catch
 					{
 					}
 				}
-				FontWriter.Generate();
+				resourceWriter.Generate();
 				if (_GenerateSourceAssembly)
 				{
 					AddResourceToAssemblyDefinition(resourcename, ms);
