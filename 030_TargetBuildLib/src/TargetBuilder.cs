@@ -46,7 +46,7 @@ namespace TargetBuildLib
 		{
 			try
 			{
-				ResourceData rd = builddata.Resources[0] as ResourceData;
+				ResourceData rd = builddata.Resources[0];
 				FileStream fs = new FileStream(builddata.ResourceDataPath + '\\' + rd.FileName, FileMode.Open);
 				ResourcesReader rr = new ResourcesReader(fs, true);
 				ResourceWriter rw = new ResourceWriter(builddata.TargetFileName);
