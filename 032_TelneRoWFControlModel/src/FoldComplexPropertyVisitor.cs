@@ -28,7 +28,7 @@ namespace TelneRo.WFControlModel
 			}
 		}
 
-		public void VisitWFBinaryProperty(WFBinaryProperty wfProerty)
+		public void VisitWFBinaryProperty(WFBinaryProperty wfProperty)
 		{
 		}
 

@@ -246,14 +246,14 @@ namespace TelneRo.WFControlModel
             // path.
             if (data == null || propInfo == null || (propInfo.CanWrite == false))
             {
-                int iLastDotIndex = propName.IndexOf('.');
-                if (iLastDotIndex < 0)
+                int iFirstDotIndex = propName.IndexOf('.');
+                if (iFirstDotIndex < 0)
                 {
                     return;
                 }
                 else
                 {
-                    string sParentPropName = propName.Substring(0, iLastDotIndex);
+                    string sParentPropName = propName.Substring(0, iFirstDotIndex);
                     propInfo = GetPropertyInfo(target, sParentPropName);
 
                     if (propInfo == null)
