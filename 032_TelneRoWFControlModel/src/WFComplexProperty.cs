@@ -383,7 +383,7 @@ namespace TelneRo.WFControlModel
             }
             else if (prop != null || prop is WFBinaryProperty)
             {
-                WFSimpleProperty simpleprop = prop as WFSimpleProperty;
+                WFSimpleProperty simpleprop = prop;
 
                 if (simpleprop.Type.StartsWith("System.String, "))
                 {
