@@ -10,12 +10,12 @@ namespace Pass.Silverlight
     /// </summary>
     class NamespaceMapping
     {
-        AssemblyDefinition _assemblyDefintion;
+        AssemblyDefinition _assemblyDefinition;
         List<string> _clrNSList;
 
-        public NamespaceMapping(AssemblyDefinition assemblyDefintion)
+        public NamespaceMapping(AssemblyDefinition assemblyDefinition)
         {
-            _assemblyDefintion = assemblyDefintion;
+            _assemblyDefinition = assemblyDefinition;
             _clrNSList = new List<string>();
         }
 
@@ -38,7 +38,7 @@ namespace Pass.Silverlight
         public TypeDefinition GetType(string className)
         {
             TypeDefinition typeDefinition = null;
-            ModuleDefinition moduleDefinition = _assemblyDefintion.MainModule;
+            ModuleDefinition moduleDefinition = _assemblyDefinition.MainModule;
 
             foreach (string clrNS in _clrNSList)
             {

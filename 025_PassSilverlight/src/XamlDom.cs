@@ -138,7 +138,7 @@ namespace Pass.Silverlight {
 				}
 				else if (uri.StartsWith("clr-namespace")) {
 					string nameSpace = null, assemblyName = null;
-					ParseCustomNamesapceMapping(uri, out nameSpace, out assemblyName);
+					ParseCustomNamespaceMapping(uri, out nameSpace, out assemblyName);
 					AssemblyDefinition assemblyDef = this._mainAssembly;
 
 					if (assemblyName != null) {
@@ -345,7 +345,7 @@ namespace Pass.Silverlight {
 		/// A reference scoped to the current module resolves to its own assembly; a scope naming
 		/// another assembly goes through the resolver by full name.
 		/// </summary>
-		private void GetTypeDefinitionFromTyeReference(TypeReference reference, out TypeDefinition typeDef, out AssemblyDefinition asmDef) {
+		private void GetTypeDefinitionFromTypeReference(TypeReference reference, out TypeDefinition typeDef, out AssemblyDefinition asmDef) {
 			typeDef = null;
 			asmDef = null;
 
@@ -370,7 +370,7 @@ namespace Pass.Silverlight {
 			TypeDefinition typeDef;
 			AssemblyDefinition assemblyDef;
 
-			GetTypeDefinitionFromTyeReference(reference, out typeDef, out assemblyDef);
+			GetTypeDefinitionFromTypeReference(reference, out typeDef, out assemblyDef);
 
 			return typeDef;
 		}
@@ -468,7 +468,7 @@ namespace Pass.Silverlight {
 		/// Parses "clr-namespace:NS;assembly=Asm". The offset 10 skips ";assembly=", e.g.
 		/// "clr-namespace:A.B;assembly=C" gives ns "A.B" and assembly "C".
 		/// </summary>
-		private void ParseCustomNamesapceMapping(string mapping, out string ns, out string assembly) {
+		private void ParseCustomNamespaceMapping(string mapping, out string ns, out string assembly) {
 			ns = assembly = null;
 			int sep = mapping.IndexOf(":");
 			int sep2 = mapping.IndexOf(";");
