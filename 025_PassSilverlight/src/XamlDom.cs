@@ -363,7 +363,7 @@ namespace Pass.Silverlight {
 					return;
 			}
 
-			typeDef = asmDef.MainModule.GetType(reference.FullName) as TypeDefinition;
+			typeDef = asmDef.MainModule.GetType(reference.FullName);
 		}
 
 		private TypeDefinition GetTypeDefinitionFromTypeReference(TypeReference reference) {
@@ -513,7 +513,7 @@ namespace Pass.Silverlight {
 		/// returned if that fails.
 		/// </summary>
 		private TypeDefinition GetBaseType(TypeDefinition type) {
-			ModuleDefinition module = type.Module as ModuleDefinition;
+			ModuleDefinition module = type.Module;
 
 			if (type.BaseType.Scope.Name != type.Scope.Name) {
 				AssemblyDefinition asmDef = _resolver.Resolve(type.BaseType.Scope.ToString());
@@ -522,7 +522,7 @@ namespace Pass.Silverlight {
 				module = asmDef.MainModule;
 			}
 
-			return module.GetType(type.BaseType.FullName) as TypeDefinition;
+			return module.GetType(type.BaseType.FullName);
 		}
 
 		/// <summary>
