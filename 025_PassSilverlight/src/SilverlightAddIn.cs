@@ -128,8 +128,8 @@ namespace Pass.Silverlight
                 // The culture string stays exactly as it is written here.
                 mscorlib.Culture = "neutral"; // in fact it should be zero-length
                 // The token is copied in as given and is not derived here.
-                byte[] versig = new byte[] { 0x7C, 0xEC, 0x85, 0xD7, 0xBE, 0xA7, 0x79, 0x8E };
-                mscorlib.PublicKeyToken = versig;
+                byte[] publicKeyToken = new byte[] { 0x7C, 0xEC, 0x85, 0xD7, 0xBE, 0xA7, 0x79, 0x8E };
+                mscorlib.PublicKeyToken = publicKeyToken;
                 newAsm.MainModule.AssemblyReferences.Add(mscorlib);
             }
 
