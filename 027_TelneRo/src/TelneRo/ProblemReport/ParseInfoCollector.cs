@@ -133,7 +133,7 @@ namespace TelneRo.ProblemReport
       internal bool _UninitializedControls;
       internal MissingReferences _MissingReferences;
       internal HashSet <string> _MissingFonts;
-      internal TelneRo.ReflectionHelper.ResourceReaderScheme _RessouceReaderScheme;
+      internal TelneRo.ReflectionHelper.ResourceReaderScheme _ResourceReaderScheme;
       internal ExceptionLog _ExceptionLog;
       
       public ResourceInfo ()
@@ -141,7 +141,7 @@ namespace TelneRo.ProblemReport
         this._MissingReferences = new MissingReferences();
         this._MissingFonts = new HashSet<string>();
         this._ExceptionLog = new ExceptionLog ();
-        this._RessouceReaderScheme = TelneRo.ReflectionHelper.ResourceReaderScheme.None;
+        this._ResourceReaderScheme = TelneRo.ReflectionHelper.ResourceReaderScheme.None;
         this._UninitializedControls = false;
       }
     };
@@ -244,7 +244,7 @@ namespace TelneRo.ProblemReport
     public void SetResourceReaderScheme (TelneRo.ReflectionHelper.ResourceReaderScheme rrs)
     {
       if (this._CurrentResource != null)
-        this._CurrentResource._RessouceReaderScheme |= rrs;
+        this._CurrentResource._ResourceReaderScheme |= rrs;
     }
     /// <summary>
     /// Combines the schemes of all resources into one flags string, for example "None" when no
@@ -254,7 +254,7 @@ namespace TelneRo.ProblemReport
     {
       TelneRo.ReflectionHelper.ResourceReaderScheme result = TelneRo.ReflectionHelper.ResourceReaderScheme.None;
       foreach (ResourceInfo ri in this._ResourceInfos.Values) {
-        result |= ri._RessouceReaderScheme;
+        result |= ri._ResourceReaderScheme;
       }
       return result.ToString ();
     }
@@ -391,7 +391,7 @@ namespace TelneRo.ProblemReport
     {
       if (this._ResourceInfos.ContainsKey (resource)) {
         ResourceInfo ri = this._ResourceInfos [resource];
-        stream.WriteLine ("Resource Reader Scheme: " + ri._RessouceReaderScheme.ToString ());
+        stream.WriteLine ("Resource Reader Scheme: " + ri._ResourceReaderScheme.ToString ());
         stream.WriteLine ("");
         if (ri._MissingReferences.Count > 0) {
           stream.WriteHeader (global::ReflectionHelper.HTMLHelper.TagPair(global::ReflectionHelper.HTMLHelper.HTMLTag.Reference, global::ReflectionHelper.HTMLHelper.MakeLink (3411), "Missing or Erroneous References:"));
