@@ -115,9 +115,9 @@ namespace TelneRo.ReflectionHelper
         string retargeted_assembly;
 
         if (this._RetargetableAssemblies.TryGetValue (fullname, out retargeted_assembly)) {
-          Assembly ser = Assembly.Load (retargeted_assembly);
-          if (ser != null)
-            return ser;
+          Assembly retargeted = Assembly.Load (retargeted_assembly);
+          if (retargeted != null)
+            return retargeted;
         }
 
         AssemblyName assemblyName = new AssemblyName();
