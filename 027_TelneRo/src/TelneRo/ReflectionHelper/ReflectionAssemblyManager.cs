@@ -182,8 +182,7 @@ namespace TelneRo.ReflectionHelper
         string assemblypath = _Project.GetResFile (_AddIn, filename);
         if (assemblypath != null && System.IO.File.Exists (assemblypath)) {
           assemblyName.CodeBase = assemblypath;
-          Assembly a = Thread.GetDomain().Load (assemblyName);
-          return a;
+          return Thread.GetDomain().Load (assemblyName);
         }
       }
       catch {
