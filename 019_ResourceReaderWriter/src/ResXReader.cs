@@ -175,12 +175,12 @@ namespace ResourceReaderWriter
                 {
                     // if satellite language resx directory is the same name as 
                     // defaut resx directory remove one directory
-                    string dd = Path.GetFileName(basename);
+                    string filename = Path.GetFileName(basename);
                     string dir = Path.GetDirectoryName(basename);
                     dir = Path.GetDirectoryName(dir);
                     if(dir != null)
                     {
-                        basename = Path.Combine(dir, dd);
+                        basename = Path.Combine(dir, filename);
                         baseFound = File.Exists(basename);
                     }
                 }
