@@ -11,7 +11,7 @@ namespace ICDecompiler.Ast
 
         public  TypeOfExpression(MetadataTokenContainer mtc, UnresolvedTypeDefinition typeDef) : base()
         {
-            var typeReference = (typeDef as UnresolvedTypeDefinition).TypeReference;
+            var typeReference = typeDef.TypeReference;
             string sc = typeReference.Scope.Name;
 
             var ansc = typeReference.Scope as AssemblyNameReference;
