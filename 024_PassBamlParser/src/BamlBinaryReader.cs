@@ -36,12 +36,12 @@ namespace Pass.BamlParser
                 // The Int32 form is scaled down by a million, so 1500000 gives 1.5.
                 case CompressedDoubleInt32:
                     {
-                        int hundredfold = this.ReadInt32();
+                        int millionths = this.ReadInt32();
                         if (w)
-                            writer.Write(hundredfold);
+                            writer.Write(millionths);
 
-                        double hfDouble = (double)hundredfold;
-                        return hfDouble * 0.000001;
+                        double millionthsDouble = (double)millionths;
+                        return millionthsDouble * 0.000001;
                     }
                 case CompressedDouble:
                     {
