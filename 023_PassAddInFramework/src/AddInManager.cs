@@ -237,12 +237,12 @@ namespace Pass.AddIn.Framework
 
     public AddInToken ToToken()
     {
-      string garcp = Path.Combine(_addInConfigFile.AddInPath, _addinDef.Assembly);
+      string assemblyPath = Path.Combine(_addInConfigFile.AddInPath, _addinDef.Assembly);
 
-      if (!File.Exists(garcp))
+      if (!File.Exists(assemblyPath))
 	return null;
 
-      return new AddInToken(_index, garcp);
+      return new AddInToken(_index, assemblyPath);
     }
 
     /// <summary>
@@ -486,8 +486,8 @@ namespace Pass.AddIn.Framework
     {
       if (!_implementsBaseComponent) return false;
 
-      MethodInfo min = _customComponentType.GetMethod(methodName);
-      return min.DeclaringType == _customComponentType;
+      MethodInfo method = _customComponentType.GetMethod(methodName);
+      return method.DeclaringType == _customComponentType;
     }
 
     public AddInComponent GetInstance(AppDomain addinDomain, out bool instanceCreated)

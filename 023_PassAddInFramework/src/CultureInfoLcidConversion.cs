@@ -46,8 +46,8 @@ namespace Pass.AddIn.Framework
             }
             catch
             {
-                var createRFC3066 = appTools.GetLangCode(lcid, LanguageCodeTypes.LCCT_RFC3066);
-                return ConvertLcidToCultureInfo(createRFC3066);
+                var rfc3066Code = appTools.GetLangCode(lcid, LanguageCodeTypes.LCCT_RFC3066);
+                return ConvertLcidToCultureInfo(rfc3066Code);
             }
         }
 

@@ -48,29 +48,29 @@ namespace Pass.AddIn.Framework
     /// Forwards interface calls to the virtual methods; ref parameters pass changes made by
     /// overrides back to the host.
     /// </summary>
-    int IPAINetParser.GetCustomParserData(ref CPAICustomParserData b)
+    int IPAINetParser.GetCustomParserData(ref CPAICustomParserData parserData)
     {
-      return GetCustomParserData(ref b);
+      return GetCustomParserData(ref parserData);
     }
 
-    int IPAINetParser.EditCustomFileOptions(CPAIFileOptions[] b, int c)
+    int IPAINetParser.EditCustomFileOptions(CPAIFileOptions[] fileOptions, int select)
     {
-      return EditCustomFileOptions(b, c);
+      return EditCustomFileOptions(fileOptions, select);
     }
 
-    int IPAINetParser.EditCustomRscOptions(CPAIResource[] b)
+    int IPAINetParser.EditCustomRscOptions(CPAIResource[] resources)
     {
-      return EditCustomRscOptions(b);
+      return EditCustomRscOptions(resources);
     }
 
-    int IPAINetParser.GetTargetPathRule(int b, ref string c, ref string d, ref string e)
+    int IPAINetParser.GetTargetPathRule(int index, ref string name, ref string desc, ref string path)
     {
-      return GetTargetPathRule(b, ref c, ref d, ref e);
+      return GetTargetPathRule(index, ref name, ref desc, ref path);
     }
 
-    int IPAINetParser.QueryTargetPath(string b, string c, string d, int e, ref string f)
+    int IPAINetParser.QueryTargetPath(string par, string projectpath, string srcpath, int langid, ref string result)
     {
-      return QueryTargetPath(b, c, d, e, ref f);
+      return QueryTargetPath(par, projectpath, srcpath, langid, ref result);
     }
 
     #endregion

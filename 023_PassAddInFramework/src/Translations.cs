@@ -75,37 +75,37 @@ namespace Pass.AddIn.Framework
     /// Explicit interface members forward to the virtual methods, so host calls through the
     /// interface reach subclass overrides.
     /// </summary>
-    uint IPAINetTranslations.Translate(String b,Int32 c,Int32 d,CPAITranslations e)
+    uint IPAINetTranslations.Translate(String str,Int32 minmatch,Int32 maxcount,CPAITranslations trans)
     {
-      return Translate(b,c,d,e);
+      return Translate(str,minmatch,maxcount,trans);
     }
-    uint IPAINetTranslations.GetTerminology(String b,CPAITranslations c,long d)
+    uint IPAINetTranslations.GetTerminology(String str,CPAITranslations trans,long cookie)
     {
-      return GetTerminology(b,c,d);
+      return GetTerminology(str,trans,cookie);
     }
-    uint IPAINetTranslations.GetSyncTerminology(String b,CPAITranslations c)
+    uint IPAINetTranslations.GetSyncTerminology(String str,CPAITranslations trans)
     {
-      return GetSyncTerminology(b,c);
+      return GetSyncTerminology(str,trans);
     }
-    uint IPAINetTranslations.GetConcordances(String b,Int32 c,Int32 d,CPAITranslations e)
+    uint IPAINetTranslations.GetConcordances(String str,Int32 minmatch,Int32 maxcount,CPAITranslations trans)
     {
-      return GetConcordances(b,c,d,e);
+      return GetConcordances(str,minmatch,maxcount,trans);
     }
-    uint IPAINetTranslations.StoreTranslation(String b,String c,Int32 d,Int32 e,Int32 f,CPAIToken g)
+    uint IPAINetTranslations.StoreTranslation(String srcstr,String trnstr,Int32 lang1,Int32 lang2,Int32 cat,CPAIToken crtToken)
     {
-      return StoreTranslation(b,c,d,e,f,g);
+      return StoreTranslation(srcstr,trnstr,lang1,lang2,cat,crtToken);
     }
-    uint IPAINetTranslations.GetTranslateData(CPAITranslateData b)
+    uint IPAINetTranslations.GetTranslateData(CPAITranslateData transData)
     {
-      return GetTranslateData(b);
+      return GetTranslateData(transData);
     }
-    uint IPAINetTranslations.LookupTerminology(String b,Int32 c,Int32 d)
+    uint IPAINetTranslations.LookupTerminology(String str,Int32 lang1,Int32 lang2)
     {
-      return LookupTerminology(b,c,d);
+      return LookupTerminology(str,lang1,lang2);
     }
-    uint IPAINetTranslations.StoreTerminology(String b,String c,Int32 d,Int32 e)
+    uint IPAINetTranslations.StoreTerminology(String srcstr,String trnstr,Int32 lang1,Int32 lang2)
     {
-      return StoreTerminology(b,c,d,e);
+      return StoreTerminology(srcstr,trnstr,lang1,lang2);
     }
   }
 }
