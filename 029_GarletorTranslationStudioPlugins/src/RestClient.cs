@@ -10,10 +10,10 @@ namespace Garletor.TranslationStudio.Plugins.WorldServerTranslationProvider.Rest
 {
     public class RestClient : IRestClient
     {
-		private readonly IPluginLoggerFactory _logger;
+		private readonly IPluginLoggerFactory _loggerFactory;
 		public RestClient(IPluginLoggerFactory loggerFactory)
 		{
-			_logger = loggerFactory;
+			_loggerFactory = loggerFactory;
 		}
 
         public string ServerEndPoint { get; set; } = string.Empty;
@@ -166,7 +166,7 @@ namespace Garletor.TranslationStudio.Plugins.WorldServerTranslationProvider.Rest
 				                   "\nPost Data: " + (restRequest.PostData ?? string.Empty) +
 				                   "\nAuth token: Bearer [redacted]";
 
-				_logger.GetLogger("RestClient").Debug(errorMessage);
+				_loggerFactory.GetLogger("RestClient").Debug(errorMessage);
 
 				throw webException;
 			}
