@@ -96,12 +96,12 @@ namespace Garletor.TranslationStudio.Packaging.WorldServer.Packaging
 		/// </summary>
 		private PackageConversionSettings GetPackageConversionSettings (IDictionary<string, object> customData)
 		{
-			object value ;
-			object value2 ;
-			bool runAnalysis = customData.TryGetValue ("RunAnalysis", out value) ;
+			object runAnalysisValue ;
+			object importSettingsValue ;
+			bool runAnalysis = customData.TryGetValue ("RunAnalysis", out runAnalysisValue) ;
 			PackageConversionSettings result = new PackageConversionSettings () {
-				RunAnalysis = runAnalysis && (bool) value,
-				TmImportSettings = !customData.TryGetValue ("TmImportSettings", out value2) ? new ImportSettings () : (value2 as ImportSettings)
+				RunAnalysis = runAnalysis && (bool) runAnalysisValue,
+				TmImportSettings = !customData.TryGetValue ("TmImportSettings", out importSettingsValue) ? new ImportSettings () : (importSettingsValue as ImportSettings)
 			} ;
 			return result ;
 		}

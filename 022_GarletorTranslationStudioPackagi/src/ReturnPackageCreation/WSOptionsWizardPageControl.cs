@@ -180,14 +180,14 @@ namespace Garletor.TranslationStudio.Packaging.WorldServer.ReturnPackageCreation
                         // Adds the package extension when it is missing. For example, "C:\out\job"
                         // becomes "C:\out\job.wsxz".
                         this._targetFolderTextBox.Text = FileUtil.GetFileNameWithExtension(this._targetFolderTextBox.Text, this._packageConvertorFileExtension, "*" + this._packageConvertorFileExtension);
-                        string text;
-                        if (Validation.IsValidPath(this._targetFolderTextBox.Text, out text))
+                        string errorMessage;
+                        if (Validation.IsValidPath(this._targetFolderTextBox.Text, out errorMessage))
                         {
                             result = true;
                         }
                         else
                         {
-                            GlobalServices.MessageService.ShowError(this, StringResources.CreateReturnPackage_Validation_InvalidLocation + " " + text);
+                            GlobalServices.MessageService.ShowError(this, StringResources.CreateReturnPackage_Validation_InvalidLocation + " " + errorMessage);
                             result = false;
                         }
                     }
@@ -310,20 +310,20 @@ namespace Garletor.TranslationStudio.Packaging.WorldServer.ReturnPackageCreation
                 string tempFileName = Path.GetTempFileName();
                 tempFileName = FileUtil.GetFileNameWithExtension(tempFileName, this._packageConvertorFileExtension, "*" + this._packageConvertorFileExtension);
                 this.Data.PackageTargetFilePath = tempFileName;
-                string text = this._targetUrlTextBox.Text.Trim();
+                string serverUrl = this._targetUrlTextBox.Text.Trim();
                 if (this.tms != null)
                 {
                     // The server address is only reassigned when it has changed, so an existing
                     // connection object is reused when it points at the same URL.
-                    if (this.tms.ConnectionPoint.AbsoluteUri != text)
+                    if (this.tms.ConnectionPoint.AbsoluteUri != serverUrl)
                     {
-                        this.tms.Uri = new Uri(text);
+                        this.tms.Uri = new Uri(serverUrl);
                     }
                 }
                 else
                 {
                     TranslationManagementSystemFactory factory = new TranslationManagementSystemFactory();
-                    this.tms = factory.GetWorldServerTranslationProvider(new Uri(text), this.returnPackageCredentials.Name, this.returnPackageCredentials.Password);
+                    this.tms = factory.GetWorldServerTranslationProvider(new Uri(serverUrl), this.returnPackageCredentials.Name, this.returnPackageCredentials.Password);
                 }
             }
             // The comment is saved for both export types.
@@ -466,10 +466,10 @@ namespace Garletor.TranslationStudio.Packaging.WorldServer.ReturnPackageCreation
             // Only the file name of the current path is suggested. The save dialog decides which
             // folder to start in.
             string fileName = Path.GetFileName(Data.PackageTargetFilePath);
-            string text = CommonPaths.SaveReturnPackage(this, this._packageConvertorFileExtension, fileName);
-            if (text != null)
+            string selectedPath = CommonPaths.SaveReturnPackage(this, this._packageConvertorFileExtension, fileName);
+            if (selectedPath != null)
             {
-                this._targetFolderTextBox.Text = text;
+                this._targetFolderTextBox.Text = selectedPath;
             }
         }
 
@@ -515,17 +515,17 @@ namespace Garletor.TranslationStudio.Packaging.WorldServer.ReturnPackageCreation
             // URL first, because the prompt is tied to tms.Uri.
             if (this.ValidateServer())
             {
-                string text = this._targetUrlTextBox.Text.Trim();
+                string serverUrl = this._targetUrlTextBox.Text.Trim();
                 if (this.tms == null)
                 {
                     TranslationManagementSystemFactory factory = new TranslationManagementSystemFactory();
                     // Before the user has signed in, the credentials may still be empty; the
                     // provider is only used here for its address.
-                    this.tms = factory.GetWorldServerTranslationProvider(new Uri(text), this.returnPackageCredentials.Name, this.returnPackageCredentials.Password);
+                    this.tms = factory.GetWorldServerTranslationProvider(new Uri(serverUrl), this.returnPackageCredentials.Name, this.returnPackageCredentials.Password);
                 }
-                else if (this.tms.ConnectionPoint.AbsoluteUri != text)
+                else if (this.tms.ConnectionPoint.AbsoluteUri != serverUrl)
                 {
-                    this.tms.Uri = new Uri(text);
+                    this.tms.Uri = new Uri(serverUrl);
                 }
                 if (this.tms != null)
                 {

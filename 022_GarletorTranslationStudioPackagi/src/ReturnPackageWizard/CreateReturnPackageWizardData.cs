@@ -148,15 +148,15 @@ namespace Garletor.TranslationStudio.Packaging.WorldServer.ReturnPackageWizard
                 {
                     // When no path has been set yet, a default is built from the last folder used,
                     // or from the default projects folder on first use.
-                    string text = (string)this._settingsGroup.GetSetting<string>("TargetFolder", string.Empty);
-                    if (string.IsNullOrEmpty(text))
+                    string targetFolder = (string)this._settingsGroup.GetSetting<string>("TargetFolder", string.Empty);
+                    if (string.IsNullOrEmpty(targetFolder))
                     {
-                        text = CommonPaths.DefaultProjectsLocation;
+                        targetFolder = CommonPaths.DefaultProjectsLocation;
                     }
                     // Example: if "Proj.wsxz" and "Proj_1.wsxz" already exist, the default becomes
                     // "Proj_2.wsxz". Here ".wsxz" stands for whatever ReturnPackageFileExtension
                     // is.
-                    this._packageTargetFilePath = this.GetUniqueReturnPackageName(Path.Combine(text, this._project.Name)) + this.GetReturnPackageExtension();
+                    this._packageTargetFilePath = this.GetUniqueReturnPackageName(Path.Combine(targetFolder, this._project.Name)) + this.GetReturnPackageExtension();
                     result = this._packageTargetFilePath;
                 }
                 return result;
@@ -178,14 +178,14 @@ namespace Garletor.TranslationStudio.Packaging.WorldServer.ReturnPackageWizard
 
         private string GetUniqueReturnPackageName(string baseFilePath)
         {
-            string text = baseFilePath;
+            string candidatePath = baseFilePath;
             // Counts upward from 1 until a free name is found. The base name is checked first
             // without any suffix.
-            for (int num = 1; this.ReturnPackageFileExists(text); num++)
+            for (int suffix = 1; this.ReturnPackageFileExists(candidatePath); suffix++)
             {
-                text = baseFilePath + "_" + num.ToString();
+                candidatePath = baseFilePath + "_" + suffix.ToString();
             }
-            return text;
+            return candidatePath;
         }
 
         private bool ReturnPackageFileExists(string packagePath)

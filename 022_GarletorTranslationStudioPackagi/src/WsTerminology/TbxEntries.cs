@@ -251,8 +251,8 @@ namespace Garletor.TranslationStudio.Packaging.WorldServer.WsTerminology
 		{
 			if (xcs.GetAttributeType(value.name) == TbxConstants.MT_ATTR_BOOLEAN)
 			{
-				string text = value.value.Trim().ToLowerInvariant();
-				return text == "true" || text == "yes" || text == "1" ? "True" : "False";
+				string normalizedValue = value.value.Trim().ToLowerInvariant();
+				return normalizedValue == "true" || normalizedValue == "yes" || normalizedValue == "1" ? "True" : "False";
 			}
 			return value.value;
 		}
