@@ -106,9 +106,9 @@ internal unsafe partial class Module1
 	/// </summary>
 	internal static int CustomControls_GetCtrlRect(CInternalCustomControls* t, int inx, tagRECT* rc, int type, uint flags)
 	{
-		int num = *(int*)((byte*)rc + 4/sizeof(byte));
+		int top = *(int*)((byte*)rc + 4/sizeof(byte));
 		int left = *(int*)rc;
-		System.Drawing.Rectangle rectangle = new System.Drawing.Rectangle(left, num, *(int*)((byte*)rc + 8/sizeof(byte)) - left, *(int*)((byte*)rc + 12/sizeof(byte)) - num);
+		System.Drawing.Rectangle rectangle = new System.Drawing.Rectangle(left, top, *(int*)((byte*)rc + 8/sizeof(byte)) - left, *(int*)((byte*)rc + 12/sizeof(byte)) - top);
 		System.Drawing.Rectangle rectangle2 = rectangle;
 		int result = CustomControlsRoot_Get((CustomControlsRoot*)((byte*)t + 4/sizeof(byte))).GetCtrlRect(inx, ref rectangle2, (enmCtrlRectQueryType)type);
 		System.Drawing.Rectangle clientRectangle = Pass.Internal.GlobalGUIInfo.customEditor_Form.ClientRectangle;
@@ -120,10 +120,10 @@ internal unsafe partial class Module1
 		clientRectangle.Y = Pass.Internal.GlobalGUIInfo.pt_client_pos.Y + desktopBounds.Y;
 		// These are the frame margins for top, left, right and bottom. In the example above, with
 		// bounds 210x184, the margins are top 30, left 4, right 6 and bottom 4.
-		int num2 = clientRectangle.Top - desktopBounds.Top;
-		int num3 = clientRectangle.Left - desktopBounds.Left;
-		int num4 = desktopBounds.Right - clientRectangle.Right;
-		int num5 = desktopBounds.Bottom - clientRectangle.Bottom;
+		int marginTop = clientRectangle.Top - desktopBounds.Top;
+		int marginLeft = clientRectangle.Left - desktopBounds.Left;
+		int marginRight = desktopBounds.Right - clientRectangle.Right;
+		int marginBottom = desktopBounds.Bottom - clientRectangle.Bottom;
 		// For a non-positive index, when bit 0 of flags is clear, the returned rectangle is taken
 		// as the wanted client size. The form is resized to it, and the rectangle is then grown by
 		// the frame margins so it describes the whole window.
@@ -133,10 +133,10 @@ internal unsafe partial class Module1
 			Pass.Internal.GlobalGUIInfo.customEditor_Form.ClientSize = clientSize;
 			// Continuing the example, a 200x150 client request becomes a 210x184 outer rectangle
 			// shifted by (-4,-30).
-			rectangle2.X -= num3;
-			rectangle2.Y -= num2;
-			rectangle2.Width = rectangle2.Width + num4 + num3;
-			rectangle2.Height = rectangle2.Height + num5 + num2;
+			rectangle2.X -= marginLeft;
+			rectangle2.Y -= marginTop;
+			rectangle2.Width = rectangle2.Width + marginRight + marginLeft;
+			rectangle2.Height = rectangle2.Height + marginBottom + marginTop;
 		}
 		// Bit 1 of flags asks for coordinates relative to the host. Both the client position and
 		// the resource editor offset are added.
@@ -932,22 +932,22 @@ internal unsafe partial class Module1
 	{
 		int result;
 		CPAIToken cPAIToken = new CPAIToken();
-		int num;
-		int num2;
-		int num3;
+		int lenValue;
+		int colValue;
+		int lineValue;
 		System.IntPtr ptr = (System.IntPtr)((void*)token);
 		((CPAIWrapperBase)cPAIToken).Attach(ptr);
 		// The outputs start at -1, but the host variables are only written when the add-in returns
 		// 0. On failure the host's line, column and length stay as they were.
-		num3 = -1;
-		num2 = -1;
-		num = -1;
-		result = StandardResourceInfoRoot_Get((StandardResourceInfoRoot*)((byte*)t + 4/sizeof(byte))).GetTokenTextPosition(cPAIToken, ref num3, ref num2, ref num);
+		lineValue = -1;
+		colValue = -1;
+		lenValue = -1;
+		result = StandardResourceInfoRoot_Get((StandardResourceInfoRoot*)((byte*)t + 4/sizeof(byte))).GetTokenTextPosition(cPAIToken, ref lineValue, ref colValue, ref lenValue);
 		if (result == 0)
 		{
-			*line = num3;
-			*col = num2;
-			*len = num;
+			*line = lineValue;
+			*col = colValue;
+			*len = lenValue;
 		}
 		return result;
 	}
@@ -1118,7 +1118,7 @@ internal unsafe partial class Module1
 	{
 		AddIn addIn;
 		System.Exception ex;
-		string text2 = null;
+		string errorMessage = null;
 		ex = null;
 		addIn = AddInManager.RequestAddInComponent<AddIn>(AddInIndex);
 		if (addIn == null)
@@ -1130,10 +1130,10 @@ internal unsafe partial class Module1
 		{
 			// The text starts empty so that a null string is never copied. The copy is limited to
 			// ntext characters.
-			text2 = string.Empty;
-			int errorText = addIn.GetErrorText(hr, ref text2);
-			CopyString(text2, text, ntext);
-			result = errorText;
+			errorMessage = string.Empty;
+			int returnCode = addIn.GetErrorText(hr, ref errorMessage);
+			CopyString(errorMessage, text, ntext);
+			result = returnCode;
 		}
 		catch (System.Exception ex2)
 		{
@@ -1514,11 +1514,11 @@ internal unsafe partial class Module1
 	{
 		Parser parser;
 		int result;
-		string text4;
-		string text5;
-		string text2 = null;
-		text5 = null;
-		text4 = null;
+		string rulePath;
+		string ruleDesc;
+		string ruleName = null;
+		ruleDesc = null;
+		rulePath = null;
 		parser = AddInManager.RequestAddInComponent<Parser>(AddInIndex);
 		if (parser == null)
 		{
@@ -1527,18 +1527,18 @@ internal unsafe partial class Module1
 		try
 		{
 			// The host's current strings are passed in as starting values for the add-in to edit.
-			text2 = new string(*name);
-			text5 = new string(*desc);
-			text4 = new string(*path);
-			if (parser.GetTargetPathRule(index, ref text2, ref text5, ref text4) != 0)
+			ruleName = new string(*name);
+			ruleDesc = new string(*desc);
+			rulePath = new string(*path);
+			if (parser.GetTargetPathRule(index, ref ruleName, ref ruleDesc, ref rulePath) != 0)
 			{
 				result = 1;
 			}
 			else
 			{
-				*name = AllocBstr(text2);
-				*desc = AllocBstr(text5);
-				*path = AllocBstr(text4);
+				*name = AllocBstr(ruleName);
+				*desc = AllocBstr(ruleDesc);
+				*path = AllocBstr(rulePath);
 				result = 0;
 			}
 		}
@@ -1701,13 +1701,13 @@ internal unsafe partial class Module1
 
 	internal static unsafe int PAIFN_GetCommonTag(int index, char** name, char** tagstrLeft, char** tagstrRight, int reason, uint flags)
 	{
-		string text = null;
+		string tagName = null;
 		CustomResource customResource;
 		int result;
 		System.Exception ex;
-		string text2;
-		string text3 = null;
-		text2 = null;
+		string leftTag;
+		string rightTag = null;
+		leftTag = null;
 		ex = null;
 		customResource = AddInManager.RequestAddInComponent<CustomResource>(AddInIndex);
 		if (customResource == null)
@@ -1716,10 +1716,10 @@ internal unsafe partial class Module1
 		}
 		try
 		{
-			text = string.Empty;
-			text2 = string.Empty;
-			text3 = string.Empty;
-			if (customResource.GetCommonTag(index, ref text, ref text2, ref text3, reason, (int)flags) != 0)
+			tagName = string.Empty;
+			leftTag = string.Empty;
+			rightTag = string.Empty;
+			if (customResource.GetCommonTag(index, ref tagName, ref leftTag, ref rightTag, reason, (int)flags) != 0)
 			{
 				result = 1;
 			}
@@ -1727,14 +1727,14 @@ internal unsafe partial class Module1
 			{
 				// The name and the right tag are written only when non-empty. The left tag is
 				// always written, even when empty.
-				if (!string.IsNullOrEmpty(text))
+				if (!string.IsNullOrEmpty(tagName))
 				{
-					*name = AllocBstr(text);
+					*name = AllocBstr(tagName);
 				}
-				*tagstrLeft = AllocBstr(text2);
-				if (!string.IsNullOrEmpty(text3))
+				*tagstrLeft = AllocBstr(leftTag);
+				if (!string.IsNullOrEmpty(rightTag))
 				{
-					*tagstrRight = AllocBstr(text3);
+					*tagstrRight = AllocBstr(rightTag);
 				}
 				result = 0;
 			}
