@@ -578,8 +578,7 @@ internal unsafe partial class Module1
 		{
 			b = 1;
 		}
-		byte b2 = b;
-		return (int)ExtProjectRoot_Get((ExtProjectRoot*)((byte*)t + 4/sizeof(byte))).OpenFiles(new string(fileid), b2 != 0, new string(targetfolder), cookie);
+		return (int)ExtProjectRoot_Get((ExtProjectRoot*)((byte*)t + 4/sizeof(byte))).OpenFiles(new string(fileid), b != 0, new string(targetfolder), cookie);
 	}
 
 	internal static int ExtProject_Close(CInternalExtProject* t)
@@ -598,8 +597,7 @@ internal unsafe partial class Module1
 		{
 			b = 1;
 		}
-		byte b2 = b;
-		return (int)ExtProjectRoot_Get((ExtProjectRoot*)((byte*)t + 4/sizeof(byte))).StoreFiles(new string(fileid), b2 != 0, new string(folder), cookie);
+		return (int)ExtProjectRoot_Get((ExtProjectRoot*)((byte*)t + 4/sizeof(byte))).StoreFiles(new string(fileid), b != 0, new string(folder), cookie);
 	}
 
 	internal static int ExtProject_CheckInFile(CInternalExtProject* t, char* fileid)
@@ -1220,9 +1218,8 @@ internal unsafe partial class Module1
 				b = 1;
 			}
 			System.IntPtr result2;
-			byte b2 = b;
 			// Any non-zero bLarge counts as a request for the large icon.
-			result2 = addIn.GetIconHandle(new string(id), b2 != 0);
+			result2 = addIn.GetIconHandle(new string(id), b != 0);
 			if (result2 != System.IntPtr.Zero)
 			{
 				*(int*)hIcon = result2.ToInt32();
@@ -1939,8 +1936,7 @@ internal unsafe partial class Module1
 			{
 				b = 1;
 			}
-			byte b2 = b;
-			num3 = tools.ToolSynchronizeBundle(cPAIProject, list, b2 != 0);
+			num3 = tools.ToolSynchronizeBundle(cPAIProject, list, b != 0);
 			num = 0;
 			// The list entries are written back in their original order. The add-in must not
 			// shrink the list below count entries.
@@ -2373,9 +2369,8 @@ internal unsafe partial class Module1
 			{
 				b = 1;
 			}
-			byte b2 = b;
 			// The call reports 0 whatever the add-in does, unless it throws.
-			translations.ActivateTransConnection(new string(id), (TranslationType)type, b2 != 0);
+			translations.ActivateTransConnection(new string(id), (TranslationType)type, b != 0);
 			result = 0;
 		}
 		catch (System.Exception ex)
