@@ -19,12 +19,7 @@ namespace Pass.BamlParser
     private static int GetStringSize(string value)
     {
       int byteCount = Encoding.UTF8.GetByteCount(value);
-      int prefixSize = 1;
-      for (uint v = (uint)byteCount; v >= 0x80; v >>= 7)
-      {
-        prefixSize++;
-      }
-      return prefixSize + byteCount;
+      return BamlBinaryWriter.SizeOfCompressedInt32(byteCount) + byteCount;
     }
 
     public override BamlRecordType RecordType
