@@ -225,6 +225,26 @@ namespace Backend.Tests
         }
 
         [Fact]
+        public void ASecondGenerateWritesIntoTheCopyAndLeavesTheSourceAsItIs()
+        {
+            string data = HostRun.NewFolder();
+            string folder = HostRun.NewFolder();
+            string file = MakeSheet(folder, "texts.xlsx");
+            SetOptions(data, file, false, SourceFields);
+            SetOptions(data, file, true, new Dictionary<string, string> { { "TransCol", "F" } });
+            string tsv = Path.Combine(folder, "de.tsv");
+            string output = HostRun.NewFolder();
+            foreach (string translation in new[] { "Öffnen", "Datei öffnen" })
+            {
+                File.WriteAllText(tsv, "Open\t" + translation + "\n");
+                Assert.Equal(0, HostRun.RunIn(data, "generate", file, output, "--translations", tsv).ExitCode);
+            }
+
+            Assert.Equal("Datei öffnen", Cell(Path.Combine(output, "texts.xlsx"), "F2").StringCellValue);
+            Assert.Null(Cell(file, "F2"));
+        }
+
+        [Fact]
         public void OptionsDialogsKeepTheirSettingsAndCancelKeepsThemUnchanged()
         {
             string data = HostRun.NewFolder();

@@ -129,13 +129,14 @@ namespace DnExcelParser
                         if (action == enmParsingTypes.eptExport)
                         {
                             // For an export the translations go to the synthetic target file. If
-                            // that file does not exist yet and its path differs from the source,
-                            // the source is copied there first. The copy is then opened instead of
+                            // its path differs from the source, the source is copied there first
+                            // when that file does not exist yet. The copy is then opened instead of
                             // the source.
                             string syntheticFile = (string)customFile.GetProperty(CustFileProperty.cfpSynthFile, PropSelectionType.pstmFirst);
-                            if (!syntheticFile.Equals(filename, StringComparison.InvariantCultureIgnoreCase) && !File.Exists(syntheticFile))
+                            if (!syntheticFile.Equals(filename, StringComparison.InvariantCultureIgnoreCase))
                             {
-                                File.Copy(filename, syntheticFile, true);
+                                if (!File.Exists(syntheticFile))
+                                    File.Copy(filename, syntheticFile, true);
                                 filename = syntheticFile;
                             }
                         }
