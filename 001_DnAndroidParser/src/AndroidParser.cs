@@ -198,11 +198,12 @@ namespace DnAndroidParser
 
 			if (action == enmParsingTypes.Statistics)
 			{
+				_sourcePluralForms = new List<string>();
 				return;
 			}
 
-			// Statistics runs return before this, so both plural form lists stay null in that
-			// mode.
+			// Statistics runs return before this, with an empty source plural form list and a
+			// null target list.
 			var sourcePluralForms = _customFile.GetProperty(CustFileProperty.SourcePluralForms, PropSelectionType.ExportSelection);
 			_sourcePluralForms = ((int)sourcePluralForms).GetPluralisationFormsList();
 			var targetPluralForms = IsGeneratingTarget ? _customFile.GetProperty(CustFileProperty.TargetPluralForms, PropSelectionType.ActiveSelection) : null;
