@@ -166,6 +166,14 @@ namespace Backend.Tests
             Assert.Contains("example: Bob's/x", Lines(Parse("keys.arb", "{\n  \"a\": \"Hi {n}\",\n  \"@a\": {\"placeholders\": {\"n\": {\"example\": \"Bob's/x\"}}}\n}\n")));
         }
 
+        [Fact]
+        public void ParseResjsonKeepsEscapedApostrophesInValuesAndPluralForms()
+        {
+            string resjson = Lines(Parse("apostrophes.resjson", "{\n  \"b\": \"I can\\'t\",\n  \"f\": \"{'one': 'I don\\'t', 'other': 'x'}\"\n}\n"));
+            Assert.Contains("  b\tI can't\n", resjson);
+            Assert.Contains("  f.one\tI don't\n", resjson);
+        }
+
         [Theory]
         [InlineData("paths.resjson")]
         [InlineData("paths.arb")]

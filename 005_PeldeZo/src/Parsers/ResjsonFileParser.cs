@@ -307,7 +307,6 @@ namespace PeldeZo.Parsers
                         _sourcesDictionary.Add(key, value);
                         break;
                     case ResjsonPairType.Normal:
-                        Extensions.NormalizeApostrophes(ref value);
                         _stringsDictionary.Add(key, value);
                         break;
                 }
