@@ -70,15 +70,15 @@ namespace BriteTia
 
         private void btnBrowseStore_Click(object sender, EventArgs e)
         {
-            // The folder is kept relative to the current help file. It is made absolute to seed
-            // the dialog and made relative again on OK.
-            var helpfilePath = _Project.GetProperty(Pass.AddIn.Core.ProjectProperties.CurrentHelpFileName) as string;
+            // The folder is kept relative to the project path, as GetFullTargetFileFolder resolves
+            // it. It is made absolute to seed the dialog and made relative again on OK.
+            var path = _Project.GetProperty(Pass.AddIn.Core.ProjectProperties.Path) as string;
             var dlg = new FolderBrowserDialog();
-            dlg.SelectedPath = PlPath.MakeAbsolutePath(helpfilePath, edtStore.Text);
+            dlg.SelectedPath = PlPath.MakeAbsolutePath(path, edtStore.Text);
             if (dlg.ShowDialog() != DialogResult.OK)
                 return;
 
-            edtStore.Text = PlPath.GetRelativePath(helpfilePath, dlg.SelectedPath);
+            edtStore.Text = PlPath.GetRelativePath(path, dlg.SelectedPath);
         }
 
         #region Dispose
