@@ -187,6 +187,19 @@ namespace Backend.Tests
             Assert.Equal(source.Replace("C:\\\\Temp\"", "C:\\\\Ordner\\\\neu\""), File.ReadAllText(Path.Combine(folder, "out", "de-DE", name)).Replace("\r", ""));
         }
 
+        [Theory]
+        [InlineData("quote.resjson")]
+        [InlineData("quote.arb")]
+        public void GenerateReplacesAWholeValueThatStartsWithAnEscapedQuoteAndHoldsALineBreak(string name)
+        {
+            const string source = "{\n  \"msg\": \"\\\"Save\\\" failed.\\nTry again.\",\n  \"x\": \"y\"\n}\n";
+            string folder = HostRun.NewFolder();
+            HostRun run = Generate(HostRun.NewFolder(), Write(folder, name, source), "msg\tHallo\n");
+
+            Assert.Equal(0, run.ExitCode);
+            Assert.Equal("{\n  \"msg\": \"Hallo\",\n  \"x\": \"y\"\n}\n", File.ReadAllText(Path.Combine(folder, "out", "de-DE", name)).Replace("\r", ""));
+        }
+
         [Fact]
         public void GenerateJsonWritesTheTranslationsIntoTheLanguageFolder()
         {

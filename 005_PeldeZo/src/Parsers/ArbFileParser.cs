@@ -619,10 +619,10 @@ namespace PeldeZo.Parsers
                     if (info.HasLineInfo())
                     {
                         int lineNumber = info.LineNumber;
-                        // The value's length with quotes escaped, measured back from the position
+                        // The value's length with JSON's escapes, measured back from the position
                         // where the value ends. This gives the column range of the old value in
                         // the line.
-                        string pairValue = targetKey.Value<string>().Replace("\"", "\\\"");
+                        string pairValue = targetKey.Value<string>().JsonEscape();
                         int keyLength = pairValue.Length;
                         // LinePosition points just past the closing quote, so subtracting 1
                         // lands on the closing quote's index. Example: position 19 with a

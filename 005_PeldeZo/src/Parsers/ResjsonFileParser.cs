@@ -529,10 +529,10 @@ namespace PeldeZo.Parsers
                     if (lineInfo.HasLineInfo())
                     {
                         int ln = lineInfo.LineNumber; // Line number starts from 1
-                        // Quotes are re-escaped so they are counted with their backslash. Other
-                        // escape sequences make the raw text longer; the quote search below
-                        // corrects for that.
-                        var saveString = val.Value<string>().Replace("\"", "\\\""); ;
+                        // JSON's escapes are put back so quotes, backslashes and line breaks are
+                        // counted with their backslash. Other escape sequences (\u, \/) make the
+                        // raw text longer; the quote search below corrects for that.
+                        var saveString = val.Value<string>().JsonEscape();
                         int saveStringLength = saveString.Length;
                         // col is used as the end of the quoted text, and startAt assumes the raw
                         // text is as long as the parsed value. For example, LinePosition 19 with
