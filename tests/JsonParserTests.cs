@@ -166,6 +166,14 @@ namespace Backend.Tests
             Assert.Contains("example: Bob's/x", Lines(Parse("keys.arb", "{\n  \"a\": \"Hi {n}\",\n  \"@a\": {\"placeholders\": {\"n\": {\"example\": \"Bob's/x\"}}}\n}\n")));
         }
 
+        [Fact]
+        public void ParseResjsonKeepsEscapedApostrophesInValuesAndPluralForms()
+        {
+            string resjson = Lines(Parse("apostrophes.resjson", "{\n  \"b\": \"I can\\'t\",\n  \"f\": \"{'one': 'I don\\'t', 'other': 'x'}\"\n}\n"));
+            Assert.Contains("  b\tI can't\n", resjson);
+            Assert.Contains("  f.one\tI don't\n", resjson);
+        }
+
         [Theory]
         [InlineData("paths.resjson")]
         [InlineData("paths.arb")]
@@ -177,6 +185,19 @@ namespace Backend.Tests
 
             Assert.Equal(0, run.ExitCode);
             Assert.Equal(source.Replace("C:\\\\Temp\"", "C:\\\\Ordner\\\\neu\""), File.ReadAllText(Path.Combine(folder, "out", "de-DE", name)).Replace("\r", ""));
+        }
+
+        [Theory]
+        [InlineData("quote.resjson")]
+        [InlineData("quote.arb")]
+        public void GenerateReplacesAWholeValueThatStartsWithAnEscapedQuoteAndHoldsALineBreak(string name)
+        {
+            const string source = "{\n  \"msg\": \"\\\"Save\\\" failed.\\nTry again.\",\n  \"x\": \"y\"\n}\n";
+            string folder = HostRun.NewFolder();
+            HostRun run = Generate(HostRun.NewFolder(), Write(folder, name, source), "msg\tHallo\n");
+
+            Assert.Equal(0, run.ExitCode);
+            Assert.Equal("{\n  \"msg\": \"Hallo\",\n  \"x\": \"y\"\n}\n", File.ReadAllText(Path.Combine(folder, "out", "de-DE", name)).Replace("\r", ""));
         }
 
         [Fact]
