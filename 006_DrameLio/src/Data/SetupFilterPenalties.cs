@@ -94,7 +94,7 @@ namespace DrameLio.Data
                     key = xmlTextReader.Name;
                     if (key.Equals("FilterPenalty"))
                     {
-                        Contracts.ISetupFilterPenalty filterPenalty = new SetupFilterPenalty();
+                        Contracts.ISetupFilterPenalty filterPenalty = new SetupFilterPenalty(xmlTextReader.GetAttribute("name"));
                         filterPenalty.Load(xmlTextReader);
                         Add(filterPenalty);
                     }
