@@ -173,6 +173,16 @@ namespace Backend.Tests
         }
 
         [Fact]
+        public void APickValueWithAnAmpersandKeepsTheTermbaseDefinitionWellFormed()
+        {
+            string package = PackageConverterExample.Program.MakePackage(Path.Combine(_work, "made"), _server.Endpoint + "ws", Path.Combine(_work, "UI_Strings.wsxz"), pickValues: "noun R&D");
+            Assert.True(StudioHost.RunCommandLine(new[] { "-openWSPackage", package }), _log.ToString());
+
+            string termbase = Garletor.MultiTerm.Core.Settings.TermbaseSettings.FromXml(StudioHost.Projects.Single().TermbaseConfiguration.Termbases.Default.SettingsXml).Path;
+            Assert.Equal("noun|R&D", (string)XDocument.Load(termbase).Descendants("Descrip").First(d => (string)d.Attribute("name") == "Part of speech").Attribute("values"));
+        }
+
+        [Fact]
         public void TheOptionsPageChecksTheFilePathNamesAFreeWsxzAndAFileReturnIsNotUploaded()
         {
             OpenTranslated();

@@ -540,8 +540,7 @@ namespace Garletor.TranslationStudio.Packaging.WorldServer.WsTerminology
 
         private string writeSchemaEntry(TdField field, string descripGrpTemplate, ref int elementId)
         {
-            // The name is XML-escaped because it is pasted into raw markup; pick values below are
-            // not escaped.
+            // The name and the pick values are XML-escaped because they are pasted into raw markup.
             string descrip = descripGrpTemplate.Replace("***AttributeName***", System.Security.SecurityElement.Escape(field.UIName));
 
             string fieldType = GetXdtFieldType(field.Attribute);
@@ -551,7 +550,7 @@ namespace Garletor.TranslationStudio.Packaging.WorldServer.WsTerminology
             if (valuesList.Count > 0)
             {
                 string xdtFieldValues = ConvertPicklistValuesToXdtFormat(valuesList);
-                descrip = descrip.Replace("***FieldValues***", xdtFieldValues);
+                descrip = descrip.Replace("***FieldValues***", System.Security.SecurityElement.Escape(xdtFieldValues));
             }
             else
             {
