@@ -110,6 +110,18 @@ namespace Backend.Tests
             Assert.Equal("Garden.Strings.resources", Parse(localized, CPAIMessage.GET_NO_ENG_FILES, new CPAIProject("p", folder, 1033, 1031)).Resources.Single().Name);
         }
 
+        [Fact]
+        public void ScanWithAnOutputFileReleasesItAfterEachTable()
+        {
+            string output = Path.Combine(HostRun.NewFolder(), "Tables.resources");
+            CPAICustomFile file = new CPAICustomFile(new CPAIProject("p", DemoInput.Folder, 1033, 1031), Pages, enmParsingTypes.Scan);
+
+            SilverlightAddIn.Instance.ParseFile(Pages, CPAIMessage.GET_ENG_FILES, file, new CPAIApplicationTools(), output);
+
+            Assert.Equal(2, file.Resources.Count);
+            using (new ResourceReader(output)) { }
+        }
+
         private static Hashtable Read(EmbeddedResource resource)
         {
             Hashtable entries = new Hashtable();

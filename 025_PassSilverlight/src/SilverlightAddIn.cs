@@ -202,6 +202,11 @@ namespace Pass.Silverlight
                         newAsm.MainModule.Resources.Add(resToAdd);
                     }
                 }
+                else if (resWriter != null)
+                {
+                    // The other actions close the writer as well, which releases the output file.
+                    resWriter.Close();
+                }
             }
 
             if (action == CPAIMessage.REPLACE)
