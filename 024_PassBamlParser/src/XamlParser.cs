@@ -336,6 +336,10 @@ namespace Pass.BamlParser
             else
             {
                 PropertyInfo propInfo = type.GetProperty(name);
+                // Event handlers and attributes of other prefixes (mc:Ignorable, d:DesignWidth)
+                // name no property of the element and are passed over.
+                if (propInfo == null)
+                    return;
                 property = this.CreateProperty(propInfo);
             }
 
@@ -403,6 +407,9 @@ namespace Pass.BamlParser
         private void AttachedAttribute(string type, string name, string value)
         {
             Type tp = _typeMapper.GetType(XamlParser.DefaultNamespace, type) as Type;
+            // An owner of another prefix (local:Helper.Text) is not found there and is passed over.
+            if (tp == null)
+                return;
 
             Property property = new Property(PropertyType.Value);
 
