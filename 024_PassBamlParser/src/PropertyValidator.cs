@@ -109,7 +109,7 @@ namespace Pass.BamlParser
 
                 if (dp == null)
                 {
-                    Type type = RuntimeHelper.GetTypeFromPropertyDeclaration(property.PropertyDeclaration);
+                    Type type = RuntimeHelper.GetTypeFromTypeDeclaration(property.PropertyDeclaration.DeclaringType);
 
                     if (type != null)
                     {

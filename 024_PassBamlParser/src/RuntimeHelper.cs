@@ -222,9 +222,9 @@ namespace Pass.BamlParser
             string fulltype = stb.ToString();
             if (ApplicationContext.AssemblyManager != null)
             {
-                // With an assembly manager this returns the declaring type itself, not the
-                // property type returned on the path below.
-                return ApplicationContext.AssemblyManager.GetReferencedType(asmName, fulltype);
+                // With an assembly manager the declaring type is looked up there.
+                System.Type declaringType = ApplicationContext.AssemblyManager.GetReferencedType(asmName, fulltype);
+                return declaringType == null ? null : declaringType.GetProperty(declaration.Name).PropertyType;
             }
             System.Type type = GetCachedType(asmName, fulltype);
             if (type == null) return null;
