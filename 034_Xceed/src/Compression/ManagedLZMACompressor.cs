@@ -272,8 +272,13 @@ namespace Xceed.Compression
           m_inputStream = new LZMAInputStream( m_signal );
           m_outputStream = new LZMAOutputStream( 64 * 1024 );
 
+          // A new encoder takes the options here, as a header without the Properties flag never
+          // calls WriteLZMAProperties; one set up by an earlier WriteLZMAProperties is kept.
           if( m_encoder == null )
+          {
             m_encoder = new Encoder();
+            m_encoder.SetCoderProperties( m_options.PropertyIDs, m_options.Properties );
+          }
 
           m_lzmaThread = new Thread( this.CompressThread );
           m_lzmaThread.Start();
