@@ -138,8 +138,8 @@ namespace ICDecompiler
         }
 
         /// <summary>
-        /// Arguments were pushed in order, so popping fills paras in reverse: for (a, b) paras[0]
-        /// is b.
+        /// The decompiler keeps the arguments last-first, so popping fills paras in order: for
+        /// (a, b) paras[0] is a.
         /// </summary>
         protected virtual void Visit(NewObjectExpression expression, bool runningFromDesinger)
         {
