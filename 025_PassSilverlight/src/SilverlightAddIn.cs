@@ -178,17 +178,18 @@ namespace Pass.Silverlight
                     }
                 }
 
+                if( resWriter != null )
+                {
+                    // Closing the writer flushes the resource table into ms2, or releases the
+                    // output file. It must happen before ms2.Length and ms2.ToArray are read.
+                    resWriter.Close();
+                }
+
                 if (action == CPAIMessage.REPLACE)
                 {
                     // A resource that is neither a .resources table nor given a new buffer is
                     // copied into the satellite assembly under its original name.
                     EmbeddedResource resToAdd = embeddedResource;
-                    if( resWriter != null )
-                    {
-                        // Closing the writer flushes the resource table into ms2. It must happen
-                        // before ms2.Length and ms2.ToArray are read.
-                        resWriter.Close();
-                    }
                     // A .resources entry is renamed even when its writer produced no bytes. When
                     // targetFileNonSilverlightAssemblies is given, the writer targets that file,
                     // so ms2 stays empty and the embedded copy is empty.
@@ -201,11 +202,6 @@ namespace Pass.Silverlight
                     {
                         newAsm.MainModule.Resources.Add(resToAdd);
                     }
-                }
-                else if (resWriter != null)
-                {
-                    // The other actions close the writer as well, which releases the output file.
-                    resWriter.Close();
                 }
             }
 
