@@ -29,12 +29,10 @@ namespace ELNEMEX.DotNetSupport.Tools
     /// <returns>a serializable memory stream</returns>
     public static MemoryStream MakeSerializableMemoryStream(Stream ums)
     {
-      // Copies Length bytes starting at the source's current position. The returned stream is left
+      // Copies the bytes from the source's current position to its end. The returned stream is left
       // positioned at its end.
       MemoryStream ret = new MemoryStream();
-      byte[] buffer = new byte[ums.Length];
-      ums.Read(buffer, 0, (int)ums.Length);
-      ret.Write(buffer, 0, (int)ums.Length);
+      ums.CopyTo(ret);
       ret.Flush();
       return ret;
     }
