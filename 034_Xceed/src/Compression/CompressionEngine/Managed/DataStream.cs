@@ -111,8 +111,7 @@ namespace Xceed.Compression.CompressionEngine.Managed
 		public override UInt32 ReadUInt32( Int32 iIndex )
 		{
 			iIndex <<= 1;
-			// The first UInt16 is the low half when reading, but WriteUInt32 stores the high half
-			// first, so the two do not round-trip.
+			// The first UInt16 is the low half, as WriteUInt32 stores it.
 			UInt32 retVal = ( UInt32 )( m_streamData[ iIndex ] | ( m_streamData[ iIndex + 1 ] << 16 ) );
 			return retVal;
 		}
@@ -139,8 +138,8 @@ namespace Xceed.Compression.CompressionEngine.Managed
 		public override void WriteUInt32( Int32 iIndex, UInt32 valueUInt32 )
 		{
 			iIndex <<= 1;
-			m_streamData[ iIndex ] = ( UInt16 )( (valueUInt32 >> 16) & 0xFFFF );
-			m_streamData[ iIndex + 1 ] = ( UInt16 )( valueUInt32 & 0xFFFF );
+			m_streamData[ iIndex + 1 ] = ( UInt16 )( (valueUInt32 >> 16) & 0xFFFF );
+			m_streamData[ iIndex ] = ( UInt16 )( valueUInt32 & 0xFFFF );
 		}
 		#endregion
 	}
