@@ -297,6 +297,17 @@ namespace Backend.Tests
         }
 
         [Fact]
+        public void HelpProjectFollowsALinkBesideAnAttributeWithoutAValue()
+        {
+            string folder = HostRun.NewFolder();
+            Write(folder, "a.htm", "<html><body><p><a download href=\"b.htm\">b</a></p></body></html>\n");
+            Write(folder, "b.htm", "<html><body><p>Bee.</p></body></html>\n");
+            string project = Write(folder, "help.hhp", "[OPTIONS]\nTitle=T\n\n[FILES]\na.htm\n");
+
+            Assert.Contains("  b.htm#1\tBee.\n", Lines(HostRun.Run("parse", project)));
+        }
+
+        [Fact]
         public void ParseCompiledHelpUnpacksItAndListsItsProject()
         {
             string chm = WriteCompiledHelp(HostRun.NewFolder());

@@ -138,6 +138,13 @@ namespace Pass.HtmlTagging
                             blockType = 2;
                             continue;
                         }
+                        // A name that whitespace ends without a '=' after it, as "checked" in
+                        // "<input checked type='checkbox'>", is an attribute without a value.
+                        if (Char.IsWhiteSpace(s, 0) && str.Substring(blockbegin, i - blockbegin).Trim() != "" && !str.Substring(i).TrimStart().StartsWith("="))
+                        {
+                            tag.AddHtmlAttribute(str.Substring(blockbegin, i - blockbegin).Trim(), null, false, AttributeQuotation.None);
+                            blockbegin = 0;
+                        }
                     }
                     if (blockType == 2)
                     {
