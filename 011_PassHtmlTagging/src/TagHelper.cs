@@ -207,13 +207,22 @@ namespace Pass.HtmlTagging
 
                 if (blockType == 1)
                 {
-                    // "<!" (a comment or doctype) is not tagged: '<' is dropped and '!' and the
-                    // rest pass through as text.
+                    // "<!" starts a comment, which ends at "-->", or a doctype, which ends at the
+                    // next '>'. Either is one tag, whatever quotes it holds; without its end the
+                    // "<!" passes through as text.
                     if (str[i] == '!' && tagBegin == i - 1)
                     {
-                        returnString.Append(str[i]);
-                        blockType = 0;
-                        continue;
+                        int close = str.IndexOf(String.CompareOrdinal(str, i, "!--", 0, 3) == 0 ? "-->" : ">", i, StringComparison.Ordinal);
+                        if (close != -1)
+                        {
+                            i = str.IndexOf('>', close);
+                        }
+                        else
+                        {
+                            returnString.Append(str, tagBegin, 2);
+                            blockType = 0;
+                            continue;
+                        }
                     }
 
                     // A '>' inside a quoted attribute value does not end the tag.
