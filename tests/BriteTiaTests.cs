@@ -388,6 +388,7 @@ namespace Backend.Tests
         [InlineData("Choose File > Open", "Choose File &gt; Open")]
         [InlineData("A <hr size=1> <a href=x>y</a>", "A <hr size=\"1\"> <a href=\"x\">y</a>")]
         [InlineData("<!DOCTYPE html><!-- don't > move --> x", "<!DOCTYPE html><!-- don't > move --> x")]
+        [InlineData("Tom & Jerry <b>x</b>; y", "Tom &amp; Jerry <b>x</b>; y")]
         public void TagAndUntagKeepAttributesAndTextAsTheyAre(string text, string back)
         {
             string tags = HostRun.Run("tag", text, "--mode", "1").Output.Trim().Substring("HTML Parser: ".Length);

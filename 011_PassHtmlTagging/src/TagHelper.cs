@@ -189,8 +189,8 @@ namespace Pass.HtmlTagging
                     }
                     else if (str[i] == '&')
                     {
-                        // An '&' counts as an entity only if a ';' follows somewhere later;
-                        // otherwise it stays literal text.
+                        // An '&' counts as an entity only if a ';' follows after nothing but
+                        // letters, digits or '#'; otherwise it stays literal text.
                         if (ForcheckChar(';', str, i))
                         {
                             blockType = 3;
@@ -372,12 +372,18 @@ namespace Pass.HtmlTagging
             return ret;
         }
 
+        /// <summary>
+        /// Reports whether c follows start after nothing but letters, digits or '#', as the ';'
+        /// of an entity does.
+        /// </summary>
         private static bool ForcheckChar(char c, string str, int start)
         {
             for (int i = start + 1, l = str.Length; i < l; i++)
             {
                 if (str[i] == c)
                     return true;
+                if (!Char.IsLetterOrDigit(str[i]) && str[i] != '#')
+                    return false;
             }
             return false;
         }
