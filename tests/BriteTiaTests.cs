@@ -263,6 +263,20 @@ namespace Backend.Tests
         }
 
         [Fact]
+        public void GenerateHelpProjectWritesAStopWordListWithACommentBeforeItsRoot()
+        {
+            string folder = HostRun.NewFolder();
+            string project = Write(folder, "src/help.hhp", "[OPTIONS]\nTitle=T\n\n[FILES]\nwords.stp\n");
+            Write(folder, "src/words.stp", "<?xml version=\"1.0\"?>\n<!-- stop words -->\n<stopwordlist><word>the</word></stopwordlist>\n");
+            string data = DataWithOption("source", project, "FileHandling", "s", "*.stp=0\\n");
+
+            HostRun run = HostRun.RunIn(data, "generate", project, Path.Combine(folder, "de", "help.hhp"), "--translations", Write(folder, "de.tsv", ""));
+
+            Assert.Equal(0, run.ExitCode);
+            Assert.Contains("<word>the</word>", File.ReadAllText(Path.Combine(folder, "de", "words.stp")));
+        }
+
+        [Fact]
         public void GenerateHelpProjectIntoItsOwnFolderIsRefused()
         {
             string folder = HostRun.NewFolder();

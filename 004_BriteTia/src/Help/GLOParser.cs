@@ -62,14 +62,14 @@ namespace BriteTia.Help
 				doc.XmlResolver = null;
 				doc.Load(fnsrc);
 
-				// Only a document with exactly two top-level nodes (for example the declaration
-				// and the root) whose second node is glossary is processed. Otherwise nothing is
-				// extracted and no target is written.
-				if (doc.ChildNodes.Count != 2 || doc.ChildNodes[1].Name != "glossary")
+				// Only a document whose root is glossary is processed, whatever comments or
+				// declarations stand before it. Otherwise nothing is extracted and no target is
+				// written.
+				if (doc.DocumentElement.Name != "glossary")
 					return;
 
 				int nLine = 0;
-				foreach (XmlNode xsect in doc.ChildNodes[1].ChildNodes)
+				foreach (XmlNode xsect in doc.DocumentElement.ChildNodes)
 				{
 					if (xsect.Name != "glossentry")
 						continue;

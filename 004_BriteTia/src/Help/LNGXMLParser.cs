@@ -33,12 +33,12 @@ namespace BriteTia.Help
 				doc.XmlResolver = null;
 				doc.Load(fnsrc);
 
-				// Processed only with exactly two top-level nodes and a second node named
-				// configuration. Otherwise no target is written.
-				if (doc.ChildNodes.Count != 2 || doc.ChildNodes[1].Name != "configuration")
+				// Processed only with a root named configuration, whatever comments or
+				// declarations stand before it. Otherwise no target is written.
+				if (doc.DocumentElement.Name != "configuration")
 					return;
 
-				foreach (XmlNode xsect in doc.ChildNodes[1].ChildNodes)
+				foreach (XmlNode xsect in doc.DocumentElement.ChildNodes)
 				{
 					if (xsect.Name != "section")
 						continue;

@@ -46,14 +46,14 @@ namespace BriteTia.Help
 				doc.XmlResolver = null;
 				doc.Load(fnsrc);
 
-				// Requires exactly two top-level nodes with the root second. Otherwise no target
-				// is written.
-				if (doc.ChildNodes.Count != 2 || doc.ChildNodes[1].Name != _BlockName)
+				// Requires the root to be named blockname, whatever comments or declarations stand
+				// before it. Otherwise no target is written.
+				if (doc.DocumentElement.Name != _BlockName)
 					return;
 
 				int nLine = 0;
 
-				foreach (XmlNode xsect in doc.ChildNodes[1].ChildNodes)
+				foreach (XmlNode xsect in doc.DocumentElement.ChildNodes)
 				{
 					if (xsect.Name != _EntryName)
 						continue;
