@@ -263,6 +263,20 @@ namespace Backend.Tests
         }
 
         [Fact]
+        public void GenerateHelpProjectWritesAStopWordListWithACommentBeforeItsRoot()
+        {
+            string folder = HostRun.NewFolder();
+            string project = Write(folder, "src/help.hhp", "[OPTIONS]\nTitle=T\n\n[FILES]\nwords.stp\n");
+            Write(folder, "src/words.stp", "<?xml version=\"1.0\"?>\n<!-- stop words -->\n<stopwordlist><word>the</word></stopwordlist>\n");
+            string data = DataWithOption("source", project, "FileHandling", "s", "*.stp=0\\n");
+
+            HostRun run = HostRun.RunIn(data, "generate", project, Path.Combine(folder, "de", "help.hhp"), "--translations", Write(folder, "de.tsv", ""));
+
+            Assert.Equal(0, run.ExitCode);
+            Assert.Contains("<word>the</word>", File.ReadAllText(Path.Combine(folder, "de", "words.stp")));
+        }
+
+        [Fact]
         public void GenerateHelpProjectIntoItsOwnFolderIsRefused()
         {
             string folder = HostRun.NewFolder();
@@ -294,6 +308,17 @@ namespace Backend.Tests
             // the index entry takes the title its target page gets in the same run
             Assert.Contains("value=\"Seite A\"", File.ReadAllText(Path.Combine(folder, "de", "index.hhk")));
             Assert.True(File.Exists(Path.Combine(folder, "de", "d.htm")));
+        }
+
+        [Fact]
+        public void HelpProjectFollowsALinkBesideAnAttributeWithoutAValue()
+        {
+            string folder = HostRun.NewFolder();
+            Write(folder, "a.htm", "<html><body><p><a download href=\"b.htm\">b</a></p></body></html>\n");
+            Write(folder, "b.htm", "<html><body><p>Bee.</p></body></html>\n");
+            string project = Write(folder, "help.hhp", "[OPTIONS]\nTitle=T\n\n[FILES]\na.htm\n");
+
+            Assert.Contains("  b.htm#1\tBee.\n", Lines(HostRun.Run("parse", project)));
         }
 
         [Fact]
@@ -376,6 +401,8 @@ namespace Backend.Tests
         [InlineData("<font size=2 color=red>x</font>", "<font size=\"2\" color=\"red\">x</font>")]
         [InlineData("Choose File > Open", "Choose File &gt; Open")]
         [InlineData("A <hr size=1> <a href=x>y</a>", "A <hr size=\"1\"> <a href=\"x\">y</a>")]
+        [InlineData("<!DOCTYPE html><!-- don't > move --> x", "<!DOCTYPE html><!-- don't > move --> x")]
+        [InlineData("Tom & Jerry <b>x</b>; y", "Tom &amp; Jerry <b>x</b>; y")]
         public void TagAndUntagKeepAttributesAndTextAsTheyAre(string text, string back)
         {
             string tags = HostRun.Run("tag", text, "--mode", "1").Output.Trim().Substring("HTML Parser: ".Length);

@@ -189,8 +189,8 @@ namespace Pass.HtmlTagging
                     }
                     else if (str[i] == '&')
                     {
-                        // An '&' counts as an entity only if a ';' follows somewhere later;
-                        // otherwise it stays literal text.
+                        // An '&' counts as an entity only if a ';' follows after nothing but
+                        // letters, digits or '#'; otherwise it stays literal text.
                         if (ForcheckChar(';', str, i))
                         {
                             blockType = 3;
@@ -207,13 +207,22 @@ namespace Pass.HtmlTagging
 
                 if (blockType == 1)
                 {
-                    // "<!" (a comment or doctype) is not tagged: '<' is dropped and '!' and the
-                    // rest pass through as text.
+                    // "<!" starts a comment, which ends at "-->", or a doctype, which ends at the
+                    // next '>'. Either is one tag, whatever quotes it holds; without its end the
+                    // "<!" passes through as text.
                     if (str[i] == '!' && tagBegin == i - 1)
                     {
-                        returnString.Append(str[i]);
-                        blockType = 0;
-                        continue;
+                        int close = str.IndexOf(String.CompareOrdinal(str, i, "!--", 0, 3) == 0 ? "-->" : ">", i, StringComparison.Ordinal);
+                        if (close != -1)
+                        {
+                            i = str.IndexOf('>', close);
+                        }
+                        else
+                        {
+                            returnString.Append(str, tagBegin, 2);
+                            blockType = 0;
+                            continue;
+                        }
                     }
 
                     // A '>' inside a quoted attribute value does not end the tag.
@@ -363,12 +372,18 @@ namespace Pass.HtmlTagging
             return ret;
         }
 
+        /// <summary>
+        /// Reports whether c follows start after nothing but letters, digits or '#', as the ';'
+        /// of an entity does.
+        /// </summary>
         private static bool ForcheckChar(char c, string str, int start)
         {
             for (int i = start + 1, l = str.Length; i < l; i++)
             {
                 if (str[i] == c)
                     return true;
+                if (!Char.IsLetterOrDigit(str[i]) && str[i] != '#')
+                    return false;
             }
             return false;
         }
