@@ -196,6 +196,32 @@ namespace Backend.Tests
             Assert.Equal(new[] { "Glossary" }, settings.TDs.Select(td => td.Name));
         }
 
+        [Fact]
+        public void SetupOfAnAccountWithoutAValidAddressKeepsItsLists()
+        {
+            Connect();
+            string path = Path.Combine(_data, "TelmeTo", "connections.xml");
+            File.WriteAllText(path, File.ReadAllText(path).Replace(_server.Address, "tm.example.com/ws"));
+
+            HostRun run = RunWithDialogs((form, step) =>
+            {
+                switch (step)
+                {
+                    case 0: return When(form, "SetupForm", () => Click(form, "btnServers"));
+                    case 1: return When(form, "AccountsForm", () => Find<Button>(form, "btnOK").PerformClick());
+                    case 2: return When(form, "SetupForm", () => Find<Button>(form, "btnOK").PerformClick());
+                }
+                return null;
+            }, "setup", "TelmeTo");
+
+            Assert.Equal(0, run.ExitCode);
+            WorldServerSettings settings = new WorldServerSettings();
+            settings.LoadSettings(path);
+            Assert.Null(settings.Accounts.Single().ServerURI);
+            Assert.Equal(new[] { "Manuals" }, settings.TMs.Select(tm => tm.Name));
+            Assert.Equal(new[] { "Glossary" }, settings.TDs.Select(td => td.Name));
+        }
+
         [Theory]
         [InlineData(DialogResult.Yes)]
         [InlineData(DialogResult.Cancel)]

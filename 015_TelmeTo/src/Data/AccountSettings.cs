@@ -114,7 +114,7 @@ namespace TelmeTo.Data
 
 			if( ar.IsStoring() )
 			{
-				ar.WriteAttribute( ServerURI.ToString(), "address" );
+				ar.WriteAttribute( ServerURI == null ? "" : ServerURI.ToString(), "address" );
 			}
 			else
 			{
@@ -143,6 +143,7 @@ namespace TelmeTo.Data
 
 		public override string ToString()
 		{
+			if( ServerURI == null ) return "";
 			return string.Format( "{0}://{1}:{2}{3}",
 								  ServerURI.Scheme,
 								  ServerURI.Host,

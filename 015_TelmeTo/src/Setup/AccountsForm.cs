@@ -42,7 +42,7 @@ namespace TelmeTo.Setup
         return;
       var account = _Accounts[e.ItemIndex];
       var item = new ListViewItem();
-      item.Text = account.ServerURI.ToString();
+      item.Text = (account.ServerURI == null ? "" : account.ServerURI.ToString());
       var status = "";
       // Any other status shows an empty cell.
       switch (account.ConnectionStatus)
