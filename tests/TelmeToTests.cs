@@ -378,6 +378,7 @@ namespace Backend.Tests
                 "  " + tm + "\t" + tm + "\ttypes 0x7\tactive 0x5",
                 "  " + td + "\t" + td + "\ttypes 0x8\tactive 0x8",
             }, Lines(run));
+            Assert.Equal("  " + td + "\t" + td + "\ttypes 0x8\tactive 0x0", Lines(Run("connections", "--activate", td, "Terminology", "off"))[2]);
         }
 
         [Fact]

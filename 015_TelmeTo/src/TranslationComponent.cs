@@ -217,6 +217,19 @@ namespace TelmeTo
 			if ( _WorldServerTranslation == null )
 				_WorldServerTranslation = new WorldServerTranslation( ApplicationTools, PAIAddIn );
 
+			if ( type == TranslationType.Terminology )
+			{
+				foreach ( TDSettings cnx in _WorldServerTranslation.GetTDs() )
+				{
+					if ( cnx.ToString() == id )
+					{
+						cnx.UseForTerminology = bActive;
+						return;
+					}
+				}
+				return;
+			}
+
 			WorldServerTMs _TMs = _WorldServerTranslation.GetTMs();
 			foreach ( TMSettings cnx in _TMs )
 			{
