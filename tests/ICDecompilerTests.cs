@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
 using System.Linq;
@@ -100,6 +101,40 @@ namespace Backend.Tests
             Assert.Equal(new[] { "first" }, ((ListBox)live.Controls["itemList"]).Items.Cast<string>().ToArray());
             Assert.Equal("Los", ok.Text);
             Assert.Equal(new Point(12, 40), ok.Location);
+        }
+
+        [Fact]
+        public void ACastAndAComparisonOfReadValuesKeepTheirOperands()
+        {
+            string forms = Program.Compile(DemoInput.Folder, "CastForms.dll", @"
+using System.Drawing;
+using System.Windows.Forms;
+namespace Demo
+{
+    public class CastForm : Form
+    {
+        private Label sizeLabel;
+        private Button okButton;
+        private void InitializeComponent()
+        {
+            this.sizeLabel = new Label();
+            this.okButton = new Button();
+            this.SuspendLayout();
+            this.sizeLabel.Font = new Font(""Arial"", this.okButton.Height);
+            this.okButton.Enabled = this.okButton.Width == 75;
+            this.Controls.Add(this.sizeLabel);
+        }
+    }
+}");
+            Decompiler decompiler = new Decompiler(AssemblyDefinition.ReadAssembly(forms).MainModule.GetType("Demo.CastForm").Methods.First(m => m.Name == "InitializeComponent"));
+            BlockStatement block = decompiler.Decompile();
+            Dictionary<string, object> fields = new Dictionary<string, object>();
+
+            new CodeExecutionVisitor(new Form(), fields, new Dictionary<string, object>()).Execute(block, decompiler.MetadataTokenContainer);
+
+            Assert.Contains("this.okButton.Enabled = this.okButton.get_Width() ceq 75;\n", Program.Listing(block, decompiler.MetadataTokenContainer));
+            Assert.Equal(6, block.Expressions.Count);
+            Assert.Equal(23f, ((Label)fields["sizeLabel"]).Font.Size);
         }
 
         [Fact]

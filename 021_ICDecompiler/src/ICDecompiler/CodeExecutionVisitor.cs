@@ -128,13 +128,15 @@ namespace ICDecompiler
         }
 
         /// <summary>
-        /// Only literal conversions push a value; any other argument pushes nothing, which leaves
-        /// the stack one item short for the caller.
+        /// A conversion pushes its argument's value unconverted: a literal directly, any other
+        /// argument by visiting it.
         /// </summary>
         protected override void Visit(ConversionExpression expression)
         {
             if(expression.Argument is LiteralExpression)
                 _stack.Push((expression.Argument as LiteralExpression).Value);
+            else
+                Visit(expression.Argument);
         }
 
         /// <summary>
