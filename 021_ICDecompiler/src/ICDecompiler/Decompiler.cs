@@ -102,7 +102,6 @@ namespace ICDecompiler
 					case Code.Unbox:
 					case Code.Box:
 					case Code.Unbox_Any:
-					case Code.Ceq:
 						continue;
 						#endregion
 						#region Begin
@@ -392,6 +391,7 @@ namespace ICDecompiler
 					case Code.Mul_Ovf_Un:
 					case Code.Sub_Ovf:
 					case Code.Sub_Ovf_Un:
+					case Code.Ceq:
 						BinaryOperation(instruction);
 						continue;
 						#endregion
