@@ -215,7 +215,7 @@ namespace Pass.BamlParser
                     var enumerator = _refAssemblies.GetEnumerator();
                     while (enumerator.MoveNext())
                     {
-                        if (enumerator.Current.Key.StartsWith(assembly) && !enumerator.Current.Key.ToLower().Contains(".resources"))
+                        if (enumerator.Current.Key.StartsWith(assembly + ",") && !enumerator.Current.Key.ToLower().Contains(".resources"))
                         {
                             t = enumerator.Current.Value.GetType(fulltype);
                             break;
