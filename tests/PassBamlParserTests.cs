@@ -113,6 +113,14 @@ namespace Backend.Tests
         }
 
         [Fact]
+        public void PropertiesKeepTheirDeclarationsThroughTheirBinaryForm()
+        {
+            Property[] properties = Parse(Program.BuildBaml()).Properties.Where(p => p.PropertyDeclaration != null).ToArray();
+
+            Assert.Equal(new[] { "xmlns", "xmlns:x", "x:Uid", "Title" }, properties.Select(p => Property.FromBinary(p.ToBinary()).PropertyDeclaration.ToString()).ToArray());
+        }
+
+        [Fact]
         public void ParserCacheReadsItsStreamsFromTheirStartEachTime()
         {
             ParserCache cache = new ParserCache();

@@ -136,9 +136,12 @@ namespace Pass.BamlParser
             }
             else
             {
-                bw.Write(_propertyDeclaration.DeclaringType.Assembly);
-                bw.Write(_propertyDeclaration.DeclaringType.Name);
-                bw.Write(_propertyDeclaration.DeclaringType.Namespace);
+                // A missing declaring type (x:Uid), namespace or assembly (xmlns) is written as
+                // an empty string; FromBinary reads it back as missing.
+                TypeDeclaration type = _propertyDeclaration.DeclaringType ?? new TypeDeclaration(string.Empty);
+                bw.Write(type.Assembly ?? string.Empty);
+                bw.Write(type.Name);
+                bw.Write(type.Namespace ?? string.Empty);
                 bw.Write(_propertyDeclaration.Name);
             }
 
@@ -170,7 +173,7 @@ namespace Pass.BamlParser
                 string nameSpace = br.ReadString();
                 string propertyName = br.ReadString();
 
-                TypeDeclaration type = new TypeDeclaration(name, nameSpace, assemblyName);
+                TypeDeclaration type = name.Length == 0 ? null : new TypeDeclaration(name, nameSpace.Length == 0 ? null : nameSpace, assemblyName.Length == 0 ? null : assemblyName);
                 property._propertyDeclaration = new PropertyDeclaration(propertyName, type);
             }
 
