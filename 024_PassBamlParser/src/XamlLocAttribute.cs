@@ -67,6 +67,10 @@ namespace Pass.BamlParser
                             case "Readable":
                                 readability = Readability.Readable;
                                 break;
+                            default:
+                                if (Enum.IsDefined(typeof(LocalizationCategory), str))
+                                    category = (LocalizationCategory)Enum.Parse(typeof(LocalizationCategory), str);
+                                break;
                         }
                     }
                     builder = new StringBuilder();
