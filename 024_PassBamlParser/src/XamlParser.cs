@@ -12,8 +12,9 @@ namespace Pass.BamlParser
     public class XamlParser : IWpfParser
     {
         /// <summary>
-        /// Every element and attached-property owner name is resolved against this single WPF
-        /// presentation namespace, whatever prefix the markup uses.
+        /// Every attached-property owner name is resolved against this single WPF presentation
+        /// namespace, whatever prefix the markup uses; an element, and the owner of a property
+        /// element, against its own namespace, and this one when it has none.
         /// </summary>
         private const string DefaultNamespace = "http://schemas.microsoft.com/winfx/2006/xaml/presentation";
         private Element _rootElement;
@@ -140,12 +141,12 @@ namespace Pass.BamlParser
 
         private void ReadComplexElement(XmlReader reader)
         {
-            string[] parts = reader.Name.Split(new char[] { '.' });
+            string[] parts = reader.LocalName.Split(new char[] { '.' });
 
             string type = parts[0];
             string name = parts[1];
 
-            this.ComplexTagStart(type, name);
+            this.ComplexTagStart(reader.NamespaceURI.Length > 0 ? reader.NamespaceURI : DefaultNamespace, type, name);
         }
 
         private void ReadElement(XmlReader reader)
@@ -158,7 +159,7 @@ namespace Pass.BamlParser
                 return;
             }
 
-            this.ElementStart(name);
+            this.ElementStart(reader.NamespaceURI.Length > 0 ? reader.NamespaceURI : DefaultNamespace, reader.LocalName);
 
             if (reader.HasAttributes)
             {
@@ -253,10 +254,10 @@ namespace Pass.BamlParser
             get { return _rootElement; }
         }
 
-        private void ElementStart(string elementStr)
+        private void ElementStart(string xmlNamespace, string elementStr)
         {
             Element element = new Element();
-            Type objectType = _typeMapper.GetType(XamlParser.DefaultNamespace, elementStr) as Type;
+            Type objectType = _typeMapper.GetType(xmlNamespace, elementStr) as Type;
 
             TypeDeclaration elementTypeDeclaration = new TypeDeclaration(objectType.Name, objectType.Namespace,
                 objectType.Assembly.FullName);
@@ -357,7 +358,7 @@ namespace Pass.BamlParser
             this.PushProperty(property);
         }
 
-        private void ComplexTagStart(string type, string name)
+        private void ComplexTagStart(string xmlNamespace, string type, string name)
         {
             _stack.ComplexMode = true;
 
@@ -366,7 +367,7 @@ namespace Pass.BamlParser
 
             _stack.Peek(out element, out etype);
 
-            Type objectType = this._typeMapper.GetType(DefaultNamespace, type);
+            Type objectType = this._typeMapper.GetType(xmlNamespace, type);
 
             PropertyInfo propInfo = objectType.GetProperty(name);
             Property property = CreateProperty(propInfo);
