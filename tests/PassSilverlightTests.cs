@@ -111,7 +111,7 @@ namespace Backend.Tests
         }
 
         [Fact]
-        public void ScanWithAnOutputFileReleasesItAfterEachTable()
+        public void ScanWithAnOutputFileReleasesItAfterTheLastTable()
         {
             string output = Path.Combine(HostRun.NewFolder(), "Tables.resources");
             CPAICustomFile file = new CPAICustomFile(new CPAIProject("p", DemoInput.Folder, 1033, 1031), Pages, enmParsingTypes.Scan);
@@ -120,6 +120,24 @@ namespace Backend.Tests
 
             Assert.Equal(2, file.Resources.Count);
             using (new ResourceReader(output)) { }
+        }
+
+        [Fact]
+        public void ReplaceWithAnOutputFileWritesEveryTableIntoIt()
+        {
+            CPAIProject project = new CPAIProject("p", DemoInput.Folder, 1033, 1031);
+            project.Translations["Title.Text"] = "Willkommen";
+            project.Translations["QuitButton"] = "Beenden";
+            string folder = HostRun.NewFolder();
+            CPAICustomFile file = new CPAICustomFile(project, Pages, enmParsingTypes.Generate);
+            file.TargetFile = Path.Combine(folder, "DemoPages.resources.dll");
+            string output = Path.Combine(folder, "Tables.resources");
+
+            SilverlightAddIn.Instance.ParseFile(Pages, CPAIMessage.REPLACE, file, new CPAIApplicationTools(), output);
+
+            Hashtable entries = Read(new EmbeddedResource("Tables.resources", ManifestResourceAttributes.Public, File.ReadAllBytes(output)));
+            Assert.Contains("Text=\"Willkommen\"", new StreamReader((Stream)entries["mainpage.xaml"]).ReadToEnd());
+            Assert.Equal("Beenden", entries["QuitButton"]);
         }
 
         private static Hashtable Read(EmbeddedResource resource)

@@ -137,6 +137,8 @@ namespace Pass.Silverlight
             // reencoded and add them to a new resource file on replace.
             // Externalize embedded resources (.bmp, .png, .ico) and return
             // new buffer for replace.
+            // Every table writes into the one output file, when it is given, through one writer.
+            ResourceWriter fileWriter = null;
             for (int i = 0; i < mainModule.Resources.Count; i++)
             {
                 Resource resource = mainModule.Resources[i];
@@ -154,7 +156,7 @@ namespace Pass.Silverlight
                 {
                     if (targetFileNonSilverlightAssemblies != null)
                     {
-                        resWriter = new ResourceWriter(targetFileNonSilverlightAssemblies);
+                        resWriter = fileWriter ?? (fileWriter = new ResourceWriter(targetFileNonSilverlightAssemblies));
                     }
                     else
                     {
@@ -178,10 +180,10 @@ namespace Pass.Silverlight
                     }
                 }
 
-                if( resWriter != null )
+                if( resWriter != null && resWriter != fileWriter )
                 {
-                    // Closing the writer flushes the resource table into ms2, or releases the
-                    // output file. It must happen before ms2.Length and ms2.ToArray are read.
+                    // Closing the writer flushes the resource table into ms2. It must happen
+                    // before ms2.Length and ms2.ToArray are read.
                     resWriter.Close();
                 }
 
@@ -203,6 +205,12 @@ namespace Pass.Silverlight
                         newAsm.MainModule.Resources.Add(resToAdd);
                     }
                 }
+            }
+
+            if (fileWriter != null)
+            {
+                // Closing the output file's writer after the last table writes and releases it.
+                fileWriter.Close();
             }
 
             if (action == CPAIMessage.REPLACE)
