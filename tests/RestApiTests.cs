@@ -5,6 +5,7 @@ using System.Net;
 using Garletor.Desktop.IntegrationApi;
 using Garletor.Desktop.IntegrationApi.Interfaces;
 using Garletor.TranslationStudio.Plugins.WorldServerTranslationProvider.RestApi.Contracts;
+using Garletor.TranslationStudio.Plugins.WorldServerTranslationProvider.RestApi.Helpers;
 using Garletor.TranslationStudio.Plugins.WorldServerTranslationProvider.RestApi.Kernel;
 using Garletor.TranslationStudio.Plugins.WorldServerTranslationProvider.RestApi.Manager.Authorization;
 using Garletor.TranslationStudio.Plugins.WorldServerTranslationProvider.RestApi.Models.Authorisation;
@@ -12,6 +13,7 @@ using Garletor.TranslationStudio.Plugins.WorldServerTranslationProvider.RestApi.
 using Garletor.TranslationStudio.Plugins.WorldServerTranslationProvider.RestApi.Models.TM;
 using Garletor.TranslationStudio.Plugins.WorldServerTranslationProvider.RestApi.Models.TmSearch;
 using Garletor.TranslationStudio.Plugins.WorldServerTranslationProvider.RestApi.Services;
+using Garletor.TranslationStudio.Plugins.WorldServerTranslationProvider.RestClient;
 using RestServer;
 using Xunit;
 
@@ -137,6 +139,20 @@ namespace Backend.Tests
                 Hits(search.Normal(Request("Open a file.", minScore: 50))));
             Assert.Equal(new[] { "100 Close the window. = Schließen Sie das Fenster. @Software" },
                 Hits(search.Normal(Request("Schließen Sie das Fenster.", false, 100))));
+        }
+
+        [Fact]
+        public void ClientTokenGoesOutAsTheBearerHeader()
+        {
+            IWSRestContext context = Login();
+            IRestClient client = IocKernel.Instance.Resolve<IRestClient>();
+            IRestRequest request = IocKernel.Instance.Resolve<IRestRequest>();
+            client.ServerEndPoint = _server.Endpoint;
+            client.Token = context.SessionManager.GetSessionId();
+            request.Resource = RestApiHelper.GenerateResourceEndpoint(RestApiConstants.INFO);
+            request.AddCookie(RestApiHelper.CreateAuthorizationCookie(context.SessionManager));
+
+            Assert.Contains("\"database\":\"in-memory\"", client.ExecuteRequest(request));
         }
 
         [Fact]

@@ -53,6 +53,15 @@ namespace Garletor.TranslationStudio.Plugins.WorldServerTranslationProvider.Rest
             webRequest.Accept = RestClientConstants.MIME_TYPE_APPLICATION_JSON;
             // The body is sent at once, with no wait for a 100-Continue reply first.
             webRequest.ServicePoint.Expect100Continue = false;
+            if (this.CredentialsNeeded)
+            {
+                webRequest.Credentials = this.Credentials;
+            }
+            // A custom Authorization header of the request replaces the token's one.
+            if (!string.IsNullOrEmpty(this.Token))
+            {
+                webRequest.Headers.Add(HttpRequestHeader.Authorization, "Bearer " + this.Token);
+            }
             return webRequest;
         }
 
@@ -152,7 +161,8 @@ namespace Garletor.TranslationStudio.Plugins.WorldServerTranslationProvider.Rest
                 {
 	                var stream = webException.Response.GetResponseStream();
 	                if (stream != null)
-		                this.ServerErrorResponse = new StreamReader(stream).ReadToEnd();
+		                using (var reader = new StreamReader(stream))
+			                this.ServerErrorResponse = reader.ReadToEnd();
                 }
 
 				// The token itself is kept out of the log text, but the post data is written as it
