@@ -1,7 +1,10 @@
+using System.CodeDom.Compiler;
 using System.Collections;
 using System.IO;
 using System.Linq;
 using System.Resources;
+using System.Threading.Tasks;
+using Microsoft.CSharp;
 using Mono.Cecil;
 using ResourceLibraries;
 using ResourceReaderWriter;
@@ -86,6 +89,30 @@ namespace Backend.Tests
             Assert.Contains("missing.resources", missing.ExceptionMessage);
             Assert.Equal("Warning: Failed to sign target assembly. Could not locate keyfile demo.snk", unsigned.ExceptionMessage);
             Assert.Contains("<ResourceData>", data.Serialize());
+        }
+
+        [Fact]
+        public void BuilderProcessThatWritesMoreThanThePipeHoldsIsNotWaitedOnForever()
+        {
+            string builders = Path.Combine(Path.GetDirectoryName(typeof(TargetBuilder).Assembly.Location), "Builder10");
+            Directory.CreateDirectory(builders);
+            try
+            {
+                CompilerParameters parameters = new CompilerParameters(new string[0], Path.Combine(builders, "builder.exe")) { GenerateExecutable = true };
+                Assert.False(new CSharpCodeProvider().CompileAssemblyFromSource(parameters,
+                    "class Builder { static void Main() { System.Console.WriteLine(new string('.', 200000)); System.Console.WriteLine(\"OK \"); } }").Errors.HasErrors);
+                BuildData data = new BuildData();
+                data.TargetFileName = Path.Combine(HostRun.NewFolder(), "DemoForms.resources.dll");
+
+                Task<BuildResult> build = Task.Run(() => new TargetBuilder().BuildTargetAssembly(data, Frameworks.Framework10));
+
+                Assert.True(build.Wait(30000));
+                Assert.Null(build.Result);
+            }
+            finally
+            {
+                Directory.Delete(builders, true);
+            }
         }
     }
 }

@@ -452,9 +452,11 @@ namespace TargetBuildLib
 			runadmin.StartInfo.UseShellExecute = false;
 			runadmin.Start();
 
+			// The output is read to its end before the wait, so a builder that writes more than the
+			// pipe holds is not left blocked while this process waits for it to exit.
+			string s = runadmin.StandardOutput.ReadToEnd();
 			//Warten, bis der Call ausgeführt ist
 			runadmin.WaitForExit();
-			string s = runadmin.StandardOutput.ReadToEnd();
 			if (s.Contains("OK "))
 			{
 				return null;
