@@ -303,6 +303,32 @@ namespace Backend.Tests
             Assert.DoesNotContain("project index: indexed", index.Output);
         }
 
+        /// <summary>008's log file, written at once.</summary>
+        private class LogFile : PExceptionLogger.PFileEventHandler
+        {
+            public LogFile(string file) : base(file, 1) { }
+
+            public void Write(string text)
+            {
+                log(new PExceptionLogger.PLoggerMessage { Message = text, LogLevel = PExceptionLogger.eLogLevel.Error });
+            }
+        }
+
+        [Fact]
+        public void ALogFileCutBackAtItsLimitKeepsItsNewestEntries()
+        {
+            string file = Path.Combine(HostRun.NewFolder(), "app.log");
+            LogFile log = new LogFile(file);
+            for (int i = 0; i < 60; i++)
+                log.Write("entry " + i);
+            log.shutdown();
+
+            string text = File.ReadAllText(file);
+            Assert.Contains("[entry 54 ]", text);
+            Assert.DoesNotContain("[entry 0 ]", text);
+            Assert.DoesNotContain("\0", text);
+        }
+
         [Fact]
         public void IndexingAgainAfterYesToItsQuestionRebuildsTheIndex()
         {

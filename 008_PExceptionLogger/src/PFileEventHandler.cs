@@ -83,42 +83,16 @@ namespace PExceptionLogger
             {
                 char[] buffer = null;
                 Int64 nStep = 1024;
-                // Keeps about 90% of the limit, counted in characters, so multibyte UTF-8 text
-                // keeps more bytes than that.
+                // Keeps the newest 90% of the limit, counted in bytes, from the first whole line
+                // after the cut on.
                 Int64 nLimitSize = (Int64)(m_MaxSize * 1024 * 0.9);
-                Int64 nIndex = 0;
+                reader.BaseStream.Seek(nSrcSize - nLimitSize, SeekOrigin.Begin);
+                reader.ReadLine();
                 while (reader.Peek() >= 0)
                 {
                     buffer = new char[nStep];
-                    reader.Read(buffer, 0, buffer.Length);
-                    nIndex += 1;
-                    // The cut happens in the first 1024-character block past the limit; it keeps
-                    // only up to the first CRLF in that block so the kept part ends on a whole
-                    // line.
-                    if (nIndex * nStep > nLimitSize)
-                    {
-                        nIndex = 0;
-                        for (; nIndex < buffer.Length; nIndex++)
-                        {
-                            // The nIndex + 1 check stops a read past the array when CR is the last
-                            // character of the block.
-                            if (buffer[nIndex] == '\r' && nIndex + 1 < buffer.Length && buffer[nIndex + 1] == '\n')
-                            {
-                                char[] tempbuffer = new char[nIndex + 2];
-                                Array.Copy(buffer, 0, tempbuffer, 0, nIndex + 2);
-                                writer.Write(tempbuffer);
-                                break;
-                            }
-                        }
-
-                        break;
-                    }
-                    else
-                    {
-                        // A short final read still writes all 1024 characters, including unfilled
-                        // null characters.
-                        writer.Write(buffer);
-                    }
+                    int nRead = reader.Read(buffer, 0, buffer.Length);
+                    writer.Write(buffer, 0, nRead);
                 }
             }
             // The temporary file is closed before the delete and rename so both files can be
