@@ -3,6 +3,7 @@ using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using Com.Garsavel.Webservices.Client;
+using Com.Garsavel.Webservices.Client.Costmodel;
 using Com.Garsavel.Webservices.Client.User;
 using TranslationServer;
 using Xunit;
@@ -42,6 +43,19 @@ namespace Backend.Tests
             Assert.Equal("Berg", users.getUser("ben").getWSUserDataTransferObject().lastName);
             Assert.Equal(new[] { "anna", "ben" }, users.getUsers().Select(u => u.getWSUserDataTransferObject().userName));
             Assert.Equal("ben", new WSContext("ben", "pw", _server.Address).getUser.getWSUserDataTransferObject().userName);
+        }
+
+        [Fact]
+        public void CostModelClausesOfOtherNamesAreNotEqual()
+        {
+            WSCostModelClause[] clauses = { new WSCostModelConditionClause(), new WSCostModelConditionClause(), new WSCostModelActionClause(), new WSCostModelActionClause() };
+            for (int i = 0; i < clauses.Length; i++)
+                clauses[i].getName = "Productivity " + i % 2;
+
+            Assert.NotEqual(clauses[0], clauses[1]);
+            Assert.NotEqual(clauses[2], clauses[3]);
+            clauses[1].getName = clauses[0].getName;
+            Assert.Equal(clauses[0], clauses[1]);
         }
     }
 }

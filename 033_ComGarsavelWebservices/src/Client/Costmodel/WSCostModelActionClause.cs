@@ -85,10 +85,17 @@ namespace Com.Garsavel.Webservices.Client.Costmodel {
 			if ( ( firstO == null ) || ( secondO == null ) )
 				return false;
 				 
-
-			// No clause fields are compared here. Any two action clause wrappers of the same
-			// runtime type that both hold a data object are equal, and one without a data object
+			// The clause fields decide, the same ones GetHashCode uses; one without a data object
 			// equals only itself.
+			if ( !firstO.type.Equals( secondO.type ) )
+				return false;
+			if ( !String.Equals( firstO.description, secondO.description ) )
+				return false;
+			if ( !String.Equals( firstO.generatedDescription, secondO.generatedDescription ) )
+				return false;
+			if ( !String.Equals( firstO.name, secondO.name ) )
+				return false;
+
 			return true; 
 		}
 		
@@ -104,9 +111,11 @@ namespace Com.Garsavel.Webservices.Client.Costmodel {
 			if (wSCostModelActionClause == null)
 				return 0;
 
+			result = 31 * result + wSCostModelActionClause.type.GetHashCode();
+			result = 31 * result + ( wSCostModelActionClause.description == null ? 0 : wSCostModelActionClause.description.GetHashCode() );
+			result = 31 * result + ( wSCostModelActionClause.generatedDescription == null ? 0 : wSCostModelActionClause.generatedDescription.GetHashCode() );
+			result = 31 * result + ( wSCostModelActionClause.name == null ? 0 : wSCostModelActionClause.name.GetHashCode() );
 		
-			// Every action clause with a data object hashes to 1, which stays consistent with
-			// Equals comparing no fields.
 			return result;
 		}
 		

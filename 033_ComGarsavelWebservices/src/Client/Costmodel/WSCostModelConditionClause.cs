@@ -109,9 +109,24 @@ namespace Com.Garsavel.Webservices.Client.Costmodel
             }
             CostmodelWSCostModelConditionClause o1 = this.getWSCostModelConditionClauseDataTransferObject();
             CostmodelWSCostModelConditionClause o2 = ((WSCostModelConditionClause)o).getWSCostModelConditionClauseDataTransferObject();
-            // No data fields are compared. Any two wrappers of this exact type that both hold a
-            // record are therefore equal.
             if ((o1 == null) || (o2 == null))
+            {
+                return false;
+            }
+            // The clause fields decide, the same ones GetHashCode uses.
+            if (!o1.type.Equals(o2.type))
+            {
+                return false;
+            }
+            if (!String.Equals(o1.description, o2.description))
+            {
+                return false;
+            }
+            if (!String.Equals(o1.generatedDescription, o2.generatedDescription))
+            {
+                return false;
+            }
+            if (!String.Equals(o1.name, o2.name))
             {
                 return false;
             }
@@ -126,14 +141,17 @@ namespace Com.Garsavel.Webservices.Client.Costmodel
         /// </returns>
         public override int GetHashCode()
         {
-            // With no fields to mix in, every wrapper that holds a record hashes to 1. This keeps
-            // the hash consistent with Equals, which treats all such wrappers as equal.
             int GetHashCode = 1;
             CostmodelWSCostModelConditionClause o = this.getWSCostModelConditionClauseDataTransferObject();
             if (o == null)
             {
                 return 0;
             }
+            // Mixes in the fields Equals compares; null strings count as 0.
+            GetHashCode = 31 * GetHashCode + o.type.GetHashCode();
+            GetHashCode = 31 * GetHashCode + (o.description == null ? 0 : o.description.GetHashCode());
+            GetHashCode = 31 * GetHashCode + (o.generatedDescription == null ? 0 : o.generatedDescription.GetHashCode());
+            GetHashCode = 31 * GetHashCode + (o.name == null ? 0 : o.name.GetHashCode());
             return GetHashCode;
         }
 
