@@ -593,9 +593,11 @@ namespace Backend.Tests
             string config = Path.Combine(data, "DrameLio", "DrarovexStudioConfig.xfg");
             string condition = "<FilterCondition><NotValue>0</NotValue><FieldValue name=\"{0}\" valuetype=\"{1}\" fieldtype=\"{2}\" />" +
                 "<Operator>{3}</Operator><Value>{4}</Value><AndOr>{5}</AndOr></FilterCondition>";
-            // The memory has no field Project: that condition is left out, red OR blue stays.
+            // The memory has no field Project and "many" is no use count: those conditions are left
+            // out, red OR blue stays.
             File.WriteAllText(config, File.ReadAllText(config).Replace("<FilterPenalties />", "<FilterPenalties><FilterPenalty name=\"Colour\">" +
                 "<Penalty>10</Penalty><UseParenthesis>0</UseParenthesis><FilterConditions>" +
+                string.Format(condition, "usc", "Integer", "System", "Equal", "many", "And").Replace("<NotValue>0", "<NotValue>1") +
                 string.Format(condition, "Project", "SinglePicklist", "User", "Equal", "ACME", "And") +
                 string.Format(condition, "src", "SingleString", "System", "Contains", "red", "Or") +
                 string.Format(condition, "src", "SingleString", "System", "Contains", "blue", "And") + "</FilterConditions></FilterPenalty></FilterPenalties>"));

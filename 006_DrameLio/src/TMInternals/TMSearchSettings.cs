@@ -152,10 +152,12 @@ namespace DrameLio.TMInternals
                         }   
                         break;
                     case PEFieldValueType.Integer:
-                        // Int32.Parse throws on text that is not a number, which stops building
-                        // all the filters. A bad date, by contrast, only leaves the expression
-                        // null.
-                        filterExpression = new AtomicExpression(new IntFieldValue(fieldName, Int32.Parse(condition.Value)), expOperator);
+                        // Text that is not a number, like a bad date, leaves the expression null.
+                        int intValue;
+                        if (Int32.TryParse(condition.Value, out intValue))
+                        {
+                            filterExpression = new AtomicExpression(new IntFieldValue(fieldName, intValue), expOperator);
+                        }
                         break;
                     case PEFieldValueType.SingleString:
                         filterExpression = new AtomicExpression(new SingleStringFieldValue(fieldName, condition.Value), expOperator);
@@ -183,10 +185,8 @@ namespace DrameLio.TMInternals
                 // check if this expression should not occur
                 // --> Not(expression)
                 //
-                if (condition.NotValue)
+                if (condition.NotValue && filterExpression != null)
                 {
-                    // When the date could not be parsed, Not is wrapped around null, so the
-                    // condition is still added.
                     filterExpression = new ComposedExpression(null,
                             ComposedExpression.Operator.Not, filterExpression);
                 }
