@@ -85,15 +85,9 @@ namespace Com.Garsavel.Webservices.Client.Costmodel {
 			if ( ( firstO == null ) || ( secondO == null ) )
 				return false;
 				 
-			// The clause fields decide, the same ones GetHashCode uses; one without a data object
+			// The clause fields decide, as the base class compares them; one without a data object
 			// equals only itself.
-			if ( !firstO.type.Equals( secondO.type ) )
-				return false;
-			if ( !String.Equals( firstO.description, secondO.description ) )
-				return false;
-			if ( !String.Equals( firstO.generatedDescription, secondO.generatedDescription ) )
-				return false;
-			if ( !String.Equals( firstO.name, secondO.name ) )
+			if ( !base.Equals( o ) )
 				return false;
 
 			return true; 
@@ -111,10 +105,8 @@ namespace Com.Garsavel.Webservices.Client.Costmodel {
 			if (wSCostModelActionClause == null)
 				return 0;
 
-			result = 31 * result + wSCostModelActionClause.type.GetHashCode();
-			result = 31 * result + ( wSCostModelActionClause.description == null ? 0 : wSCostModelActionClause.description.GetHashCode() );
-			result = 31 * result + ( wSCostModelActionClause.generatedDescription == null ? 0 : wSCostModelActionClause.generatedDescription.GetHashCode() );
-			result = 31 * result + ( wSCostModelActionClause.name == null ? 0 : wSCostModelActionClause.name.GetHashCode() );
+			// The clause fields that Equals compares, as the base class mixes them in.
+			result = base.GetHashCode();
 		
 			return result;
 		}

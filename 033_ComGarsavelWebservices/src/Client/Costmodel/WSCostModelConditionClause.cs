@@ -113,20 +113,8 @@ namespace Com.Garsavel.Webservices.Client.Costmodel
             {
                 return false;
             }
-            // The clause fields decide, the same ones GetHashCode uses.
-            if (!o1.type.Equals(o2.type))
-            {
-                return false;
-            }
-            if (!String.Equals(o1.description, o2.description))
-            {
-                return false;
-            }
-            if (!String.Equals(o1.generatedDescription, o2.generatedDescription))
-            {
-                return false;
-            }
-            if (!String.Equals(o1.name, o2.name))
+            // The clause fields decide, as the base class compares them.
+            if (!base.Equals(o))
             {
                 return false;
             }
@@ -147,11 +135,8 @@ namespace Com.Garsavel.Webservices.Client.Costmodel
             {
                 return 0;
             }
-            // Mixes in the fields Equals compares; null strings count as 0.
-            GetHashCode = 31 * GetHashCode + o.type.GetHashCode();
-            GetHashCode = 31 * GetHashCode + (o.description == null ? 0 : o.description.GetHashCode());
-            GetHashCode = 31 * GetHashCode + (o.generatedDescription == null ? 0 : o.generatedDescription.GetHashCode());
-            GetHashCode = 31 * GetHashCode + (o.name == null ? 0 : o.name.GetHashCode());
+            // The clause fields that Equals compares, as the base class mixes them in.
+            GetHashCode = base.GetHashCode();
             return GetHashCode;
         }
 
