@@ -153,6 +153,12 @@ namespace Backend.Tests
             request.AddCookie(RestApiHelper.CreateAuthorizationCookie(context.SessionManager));
 
             Assert.Contains("\"database\":\"in-memory\"", client.ExecuteRequest(request));
+
+            client.ServerEndPoint = _server.Endpoint;
+            client.Token = null;
+            request.Resource = RestApiHelper.GenerateResourceEndpoint(RestApiConstants.INFO);
+            Assert.Throws<WebException>(() => client.ExecuteRequest(request));
+            Assert.Equal(HttpStatusCode.Unauthorized, client.RequestStatusCode);
         }
 
         [Fact]

@@ -155,6 +155,12 @@ namespace Garletor.TranslationStudio.Plugins.WorldServerTranslationProvider.Rest
             }
             catch (WebException webException)
             {
+                // An error status is kept as well, so RequestStatusCode always tells of the last call.
+                if (webException.Response is HttpWebResponse errorResponse)
+                {
+                    this.RequestStatusCode = errorResponse.StatusCode;
+                }
+
                 // The error body is read only when the server sent one with a positive length, so
                 // ServerErrorResponse can keep the text from an earlier failed call.
                 if (webException.Response != null && webException.Response.ContentLength > 0)
