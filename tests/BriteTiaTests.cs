@@ -245,6 +245,9 @@ namespace Backend.Tests
             Assert.Equal(new byte[] { 0x89, 0x50, 0x4E, 0x47 }, File.ReadAllBytes(Path.Combine(folder, "de", "html", "pic.png")));
             // an additional file of the options, found in a subfolder
             Assert.Equal("p {}", File.ReadAllText(Path.Combine(folder, "de", "extra", "sub", "b.css")));
+            // generated again while a reader holds the contents file: it is compared, not refused
+            using (new FileStream(Path.Combine(folder, "de", "toc.hhc"), FileMode.Open, FileAccess.Read, FileShare.Read))
+                Assert.Equal(0, HostRun.RunIn(data, "generate", project, target, "--translations", tsv).ExitCode);
         }
 
         [Fact]

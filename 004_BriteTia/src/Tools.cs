@@ -403,8 +403,8 @@ namespace BriteTia {
 			// an equal-length check.
 			if(!File.Exists(file1) || !File.Exists(file2))
 				return false;
-			using(FileStream f1 = new FileStream(file1, FileMode.Open)) {
-				using(FileStream f2 = new FileStream(file2, FileMode.Open)) {
+			using(FileStream f1 = new FileStream(file1, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)) {
+				using(FileStream f2 = new FileStream(file2, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)) {
 					if(f1.Length != f2.Length)
 						return false;
 					int buf1 = 0, buf2 = 0;
