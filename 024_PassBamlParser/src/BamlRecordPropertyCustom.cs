@@ -168,10 +168,12 @@ namespace Pass.BamlParser
             Type type = PresentationFramework.GetType("System.Windows.Markup." + serializer);
             // Passing true accepts a non-public parameterless constructor.
             // ConvertStringToCustomBinary writes the payload itself and returns whether it
-            // succeeded.
+            // succeeded; a value it cannot write fails the record rather than leave it without a payload.
             Object obj = Activator.CreateInstance(type, true);
             MethodInfo methodInfo = type.GetMethod("ConvertStringToCustomBinary", BindingFlags.Public | BindingFlags.Instance);
-            return (bool) methodInfo.Invoke(obj, new object[] { writer, value});
+            if (!(bool) methodInfo.Invoke(obj, new object[] { writer, value}))
+                throw new NotSupportedException(serializer + " cannot write \"" + value + "\".");
+            return true;
         }
 
         public override void LoadRecordData(BinaryReader reader)
