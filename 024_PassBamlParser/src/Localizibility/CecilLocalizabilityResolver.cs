@@ -76,10 +76,12 @@ namespace Pass.BamlParser.Localizibility
 
             property = RedirectToDependendProperty(parent, property);
 
-            // On this early return the results of the previous request stay unchanged.
+            // Without a declaring type nothing tells of the property, so it is neither localizable
+            // nor textual.
             if (property.PropertyDeclaration == null || property.PropertyDeclaration.DeclaringType == null)
             {
                 // might occur when a property is part of a trigger (e.g. Setter.Value) 
+                _isLocalizable = _isTextual = false;
                 return;
             }
 
