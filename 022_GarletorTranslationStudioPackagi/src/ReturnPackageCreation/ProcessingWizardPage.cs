@@ -140,7 +140,7 @@ namespace Garletor.TranslationStudio.Packaging.WorldServer.ReturnPackageCreation
 				// back to building the package only.
 				if (credentials != null && returnPackageEndPoint != null)
 				{
-					ITranslationManagementSystem tmsServer = new TranslationManagementSystemFactory().Create(returnPackageEndPoint, credentials.Name, credentials.Password);
+					ITranslationManagementSystem tmsServer = new TranslationManagementSystemFactory(null).Create(returnPackageEndPoint, credentials.Name, credentials.Password);
 
 					if (tmsServer != null)
 					{

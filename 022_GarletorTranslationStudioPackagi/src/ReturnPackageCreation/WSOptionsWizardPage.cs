@@ -35,7 +35,7 @@ namespace Garletor.TranslationStudio.Packaging.WorldServer.ReturnPackageCreation
 			{
 				// This first instance, created without credentials, only normalises the address
 				// into the connection point used as the list entry and credential key.
-				ITranslationManagementSystem test = new TranslationManagementSystemFactory().Create(new System.Uri(packageEndPoint), null, null);
+				ITranslationManagementSystem test = new TranslationManagementSystemFactory(null).Create(new System.Uri(packageEndPoint), null, null);
 				if (test != null)
 				{
 					string url = test.ConnectionPoint.AbsoluteUri;
@@ -57,7 +57,7 @@ namespace Garletor.TranslationStudio.Packaging.WorldServer.ReturnPackageCreation
 					}
 					// Rebuilt with the credentials found so the control starts with a usable
 					// server connection.
-					tms = new TranslationManagementSystemFactory().Create(new System.Uri(packageEndPoint), returnPackageCredentials.Name, returnPackageCredentials.Password);
+					tms = new TranslationManagementSystemFactory(null).Create(new System.Uri(packageEndPoint), returnPackageCredentials.Name, returnPackageCredentials.Password);
 					_control.tms = tms;
 				}
 			}

@@ -322,7 +322,7 @@ namespace Garletor.TranslationStudio.Packaging.WorldServer.ReturnPackageCreation
                 }
                 else
                 {
-                    TranslationManagementSystemFactory factory = new TranslationManagementSystemFactory();
+                    TranslationManagementSystemFactory factory = new TranslationManagementSystemFactory(null);
                     this.tms = factory.GetWorldServerTranslationProvider(new Uri(serverUrl), this.returnPackageCredentials.Name, this.returnPackageCredentials.Password);
                 }
             }
@@ -427,7 +427,7 @@ namespace Garletor.TranslationStudio.Packaging.WorldServer.ReturnPackageCreation
             }
             else
             {
-                TranslationManagementSystemFactory factory = new TranslationManagementSystemFactory();
+                TranslationManagementSystemFactory factory = new TranslationManagementSystemFactory(null);
                 ITranslationManagementSystem translationManagementSystem = factory.GetWorldServerTranslationProvider(uri, this.returnPackageCredentials.Name, this.returnPackageCredentials.Password);
                 result = translationManagementSystem.Authenticate();
             }
@@ -518,7 +518,7 @@ namespace Garletor.TranslationStudio.Packaging.WorldServer.ReturnPackageCreation
                 string serverUrl = this._targetUrlTextBox.Text.Trim();
                 if (this.tms == null)
                 {
-                    TranslationManagementSystemFactory factory = new TranslationManagementSystemFactory();
+                    TranslationManagementSystemFactory factory = new TranslationManagementSystemFactory(null);
                     // Before the user has signed in, the credentials may still be empty; the
                     // provider is only used here for its address.
                     this.tms = factory.GetWorldServerTranslationProvider(new Uri(serverUrl), this.returnPackageCredentials.Name, this.returnPackageCredentials.Password);
