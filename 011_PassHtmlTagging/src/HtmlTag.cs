@@ -140,10 +140,14 @@ namespace Pass.HtmlTagging
                         }
                         // A name that whitespace ends without a '=' after it, as "checked" in
                         // "<input checked type='checkbox'>", is an attribute without a value.
-                        if (Char.IsWhiteSpace(s, 0) && str.Substring(blockbegin, i - blockbegin).Trim() != "" && !str.Substring(i).TrimStart().StartsWith("="))
+                        if (Char.IsWhiteSpace(s, 0))
                         {
-                            tag.AddHtmlAttribute(str.Substring(blockbegin, i - blockbegin).Trim(), null, false, AttributeQuotation.None);
-                            blockbegin = 0;
+                            string valuelessName = str.Substring(blockbegin, i - blockbegin).Trim();
+                            if (valuelessName != "" && !str.Substring(i).TrimStart().StartsWith("="))
+                            {
+                                tag.AddHtmlAttribute(valuelessName, null, false, AttributeQuotation.None);
+                                blockbegin = 0;
+                            }
                         }
                     }
                     if (blockType == 2)
